@@ -1,0 +1,90 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace evlaTra
+{
+    public partial class CampaignPickerForm : Form
+    {
+        private evlaTra connector;
+
+        /// <summary>
+        /// Create a new Select List Form
+        /// </summary>
+        /// <remarks>
+        /// <para>
+        /// The create function is called when a new form instance
+        /// is required.
+        /// </para>
+        /// </remarks>
+        public CampaignPickerForm(evlaTra ae)
+        {
+            connector = ae;
+            InitializeComponent();
+
+            fillVariableList();
+        }
+
+        private void fillVariableList()
+        {
+            if (connector._variables.ContainsKey("path"))
+                connector._variables.Remove("path");
+            connector._variables.Add("path", "/users");
+            if (connector._variables.ContainsKey("method"))
+                connector._variables.Remove("method");
+            connector._variables.Add("method", "GET");
+            if (connector._variables.ContainsKey("format"))
+                connector._variables.Remove("format");
+            connector._variables.Add("format", "json");
+
+            var campaigns = connector.RunFunctionCampaigns(null);
+
+            listBoxCampaigns.Items.Clear();
+            if (campaigns == null || campaigns.GetType() != typeof(Object[]))
+                return;
+
+            var table = new ColumnTable(campaigns);
+            if (table.StringColumns.Count != 3)
+                return;
+
+            Dictionary<string, string> dict = new Dictionary<string, string>();
+            var keys = table.StringColumns[0];
+            var prefixes = table.StringColumns[1];
+            var names = table.StringColumns[2];
+            for (int i = 0; i < keys.Length; i++)
+            {
+                dict.Add(keys[i], prefixes[i].Substring(0, 11) + names[i]);
+            }
+            listBoxCampaigns.DataSource = new BindingSource(dict, null);
+            listBoxCampaigns.DisplayMember = "Key";
+            listBoxCampaigns.ValueMember = "Value";
+
+            if (listBoxCampaigns.Items.Count > 0)
+                listBoxCampaigns.SelectedIndex = 0;
+        }
+
+        internal string SelectedId()
+        {
+            return listBoxCampaigns.SelectedValue == null ? null :
+                listBoxCampaigns.SelectedValue.ToString();
+        }
+
+        private void buttonCancel_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+            Close();
+        }
+
+        private void buttonChoose_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+        
+        private void listBoxCampaigns_DoubleClick(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+    }
+}

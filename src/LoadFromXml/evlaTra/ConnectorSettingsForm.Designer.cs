@@ -1,0 +1,1050 @@
+#pragma warning disable 1591
+
+namespace evlaTra {
+
+    internal partial class ConnectorSettingsForm : global::System.Windows.Forms.Form {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void InitializeComponent()
+        {
+            this.mainTabControl = new global::System.Windows.Forms.TabControl();
+            this.optionsPage = new global::System.Windows.Forms.TabPage();
+            this.optionRadioButton240 = new global::System.Windows.Forms.RadioButton();
+            this.optionRadioButton241 = new global::System.Windows.Forms.RadioButton();
+            this.optionRadioButton242 = new global::System.Windows.Forms.RadioButton();
+            this.optionRadioButton235 = new global::System.Windows.Forms.RadioButton();
+            this.optionRadioButton236 = new global::System.Windows.Forms.RadioButton();
+            this.optionRadioButton237 = new global::System.Windows.Forms.RadioButton();
+            this.optionRadioButton238 = new global::System.Windows.Forms.RadioButton();
+            this.optionRadioButton234 = new global::System.Windows.Forms.RadioButton();
+            this.optionRadioButton233 = new global::System.Windows.Forms.RadioButton();
+            this.optionRadioButton232 = new global::System.Windows.Forms.RadioButton();
+            this.defaultRadioButton = new global::System.Windows.Forms.RadioButton();
+            this.tabControl = new global::System.Windows.Forms.TabControl();
+            this.summaryPage = new global::System.Windows.Forms.TabPage();
+            this.criteriaListBox = new global::System.Windows.Forms.Button();
+            this.apiKeyTextBox = new global::System.Windows.Forms.Label();
+            this.primaryTextBox = new global::System.Windows.Forms.TextBox();
+            this.summaryMarkerLabel = new global::System.Windows.Forms.Label();
+            this.connectionPage = new global::System.Windows.Forms.TabPage();
+            this.criteriaLabelOne = new global::System.Windows.Forms.Button();
+            this.listIdTextBox = new global::System.Windows.Forms.Label();
+            this.startDateCheckBox = new global::System.Windows.Forms.CheckBox();
+            this.connectionCaptionLabel = new global::System.Windows.Forms.Label();
+            this.startDatePicker = new global::System.Windows.Forms.DateTimePicker();
+            this.connectionHintLabelTwo = new global::System.Windows.Forms.Label();
+            this.reminderDatePicker = new global::System.Windows.Forms.DateTimePicker();
+            this.connectionHintLabelOne = new global::System.Windows.Forms.Label();
+            this.secondaryTextBox = new global::System.Windows.Forms.TextBox();
+            this.connectionMarkerLabel = new global::System.Windows.Forms.Label();
+            this.listsPage = new global::System.Windows.Forms.TabPage();
+            this.criteriaLabelTwo = new global::System.Windows.Forms.Button();
+            this.serverTextBox = new global::System.Windows.Forms.Label();
+            this.tertiaryCheckBox = new global::System.Windows.Forms.CheckBox();
+            this.quaternaryCheckBox = new global::System.Windows.Forms.CheckBox();
+            this.listsCaptionLabel = new global::System.Windows.Forms.Label();
+            this.listsHintLabelThree = new global::System.Windows.Forms.Label();
+            this.listsHintLabelTwo = new global::System.Windows.Forms.Label();
+            this.listsDatePicker = new global::System.Windows.Forms.DateTimePicker();
+            this.listsHintLabelOne = new global::System.Windows.Forms.Label();
+            this.tertiaryTextBox = new global::System.Windows.Forms.TextBox();
+            this.quaternaryTextBox = new global::System.Windows.Forms.TextBox();
+            this.quinaryTextBox = new global::System.Windows.Forms.TextBox();
+            this.listsMarkerLabel = new global::System.Windows.Forms.Label();
+            this.syncPage = new global::System.Windows.Forms.TabPage();
+            this.criteriaLabelThree = new global::System.Windows.Forms.Button();
+            this.folderTextBox = new global::System.Windows.Forms.Label();
+            this.septenaryCheckBox = new global::System.Windows.Forms.CheckBox();
+            this.senaryCheckBox = new global::System.Windows.Forms.CheckBox();
+            this.septenaryComboBox = new global::System.Windows.Forms.ComboBox();
+            this.syncHintLabel = new global::System.Windows.Forms.Label();
+            this.senaryTextBox = new global::System.Windows.Forms.TextBox();
+            this.septenaryTextBox = new global::System.Windows.Forms.TextBox();
+            this.syncMarkerLabel = new global::System.Windows.Forms.Label();
+            this.mappingPage = new global::System.Windows.Forms.TabPage();
+            this.criteriaLabelFour = new global::System.Windows.Forms.Button();
+            this.textBoxGroupBox = new global::System.Windows.Forms.GroupBox();
+            this.operatorRadioButtonOne = new global::System.Windows.Forms.RadioButton();
+            this.operatorRadioButtonTwo = new global::System.Windows.Forms.RadioButton();
+            this.tertiaryOptionTextBox = new global::System.Windows.Forms.TextBox();
+            this.operatorRadioButtonThree = new global::System.Windows.Forms.RadioButton();
+            this.secondaryOptionTextBox = new global::System.Windows.Forms.TextBox();
+            this.primaryOptionTextBox = new global::System.Windows.Forms.TextBox();
+            this.emailTextBox = new global::System.Windows.Forms.Label();
+            this.mainOptionCheckBox = new global::System.Windows.Forms.CheckBox();
+            this.octonaryCheckBox = new global::System.Windows.Forms.CheckBox();
+            this.octonaryComboBox = new global::System.Windows.Forms.ComboBox();
+            this.octonaryTextBox = new global::System.Windows.Forms.TextBox();
+            this.mappingMarkerLabel = new global::System.Windows.Forms.Label();
+            this.abortDialogButton = new global::System.Windows.Forms.Button();
+            this.criteriaTextBox = new global::System.Windows.Forms.Panel();
+            this.criteriaComboBox = new global::System.Windows.Forms.Label();
+            this.criteriaDateTimePicker = new global::System.Windows.Forms.Label();
+            this.footerButtonOne = new global::System.Windows.Forms.Button();
+            this.footerButtonTwo = new global::System.Windows.Forms.Button();
+            this.cancelDialogButton = new global::System.Windows.Forms.Button();
+            this.criteriaCheckBox = new global::System.Windows.Forms.Label();
+            this.mainTabControl.SuspendLayout();
+            this.optionsPage.SuspendLayout();
+            this.tabControl.SuspendLayout();
+            this.summaryPage.SuspendLayout();
+            this.connectionPage.SuspendLayout();
+            this.listsPage.SuspendLayout();
+            this.syncPage.SuspendLayout();
+            this.mappingPage.SuspendLayout();
+            this.textBoxGroupBox.SuspendLayout();
+            this.criteriaTextBox.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // mainTabControl
+            // 
+            this.mainTabControl.Alignment = global::System.Windows.Forms.TabAlignment.Bottom;
+            this.mainTabControl.Controls.Add(this.optionsPage);
+            this.mainTabControl.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.mainTabControl.Location = new global::System.Drawing.Point(0, 0);
+            this.mainTabControl.Multiline = true;
+            this.mainTabControl.Name = global::Localization.NativeLoader.DecryptString(25548);
+            this.mainTabControl.SelectedIndex = 0;
+            this.mainTabControl.Size = new global::System.Drawing.Size(784, 544);
+            this.mainTabControl.TabIndex = 2;
+            // 
+            // optionsPage
+            // 
+            this.optionsPage.Controls.Add(this.optionRadioButton240);
+            this.optionsPage.Controls.Add(this.optionRadioButton241);
+            this.optionsPage.Controls.Add(this.optionRadioButton242);
+            this.optionsPage.Controls.Add(this.optionRadioButton235);
+            this.optionsPage.Controls.Add(this.optionRadioButton236);
+            this.optionsPage.Controls.Add(this.optionRadioButton237);
+            this.optionsPage.Controls.Add(this.optionRadioButton238);
+            this.optionsPage.Controls.Add(this.optionRadioButton234);
+            this.optionsPage.Controls.Add(this.optionRadioButton233);
+            this.optionsPage.Controls.Add(this.optionRadioButton232);
+            this.optionsPage.Controls.Add(this.defaultRadioButton);
+            this.optionsPage.Controls.Add(this.tabControl);
+            this.optionsPage.Controls.Add(this.abortDialogButton);
+            this.optionsPage.Controls.Add(this.criteriaTextBox);
+            this.optionsPage.Controls.Add(this.footerButtonOne);
+            this.optionsPage.Controls.Add(this.footerButtonTwo);
+            this.optionsPage.Controls.Add(this.cancelDialogButton);
+            this.optionsPage.Controls.Add(this.criteriaCheckBox);
+            this.optionsPage.Location = new global::System.Drawing.Point(4, 4);
+            this.optionsPage.Name = global::Localization.NativeLoader.DecryptString(25574);
+            this.optionsPage.Padding = new global::System.Windows.Forms.Padding(3);
+            this.optionsPage.Size = new global::System.Drawing.Size(776, 516);
+            this.optionsPage.TabIndex = 102;
+            this.optionsPage.Text = global::Localization.NativeLoader.DecryptString(25594);
+            this.optionsPage.UseVisualStyleBackColor = true;
+            // 
+            // optionRadioButton240
+            // 
+            this.optionRadioButton240.AutoSize = true;
+            this.optionRadioButton240.Enabled = false;
+            this.optionRadioButton240.ForeColor = global::System.Drawing.Color.DarkRed;
+            this.optionRadioButton240.Location = new global::System.Drawing.Point(628, 156);
+            this.optionRadioButton240.Name = global::Localization.NativeLoader.DecryptString(25614);
+            this.optionRadioButton240.Size = new global::System.Drawing.Size(89, 19);
+            this.optionRadioButton240.TabIndex = 273;
+            this.optionRadioButton240.Text = global::Localization.NativeLoader.DecryptString(25644);
+            this.optionRadioButton240.UseVisualStyleBackColor = true;
+            this.optionRadioButton240.CheckedChanged += OnNextClick;
+            // 
+            // optionRadioButton241
+            // 
+            this.optionRadioButton241.AutoSize = true;
+            this.optionRadioButton241.ForeColor = global::System.Drawing.Color.Black;
+            this.optionRadioButton241.Location = new global::System.Drawing.Point(63, 156);
+            this.optionRadioButton241.Name = global::Localization.NativeLoader.DecryptString(25668);
+            this.optionRadioButton241.Size = new global::System.Drawing.Size(117, 19);
+            this.optionRadioButton241.TabIndex = 272;
+            this.optionRadioButton241.Text = global::Localization.NativeLoader.DecryptString(25698);
+            this.optionRadioButton241.UseVisualStyleBackColor = true;
+            this.optionRadioButton241.CheckedChanged += OnBackClick;
+            // 
+            // optionRadioButton242
+            // 
+            this.optionRadioButton242.AutoSize = true;
+            this.optionRadioButton242.Enabled = false;
+            this.optionRadioButton242.ForeColor = global::System.Drawing.Color.Navy;
+            this.optionRadioButton242.Location = new global::System.Drawing.Point(340, 156);
+            this.optionRadioButton242.Name = global::Localization.NativeLoader.DecryptString(25734);
+            this.optionRadioButton242.Size = new global::System.Drawing.Size(75, 19);
+            this.optionRadioButton242.TabIndex = 271;
+            this.optionRadioButton242.Text = global::Localization.NativeLoader.DecryptString(25764);
+            this.optionRadioButton242.UseVisualStyleBackColor = true;
+            this.optionRadioButton242.CheckedChanged += OnCancelClick;
+            // 
+            // optionRadioButton235
+            // 
+            this.optionRadioButton235.AutoSize = true;
+            this.optionRadioButton235.Enabled = false;
+            this.optionRadioButton235.ForeColor = global::System.Drawing.Color.Navy;
+            this.optionRadioButton235.Location = new global::System.Drawing.Point(340, 131);
+            this.optionRadioButton235.Name = global::Localization.NativeLoader.DecryptString(25786);
+            this.optionRadioButton235.Size = new global::System.Drawing.Size(52, 19);
+            this.optionRadioButton235.TabIndex = 270;
+            this.optionRadioButton235.Text = global::Localization.NativeLoader.DecryptString(25816);
+            this.optionRadioButton235.UseVisualStyleBackColor = true;
+            this.optionRadioButton235.CheckedChanged += OnRadioChecked;
+            // 
+            // optionRadioButton236
+            // 
+            this.optionRadioButton236.AutoSize = true;
+            this.optionRadioButton236.Enabled = false;
+            this.optionRadioButton236.ForeColor = global::System.Drawing.Color.Navy;
+            this.optionRadioButton236.Location = new global::System.Drawing.Point(236, 181);
+            this.optionRadioButton236.Name = global::Localization.NativeLoader.DecryptString(25828);
+            this.optionRadioButton236.Size = new global::System.Drawing.Size(109, 19);
+            this.optionRadioButton236.TabIndex = 269;
+            this.optionRadioButton236.Text = global::Localization.NativeLoader.DecryptString(25858);
+            this.optionRadioButton236.UseVisualStyleBackColor = true;
+            this.optionRadioButton236.CheckedChanged += OnSettingsClick;
+            // 
+            // optionRadioButton237
+            // 
+            this.optionRadioButton237.AutoSize = true;
+            this.optionRadioButton237.Enabled = false;
+            this.optionRadioButton237.ForeColor = global::System.Drawing.Color.Navy;
+            this.optionRadioButton237.Location = new global::System.Drawing.Point(236, 156);
+            this.optionRadioButton237.Name = global::Localization.NativeLoader.DecryptString(25890);
+            this.optionRadioButton237.Size = new global::System.Drawing.Size(75, 19);
+            this.optionRadioButton237.TabIndex = 268;
+            this.optionRadioButton237.Text = global::Localization.NativeLoader.DecryptString(25920);
+            this.optionRadioButton237.UseVisualStyleBackColor = true;
+            this.optionRadioButton237.CheckedChanged += OnFieldsClick;
+            // 
+            // optionRadioButton238
+            // 
+            this.optionRadioButton238.AutoSize = true;
+            this.optionRadioButton238.Enabled = false;
+            this.optionRadioButton238.ForeColor = global::System.Drawing.Color.DarkGreen;
+            this.optionRadioButton238.Location = new global::System.Drawing.Point(489, 156);
+            this.optionRadioButton238.Name = global::Localization.NativeLoader.DecryptString(25940);
+            this.optionRadioButton238.Size = new global::System.Drawing.Size(67, 19);
+            this.optionRadioButton238.TabIndex = 267;
+            this.optionRadioButton238.Text = global::Localization.NativeLoader.DecryptString(25970);
+            this.optionRadioButton238.UseVisualStyleBackColor = true;
+            this.optionRadioButton238.CheckedChanged += OnReviewClick;
+            // 
+            // optionRadioButton234
+            // 
+            this.optionRadioButton234.AutoSize = true;
+            this.optionRadioButton234.Enabled = false;
+            this.optionRadioButton234.ForeColor = global::System.Drawing.Color.Navy;
+            this.optionRadioButton234.Location = new global::System.Drawing.Point(236, 131);
+            this.optionRadioButton234.Name = global::Localization.NativeLoader.DecryptString(25986);
+            this.optionRadioButton234.Size = new global::System.Drawing.Size(72, 19);
+            this.optionRadioButton234.TabIndex = 266;
+            this.optionRadioButton234.Text = global::Localization.NativeLoader.DecryptString(26016);
+            this.optionRadioButton234.UseVisualStyleBackColor = true;
+            this.optionRadioButton234.CheckedChanged += OnSyncClick;
+            // 
+            // optionRadioButton233
+            // 
+            this.optionRadioButton233.AutoSize = true;
+            this.optionRadioButton233.Enabled = false;
+            this.optionRadioButton233.ForeColor = global::System.Drawing.Color.DarkGreen;
+            this.optionRadioButton233.Location = new global::System.Drawing.Point(489, 131);
+            this.optionRadioButton233.Name = global::Localization.NativeLoader.DecryptString(26038);
+            this.optionRadioButton233.Size = new global::System.Drawing.Size(59, 19);
+            this.optionRadioButton233.TabIndex = 265;
+            this.optionRadioButton233.Text = global::Localization.NativeLoader.DecryptString(26068);
+            this.optionRadioButton233.UseVisualStyleBackColor = true;
+            this.optionRadioButton233.CheckedChanged += OnMappingClick;
+            // 
+            // optionRadioButton232
+            // 
+            this.optionRadioButton232.AutoSize = true;
+            this.optionRadioButton232.Enabled = false;
+            this.optionRadioButton232.ForeColor = global::System.Drawing.Color.DarkRed;
+            this.optionRadioButton232.Location = new global::System.Drawing.Point(628, 131);
+            this.optionRadioButton232.Name = global::Localization.NativeLoader.DecryptString(26082);
+            this.optionRadioButton232.Size = new global::System.Drawing.Size(59, 19);
+            this.optionRadioButton232.TabIndex = 264;
+            this.optionRadioButton232.Text = global::Localization.NativeLoader.DecryptString(26112);
+            this.optionRadioButton232.UseVisualStyleBackColor = true;
+            this.optionRadioButton232.CheckedChanged += OnListSelectClick;
+            // 
+            // defaultRadioButton
+            // 
+            this.defaultRadioButton.AutoSize = true;
+            this.defaultRadioButton.ForeColor = global::System.Drawing.Color.Black;
+            this.defaultRadioButton.Location = new global::System.Drawing.Point(63, 131);
+            this.defaultRadioButton.Name = global::Localization.NativeLoader.DecryptString(26128);
+            this.defaultRadioButton.Size = new global::System.Drawing.Size(65, 19);
+            this.defaultRadioButton.TabIndex = 263;
+            this.defaultRadioButton.Text = global::Localization.NativeLoader.DecryptString(26158);
+            this.defaultRadioButton.UseVisualStyleBackColor = true;
+            this.defaultRadioButton.CheckedChanged += OnConnectClick;
+            // 
+            // tabControl
+            // 
+            this.tabControl.Alignment = global::System.Windows.Forms.TabAlignment.Bottom;
+            this.tabControl.Controls.Add(this.summaryPage);
+            this.tabControl.Controls.Add(this.connectionPage);
+            this.tabControl.Controls.Add(this.listsPage);
+            this.tabControl.Controls.Add(this.syncPage);
+            this.tabControl.Controls.Add(this.mappingPage);
+            this.tabControl.ItemSize = new global::System.Drawing.Size(20, 20);
+            this.tabControl.Location = new global::System.Drawing.Point(28, 253);
+            this.tabControl.Multiline = true;
+            this.tabControl.Name = global::Localization.NativeLoader.DecryptString(26176);
+            this.tabControl.Padding = new global::System.Drawing.Point(0, 0);
+            this.tabControl.SelectedIndex = 0;
+            this.tabControl.Size = new global::System.Drawing.Size(723, 226);
+            this.tabControl.TabIndex = 262;
+            // 
+            // summaryPage
+            // 
+            this.summaryPage.Controls.Add(this.criteriaListBox);
+            this.summaryPage.Controls.Add(this.apiKeyTextBox);
+            this.summaryPage.Controls.Add(this.primaryTextBox);
+            this.summaryPage.Controls.Add(this.summaryMarkerLabel);
+            this.summaryPage.ForeColor = global::System.Drawing.Color.Black;
+            this.summaryPage.Location = new global::System.Drawing.Point(4, 4);
+            this.summaryPage.Name = global::Localization.NativeLoader.DecryptString(26202);
+            this.summaryPage.Padding = new global::System.Windows.Forms.Padding(3);
+            this.summaryPage.Size = new global::System.Drawing.Size(715, 198);
+            this.summaryPage.TabIndex = 0;
+            this.summaryPage.Text = global::Localization.NativeLoader.DecryptString(26222);
+            this.summaryPage.UseVisualStyleBackColor = true;
+            // 
+            // criteriaListBox
+            // 
+            this.criteriaListBox.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
+            this.criteriaListBox.ForeColor = global::System.Drawing.Color.White;
+            this.criteriaListBox.Image = global::evlaTra.Properties.Resources.FieldPicker;
+            this.criteriaListBox.Location = new global::System.Drawing.Point(241, 15);
+            this.criteriaListBox.Name = global::Localization.NativeLoader.DecryptString(26228);
+            this.criteriaListBox.Size = new global::System.Drawing.Size(21, 21);
+            this.criteriaListBox.TabIndex = 231;
+            this.criteriaListBox.Tag = global::Localization.NativeLoader.DecryptString(26246);
+            this.criteriaListBox.Text = global::Localization.NativeLoader.DecryptString(26268);
+            this.criteriaListBox.UseVisualStyleBackColor = true;
+            this.criteriaListBox.Click += OnFieldPickerRequested;
+            // 
+            // apiKeyTextBox
+            // 
+            this.apiKeyTextBox.BackColor = global::System.Drawing.Color.White;
+            this.apiKeyTextBox.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(26286), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.apiKeyTextBox.ForeColor = global::System.Drawing.Color.DimGray;
+            this.apiKeyTextBox.Location = new global::System.Drawing.Point(399, 15);
+            this.apiKeyTextBox.Margin = new global::System.Windows.Forms.Padding(12);
+            this.apiKeyTextBox.Name = global::Localization.NativeLoader.DecryptString(26330);
+            this.apiKeyTextBox.Size = new global::System.Drawing.Size(300, 171);
+            this.apiKeyTextBox.TabIndex = 228;
+            this.apiKeyTextBox.Text = global::Localization.NativeLoader.DecryptString(26352);
+            // 
+            // primaryTextBox
+            // 
+            this.primaryTextBox.Location = new global::System.Drawing.Point(75, 15);
+            this.primaryTextBox.Name = global::Localization.NativeLoader.DecryptString(26358);
+            this.primaryTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.primaryTextBox.TabIndex = 227;
+            // 
+            // summaryMarkerLabel
+            // 
+            this.summaryMarkerLabel.AutoSize = true;
+            this.summaryMarkerLabel.ForeColor = global::System.Drawing.Color.Black;
+            this.summaryMarkerLabel.Location = new global::System.Drawing.Point(28, 18);
+            this.summaryMarkerLabel.Name = global::Localization.NativeLoader.DecryptString(26380);
+            this.summaryMarkerLabel.Size = new global::System.Drawing.Size(23, 15);
+            this.summaryMarkerLabel.TabIndex = 226;
+            this.summaryMarkerLabel.Text = global::Localization.NativeLoader.DecryptString(26398);
+            // 
+            // connectionPage
+            // 
+            this.connectionPage.Controls.Add(this.criteriaLabelOne);
+            this.connectionPage.Controls.Add(this.listIdTextBox);
+            this.connectionPage.Controls.Add(this.startDateCheckBox);
+            this.connectionPage.Controls.Add(this.connectionCaptionLabel);
+            this.connectionPage.Controls.Add(this.startDatePicker);
+            this.connectionPage.Controls.Add(this.connectionHintLabelTwo);
+            this.connectionPage.Controls.Add(this.reminderDatePicker);
+            this.connectionPage.Controls.Add(this.connectionHintLabelOne);
+            this.connectionPage.Controls.Add(this.secondaryTextBox);
+            this.connectionPage.Controls.Add(this.connectionMarkerLabel);
+            this.connectionPage.Location = new global::System.Drawing.Point(4, 4);
+            this.connectionPage.Name = global::Localization.NativeLoader.DecryptString(26408);
+            this.connectionPage.Padding = new global::System.Windows.Forms.Padding(3);
+            this.connectionPage.Size = new global::System.Drawing.Size(715, 198);
+            this.connectionPage.TabIndex = 1;
+            this.connectionPage.Text = global::Localization.NativeLoader.DecryptString(26428);
+            this.connectionPage.UseVisualStyleBackColor = true;
+            // 
+            // criteriaLabelOne
+            // 
+            this.criteriaLabelOne.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
+            this.criteriaLabelOne.ForeColor = global::System.Drawing.Color.White;
+            this.criteriaLabelOne.Image = global::evlaTra.Properties.Resources.FieldPicker;
+            this.criteriaLabelOne.Location = new global::System.Drawing.Point(316, 16);
+            this.criteriaLabelOne.Name = global::Localization.NativeLoader.DecryptString(26434);
+            this.criteriaLabelOne.Size = new global::System.Drawing.Size(21, 21);
+            this.criteriaLabelOne.TabIndex = 258;
+            this.criteriaLabelOne.Tag = global::Localization.NativeLoader.DecryptString(26452);
+            this.criteriaLabelOne.Text = global::Localization.NativeLoader.DecryptString(26474);
+            this.criteriaLabelOne.UseVisualStyleBackColor = true;
+            this.criteriaLabelOne.Click += OnFieldPickerRequested;
+            // 
+            // listIdTextBox
+            // 
+            this.listIdTextBox.BackColor = global::System.Drawing.Color.White;
+            this.listIdTextBox.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(26492), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.listIdTextBox.ForeColor = global::System.Drawing.Color.DimGray;
+            this.listIdTextBox.Location = new global::System.Drawing.Point(399, 15);
+            this.listIdTextBox.Margin = new global::System.Windows.Forms.Padding(12);
+            this.listIdTextBox.Name = global::Localization.NativeLoader.DecryptString(26536);
+            this.listIdTextBox.Size = new global::System.Drawing.Size(300, 171);
+            this.listIdTextBox.TabIndex = 257;
+            this.listIdTextBox.Text = global::Localization.NativeLoader.DecryptString(26558);
+            // 
+            // startDateCheckBox
+            // 
+            this.startDateCheckBox.AutoSize = true;
+            this.startDateCheckBox.ForeColor = global::System.Drawing.Color.Black;
+            this.startDateCheckBox.Location = new global::System.Drawing.Point(31, 72);
+            this.startDateCheckBox.Name = global::Localization.NativeLoader.DecryptString(26568);
+            this.startDateCheckBox.Size = new global::System.Drawing.Size(113, 19);
+            this.startDateCheckBox.TabIndex = 256;
+            this.startDateCheckBox.Text = global::Localization.NativeLoader.DecryptString(26592);
+            this.startDateCheckBox.UseVisualStyleBackColor = true;
+            // 
+            // connectionCaptionLabel
+            // 
+            this.connectionCaptionLabel.AutoSize = true;
+            this.connectionCaptionLabel.ForeColor = global::System.Drawing.Color.Black;
+            this.connectionCaptionLabel.Location = new global::System.Drawing.Point(28, 46);
+            this.connectionCaptionLabel.Name = global::Localization.NativeLoader.DecryptString(26626);
+            this.connectionCaptionLabel.Size = new global::System.Drawing.Size(84, 15);
+            this.connectionCaptionLabel.TabIndex = 248;
+            this.connectionCaptionLabel.Text = global::Localization.NativeLoader.DecryptString(26644);
+            // 
+            // startDatePicker
+            // 
+            this.startDatePicker.CustomFormat = global::Localization.NativeLoader.DecryptString(26674);
+            this.startDatePicker.Format = global::System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.startDatePicker.Location = new global::System.Drawing.Point(150, 70);
+            this.startDatePicker.Name = global::Localization.NativeLoader.DecryptString(26716);
+            this.startDatePicker.Size = new global::System.Drawing.Size(160, 21);
+            this.startDatePicker.TabIndex = 247;
+            // 
+            // connectionHintLabelTwo
+            // 
+            this.connectionHintLabelTwo.AutoSize = true;
+            this.connectionHintLabelTwo.ForeColor = global::System.Drawing.Color.DimGray;
+            this.connectionHintLabelTwo.Location = new global::System.Drawing.Point(313, 73);
+            this.connectionHintLabelTwo.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
+            this.connectionHintLabelTwo.Name = global::Localization.NativeLoader.DecryptString(26750);
+            this.connectionHintLabelTwo.Size = new global::System.Drawing.Size(42, 15);
+            this.connectionHintLabelTwo.TabIndex = 246;
+            this.connectionHintLabelTwo.Text = global::Localization.NativeLoader.DecryptString(26768);
+            // 
+            // reminderDatePicker
+            // 
+            this.reminderDatePicker.CustomFormat = global::Localization.NativeLoader.DecryptString(26782);
+            this.reminderDatePicker.Format = global::System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.reminderDatePicker.Location = new global::System.Drawing.Point(150, 43);
+            this.reminderDatePicker.Name = global::Localization.NativeLoader.DecryptString(26824);
+            this.reminderDatePicker.Size = new global::System.Drawing.Size(160, 21);
+            this.reminderDatePicker.TabIndex = 244;
+            // 
+            // connectionHintLabelOne
+            // 
+            this.connectionHintLabelOne.AutoSize = true;
+            this.connectionHintLabelOne.ForeColor = global::System.Drawing.Color.DimGray;
+            this.connectionHintLabelOne.Location = new global::System.Drawing.Point(313, 46);
+            this.connectionHintLabelOne.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
+            this.connectionHintLabelOne.Name = global::Localization.NativeLoader.DecryptString(26858);
+            this.connectionHintLabelOne.Size = new global::System.Drawing.Size(42, 15);
+            this.connectionHintLabelOne.TabIndex = 243;
+            this.connectionHintLabelOne.Text = global::Localization.NativeLoader.DecryptString(26876);
+            // 
+            // secondaryTextBox
+            // 
+            this.secondaryTextBox.Location = new global::System.Drawing.Point(150, 16);
+            this.secondaryTextBox.Name = global::Localization.NativeLoader.DecryptString(26890);
+            this.secondaryTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.secondaryTextBox.TabIndex = 225;
+            // 
+            // connectionMarkerLabel
+            // 
+            this.connectionMarkerLabel.AutoSize = true;
+            this.connectionMarkerLabel.ForeColor = global::System.Drawing.Color.Black;
+            this.connectionMarkerLabel.Location = new global::System.Drawing.Point(28, 19);
+            this.connectionMarkerLabel.Name = global::Localization.NativeLoader.DecryptString(26912);
+            this.connectionMarkerLabel.Size = new global::System.Drawing.Size(23, 15);
+            this.connectionMarkerLabel.TabIndex = 224;
+            this.connectionMarkerLabel.Text = global::Localization.NativeLoader.DecryptString(26930);
+            // 
+            // listsPage
+            // 
+            this.listsPage.Controls.Add(this.criteriaLabelTwo);
+            this.listsPage.Controls.Add(this.serverTextBox);
+            this.listsPage.Controls.Add(this.tertiaryCheckBox);
+            this.listsPage.Controls.Add(this.quaternaryCheckBox);
+            this.listsPage.Controls.Add(this.listsCaptionLabel);
+            this.listsPage.Controls.Add(this.listsHintLabelThree);
+            this.listsPage.Controls.Add(this.listsHintLabelTwo);
+            this.listsPage.Controls.Add(this.listsDatePicker);
+            this.listsPage.Controls.Add(this.listsHintLabelOne);
+            this.listsPage.Controls.Add(this.tertiaryTextBox);
+            this.listsPage.Controls.Add(this.quaternaryTextBox);
+            this.listsPage.Controls.Add(this.quinaryTextBox);
+            this.listsPage.Controls.Add(this.listsMarkerLabel);
+            this.listsPage.Location = new global::System.Drawing.Point(4, 4);
+            this.listsPage.Name = global::Localization.NativeLoader.DecryptString(26940);
+            this.listsPage.Padding = new global::System.Windows.Forms.Padding(3);
+            this.listsPage.Size = new global::System.Drawing.Size(715, 198);
+            this.listsPage.TabIndex = 2;
+            this.listsPage.Text = global::Localization.NativeLoader.DecryptString(26960);
+            this.listsPage.UseVisualStyleBackColor = true;
+            // 
+            // criteriaLabelTwo
+            // 
+            this.criteriaLabelTwo.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
+            this.criteriaLabelTwo.ForeColor = global::System.Drawing.Color.White;
+            this.criteriaLabelTwo.Image = global::evlaTra.Properties.Resources.FieldPicker;
+            this.criteriaLabelTwo.Location = new global::System.Drawing.Point(300, 16);
+            this.criteriaLabelTwo.Name = global::Localization.NativeLoader.DecryptString(26966);
+            this.criteriaLabelTwo.Size = new global::System.Drawing.Size(21, 21);
+            this.criteriaLabelTwo.TabIndex = 257;
+            this.criteriaLabelTwo.Tag = global::Localization.NativeLoader.DecryptString(26984);
+            this.criteriaLabelTwo.Text = global::Localization.NativeLoader.DecryptString(27006);
+            this.criteriaLabelTwo.UseVisualStyleBackColor = true;
+            this.criteriaLabelTwo.Click += OnFieldPickerRequested;
+            // 
+            // serverTextBox
+            // 
+            this.serverTextBox.BackColor = global::System.Drawing.Color.White;
+            this.serverTextBox.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(27024), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.serverTextBox.ForeColor = global::System.Drawing.Color.DimGray;
+            this.serverTextBox.Location = new global::System.Drawing.Point(399, 15);
+            this.serverTextBox.Margin = new global::System.Windows.Forms.Padding(12);
+            this.serverTextBox.Name = global::Localization.NativeLoader.DecryptString(27068);
+            this.serverTextBox.Size = new global::System.Drawing.Size(300, 171);
+            this.serverTextBox.TabIndex = 256;
+            this.serverTextBox.Text = global::Localization.NativeLoader.DecryptString(27090);
+            // 
+            // tertiaryCheckBox
+            // 
+            this.tertiaryCheckBox.AutoSize = true;
+            this.tertiaryCheckBox.ForeColor = global::System.Drawing.Color.Black;
+            this.tertiaryCheckBox.Location = new global::System.Drawing.Point(31, 99);
+            this.tertiaryCheckBox.Name = global::Localization.NativeLoader.DecryptString(27100);
+            this.tertiaryCheckBox.Size = new global::System.Drawing.Size(97, 19);
+            this.tertiaryCheckBox.TabIndex = 255;
+            this.tertiaryCheckBox.Text = global::Localization.NativeLoader.DecryptString(27124);
+            this.tertiaryCheckBox.UseVisualStyleBackColor = true;
+            // 
+            // quaternaryCheckBox
+            // 
+            this.quaternaryCheckBox.AutoSize = true;
+            this.quaternaryCheckBox.ForeColor = global::System.Drawing.Color.Black;
+            this.quaternaryCheckBox.Location = new global::System.Drawing.Point(31, 72);
+            this.quaternaryCheckBox.Name = global::Localization.NativeLoader.DecryptString(27152);
+            this.quaternaryCheckBox.Size = new global::System.Drawing.Size(97, 19);
+            this.quaternaryCheckBox.TabIndex = 254;
+            this.quaternaryCheckBox.Text = global::Localization.NativeLoader.DecryptString(27176);
+            this.quaternaryCheckBox.UseVisualStyleBackColor = true;
+            // 
+            // listsCaptionLabel
+            // 
+            this.listsCaptionLabel.AutoSize = true;
+            this.listsCaptionLabel.ForeColor = global::System.Drawing.Color.Black;
+            this.listsCaptionLabel.Location = new global::System.Drawing.Point(28, 46);
+            this.listsCaptionLabel.Name = global::Localization.NativeLoader.DecryptString(27202);
+            this.listsCaptionLabel.Size = new global::System.Drawing.Size(84, 15);
+            this.listsCaptionLabel.TabIndex = 249;
+            this.listsCaptionLabel.Text = global::Localization.NativeLoader.DecryptString(27220);
+            // 
+            // listsHintLabelThree
+            // 
+            this.listsHintLabelThree.AutoSize = true;
+            this.listsHintLabelThree.ForeColor = global::System.Drawing.Color.DimGray;
+            this.listsHintLabelThree.Location = new global::System.Drawing.Point(297, 100);
+            this.listsHintLabelThree.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
+            this.listsHintLabelThree.Name = global::Localization.NativeLoader.DecryptString(27250);
+            this.listsHintLabelThree.Size = new global::System.Drawing.Size(22, 15);
+            this.listsHintLabelThree.TabIndex = 243;
+            this.listsHintLabelThree.Text = global::Localization.NativeLoader.DecryptString(27268);
+            // 
+            // listsHintLabelTwo
+            // 
+            this.listsHintLabelTwo.AutoSize = true;
+            this.listsHintLabelTwo.ForeColor = global::System.Drawing.Color.DimGray;
+            this.listsHintLabelTwo.Location = new global::System.Drawing.Point(297, 73);
+            this.listsHintLabelTwo.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
+            this.listsHintLabelTwo.Name = global::Localization.NativeLoader.DecryptString(27278);
+            this.listsHintLabelTwo.Size = new global::System.Drawing.Size(22, 15);
+            this.listsHintLabelTwo.TabIndex = 242;
+            this.listsHintLabelTwo.Text = global::Localization.NativeLoader.DecryptString(27296);
+            // 
+            // listsDatePicker
+            // 
+            this.listsDatePicker.CustomFormat = global::Localization.NativeLoader.DecryptString(27306);
+            this.listsDatePicker.Format = global::System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.listsDatePicker.Location = new global::System.Drawing.Point(134, 43);
+            this.listsDatePicker.Name = global::Localization.NativeLoader.DecryptString(27348);
+            this.listsDatePicker.Size = new global::System.Drawing.Size(160, 21);
+            this.listsDatePicker.TabIndex = 241;
+            // 
+            // listsHintLabelOne
+            // 
+            this.listsHintLabelOne.AutoSize = true;
+            this.listsHintLabelOne.ForeColor = global::System.Drawing.Color.DimGray;
+            this.listsHintLabelOne.Location = new global::System.Drawing.Point(297, 46);
+            this.listsHintLabelOne.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
+            this.listsHintLabelOne.Name = global::Localization.NativeLoader.DecryptString(27382);
+            this.listsHintLabelOne.Size = new global::System.Drawing.Size(42, 15);
+            this.listsHintLabelOne.TabIndex = 240;
+            this.listsHintLabelOne.Text = global::Localization.NativeLoader.DecryptString(27400);
+            // 
+            // tertiaryTextBox
+            // 
+            this.tertiaryTextBox.Location = new global::System.Drawing.Point(134, 97);
+            this.tertiaryTextBox.Name = global::Localization.NativeLoader.DecryptString(27414);
+            this.tertiaryTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.tertiaryTextBox.TabIndex = 239;
+            // 
+            // quaternaryTextBox
+            // 
+            this.quaternaryTextBox.Location = new global::System.Drawing.Point(134, 70);
+            this.quaternaryTextBox.Name = global::Localization.NativeLoader.DecryptString(27436);
+            this.quaternaryTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.quaternaryTextBox.TabIndex = 238;
+            // 
+            // quinaryTextBox
+            // 
+            this.quinaryTextBox.Location = new global::System.Drawing.Point(134, 16);
+            this.quinaryTextBox.Name = global::Localization.NativeLoader.DecryptString(27458);
+            this.quinaryTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.quinaryTextBox.TabIndex = 234;
+            // 
+            // listsMarkerLabel
+            // 
+            this.listsMarkerLabel.AutoSize = true;
+            this.listsMarkerLabel.ForeColor = global::System.Drawing.Color.Black;
+            this.listsMarkerLabel.Location = new global::System.Drawing.Point(28, 19);
+            this.listsMarkerLabel.Name = global::Localization.NativeLoader.DecryptString(27480);
+            this.listsMarkerLabel.Size = new global::System.Drawing.Size(23, 15);
+            this.listsMarkerLabel.TabIndex = 233;
+            this.listsMarkerLabel.Text = global::Localization.NativeLoader.DecryptString(27498);
+            // 
+            // syncPage
+            // 
+            this.syncPage.Controls.Add(this.criteriaLabelThree);
+            this.syncPage.Controls.Add(this.folderTextBox);
+            this.syncPage.Controls.Add(this.septenaryCheckBox);
+            this.syncPage.Controls.Add(this.senaryCheckBox);
+            this.syncPage.Controls.Add(this.septenaryComboBox);
+            this.syncPage.Controls.Add(this.syncHintLabel);
+            this.syncPage.Controls.Add(this.senaryTextBox);
+            this.syncPage.Controls.Add(this.septenaryTextBox);
+            this.syncPage.Controls.Add(this.syncMarkerLabel);
+            this.syncPage.Location = new global::System.Drawing.Point(4, 4);
+            this.syncPage.Name = global::Localization.NativeLoader.DecryptString(27508);
+            this.syncPage.Padding = new global::System.Windows.Forms.Padding(3);
+            this.syncPage.Size = new global::System.Drawing.Size(715, 198);
+            this.syncPage.TabIndex = 3;
+            this.syncPage.Text = global::Localization.NativeLoader.DecryptString(27528);
+            this.syncPage.UseVisualStyleBackColor = true;
+            // 
+            // criteriaLabelThree
+            // 
+            this.criteriaLabelThree.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
+            this.criteriaLabelThree.ForeColor = global::System.Drawing.Color.White;
+            this.criteriaLabelThree.Image = global::evlaTra.Properties.Resources.FieldPicker;
+            this.criteriaLabelThree.Location = new global::System.Drawing.Point(288, 16);
+            this.criteriaLabelThree.Name = global::Localization.NativeLoader.DecryptString(27534);
+            this.criteriaLabelThree.Size = new global::System.Drawing.Size(21, 21);
+            this.criteriaLabelThree.TabIndex = 255;
+            this.criteriaLabelThree.Tag = global::Localization.NativeLoader.DecryptString(27552);
+            this.criteriaLabelThree.Text = global::Localization.NativeLoader.DecryptString(27574);
+            this.criteriaLabelThree.UseVisualStyleBackColor = true;
+            this.criteriaLabelThree.Click += OnFieldPickerRequested;
+            // 
+            // folderTextBox
+            // 
+            this.folderTextBox.BackColor = global::System.Drawing.Color.White;
+            this.folderTextBox.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(27592), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.folderTextBox.ForeColor = global::System.Drawing.Color.DimGray;
+            this.folderTextBox.Location = new global::System.Drawing.Point(399, 15);
+            this.folderTextBox.Margin = new global::System.Windows.Forms.Padding(12);
+            this.folderTextBox.Name = global::Localization.NativeLoader.DecryptString(27636);
+            this.folderTextBox.Size = new global::System.Drawing.Size(300, 171);
+            this.folderTextBox.TabIndex = 254;
+            this.folderTextBox.Text = global::Localization.NativeLoader.DecryptString(27658);
+            // 
+            // septenaryCheckBox
+            // 
+            this.septenaryCheckBox.AutoSize = true;
+            this.septenaryCheckBox.ForeColor = global::System.Drawing.Color.Black;
+            this.septenaryCheckBox.Location = new global::System.Drawing.Point(31, 72);
+            this.septenaryCheckBox.Name = global::Localization.NativeLoader.DecryptString(27668);
+            this.septenaryCheckBox.Size = new global::System.Drawing.Size(78, 19);
+            this.septenaryCheckBox.TabIndex = 253;
+            this.septenaryCheckBox.Text = global::Localization.NativeLoader.DecryptString(27692);
+            this.septenaryCheckBox.UseVisualStyleBackColor = true;
+            // 
+            // senaryCheckBox
+            // 
+            this.senaryCheckBox.AutoSize = true;
+            this.senaryCheckBox.ForeColor = global::System.Drawing.Color.Black;
+            this.senaryCheckBox.Location = new global::System.Drawing.Point(31, 45);
+            this.senaryCheckBox.Name = global::Localization.NativeLoader.DecryptString(27714);
+            this.senaryCheckBox.Size = new global::System.Drawing.Size(85, 19);
+            this.senaryCheckBox.TabIndex = 252;
+            this.senaryCheckBox.Text = global::Localization.NativeLoader.DecryptString(27738);
+            this.senaryCheckBox.UseVisualStyleBackColor = true;
+            // 
+            // septenaryComboBox
+            // 
+            this.septenaryComboBox.FormattingEnabled = true;
+            this.septenaryComboBox.Items.AddRange(new object[] {
+                            global::Localization.NativeLoader.DecryptString(27764),
+                            global::Localization.NativeLoader.DecryptString(27776)});
+            this.septenaryComboBox.Location = new global::System.Drawing.Point(122, 70);
+            this.septenaryComboBox.Name = global::Localization.NativeLoader.DecryptString(27788);
+            this.septenaryComboBox.Size = new global::System.Drawing.Size(160, 23);
+            this.septenaryComboBox.TabIndex = 250;
+            this.septenaryComboBox.Text = global::Localization.NativeLoader.DecryptString(27812);
+            // 
+            // syncHintLabel
+            // 
+            this.syncHintLabel.AutoSize = true;
+            this.syncHintLabel.ForeColor = global::System.Drawing.Color.DimGray;
+            this.syncHintLabel.Location = new global::System.Drawing.Point(285, 46);
+            this.syncHintLabel.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
+            this.syncHintLabel.Name = global::Localization.NativeLoader.DecryptString(27824);
+            this.syncHintLabel.Size = new global::System.Drawing.Size(42, 15);
+            this.syncHintLabel.TabIndex = 243;
+            this.syncHintLabel.Text = global::Localization.NativeLoader.DecryptString(27842);
+            // 
+            // senaryTextBox
+            // 
+            this.senaryTextBox.Location = new global::System.Drawing.Point(122, 43);
+            this.senaryTextBox.Name = global::Localization.NativeLoader.DecryptString(27860);
+            this.senaryTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.senaryTextBox.TabIndex = 238;
+            // 
+            // septenaryTextBox
+            // 
+            this.septenaryTextBox.Location = new global::System.Drawing.Point(122, 16);
+            this.septenaryTextBox.Name = global::Localization.NativeLoader.DecryptString(27882);
+            this.septenaryTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.septenaryTextBox.TabIndex = 234;
+            // 
+            // syncMarkerLabel
+            // 
+            this.syncMarkerLabel.AutoSize = true;
+            this.syncMarkerLabel.ForeColor = global::System.Drawing.Color.Black;
+            this.syncMarkerLabel.Location = new global::System.Drawing.Point(28, 19);
+            this.syncMarkerLabel.Name = global::Localization.NativeLoader.DecryptString(27904);
+            this.syncMarkerLabel.Size = new global::System.Drawing.Size(23, 15);
+            this.syncMarkerLabel.TabIndex = 233;
+            this.syncMarkerLabel.Text = global::Localization.NativeLoader.DecryptString(27922);
+            // 
+            // mappingPage
+            // 
+            this.mappingPage.Controls.Add(this.criteriaLabelFour);
+            this.mappingPage.Controls.Add(this.textBoxGroupBox);
+            this.mappingPage.Controls.Add(this.emailTextBox);
+            this.mappingPage.Controls.Add(this.mainOptionCheckBox);
+            this.mappingPage.Controls.Add(this.octonaryCheckBox);
+            this.mappingPage.Controls.Add(this.octonaryComboBox);
+            this.mappingPage.Controls.Add(this.octonaryTextBox);
+            this.mappingPage.Controls.Add(this.mappingMarkerLabel);
+            this.mappingPage.Location = new global::System.Drawing.Point(4, 4);
+            this.mappingPage.Name = global::Localization.NativeLoader.DecryptString(27932);
+            this.mappingPage.Padding = new global::System.Windows.Forms.Padding(3);
+            this.mappingPage.Size = new global::System.Drawing.Size(715, 198);
+            this.mappingPage.TabIndex = 4;
+            this.mappingPage.Text = global::Localization.NativeLoader.DecryptString(27952);
+            this.mappingPage.UseVisualStyleBackColor = true;
+            // 
+            // criteriaLabelFour
+            // 
+            this.criteriaLabelFour.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
+            this.criteriaLabelFour.ForeColor = global::System.Drawing.Color.White;
+            this.criteriaLabelFour.Image = global::evlaTra.Properties.Resources.FieldPicker;
+            this.criteriaLabelFour.Location = new global::System.Drawing.Point(322, 15);
+            this.criteriaLabelFour.Name = global::Localization.NativeLoader.DecryptString(27958);
+            this.criteriaLabelFour.Size = new global::System.Drawing.Size(21, 21);
+            this.criteriaLabelFour.TabIndex = 261;
+            this.criteriaLabelFour.Tag = global::Localization.NativeLoader.DecryptString(27976);
+            this.criteriaLabelFour.Text = global::Localization.NativeLoader.DecryptString(27998);
+            this.criteriaLabelFour.UseVisualStyleBackColor = true;
+            this.criteriaLabelFour.Click += OnFieldPickerRequested;
+            // 
+            // textBoxGroupBox
+            // 
+            this.textBoxGroupBox.Controls.Add(this.operatorRadioButtonOne);
+            this.textBoxGroupBox.Controls.Add(this.operatorRadioButtonTwo);
+            this.textBoxGroupBox.Controls.Add(this.tertiaryOptionTextBox);
+            this.textBoxGroupBox.Controls.Add(this.operatorRadioButtonThree);
+            this.textBoxGroupBox.Controls.Add(this.secondaryOptionTextBox);
+            this.textBoxGroupBox.Controls.Add(this.primaryOptionTextBox);
+            this.textBoxGroupBox.Location = new global::System.Drawing.Point(84, 71);
+            this.textBoxGroupBox.Name = global::Localization.NativeLoader.DecryptString(28016);
+            this.textBoxGroupBox.Size = new global::System.Drawing.Size(247, 110);
+            this.textBoxGroupBox.TabIndex = 260;
+            this.textBoxGroupBox.TabStop = false;
+            // 
+            // operatorRadioButtonOne
+            // 
+            this.operatorRadioButtonOne.AutoSize = true;
+            this.operatorRadioButtonOne.Checked = true;
+            this.operatorRadioButtonOne.ForeColor = global::System.Drawing.Color.Black;
+            this.operatorRadioButtonOne.Location = new global::System.Drawing.Point(10, 21);
+            this.operatorRadioButtonOne.Name = global::Localization.NativeLoader.DecryptString(28038);
+            this.operatorRadioButtonOne.Size = new global::System.Drawing.Size(56, 19);
+            this.operatorRadioButtonOne.TabIndex = 253;
+            this.operatorRadioButtonOne.TabStop = true;
+            this.operatorRadioButtonOne.Text = global::Localization.NativeLoader.DecryptString(28068);
+            this.operatorRadioButtonOne.UseVisualStyleBackColor = true;
+            // 
+            // operatorRadioButtonTwo
+            // 
+            this.operatorRadioButtonTwo.AutoSize = true;
+            this.operatorRadioButtonTwo.ForeColor = global::System.Drawing.Color.Black;
+            this.operatorRadioButtonTwo.Location = new global::System.Drawing.Point(10, 46);
+            this.operatorRadioButtonTwo.Name = global::Localization.NativeLoader.DecryptString(28082);
+            this.operatorRadioButtonTwo.Size = new global::System.Drawing.Size(49, 19);
+            this.operatorRadioButtonTwo.TabIndex = 254;
+            this.operatorRadioButtonTwo.Text = global::Localization.NativeLoader.DecryptString(28112);
+            this.operatorRadioButtonTwo.UseVisualStyleBackColor = true;
+            // 
+            // tertiaryOptionTextBox
+            // 
+            this.tertiaryOptionTextBox.Location = new global::System.Drawing.Point(72, 74);
+            this.tertiaryOptionTextBox.Name = global::Localization.NativeLoader.DecryptString(28124);
+            this.tertiaryOptionTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.tertiaryOptionTextBox.TabIndex = 258;
+            // 
+            // operatorRadioButtonThree
+            // 
+            this.operatorRadioButtonThree.AutoSize = true;
+            this.operatorRadioButtonThree.ForeColor = global::System.Drawing.Color.Black;
+            this.operatorRadioButtonThree.Location = new global::System.Drawing.Point(10, 71);
+            this.operatorRadioButtonThree.Name = global::Localization.NativeLoader.DecryptString(28146);
+            this.operatorRadioButtonThree.Size = new global::System.Drawing.Size(45, 19);
+            this.operatorRadioButtonThree.TabIndex = 255;
+            this.operatorRadioButtonThree.Text = global::Localization.NativeLoader.DecryptString(28176);
+            this.operatorRadioButtonThree.UseVisualStyleBackColor = true;
+            // 
+            // secondaryOptionTextBox
+            // 
+            this.secondaryOptionTextBox.Location = new global::System.Drawing.Point(72, 47);
+            this.secondaryOptionTextBox.Name = global::Localization.NativeLoader.DecryptString(28188);
+            this.secondaryOptionTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.secondaryOptionTextBox.TabIndex = 257;
+            // 
+            // primaryOptionTextBox
+            // 
+            this.primaryOptionTextBox.Location = new global::System.Drawing.Point(72, 20);
+            this.primaryOptionTextBox.Name = global::Localization.NativeLoader.DecryptString(28210);
+            this.primaryOptionTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.primaryOptionTextBox.TabIndex = 256;
+            // 
+            // emailTextBox
+            // 
+            this.emailTextBox.BackColor = global::System.Drawing.Color.White;
+            this.emailTextBox.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(28232), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.emailTextBox.ForeColor = global::System.Drawing.Color.DimGray;
+            this.emailTextBox.Location = new global::System.Drawing.Point(399, 15);
+            this.emailTextBox.Margin = new global::System.Windows.Forms.Padding(12);
+            this.emailTextBox.Name = global::Localization.NativeLoader.DecryptString(28276);
+            this.emailTextBox.Size = new global::System.Drawing.Size(300, 171);
+            this.emailTextBox.TabIndex = 259;
+            this.emailTextBox.Text = global::Localization.NativeLoader.DecryptString(28298);
+            // 
+            // mainOptionCheckBox
+            // 
+            this.mainOptionCheckBox.AutoSize = true;
+            this.mainOptionCheckBox.ForeColor = global::System.Drawing.Color.Black;
+            this.mainOptionCheckBox.Location = new global::System.Drawing.Point(31, 91);
+            this.mainOptionCheckBox.Name = global::Localization.NativeLoader.DecryptString(28308);
+            this.mainOptionCheckBox.Size = new global::System.Drawing.Size(57, 19);
+            this.mainOptionCheckBox.TabIndex = 252;
+            this.mainOptionCheckBox.Text = global::Localization.NativeLoader.DecryptString(28332);
+            this.mainOptionCheckBox.UseVisualStyleBackColor = true;
+            // 
+            // octonaryCheckBox
+            // 
+            this.octonaryCheckBox.AutoSize = true;
+            this.octonaryCheckBox.ForeColor = global::System.Drawing.Color.Black;
+            this.octonaryCheckBox.Location = new global::System.Drawing.Point(31, 44);
+            this.octonaryCheckBox.Name = global::Localization.NativeLoader.DecryptString(28346);
+            this.octonaryCheckBox.Size = new global::System.Drawing.Size(50, 19);
+            this.octonaryCheckBox.TabIndex = 251;
+            this.octonaryCheckBox.Text = global::Localization.NativeLoader.DecryptString(28370);
+            this.octonaryCheckBox.UseVisualStyleBackColor = true;
+            // 
+            // octonaryComboBox
+            // 
+            this.octonaryComboBox.FormattingEnabled = true;
+            this.octonaryComboBox.Items.AddRange(new object[] {
+                            global::Localization.NativeLoader.DecryptString(28382),
+                            global::Localization.NativeLoader.DecryptString(28400),
+                            global::Localization.NativeLoader.DecryptString(28418)});
+            this.octonaryComboBox.Location = new global::System.Drawing.Point(156, 42);
+            this.octonaryComboBox.Name = global::Localization.NativeLoader.DecryptString(28428);
+            this.octonaryComboBox.Size = new global::System.Drawing.Size(160, 23);
+            this.octonaryComboBox.TabIndex = 249;
+            this.octonaryComboBox.Text = global::Localization.NativeLoader.DecryptString(28450);
+            // 
+            // octonaryTextBox
+            // 
+            this.octonaryTextBox.Location = new global::System.Drawing.Point(156, 15);
+            this.octonaryTextBox.Name = global::Localization.NativeLoader.DecryptString(28468);
+            this.octonaryTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.octonaryTextBox.TabIndex = 242;
+            // 
+            // mappingMarkerLabel
+            // 
+            this.mappingMarkerLabel.AutoSize = true;
+            this.mappingMarkerLabel.ForeColor = global::System.Drawing.Color.Black;
+            this.mappingMarkerLabel.Location = new global::System.Drawing.Point(28, 18);
+            this.mappingMarkerLabel.Name = global::Localization.NativeLoader.DecryptString(28490);
+            this.mappingMarkerLabel.Size = new global::System.Drawing.Size(23, 15);
+            this.mappingMarkerLabel.TabIndex = 241;
+            this.mappingMarkerLabel.Text = global::Localization.NativeLoader.DecryptString(28508);
+            // 
+            // abortDialogButton
+            // 
+            this.abortDialogButton.DialogResult = global::System.Windows.Forms.DialogResult.Abort;
+            this.abortDialogButton.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(28518), 9.75F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.abortDialogButton.ForeColor = global::System.Drawing.Color.Black;
+            this.abortDialogButton.Location = new global::System.Drawing.Point(612, 487);
+            this.abortDialogButton.Name = global::Localization.NativeLoader.DecryptString(28562);
+            this.abortDialogButton.Size = new global::System.Drawing.Size(75, 23);
+            this.abortDialogButton.TabIndex = 243;
+            this.abortDialogButton.Tag = global::Localization.NativeLoader.DecryptString(28582);
+            this.abortDialogButton.Text = global::Localization.NativeLoader.DecryptString(28594);
+            this.abortDialogButton.UseVisualStyleBackColor = true;
+            this.abortDialogButton.Click += OnCriteriaChanged;
+            // 
+            // criteriaTextBox
+            // 
+            this.criteriaTextBox.BackColor = global::System.Drawing.Color.FromArgb(192, 255, 192);
+            this.criteriaTextBox.Controls.Add(this.criteriaComboBox);
+            this.criteriaTextBox.Controls.Add(this.criteriaDateTimePicker);
+            this.criteriaTextBox.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.criteriaTextBox.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(28610), 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.criteriaTextBox.Location = new global::System.Drawing.Point(3, 3);
+            this.criteriaTextBox.Margin = new global::System.Windows.Forms.Padding(0);
+            this.criteriaTextBox.Name = global::Localization.NativeLoader.DecryptString(28654);
+            this.criteriaTextBox.Padding = new global::System.Windows.Forms.Padding(10);
+            this.criteriaTextBox.Size = new global::System.Drawing.Size(770, 55);
+            this.criteriaTextBox.TabIndex = 113;
+            // 
+            // criteriaComboBox
+            // 
+            this.criteriaComboBox.BackColor = global::System.Drawing.Color.White;
+            this.criteriaComboBox.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(28670), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.criteriaComboBox.ForeColor = global::System.Drawing.Color.Black;
+            this.criteriaComboBox.Location = new global::System.Drawing.Point(146, 10);
+            this.criteriaComboBox.Margin = new global::System.Windows.Forms.Padding(0);
+            this.criteriaComboBox.Name = global::Localization.NativeLoader.DecryptString(28714);
+            this.criteriaComboBox.Size = new global::System.Drawing.Size(602, 34);
+            this.criteriaComboBox.TabIndex = 101;
+            this.criteriaComboBox.Text = global::Localization.NativeLoader.DecryptString(28730);
+            // 
+            // criteriaDateTimePicker
+            // 
+            this.criteriaDateTimePicker.BackColor = global::System.Drawing.Color.White;
+            this.criteriaDateTimePicker.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(28926), 9.75F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.criteriaDateTimePicker.ForeColor = global::System.Drawing.Color.Black;
+            this.criteriaDateTimePicker.Location = new global::System.Drawing.Point(1, 1);
+            this.criteriaDateTimePicker.Margin = new global::System.Windows.Forms.Padding(10);
+            this.criteriaDateTimePicker.Name = global::Localization.NativeLoader.DecryptString(28970);
+            this.criteriaDateTimePicker.Size = new global::System.Drawing.Size(135, 53);
+            this.criteriaDateTimePicker.TabIndex = 99;
+            this.criteriaDateTimePicker.Text = global::Localization.NativeLoader.DecryptString(28986);
+            this.criteriaDateTimePicker.TextAlign = global::System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // footerButtonOne
+            // 
+            this.footerButtonOne.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(29020), 9.75F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.footerButtonOne.ForeColor = global::System.Drawing.Color.Black;
+            this.footerButtonOne.Location = new global::System.Drawing.Point(8, 487);
+            this.footerButtonOne.Name = global::Localization.NativeLoader.DecryptString(29064);
+            this.footerButtonOne.Size = new global::System.Drawing.Size(75, 23);
+            this.footerButtonOne.TabIndex = 112;
+            this.footerButtonOne.Tag = global::Localization.NativeLoader.DecryptString(29082);
+            this.footerButtonOne.Text = global::Localization.NativeLoader.DecryptString(29096);
+            this.footerButtonOne.UseVisualStyleBackColor = true;
+            this.footerButtonOne.Click += OnCriteriaChanged;
+            // 
+            // footerButtonTwo
+            // 
+            this.footerButtonTwo.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(29108), 9.75F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.footerButtonTwo.ForeColor = global::System.Drawing.Color.Black;
+            this.footerButtonTwo.Location = new global::System.Drawing.Point(693, 487);
+            this.footerButtonTwo.Name = global::Localization.NativeLoader.DecryptString(29152);
+            this.footerButtonTwo.Size = new global::System.Drawing.Size(75, 23);
+            this.footerButtonTwo.TabIndex = 110;
+            this.footerButtonTwo.Tag = global::Localization.NativeLoader.DecryptString(29170);
+            this.footerButtonTwo.Text = global::Localization.NativeLoader.DecryptString(29188);
+            this.footerButtonTwo.UseVisualStyleBackColor = true;
+            this.footerButtonTwo.Click += OnCriteriaChanged;
+            // 
+            // cancelDialogButton
+            // 
+            this.cancelDialogButton.DialogResult = global::System.Windows.Forms.DialogResult.Cancel;
+            this.cancelDialogButton.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(29204), 9.75F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cancelDialogButton.ForeColor = global::System.Drawing.Color.Black;
+            this.cancelDialogButton.Location = new global::System.Drawing.Point(531, 487);
+            this.cancelDialogButton.Name = global::Localization.NativeLoader.DecryptString(29248);
+            this.cancelDialogButton.Size = new global::System.Drawing.Size(75, 23);
+            this.cancelDialogButton.TabIndex = 111;
+            this.cancelDialogButton.Tag = global::Localization.NativeLoader.DecryptString(29266);
+            this.cancelDialogButton.Text = global::Localization.NativeLoader.DecryptString(29282);
+            this.cancelDialogButton.UseVisualStyleBackColor = true;
+            this.cancelDialogButton.Click += OnCriteriaChanged;
+            // 
+            // criteriaCheckBox
+            // 
+            this.criteriaCheckBox.BackColor = global::System.Drawing.Color.White;
+            this.criteriaCheckBox.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(29298), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.criteriaCheckBox.ForeColor = global::System.Drawing.Color.DimGray;
+            this.criteriaCheckBox.Location = new global::System.Drawing.Point(25, 68);
+            this.criteriaCheckBox.Margin = new global::System.Windows.Forms.Padding(20, 10, 20, 0);
+            this.criteriaCheckBox.Name = global::Localization.NativeLoader.DecryptString(29342);
+            this.criteriaCheckBox.Size = new global::System.Drawing.Size(731, 34);
+            this.criteriaCheckBox.TabIndex = 114;
+            this.criteriaCheckBox.Text = global::Localization.NativeLoader.DecryptString(29358);
+            // 
+            // ConnectorSettingsForm
+            // 
+            this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.None;
+            this.ClientSize = new global::System.Drawing.Size(784, 558);
+            this.Controls.Add(this.mainTabControl);
+            this.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(29750), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ForeColor = global::System.Drawing.SystemColors.ControlText;
+            this.FormBorderStyle = global::System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.Margin = new global::System.Windows.Forms.Padding(4);
+            this.Name = global::Localization.NativeLoader.DecryptString(29794);
+            this.Text = global::Localization.NativeLoader.DecryptString(29830);
+            this.mainTabControl.ResumeLayout(false);
+            this.optionsPage.ResumeLayout(false);
+            this.optionsPage.PerformLayout();
+            this.tabControl.ResumeLayout(false);
+            this.summaryPage.ResumeLayout(false);
+            this.summaryPage.PerformLayout();
+            this.connectionPage.ResumeLayout(false);
+            this.connectionPage.PerformLayout();
+            this.listsPage.ResumeLayout(false);
+            this.listsPage.PerformLayout();
+            this.syncPage.ResumeLayout(false);
+            this.syncPage.PerformLayout();
+            this.mappingPage.ResumeLayout(false);
+            this.mappingPage.PerformLayout();
+            this.textBoxGroupBox.ResumeLayout(false);
+            this.textBoxGroupBox.PerformLayout();
+            this.criteriaTextBox.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,260 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Localization;
+
+namespace evlaTra
+{
+    partial class ConnectorForm : Form
+    {
+        object connector;
+        List<string> functions;
+        bool proMode;
+        object currentName, control05, control06, control07, control08;
+        object control09, control10, control11, control12, control13, control14, control15, control16, proModeRadio, basicModeRadio, control19, control20, control21, control22, control23, control24, control25, control26, control27, control28, control29, control30, control31, control32, control33, control34, control35;
+        object control36, control37, control38, control39, control40;
+        object control41, control42, control43, control44, control45, control46, control47, control48, control49, control50, control51, control52, control53, control54, control55, control56, control57, control58, control59;
+        object control60, control61, control62, control63, control64, control65, control66, control67, control68, control69;
+        object control70, control71, control72, control73, control74, control75, control76, control77, control78, control79, control80;
+        object control81, control82, control83, control84, control85, control86, control87;
+
+        internal ConnectorForm(evlaTra ae, List<string> initialFunctions)
+        {
+            currentName = "";
+            connector = ae;
+            InitializeComponent();
+            this.Height = 549;
+            ((RadioButton)basicModeRadio).Checked = true;
+            if (initialFunctions != null)
+            {
+                _85(initialFunctions);
+            }
+        }
+
+        internal List<string> GetFunction()
+        {
+            return functions;
+        }
+
+        internal void SetProMode(bool value)
+        {
+            proMode = value;
+            ((Control)basicModeRadio).Visible = value;
+            ((Control)proModeRadio).Visible = value;
+        }
+
+        private string ResolveVariable(string key)
+        {
+            object value;
+            if (!((evlaTra)connector)._variables.ContainsKey(key))
+                return "";
+            value = ((evlaTra)connector)._variables[key];
+            if (value.GetType() == typeof(string))
+                return (string)value;
+            if (value.GetType() == typeof(List<string>))
+                return ((List<string>)value)[0];
+            return value.ToString();
+        }
+
+        private void OnSelectKeyClick(object sender, EventArgs e)
+        {
+            List<string> keys = ((evlaTra)connector)._variables.Keys.ToList();
+            RangeSelectionForm dialog = new RangeSelectionForm(keys);
+            if (dialog.ShowDialog() != DialogResult.OK)
+                return;
+            string value = dialog.GetValue();
+            if (string.IsNullOrEmpty(value))
+                return;
+            if (sender.GetType() == typeof(TextBox))
+                ((TextBox)sender).Text = value;
+        }
+
+        private void OnToolClick(object sender, EventArgs e)
+        {
+            string tag = ((Control)sender).Tag.ToString();
+            if (tag == NativeLoader.DecryptString(70154))
+            {
+                Close();
+                return;
+            }
+            if (tag.StartsWith(NativeLoader.DecryptString(70170)))
+            {
+                BrowserForm browser = new BrowserForm((string)currentName, connector.ToString());
+                browser.Show();
+                return;
+            }
+            if (tag == NativeLoader.DecryptString(70182))
+                return;
+            if (tag.StartsWith(NativeLoader.DecryptString(70194)))
+                _78(tag);
+        }
+
+        private void SelectTab(TabControl tc, TabPage tp)
+        {
+            int c = tc.TabPages.Count - 1;
+            while (c >= 0)
+            {
+                tc.TabPages.Remove(tc.TabPages[c]);
+                c--;
+            }
+            tc.TabPages.Add(tp);
+            tp.Text = NativeLoader.DecryptString(70210);
+        }
+
+        private string WrapInBraces(string p)
+        {
+            if (p.StartsWith("[") && p.EndsWith("]"))
+            {
+                return ('{' + p.Substring(1, p.Length - 2) + '}');
+            }
+            return p;
+        }
+
+        private string WrapInBrackets(string p)
+        {
+            if (p.StartsWith("{") && p.EndsWith("}"))
+            {
+                return ('[' + p.Substring(1, p.Length - 2) + ']');
+            }
+            return p;
+        }
+
+        private void AddComboValue(string p, ComboBox cb)
+        {
+            functions.Add(NativeLoader.DecryptString(70258) + p + NativeLoader.DecryptString(70270) + cb.Text);
+        }
+
+        private void AddListBoxValues(string p, ListBox lb)
+        {
+            int c;
+            for (c = 0; c < lb.SelectedItems.Count; c++)
+            {
+                functions.Add(NativeLoader.DecryptString(70276) + p + NativeLoader.DecryptString(70288) + lb.SelectedItems[c].ToString());
+            }
+        }
+
+        private void AddTextBoxValue(string p, TextBox tb)
+        {
+            string c = WrapInBraces(tb.Text);
+            if (!string.IsNullOrEmpty(c))
+            {
+                functions.Add(NativeLoader.DecryptString(70294) + p + NativeLoader.DecryptString(70306) + c);
+            }
+        }
+
+        private void AddCheckedComboValue(string p, CheckBox cb, ComboBox tb)
+        {
+            if (cb.Checked)
+            {
+                functions.Add(NativeLoader.DecryptString(70312) + p + NativeLoader.DecryptString(70324) + tb.Text);
+            }
+        }
+
+        private void AddCheckedDateValue(string p, CheckBox cb, DateTimePicker tb)
+        {
+            if (cb.Checked)
+            {
+                functions.Add(NativeLoader.DecryptString(70330) + p + NativeLoader.DecryptString(70342) + tb.Text);
+            }
+        }
+
+        private void AddRadioValue(string p, CheckBox cb, RadioButton rb1, RadioButton rb2)
+        {
+            if (!cb.Checked)
+                return;
+            if (rb1.Checked)
+            {
+                functions.Add(NativeLoader.DecryptString(70348) + p + NativeLoader.DecryptString(70360));
+                return;
+            }
+            if (rb2.Checked)
+            {
+                functions.Add(NativeLoader.DecryptString(70374) + p + NativeLoader.DecryptString(70386));
+            }
+        }
+
+        private void AddCheckedTextValue(string p, CheckBox cb, TextBox tb)
+        {
+            string c = "";
+            if (cb.Checked)
+            {
+                c = WrapInBraces(tb.Text);
+                functions.Add(NativeLoader.DecryptString(70402) + p + NativeLoader.DecryptString(70414) + c);
+            }
+        }
+
+        private void AddRadioTextValue(string p, RadioButton rb, TextBox tb)
+        {
+            string c = "";
+            if (rb.Checked)
+            {
+                c = WrapInBraces(tb.Text);
+                functions.Add(NativeLoader.DecryptString(70420) + p + NativeLoader.DecryptString(70432) + c);
+            }
+        }
+
+        private void LoadComboBox(string p, ComboBox cb)
+        {
+            if (!string.IsNullOrEmpty(ResolveVariable(p)))
+            {
+                cb.Text = ResolveVariable(p);
+            }
+        }
+
+        private void LoadListBox(string p, ListBox lb)
+        {
+            object value;
+            int index;
+            bool found = false;
+            if (!((evlaTra)connector)._variables.ContainsKey(p))
+            {
+                return;
+            }
+            value = ((evlaTra)connector)._variables[p];
+            if (value.GetType() == typeof(List<string>))
+            {
+                for (index = 0; index < lb.Items.Count; index++)
+                {
+                    foreach (var s in ((List<string>)value))
+                    {
+                        if (s == lb.Items[index].ToString())
+                        {
+                            found = true;
+                            break;
+                        }
+                    }
+                    if (found)
+                        lb.SetSelected(index, true);
+                    found = false;
+                }
+            }
+            else
+            {
+                for (index = 0; index < lb.Items.Count; index++)
+                {
+                    if (value.ToString() == lb.Items[index].ToString())
+                    {
+                        lb.SetSelected(index, true);
+                    }
+                }
+            }
+        }
+
+        private void LoadTextBox(string p, TextBox tc)
+        {
+            if (!string.IsNullOrEmpty(ResolveVariable(p)))
+            {
+                tc.Text = WrapInBrackets(ResolveVariable(p));
+            }
+        }
+
+        private void LoadCheckedComboBox(string p, CheckBox tc, ComboBox tc2)
+        {
+            if (string.IsNullOrEmpty(ResolveVariable(p)))
+                return;
+            tc.Checked = true;
+            tc2.Text = ResolveVariable(p);
+        }
+    }
+}

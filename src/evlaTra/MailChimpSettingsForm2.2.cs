@@ -1,0 +1,181 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace evlaTra
+{
+	internal partial class MailChimpSettingsForm2 : Form
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void LoadSettings()
+		{
+			string page = GetVariable(Localization.NativeLoader.DecryptString(112394));
+			if (page == Localization.NativeLoader.DecryptString(112410))
+			{
+				((Control)panelLists).Visible = true;
+				SetTextFromVariable(Localization.NativeLoader.DecryptString(112456), (TextBox)titleBox);
+			}
+			else if (page == Localization.NativeLoader.DecryptString(112464))
+			{
+				((Control)countrySetting).Visible = true;
+				SetTextFromVariable(Localization.NativeLoader.DecryptString(112516), (TextBox)fromNameBox);
+				SetTextFromVariable(Localization.NativeLoader.DecryptString(112524), (TextBox)listIdBox);
+			}
+			else if (page == Localization.NativeLoader.DecryptString(112536))
+			{
+				((Control)panelIntro).Visible = true;
+				SetTextFromVariable(Localization.NativeLoader.DecryptString(112588), (TextBox)cityBox);
+				SetTextFromVariable(Localization.NativeLoader.DecryptString(112596), (TextBox)addressBox);
+			}
+			else if (page == Localization.NativeLoader.DecryptString(112612))
+			{
+				((Control)languageSetting).Visible = true;
+				SetTextFromVariable(Localization.NativeLoader.DecryptString(112668), (TextBox)cityBox);
+				SetTextFromVariable(Localization.NativeLoader.DecryptString(112676), (TextBox)addressBox);
+			}
+			else if (page == Localization.NativeLoader.DecryptString(112692))
+			{
+				((Control)panelFields).Visible = true;
+				SetTextFromVariable(Localization.NativeLoader.DecryptString(112760), (TextBox)companyBox);
+				SetTextFromVariable(Localization.NativeLoader.DecryptString(112768), (TextBox)replyToBox);
+				SetOptionFromVariable(Localization.NativeLoader.DecryptString(112784), (RadioButton)exportOption, (TextBox)exportBox);
+				SetOptionFromVariable(Localization.NativeLoader.DecryptString(112798), (RadioButton)doubleOptInOption, (TextBox)doubleOptInBox);
+				SetOptionFromVariable(Localization.NativeLoader.DecryptString(112810), (RadioButton)autoSubscribeOption, (TextBox)autoSubscribeBox);
+			}
+			else if (page == Localization.NativeLoader.DecryptString(112822))
+			{
+				((Control)panelSync).Visible = true;
+				SetTextFromVariable(Localization.NativeLoader.DecryptString(112890), (TextBox)companyBox);
+				SetTextFromVariable(Localization.NativeLoader.DecryptString(112898), (TextBox)replyToBox);
+				SetOptionFromVariable(Localization.NativeLoader.DecryptString(112914), (RadioButton)exportOption, (TextBox)exportBox);
+				SetOptionFromVariable(Localization.NativeLoader.DecryptString(112928), (RadioButton)doubleOptInOption, (TextBox)doubleOptInBox);
+				SetOptionFromVariable(Localization.NativeLoader.DecryptString(112940), (RadioButton)autoSubscribeOption, (TextBox)autoSubscribeBox);
+			}
+			else if (page == Localization.NativeLoader.DecryptString(112952))
+			{
+				((Control)pnlWelcome).Visible = true;
+				SetTextFromVariable(Localization.NativeLoader.DecryptString(112984), (TextBox)nameBox);
+				SetComboFromVariable(Localization.NativeLoader.DecryptString(112992), (ComboBox)cboMethod);
+			}
+			else if (page == Localization.NativeLoader.DecryptString(113004))
+			{
+				((Control)pnlConfirm).Visible = true;
+				SetTextFromVariable(Localization.NativeLoader.DecryptString(113042), (TextBox)emailBox);
+				SetComboFromVariable(Localization.NativeLoader.DecryptString(113050), (ComboBox)cboFormat);
+				SetTextFromVariable(Localization.NativeLoader.DecryptString(113062), (TextBox)descriptionBox);
+				SetCheckComboFromVariable(Localization.NativeLoader.DecryptString(113074), (CheckBox)chkRequired, (ComboBox)cboField);
+				SetCheckTextFromVariable(Localization.NativeLoader.DecryptString(113088), (CheckBox)chkUseFilter, (TextBox)limitBox);
+			}
+			else if (page == Localization.NativeLoader.DecryptString(113112))
+			{
+				((Control)pnlFinish).Visible = true;
+				SetTextFromVariable(Localization.NativeLoader.DecryptString(113156), (TextBox)genderBox);
+				SetTextFromVariable(Localization.NativeLoader.DecryptString(113164), (TextBox)txtRedirect);
+				SetTextFromVariable(Localization.NativeLoader.DecryptString(113180), (TextBox)ageBox);
+				SetCheckComboFromVariable(Localization.NativeLoader.DecryptString(113192), (CheckBox)chkMultiSelect, (ComboBox)cboOrder);
+				SetCheckTextFromVariable(Localization.NativeLoader.DecryptString(113206), (CheckBox)chkSendCopy, (TextBox)notesBox);
+			}
+			else if (page == Localization.NativeLoader.DecryptString(113230))
+			{
+				((Control)pnlWait).Visible = true;
+				SetTextFromVariable(Localization.NativeLoader.DecryptString(113268), (TextBox)emailSettingBox);
+				SetTextFromVariable(Localization.NativeLoader.DecryptString(113276), (TextBox)phoneBox);
+			}
+			else
+			{
+				errorList = new List<string>();
+			}
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ShowInfoTab(object sender, EventArgs e)
+		{
+			tab((TabControl)mainTabs, (TabPage)tabInfo);
+			apiKey = Localization.NativeLoader.DecryptString(113292);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ShowFieldsTab(object sender, EventArgs e)
+		{
+			tab((TabControl)mainTabs, (TabPage)tabFields);
+			apiKey = Localization.NativeLoader.DecryptString(113312);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ShowTemplatesTab(object sender, EventArgs e)
+		{
+			tab((TabControl)mainTabs, (TabPage)tabTemplates);
+			apiKey = Localization.NativeLoader.DecryptString(113338);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ShowSegmentsTab(object sender, EventArgs e)
+		{
+			tab((TabControl)mainTabs, (TabPage)tabSegments);
+			apiKey = Localization.NativeLoader.DecryptString(113364);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ShowStartTab(object sender, EventArgs e)
+		{
+			tab((TabControl)mainTabs, (TabPage)tabStart);
+			apiKey = Localization.NativeLoader.DecryptString(113396);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ShowAuthTab(object sender, EventArgs e)
+		{
+			tab((TabControl)mainTabs, (TabPage)tabAuth);
+			apiKey = Localization.NativeLoader.DecryptString(113430);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ShowListsTab(object sender, EventArgs e)
+		{
+			tab((TabControl)mainTabs, (TabPage)tabLists);
+			apiKey = Localization.NativeLoader.DecryptString(113470);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ShowListsDetailTab(object sender, EventArgs e)
+		{
+			tab((TabControl)mainTabs, (TabPage)tabLists);
+			apiKey = Localization.NativeLoader.DecryptString(113510);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ShowSyncTab(object sender, EventArgs e)
+		{
+			tab((TabControl)mainTabs, (TabPage)tabSync);
+			apiKey = Localization.NativeLoader.DecryptString(113554);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ShowSyncDetailTab(object sender, EventArgs e)
+		{
+			tab((TabControl)mainTabs, (TabPage)tabSync);
+			apiKey = Localization.NativeLoader.DecryptString(113610);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void PickValueOnClick(object sender, EventArgs e)
+		{
+			ListPickerForm2 picker = new ListPickerForm2((evlaTra)owner);
+			picker.ShowDialog();
+			if (picker.DialogResult != DialogResult.OK)
+			{
+				return;
+			}
+			string value = (string)picker.SelectedValue;
+			if (!string.IsNullOrEmpty(value) && sender.GetType() == typeof(TextBox))
+			{
+				((TextBox)sender).Text = value;
+				return;
+			}
+			if (sender is Button)
+			{
+				string target = ((Button)sender).Tag.ToString();
+				Controls.Find(target, true)[0].Text = value;
+			}
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				((IDisposable)components).Dispose();
+			}
+			base.Dispose(disposing);
+		}
+	}
+}

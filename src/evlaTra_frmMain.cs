@@ -1,0 +1,324 @@
+using Localization;
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace evlaTra
+{
+    internal partial class ConnectorSettingsForm : Form
+    {
+        private object owner;
+        private List<string> errorMessages;
+        private object statusText;
+
+        private bool isProMode;
+        private object components;
+        private object auxiliaryControl1;
+        private object auxiliaryControl2;
+        private object criteriaTextBox;
+        private object criteriaDateTimePicker;
+        private object auxiliaryControl3;
+        private object auxiliaryControl4;
+        private object auxiliaryControl5;
+        private object criteriaCheckBox;
+        private object auxiliaryControl6;
+        private object tabControl;
+        private object summaryPage;
+        private object primaryTextBox;
+        private object auxiliaryControl7;
+        private object connectionPage;
+        private object startDatePicker;
+        private object auxiliaryControl8;
+        private object reminderDatePicker;
+        private object auxiliaryControl9;
+        private object secondaryTextBox;
+        private object auxiliaryControl10;
+        private object listsPage;
+        private object auxiliaryControl11;
+        private object auxiliaryControl12;
+        private object auxiliaryControl13;
+        private object auxiliaryControl14;
+        private object tertiaryTextBox;
+        private object quaternaryTextBox;
+        private object quinaryTextBox;
+        private object auxiliaryControl15;
+        private object syncPage;
+        private object senaryTextBox;
+        private object septenaryTextBox;
+        private object auxiliaryControl16;
+        private object mappingPage;
+        private object octonaryCheckBox;
+        private object octonaryComboBox;
+        private object octonaryTextBox;
+        private object auxiliaryControl17;
+        private object auxiliaryControl18;
+        private object auxiliaryControl19;
+        private object septenaryCheckBox;
+        private object senaryCheckBox;
+        private object septenaryComboBox;
+        private object auxiliaryControl20;
+        private object tertiaryCheckBox;
+        private object quaternaryCheckBox;
+        private object startDateCheckBox;
+        private object tertiaryOptionTextBox;
+        private object secondaryOptionTextBox;
+        private object primaryOptionTextBox;
+        private object operatorRadioButtonThree;
+        private object operatorRadioButtonTwo;
+        private object operatorRadioButtonOne;
+        private object mainOptionCheckBox;
+        private object optionRadioButton240;
+        private object optionRadioButton241;
+        private object optionRadioButton242;
+        private object optionRadioButton235;
+        private object optionRadioButton236;
+        private object optionRadioButton237;
+        private object optionRadioButton238;
+        private object optionRadioButton234;
+        private object optionRadioButton233;
+        private object optionRadioButton232;
+        private object defaultRadioButton;
+        private object apiKeyTextBox;
+        private object listIdTextBox;
+        private object serverTextBox;
+        private object folderTextBox;
+        private object emailTextBox;
+        private object auxiliaryControl21;
+        private object criteriaComboBox;
+        private object criteriaListBox;
+        private object criteriaLabelOne;
+        private object criteriaLabelTwo;
+        private object criteriaLabelThree;
+        private object criteriaLabelFour;
+
+        internal ConnectorSettingsForm(evlaTra ae, List<string> function)
+        {
+            statusText = "";
+
+            owner = ae;
+
+            InitializeComponent();
+            Height = 549;
+
+            ((RadioButton)defaultRadioButton).Checked = true;
+
+            // Function
+            if (function != null)
+            {
+                ApplySelectedOption(function);
+            }
+        }
+
+        // Get function
+        internal List<string> GetFunction()
+        {
+            return errorMessages;
+        }
+
+        // Enable/disable pro
+        internal void SetProMode(bool proMode)
+        {
+            isProMode = proMode;
+
+            ((RadioButton)optionRadioButton237).Enabled = proMode;
+            ((RadioButton)optionRadioButton238).Enabled = proMode;
+            ((RadioButton)optionRadioButton236).Enabled = proMode;
+            ((RadioButton)optionRadioButton234).Enabled = proMode;
+            ((RadioButton)optionRadioButton242).Enabled = proMode;
+            ((RadioButton)optionRadioButton240).Enabled = proMode;
+            ((RadioButton)optionRadioButton235).Enabled = proMode;
+            ((RadioButton)optionRadioButton232).Enabled = proMode;
+            ((RadioButton)optionRadioButton233).Enabled = proMode;
+        }
+
+        private string ResolveVariable(string name)
+        {
+            object value;
+
+            if (((evlaTra)owner)._variables.ContainsKey(name))
+            {
+                value = ((evlaTra)owner)._variables[name];
+
+                if (value.GetType() == typeof(string))
+                {
+                    return (string)value;
+                }
+
+                else if (value.GetType() == typeof(List<string>))
+                {
+                    return ((List<string>)value)[0];
+                }
+
+                return value.ToString();
+            }
+
+            return "";
+        }
+
+        private void SelectTab(TabControl tc, TabPage tp)
+        {
+            int c;
+
+            for (c = tc.TabPages.Count - 1; c >= 0; c--)
+            {
+                tc.TabPages.RemoveAt(c);
+            }
+
+            tc.Controls.Add(tp);
+            tp.Text = NativeLoader.DecryptString(20986);
+        }
+
+        private void OnCriteriaChanged(object sender, EventArgs e)
+        {
+            string tag;
+            string url;
+            BrowserForm browser;
+
+            tag = ((Control)sender).Tag.ToString();
+
+            if (tag == NativeLoader.DecryptString(21010))
+            {
+                Close();
+            }
+            else if (tag == NativeLoader.DecryptString(21026))
+            {
+                browser = new BrowserForm(NativeLoader.DecryptString(21040), ((evlaTra)owner).GetLanguage());
+                browser.Show();
+            }
+            else if (tag == NativeLoader.DecryptString(21062))
+            {
+                browser = new BrowserForm(NativeLoader.DecryptString(21076), ((evlaTra)owner).GetLanguage());
+                browser.Show();
+            }
+            else if (tag == NativeLoader.DecryptString(21108))
+            {
+                url = NativeLoader.DecryptString(21122);
+                if (!string.IsNullOrEmpty((string)statusText)) url = url + NativeLoader.DecryptString(21140) + statusText;
+
+                browser = new BrowserForm(url, ((evlaTra)owner).GetLanguage());
+                browser.Show();
+            }
+            else if (tag == NativeLoader.DecryptString(21146))
+            {
+                url = NativeLoader.DecryptString(21160);
+                if (!string.IsNullOrEmpty((string)statusText)) url = url + NativeLoader.DecryptString(21182) + statusText;
+
+                browser = new BrowserForm(url, ((evlaTra)owner).GetLanguage());
+                browser.Show();
+            }
+            else if (tag == NativeLoader.DecryptString(21188))
+            {
+                statusText = "";
+            }
+            else if (tag.StartsWith(NativeLoader.DecryptString(21200)))
+            {
+                ValidateSettings(tag);
+            }
+        }
+
+        private string WrapInBraces(string p)
+        {
+            if (p.StartsWith(NativeLoader.DecryptString(21216)) && p.EndsWith(NativeLoader.DecryptString(21222)))
+            {
+                return string.Concat('{', p.Substring(1, p.Length - 2), '}');
+            }
+
+            return p;
+        }
+
+        private string WrapInBrackets(string p)
+        {
+            if (p.StartsWith(NativeLoader.DecryptString(21228)) && p.EndsWith(NativeLoader.DecryptString(21234)))
+            {
+                return string.Concat('[', p.Substring(1, p.Length - 2), ']');
+            }
+            return p;
+        }
+
+        private void AddComboValue(string p, ComboBox cb)
+        {
+            errorMessages.Add(NativeLoader.DecryptString(21240) + p + NativeLoader.DecryptString(21252) + cb.Text);
+        }
+
+        private void AddDateValue(string p, DateTimePicker tb)
+        {
+            errorMessages.Add(NativeLoader.DecryptString(21258) + p + NativeLoader.DecryptString(21270) + tb.Text);
+        }
+
+        private void AddListBoxValues(string p, ListBox lb)
+        {
+            for (int c = 0; c < lb.Items.Count; c++)
+            {
+                errorMessages.Add(NativeLoader.DecryptString(21276) + p + NativeLoader.DecryptString(21288) + lb.Items[c].ToString());
+            }
+        }
+
+        private void AddTextValue(string p, TextBox tb)
+        {
+            string val = WrapInBraces(tb.Text);
+
+            if (string.IsNullOrEmpty(val)) return;
+
+            errorMessages.Add(NativeLoader.DecryptString(21294) + p + NativeLoader.DecryptString(21306) + val);
+        }
+
+        private void AddCheckedComboValue(string p, CheckBox cb, ComboBox tb)
+        {
+            if (cb.Checked == true)
+            {
+                errorMessages.Add(NativeLoader.DecryptString(21312) + p + NativeLoader.DecryptString(21324) + tb.Text);
+            }
+        }
+
+        private void AddCheckedDateValue(string p, CheckBox cb, DateTimePicker tb)
+        {
+            if (cb.Checked == true)
+            {
+                errorMessages.Add(NativeLoader.DecryptString(21330) + p + NativeLoader.DecryptString(21342) + tb.Text);
+            }
+        }
+
+        private void AddRadioValue(string p, CheckBox cb, RadioButton rb1, RadioButton rb2)
+        {
+            if (cb.Checked == true)
+            {
+                if (rb1.Checked == true)
+                {
+                    errorMessages.Add(NativeLoader.DecryptString(21348) + p + NativeLoader.DecryptString(21360));
+                }
+                else if (rb2.Checked == true) errorMessages.Add(NativeLoader.DecryptString(21374) + p + NativeLoader.DecryptString(21386));
+                else return;
+            }
+        }
+
+        private void AddCheckedTextValue(string p, CheckBox cb, RadioButton rb, TextBox tb)
+        {
+            if (cb.Checked == true)
+            {
+                if (rb.Checked == true) errorMessages.Add(NativeLoader.DecryptString(21402) + p + NativeLoader.DecryptString(21414) + tb.Text);
+                else return;
+            }
+        }
+
+        private void AddCheckedTrimmedTextValue(string p, CheckBox cb, TextBox tb)
+        {
+            if (cb.Checked == true)
+            {
+                errorMessages.Add(NativeLoader.DecryptString(21420) + p + NativeLoader.DecryptString(21432) + WrapInBraces(tb.Text));
+            }
+        }
+
+        private void AddRadioTextValue(string p, RadioButton rb, TextBox tb)
+        {
+            if (rb.Checked == true) errorMessages.Add(NativeLoader.DecryptString(21438) + p + NativeLoader.DecryptString(21450) + WrapInBraces(tb.Text));
+        }
+
+        private void SetComboFromVariable(string p, ComboBox cb)
+        {
+            if (!string.IsNullOrEmpty(ResolveVariable(p)))
+            {
+                cb.Text = ResolveVariable(p);
+            }
+        }
+    }
+}
