@@ -17,18 +17,6 @@ namespace evlaTra
 
         bool proMode;
 
-        object client, mappingControl02, mappingControl03, mappingControl04, listsTabPage, StatusLabel,
-            FirstName, mappingControl08, mappingControl09, mappingControl10, UseApiKey, Title,
-            generalTabPage, mappingControl14, mappingControl15, mappingControl16, Email, mappingControl18,
-            Company, Phone, AllowRetry, EnableSync, ShowAdvanced, Address, mappingControl25, ErrorLabel,
-            mappingControl27, mappingControl28, mappingControl29, mappingControl30, IsConnected, IsAuthorized,
-            HasList, ZipCode, Country, City, Street, mappingControl38, mappingControl39, IsVerified, Region,
-            IsOptedIn, Website, mappingControl44, mappingControl45, mappingControl46, ShowHelp, ShowWarning,
-            DefaultList, ListName, Language, Timezone, IsEnabledAll, IsEnabledSegment, Locale, mappingControl56,
-            CanEdit, CanDelete, CanView, CanExport, CanSend, CanSubscribe, CanImport, CanArchive,
-            mappingControl64, mappingControl65, mappingControl66, mappingControl67, mappingControl68,
-            mappingControl69, mappingControl70, mappingControl71, mappingControl72, mappingControl73,
-            mappingControl74, mappingControl75, mappingControl76;
 
         internal SetupForm(evlaTra ae, List<string> messages)
         {
