@@ -151,33 +151,32 @@ namespace evlaTra
             }
         }
 
-        private void ShowFirstPage_Click(object sender, EventArgs e)
+        private void OnBasicModeCheckedChanged(object sender, EventArgs e)
         {
             SelectTab((TabControl)control19, (TabPage)control20);
             this.currentName = NativeLoader.DecryptString(71882);
         }
 
-        private void ShowSecondPage_Click(object sender, EventArgs e)
+        private void OnProModeCheckedChanged(object sender, EventArgs e)
         {
             SelectTab((TabControl)control19, (TabPage)control21);
             this.currentName = NativeLoader.DecryptString(71916);
         }
 
-        private void ShowThirdPage_Click(object sender, EventArgs e)
+        private void OnControl16CheckedChanged(object sender, EventArgs e)
         {
             SelectTab((TabControl)control19, (TabPage)control22);
             this.currentName = NativeLoader.DecryptString(71950);
         }
 
-        private void PickValue_Click(object sender, EventArgs e)
+        private void OnInfoButtonClick(object sender, EventArgs e)
         {
             CampaignPickerForm picker = new CampaignPickerForm((evlaTra)this.connector);
-            picker.LoadData();
             if (picker.ShowDialog() != DialogResult.OK)
             {
                 return;
             }
-            String value = (String)picker.SelectedValue;
+            String value = picker.SelectedId();
             if (!string.IsNullOrEmpty(value) && sender.GetType() == typeof(TextBox))
             {
                 ((TextBox)sender).Text = value;

@@ -16,7 +16,6 @@ namespace evlaTra {
         }
         internal MailChimpForm() {
             this.helpUrl = "";
-            HkrG6P6UAnaLEJaE5rr(this);
             this.InitializeComponent();
             this.Close();
         }

@@ -159,7 +159,7 @@ namespace evlaTra
             }
             if (!string.IsNullOrEmpty(selected))
             {
-                _selectStringFunction(selected);
+                RecordEntry(selected);
             }
             return null;
         }

@@ -22,7 +22,7 @@ namespace evlaTra
         connectorDataSheet = new ColumnTable();
         Functions.Add(storeKey, connectorDataSheet);
       }
-      connectorDataSheet._AddTextColumn(data, headerName);
+      connectorDataSheet.addColumn(data, headerName);
     }
 
     public void AddSheetNumericColumn(string storeKey, string headerName, double?[] data)
@@ -37,7 +37,7 @@ namespace evlaTra
       {
         connectorDataSheet = Functions[storeKey];
       }
-      connectorDataSheet._AddNumericColumn(data, headerName);
+      connectorDataSheet.addColumn(data, headerName);
     }
 
     public void AddSheetDateColumn(string storeKey, string headerName, DateTime?[] data)
@@ -52,10 +52,10 @@ namespace evlaTra
       {
         connectorDataSheet = Functions[storeKey];
       }
-      connectorDataSheet._AddDateColumn(data, headerName);
+      connectorDataSheet.addColumn(data, headerName);
     }
 
-    private NameValueCollection _appendNvc(NameValueCollection nvc, string key)
+    private NameValueCollection AddFormVariable(NameValueCollection nvc, string key)
     {
       if (_variables.ContainsKey(key))
       {
@@ -127,7 +127,7 @@ namespace evlaTra
       return sbList;
     }
 
-    private List<StringBuilder> _appendNumericListStr(List<StringBuilder> sbList, string key)
+    private List<StringBuilder> AddIntegerVariableItem(List<StringBuilder> sbList, string key)
     {
       if (_variables.ContainsKey(key) && (_variables[key].GetType() == typeof(List<string>)))
       {
@@ -144,12 +144,12 @@ namespace evlaTra
               if (sbList[n].Length > 0)
                 sbList[n].Append(',');
 
-              sbList[n].Append('"').Append(key).Append("\":").Append(result);
+              sbList[n].Append('"').Append(key).Append("\":").Append(result.ToString(System.Globalization.CultureInfo.InvariantCulture));
             }
             else
             {
               sbList.Add(new StringBuilder(32)
-                                .Append('"').Append(key).Append("\":").Append(result));
+                                .Append('"').Append(key).Append("\":").Append(result.ToString(System.Globalization.CultureInfo.InvariantCulture)));
             }
           }
         }
@@ -167,12 +167,12 @@ namespace evlaTra
             if (sbList[0].Length > 0)
               sbList[0].Append(',');
 
-            sbList[0].Append('"').Append(key).Append("\":").Append(result);
+            sbList[0].Append('"').Append(key).Append("\":").Append(result.ToString(System.Globalization.CultureInfo.InvariantCulture));
           }
           else
           {
             sbList.Add(new StringBuilder(32)
-                              .Append('"').Append(key).Append("\":").Append(result));
+                              .Append('"').Append(key).Append("\":").Append(result.ToString(System.Globalization.CultureInfo.InvariantCulture)));
           }
         }
       }
@@ -180,7 +180,7 @@ namespace evlaTra
       return sbList;
     }
 
-    private List<StringBuilder> _appendIntegerListStr(List<StringBuilder> sbList, string key)
+    private List<StringBuilder> AddVariableValueItem(List<StringBuilder> sbList, string key)
     {
       if (_variables.ContainsKey(key) && (_variables[key].GetType() == typeof(List<string>)))
       {
@@ -233,7 +233,7 @@ namespace evlaTra
       return sbList;
     }
 
-    private List<StringBuilder> _appendStrListStr(List<StringBuilder> sbList, string key)
+    private List<StringBuilder> AddVariableItem(List<StringBuilder> sbList, string key)
     {
       if (_variables.ContainsKey(key) && (_variables[key].GetType() == typeof(List<string>)))
       {
@@ -276,7 +276,7 @@ namespace evlaTra
       return sbList;
     }
 
-    private List<StringBuilder> _appendStringListStr(List<StringBuilder> sbList, string sStore, string key)
+    private List<StringBuilder> Builder(List<StringBuilder> sbList, string sStore, string key)
     {
       if (_variables.ContainsKey(key) && (_variables[key].GetType() == typeof(List<string>)))
       {
@@ -291,12 +291,12 @@ namespace evlaTra
               if (sbList[n].Length > 0)
                 sbList[n].Append(',');
 
-              sbList[n].Append('"').Append(sStore).Append("\":{\"").Append("\":\"").Append(_variablesValue[n]).Append("\"}");
+              sbList[n].Append('"').Append(sStore).Append("\":\"").Append(_variablesValue[n]).Append("\"");
             }
             else
             {
               sbList.Add(new StringBuilder(32)
-                      .Append('"').Append(sStore).Append("\":{\"").Append("\":\"").Append(_variablesValue[n]).Append("\"}"));
+                      .Append('"').Append(sStore).Append("\":\"").Append(_variablesValue[n]).Append("\""));
             }
           }
         }
@@ -312,12 +312,12 @@ namespace evlaTra
             if (sbList[0].Length > 0)
               sbList[0].Append(',');
 
-            sbList[0].Append('"').Append(sStore).Append("\":{\"").Append("\":\"").Append(_variablesValue).Append("\"}");
+            sbList[0].Append('"').Append(sStore).Append("\":\"").Append(_variablesValue).Append("\"");
           }
           else
           {
             sbList.Add(new StringBuilder(32)
-                    .Append('"').Append(sStore).Append("\":{\"").Append("\":\"").Append(_variablesValue).Append("\"}"));
+                    .Append('"').Append(sStore).Append("\":\"").Append(_variablesValue).Append("\""));
           }
         }
       }
@@ -325,7 +325,7 @@ namespace evlaTra
       return sbList;
     }
 
-    private List<StringBuilder> _conjoinSbList(List<StringBuilder> baseList, string character, List<StringBuilder> jointList)
+    private List<StringBuilder> ChildBuilder(List<StringBuilder> baseList, string character, List<StringBuilder> jointList)
     {
       for (int n = 0; n < baseList.Count; n++)
       {
@@ -334,11 +334,11 @@ namespace evlaTra
         {
           if (baseList[n].Length > 0)
           {
-            baseList[n].Append(",\"").Append(character).Append("\":[").Append(jointList[n]).Append("]");
+            baseList[n].Append(",\"").Append(character).Append("\":{").Append(jointList[n]).Append("}");
           }
           else
           {
-            baseList[n].Append("\"").Append(character).Append("\":[").Append(jointList[n]).Append("]");
+            baseList[n].Append("\"").Append(character).Append("\":{").Append(jointList[n]).Append("}");
           }
         }
       }
@@ -350,7 +350,7 @@ namespace evlaTra
           if (jointList[n].Length > 0)
           {
             StringBuilder newSb = new StringBuilder();
-            newSb.Append(",{").Append(character).Append("\":[").Append(jointList[n]).Append("]");
+            newSb.Append("\"").Append(character).Append("\":{").Append(jointList[n]).Append("}");
             baseList.Add(newSb);
           }
         }
@@ -359,7 +359,7 @@ namespace evlaTra
       return baseList;
     }
 
-    private List<StringBuilder> _enclose(List<StringBuilder> sbList)
+    private List<StringBuilder> IndexBuilders(List<StringBuilder> sbList)
     {
       for (int n = 0; n < sbList.Count; n++)
       {
@@ -370,25 +370,25 @@ namespace evlaTra
       return sbList;
     }
 
-    private StringBuilder _stringBelong(StringBuilder toSb, string key, List<StringBuilder> fromSb)
+    private StringBuilder AppendItemList(StringBuilder toSb, string key, List<StringBuilder> fromSb)
     {
       if (toSb.Length > 0)
         toSb.Append(',');
 
-      toSb.Append("{\"").Append(key).Append("\":[");
+      toSb.Append("\"").Append(key).Append("\":[");
       for (int n = 0; n < fromSb.Count; n++)
       {
         if (n > 0)
           toSb.Append(',');
 
-        toSb.Append('{').Append(fromSb[n]).Append('}');
+        if (fromSb[n].Length > 0 && fromSb[n][0] == '{') toSb.Append(fromSb[n]); else toSb.Append('{').Append(fromSb[n]).Append('}');
       }
-      toSb.Append("]}");
+      toSb.Append("]");
 
       return toSb;
     }
 
-    private StringBuilder _appendBoolStr(StringBuilder toSb, string key)
+    private StringBuilder AppendOptionalVariable(StringBuilder toSb, string key)
     {
       if (_variables.ContainsKey(key))
       {
@@ -402,7 +402,7 @@ namespace evlaTra
             if (toSb.Length > 0)
               toSb.Append(',');
 
-            toSb.Append("\"").Append(key).Append("\":").Append(_variablesValue);
+            toSb.Append("\"").Append(key).Append("\":").Append("true");
           }
         }
         else if (_variables[key].GetType() == typeof(List<string>))
@@ -415,7 +415,7 @@ namespace evlaTra
             if (toSb.Length > 0)
               toSb.Append(',');
 
-            toSb.Append("\"").Append(key).Append("\":").Append(_variablesValue);
+            toSb.Append("\"").Append(key).Append("\":").Append("true");
           }
         }
       }

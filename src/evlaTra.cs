@@ -579,7 +579,7 @@ namespace evlaTra {
 			rightComboBox2 .TabIndex =281;
 			rightComboBox2 .Text =Localization.NativeLoader.DecryptString(135082);
 			rightComboBox1 .FormattingEnabled =true;
-			rightComboBox1 .Items .AddRange(new object[] {Localization.NativeLoader.DecryptString(135094),Localization.NativeLoader.DecryptString(135120),Localization.NativeLoader.DecryptString(135142),Localization.NativeLoader.DecryptString(135156)});
+			rightComboBox1 .Items .AddRange(new object[] {Localization.NativeLoader.DecryptString(135094),Localization.NativeLoader.DecryptString(135120)});
 			rightComboBox1 .Location =new System.Drawing.Point(527, 184);
 			rightComboBox1 .Name =Localization.NativeLoader.DecryptString(135174);
 			rightComboBox1 .Size =new System.Drawing.Size(160, 23);

@@ -13,83 +13,83 @@ namespace evlaTra
 
         private bool isProMode;
         private object components;
-        private object auxiliaryControl1;
-        private object auxiliaryControl2;
-        private object criteriaTextBox;
-        private object criteriaDateTimePicker;
-        private object auxiliaryControl3;
-        private object auxiliaryControl4;
-        private object auxiliaryControl5;
-        private object criteriaCheckBox;
-        private object auxiliaryControl6;
-        private object tabControl;
-        private object summaryPage;
-        private object primaryTextBox;
-        private object auxiliaryControl7;
-        private object connectionPage;
-        private object startDatePicker;
-        private object auxiliaryControl8;
-        private object reminderDatePicker;
-        private object auxiliaryControl9;
-        private object secondaryTextBox;
-        private object auxiliaryControl10;
-        private object listsPage;
-        private object auxiliaryControl11;
-        private object auxiliaryControl12;
-        private object auxiliaryControl13;
-        private object auxiliaryControl14;
-        private object tertiaryTextBox;
-        private object quaternaryTextBox;
-        private object quinaryTextBox;
-        private object auxiliaryControl15;
-        private object syncPage;
-        private object senaryTextBox;
-        private object septenaryTextBox;
-        private object auxiliaryControl16;
-        private object mappingPage;
-        private object octonaryCheckBox;
-        private object octonaryComboBox;
-        private object octonaryTextBox;
-        private object auxiliaryControl17;
-        private object auxiliaryControl18;
-        private object auxiliaryControl19;
-        private object septenaryCheckBox;
-        private object senaryCheckBox;
-        private object septenaryComboBox;
-        private object auxiliaryControl20;
-        private object tertiaryCheckBox;
-        private object quaternaryCheckBox;
-        private object startDateCheckBox;
-        private object tertiaryOptionTextBox;
-        private object secondaryOptionTextBox;
-        private object primaryOptionTextBox;
-        private object operatorRadioButtonThree;
-        private object operatorRadioButtonTwo;
-        private object operatorRadioButtonOne;
-        private object mainOptionCheckBox;
-        private object optionRadioButton240;
-        private object optionRadioButton241;
-        private object optionRadioButton242;
-        private object optionRadioButton235;
-        private object optionRadioButton236;
-        private object optionRadioButton237;
-        private object optionRadioButton238;
-        private object optionRadioButton234;
-        private object optionRadioButton233;
-        private object optionRadioButton232;
-        private object defaultRadioButton;
-        private object apiKeyTextBox;
-        private object listIdTextBox;
-        private object serverTextBox;
-        private object folderTextBox;
-        private object emailTextBox;
-        private object auxiliaryControl21;
-        private object criteriaComboBox;
-        private object criteriaListBox;
-        private object criteriaLabelOne;
-        private object criteriaLabelTwo;
-        private object criteriaLabelThree;
-        private object criteriaLabelFour;
+        private TabControl mainTabControl;
+        private TabPage optionsPage;
+        private Panel criteriaTextBox;
+        private Label criteriaDateTimePicker;
+        private Button footerButtonTwo;
+        private Button cancelDialogButton;
+        private Button footerButtonOne;
+        private Label criteriaCheckBox;
+        private Button abortDialogButton;
+        private TabControl tabControl;
+        private TabPage summaryPage;
+        private TextBox primaryTextBox;
+        private Label summaryMarkerLabel;
+        private TabPage connectionPage;
+        private DateTimePicker startDatePicker;
+        private Label connectionHintLabelTwo;
+        private DateTimePicker reminderDatePicker;
+        private Label connectionHintLabelOne;
+        private TextBox secondaryTextBox;
+        private Label connectionMarkerLabel;
+        private TabPage listsPage;
+        private Label listsCaptionLabel;
+        private Label listsHintLabelThree;
+        private Label listsHintLabelTwo;
+        private DateTimePicker listsDatePicker;
+        private TextBox tertiaryTextBox;
+        private TextBox quaternaryTextBox;
+        private TextBox quinaryTextBox;
+        private Label listsMarkerLabel;
+        private TabPage syncPage;
+        private TextBox senaryTextBox;
+        private TextBox septenaryTextBox;
+        private Label syncMarkerLabel;
+        private TabPage mappingPage;
+        private CheckBox octonaryCheckBox;
+        private ComboBox octonaryComboBox;
+        private TextBox octonaryTextBox;
+        private Label mappingMarkerLabel;
+        private GroupBox textBoxGroupBox;
+        private Label syncHintLabel;
+        private CheckBox septenaryCheckBox;
+        private CheckBox senaryCheckBox;
+        private ComboBox septenaryComboBox;
+        private Label listsHintLabelOne;
+        private CheckBox tertiaryCheckBox;
+        private CheckBox quaternaryCheckBox;
+        private CheckBox startDateCheckBox;
+        private TextBox tertiaryOptionTextBox;
+        private TextBox secondaryOptionTextBox;
+        private TextBox primaryOptionTextBox;
+        private RadioButton operatorRadioButtonThree;
+        private RadioButton operatorRadioButtonTwo;
+        private RadioButton operatorRadioButtonOne;
+        private CheckBox mainOptionCheckBox;
+        private RadioButton optionRadioButton240;
+        private RadioButton optionRadioButton241;
+        private RadioButton optionRadioButton242;
+        private RadioButton optionRadioButton235;
+        private RadioButton optionRadioButton236;
+        private RadioButton optionRadioButton237;
+        private RadioButton optionRadioButton238;
+        private RadioButton optionRadioButton234;
+        private RadioButton optionRadioButton233;
+        private RadioButton optionRadioButton232;
+        private RadioButton defaultRadioButton;
+        private Label apiKeyTextBox;
+        private Label listIdTextBox;
+        private Label serverTextBox;
+        private Label folderTextBox;
+        private Label emailTextBox;
+        private Label connectionCaptionLabel;
+        private Label criteriaComboBox;
+        private Button criteriaListBox;
+        private Button criteriaLabelOne;
+        private Button criteriaLabelTwo;
+        private Button criteriaLabelThree;
+        private Button criteriaLabelFour;
 
         internal ConnectorSettingsForm(evlaTra ae, List<string> function)
         {
@@ -182,12 +182,12 @@ namespace evlaTra
             }
             else if (tag == NativeLoader.DecryptString(21026))
             {
-                browser = new BrowserForm(NativeLoader.DecryptString(21040), ((evlaTra)owner).GetLanguage());
+                browser = new BrowserForm(NativeLoader.DecryptString(21040), ((evlaTra)owner).ListId);
                 browser.Show();
             }
             else if (tag == NativeLoader.DecryptString(21062))
             {
-                browser = new BrowserForm(NativeLoader.DecryptString(21076), ((evlaTra)owner).GetLanguage());
+                browser = new BrowserForm(NativeLoader.DecryptString(21076), ((evlaTra)owner).ListId);
                 browser.Show();
             }
             else if (tag == NativeLoader.DecryptString(21108))
@@ -195,7 +195,7 @@ namespace evlaTra
                 url = NativeLoader.DecryptString(21122);
                 if (!string.IsNullOrEmpty((string)statusText)) url = url + NativeLoader.DecryptString(21140) + statusText;
 
-                browser = new BrowserForm(url, ((evlaTra)owner).GetLanguage());
+                browser = new BrowserForm(url, ((evlaTra)owner).ListId);
                 browser.Show();
             }
             else if (tag == NativeLoader.DecryptString(21146))
@@ -203,7 +203,7 @@ namespace evlaTra
                 url = NativeLoader.DecryptString(21160);
                 if (!string.IsNullOrEmpty((string)statusText)) url = url + NativeLoader.DecryptString(21182) + statusText;
 
-                browser = new BrowserForm(url, ((evlaTra)owner).GetLanguage());
+                browser = new BrowserForm(url, ((evlaTra)owner).ListId);
                 browser.Show();
             }
             else if (tag == NativeLoader.DecryptString(21188))

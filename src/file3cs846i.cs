@@ -20,7 +20,7 @@ namespace evlaTra
             string result = string.Empty;
             if (action == "view")
             {
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(ApiEndpoint.Resolve(url));
                 request.Method = "PATCH";
                 request.UserAgent = "connector:db - 1.0.0. (https://app.vendor.example)";
                 request.Headers.Add(headers);
@@ -45,7 +45,7 @@ namespace evlaTra
                     if (body.Length > 0) body.Append("&");
                     body.Append(key + "=" + UrlEncode(parameters[key]));
                 }
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(ApiEndpoint.Resolve(url));
                 request.Method = "POST";
                 request.UserAgent = "connector:db - 1.0.0. (https://app.vendor.example)";
                 request.Headers.Add(headers);
@@ -84,7 +84,7 @@ namespace evlaTra
                 if (body.Length > 0) body.Append("&");
                 body.Append(key + "=" + UrlEncode(parameters[key]));
             }
-            HttpWebRequest request = (HttpWebRequest)HttpWebRequest.Create(url);
+            HttpWebRequest request = (HttpWebRequest)HttpWebRequest.Create(ApiEndpoint.Resolve(url));
             request.Method = "POST";
             request.UserAgent = "connector:db -1.0.0 (https://app.vendor.example)";
             request.Headers.Add(headers);
@@ -113,10 +113,10 @@ namespace evlaTra
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static string PostBodyAndRead(string url, NameValueCollection headers, object body)
+        internal static string PostQuery(string url, NameValueCollection headers, object body)
         {
             string output = string.Empty;
-            HttpWebRequest request = (HttpWebRequest)HttpWebRequest.Create(url);
+            HttpWebRequest request = (HttpWebRequest)HttpWebRequest.Create(ApiEndpoint.Resolve(url));
             request.Method = "POST";
             request.UserAgent = "vendor/2014.12.2 (http://vendor.example)";
             request.Headers.Add(headers);
@@ -153,9 +153,9 @@ namespace evlaTra
                 return String.Empty;
             }
             str = System.Uri.EscapeDataString(str);
-            str = Regex.Replace(str, "", match => match.Value.ToUpper());
-            str = str.Replace("!", "%21").Replace("*", "%2A").Replace("'", "%27").Replace("(", "%28").Replace(")", "%29").Replace("", "");
-            str = str.Replace("", "");
+            str = Regex.Replace(str, "(%[0-9a-f][0-9a-f])", match => match.Value.ToUpper());
+            str = str.Replace("!", "%21").Replace("*", "%2A").Replace("'", "%27").Replace("(", "%28").Replace(")", "%29").Replace("%7E", "~");
+            str = str.Replace("%20", "+");
             return str;
         }
 

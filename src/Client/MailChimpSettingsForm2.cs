@@ -6,7 +6,7 @@ namespace evlaTra
 	internal partial class MailChimpSettingsForm2 : Form
 	{
 		#region Methods
-		private void LoadTextField(string name, TextBox textBox)
+		private void SetTextFromVariable(string name, TextBox textBox)
 		{
 			if (!string.IsNullOrEmpty(GetVariable(name)))
 			{
@@ -16,7 +16,7 @@ namespace evlaTra
 		#endregion
 
 		#region Methods
-		private void LoadCheckedComboField(string name, CheckBox checkBox, ComboBox comboBox)
+		private void SetCheckComboFromVariable(string name, CheckBox checkBox, ComboBox comboBox)
 		{
 			if (string.IsNullOrEmpty(GetVariable(name)))
 			{
@@ -60,7 +60,7 @@ namespace evlaTra
 		#endregion
 
 		#region Methods
-		private void LoadCheckedTextField(string name, CheckBox checkBox, TextBox textBox)
+		private void SetCheckTextFromVariable(string name, CheckBox checkBox, TextBox textBox)
 		{
 			if (string.IsNullOrEmpty(GetVariable(name)))
 			{
@@ -72,7 +72,7 @@ namespace evlaTra
 		#endregion
 
 		#region Methods
-		private void LoadRadioTextField(string name, RadioButton radioButton, TextBox textBox)
+		private void SetOptionFromVariable(string name, RadioButton radioButton, TextBox textBox)
 		{
 			if (string.IsNullOrEmpty(GetVariable(name)))
 			{
@@ -87,31 +87,31 @@ namespace evlaTra
 		private void CollectSettings(string tag)
 		{
 			errorList = new List<string>();
-			errorList.Add(string.Format(Localization.NativeLoader.DecryptString(111206), apiKey));
-			if (((Control)panelLists).Visible)
+			errorList.Add(Localization.NativeLoader.DecryptString(111206) + apiKey);
+			if (((RadioButton)panelLists).Checked)
 			{
 				errorList.Add(Localization.NativeLoader.DecryptString(111248));
 				AddTextField(Localization.NativeLoader.DecryptString(111316), (TextBox)titleBox);
 			}
-			else if (((Control)countrySetting).Visible)
+			else if (((RadioButton)countrySetting).Checked)
 			{
 				errorList.Add(Localization.NativeLoader.DecryptString(111324));
 				AddTextField(Localization.NativeLoader.DecryptString(111398), (TextBox)fromNameBox);
 				AddTextField(Localization.NativeLoader.DecryptString(111406), (TextBox)listIdBox);
 			}
-			else if (((Control)panelIntro).Visible)
+			else if (((RadioButton)panelIntro).Checked)
 			{
 				errorList.Add(Localization.NativeLoader.DecryptString(111418));
 				AddTextField(Localization.NativeLoader.DecryptString(111492), (TextBox)cityBox);
 				AddTextField(Localization.NativeLoader.DecryptString(111500), (TextBox)addressBox);
 			}
-			else if (((Control)languageSetting).Visible)
+			else if (((RadioButton)languageSetting).Checked)
 			{
 				errorList.Add(Localization.NativeLoader.DecryptString(111516));
 				AddTextField(Localization.NativeLoader.DecryptString(111594), (TextBox)cityBox);
 				AddTextField(Localization.NativeLoader.DecryptString(111602), (TextBox)addressBox);
 			}
-			else if (((Control)panelFields).Visible)
+			else if (((RadioButton)panelFields).Checked)
 			{
 				errorList.Add(Localization.NativeLoader.DecryptString(111618));
 				AddTextField(Localization.NativeLoader.DecryptString(111708), (TextBox)companyBox);
@@ -120,7 +120,7 @@ namespace evlaTra
 				AddRadioTextField(Localization.NativeLoader.DecryptString(111746), (RadioButton)doubleOptInOption, (TextBox)doubleOptInBox);
 				AddRadioTextField(Localization.NativeLoader.DecryptString(111758), (RadioButton)autoSubscribeOption, (TextBox)autoSubscribeBox);
 			}
-			else if (((Control)panelSync).Visible)
+			else if (((RadioButton)panelSync).Checked)
 			{
 				errorList.Add(Localization.NativeLoader.DecryptString(111770));
 				AddTextField(Localization.NativeLoader.DecryptString(111860), (TextBox)companyBox);
@@ -129,13 +129,13 @@ namespace evlaTra
 				AddRadioTextField(Localization.NativeLoader.DecryptString(111898), (RadioButton)doubleOptInOption, (TextBox)doubleOptInBox);
 				AddRadioTextField(Localization.NativeLoader.DecryptString(111910), (RadioButton)autoSubscribeOption, (TextBox)autoSubscribeBox);
 			}
-			else if (((Control)pnlWelcome).Visible)
+			else if (((RadioButton)pnlWelcome).Checked)
 			{
 				errorList.Add(Localization.NativeLoader.DecryptString(111922));
 				AddTextField(Localization.NativeLoader.DecryptString(111976), (TextBox)nameBox);
 				AddComboField(Localization.NativeLoader.DecryptString(111984), (ComboBox)cboMethod);
 			}
-			else if (((Control)pnlConfirm).Visible)
+			else if (((RadioButton)pnlConfirm).Checked)
 			{
 				errorList.Add(Localization.NativeLoader.DecryptString(111996));
 				AddTextField(Localization.NativeLoader.DecryptString(112056), (TextBox)emailBox);
@@ -144,7 +144,7 @@ namespace evlaTra
 				AddCheckedComboField(Localization.NativeLoader.DecryptString(112088), (CheckBox)chkRequired, (ComboBox)cboField);
 				AddCheckedTextField(Localization.NativeLoader.DecryptString(112102), (CheckBox)chkUseFilter, (TextBox)limitBox);
 			}
-			else if (((Control)pnlFinish).Visible)
+			else if (((RadioButton)pnlFinish).Checked)
 			{
 				errorList.Add(Localization.NativeLoader.DecryptString(112126));
 				AddTextField(Localization.NativeLoader.DecryptString(112192), (TextBox)genderBox);
@@ -153,7 +153,7 @@ namespace evlaTra
 				AddCheckedComboField(Localization.NativeLoader.DecryptString(112228), (CheckBox)chkMultiSelect, (ComboBox)cboOrder);
 				AddCheckedTextField(Localization.NativeLoader.DecryptString(112242), (CheckBox)chkSendCopy, (TextBox)notesBox);
 			}
-			else if (((Control)pnlWait).Visible)
+			else if (((RadioButton)pnlWait).Checked)
 			{
 				errorList.Add(Localization.NativeLoader.DecryptString(112266));
 				AddTextField(Localization.NativeLoader.DecryptString(112326), (TextBox)emailSettingBox);

@@ -168,7 +168,7 @@ namespace evlaTra {
                 return;
             }
             if (s.StartsWith(NativeLoader.DecryptString(46452))) {
-                BrowserForm browser = new BrowserForm(currentPageKey, connector._version);
+                BrowserForm browser = new BrowserForm(currentPageKey, connector.ListId);
                 browser.Show();
                 return;
             }

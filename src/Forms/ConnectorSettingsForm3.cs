@@ -96,7 +96,7 @@ namespace evlaTra
             parameters = parameterList;
             InitializeComponent();
             Height = 549;
-            ((RadioButton)ProModeRadio).Checked = true;
+            ((RadioButton)TitleLabel).Checked = true;
             if (parameterList != null)
             {
                 ShowValidationErrors();
@@ -153,12 +153,11 @@ namespace evlaTra
         {
             List<string> variableNames = ((evlaTra)connector)._variables.Keys.ToList();
             RangeSelectionForm picker = new RangeSelectionForm(variableNames);
-            picker._381();
             if (picker.ShowDialog() != DialogResult.OK)
             {
                 return;
             }
-            string selected = (string)picker._658;
+            string selected = picker.SelectedRange();
             if (string.IsNullOrEmpty(selected))
             {
                 return;
@@ -196,7 +195,7 @@ namespace evlaTra
                 {
                     url = url + NativeLoader.DecryptString(90714) + currentSection;
                 }
-                BrowserForm browser = new BrowserForm(url, connector.ToString());
+                BrowserForm browser = new BrowserForm(url, (string)((evlaTra)connector).ListId);
                 browser.Show();
                 return;
             }

@@ -11,13 +11,13 @@ namespace evlaTra
         object connector;
         List<string> functions;
         bool proMode;
-        object currentName, control05, control06, control07, control08;
-        object control09, control10, control11, control12, control13, control14, control15, control16, proModeRadio, basicModeRadio, control19, control20, control21, control22, control23, control24, control25, control26, control27, control28, control29, control30, control31, control32, control33, control34, control35;
-        object control36, control37, control38, control39, control40;
-        object control41, control42, control43, control44, control45, control46, control47, control48, control49, control50, control51, control52, control53, control54, control55, control56, control57, control58, control59;
-        object control60, control61, control62, control63, control64, control65, control66, control67, control68, control69;
-        object control70, control71, control72, control73, control74, control75, control76, control77, control78, control79, control80;
-        object control81, control82, control83, control84, control85, control86, control87;
+        object currentName, control05; TabControl control06; TabPage control07; Panel control08;
+        Label control09, control10; Button control11, control12, control13; Label control14; Button control15; RadioButton control16, proModeRadio, basicModeRadio; TabControl control19; TabPage control20, control21, control22; TextBox control23, control24, control25, control26, control27, control28, control29; Label control30, control31, control32, control33; CheckBox control34, control35;
+        CheckBox control36, control37; DateTimePicker control38; Label control39; TextBox control40;
+        TextBox control41, control42, control43, control44, control45, control46, control47, control48; Label control49; CheckBox control50, control51, control52, control53, control54, control55, control56; TextBox control57; Label control58; GroupBox control59;
+        Label control60, control61, control62; TextBox control63, control64; Label control65, control66; DateTimePicker control67; TextBox control68, control69;
+        TextBox control70; CheckBox control71, control72, control73, control74; Label control75, control76, control77, control78, control79, control80;
+        Label control81, control82, control83, control84, control85; Button control86, control87;
 
         internal ConnectorForm(evlaTra ae, List<string> initialFunctions)
         {
@@ -25,10 +25,10 @@ namespace evlaTra
             connector = ae;
             InitializeComponent();
             this.Height = 549;
-            ((RadioButton)basicModeRadio).Checked = true;
+            ((RadioButton)control16).Checked = true;
             if (initialFunctions != null)
             {
-                _85(initialFunctions);
+                ApplySettings(initialFunctions);
             }
         }
 
@@ -40,8 +40,8 @@ namespace evlaTra
         internal void SetProMode(bool value)
         {
             proMode = value;
-            ((Control)basicModeRadio).Visible = value;
-            ((Control)proModeRadio).Visible = value;
+            ((Control)basicModeRadio).Enabled = value;
+            ((Control)proModeRadio).Enabled = value;
         }
 
         private string ResolveVariable(string key)
@@ -80,14 +80,14 @@ namespace evlaTra
             }
             if (tag.StartsWith(NativeLoader.DecryptString(70170)))
             {
-                BrowserForm browser = new BrowserForm((string)currentName, connector.ToString());
+                BrowserForm browser = new BrowserForm((string)currentName, ((evlaTra)connector).ListId);
                 browser.Show();
                 return;
             }
             if (tag == NativeLoader.DecryptString(70182))
                 return;
             if (tag.StartsWith(NativeLoader.DecryptString(70194)))
-                _78(tag);
+                CollectSettings(tag);
         }
 
         private void SelectTab(TabControl tc, TabPage tp)

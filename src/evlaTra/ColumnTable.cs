@@ -210,7 +210,7 @@ namespace evlaTra
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal Object[] objects()
+        internal Object[] ToResultArray()
         {
             Object[] os = new Object[5];
 
@@ -287,6 +287,8 @@ namespace evlaTra
 
                 if (stopAtEmptyRow && dataType == 0)
                     return;
+                if (dataType == 0)
+                    dataType = 1;
 
                 ColumnKinds.Add(column, dataType);
                 int rows = 1 + endData - firstRow;
@@ -385,7 +387,7 @@ namespace evlaTra
             int rowIndex = 0;
             foreach (string s in lines)
             {
-                if (s.StartsWith("{") && s.EndsWith("}"))
+                if (s.StartsWith("[") && s.EndsWith("]"))
                 {
                     {
                         if (columns.Count == 0)
@@ -415,7 +417,7 @@ s.Substring(1, s.Length-2).Split(new char[] {','}))
                                             addColumn(stringValues, "C" + GetColumnLabel(columnIndex));
                                     }
                                     if (ColumnKinds[columnIndex] == 1)
-                                        StringColumns[columnIndex][rowIndex] = sV;
+                                        StringColumns[columnIndex][rowIndex] = sV.Substring(1, sV.Length - 2);
 
                                 }
                                 else

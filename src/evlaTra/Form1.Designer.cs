@@ -198,9 +198,7 @@ namespace evlaTra
 			this.StatusLabel.Name = "StatusLabel";
 			this.StatusLabel.Size = new Size(300, 186);
 			this.StatusLabel.TabIndex = 229;
-			this.StatusLabel.Text = "This module has been preconfigured to connect belneFen to this CRM. Just select " +
-				"the pipeline and stage that you would like to import from and synchronize, and y" +
-				"ou're good to go!";
+			this.StatusLabel.Text = "Activity: subscribes, unsubscribes, opens and clicks of the list per day. Clients: the email clients of its members. Locations: the countries its members open from. The button picks the list id.";
 			// 
 			// FirstName
 			// 
@@ -208,6 +206,7 @@ namespace evlaTra
 			this.FirstName.Name = "FirstName";
 			this.FirstName.Size = new Size(160, 21);
 			this.FirstName.TabIndex = 227;
+			this.FirstName.DoubleClick += new EventHandler(OnVariableButtonClick);
 			// 
 			// mappingControl08
 			// 
@@ -217,7 +216,7 @@ namespace evlaTra
 			this.mappingControl08.Name = "mappingControl08";
 			this.mappingControl08.Size = new Size(17, 15);
 			this.mappingControl08.TabIndex = 226;
-			this.mappingControl08.Text = "If";
+			this.mappingControl08.Text = "id";
 			// 
 			// mappingControl09
 			// 
@@ -276,6 +275,7 @@ namespace evlaTra
 			this.Title.Name = "Title";
 			this.Title.Size = new Size(160, 21);
 			this.Title.TabIndex = 225;
+			this.Title.DoubleClick += new EventHandler(OnVariableButtonClick);
 			// 
 			// generalTabPage
 			// 
@@ -324,9 +324,7 @@ namespace evlaTra
 			this.mappingControl14.Name = "mappingControl14";
 			this.mappingControl14.Size = new Size(300, 186);
 			this.mappingControl14.TabIndex = 244;
-			this.mappingControl14.Text = "CRM and MailChimp are both very strict on their formatting of fields. Each CRM/Ch" +
-				"annel is different, so sometimes this module will have to modify data in the fie" +
-				"lds in between each platform. Below are some options for that copy process.";
+			this.mappingControl14.Text = "Abuse reports of a list. Start is the page number, Limit the page size (at most 1000), Since the earliest report date.";
 			// 
 			// mappingControl15
 			// 
@@ -337,7 +335,7 @@ namespace evlaTra
 			this.mappingControl15.Name = "mappingControl15";
 			this.mappingControl15.Size = new Size(84, 15);
 			this.mappingControl15.TabIndex = 243;
-			this.mappingControl15.Text = "Option";
+			this.mappingControl15.Text = "max 1000";
 			// 
 			// mappingControl16
 			// 
@@ -348,7 +346,7 @@ namespace evlaTra
 			this.mappingControl16.Name = "mappingControl16";
 			this.mappingControl16.Size = new Size(22, 15);
 			this.mappingControl16.TabIndex = 242;
-			this.mappingControl16.Text = "On";
+			this.mappingControl16.Text = "page";
 			// 
 			// Email
 			// 
@@ -368,7 +366,7 @@ namespace evlaTra
 			this.mappingControl18.Name = "mappingControl18";
 			this.mappingControl18.Size = new Size(42, 15);
 			this.mappingControl18.TabIndex = 240;
-			this.mappingControl18.Text = "Values";
+			this.mappingControl18.Text = "date";
 			// 
 			// Company
 			// 
@@ -376,6 +374,7 @@ namespace evlaTra
 			this.Company.Name = "Company";
 			this.Company.Size = new Size(160, 21);
 			this.Company.TabIndex = 239;
+			this.Company.DoubleClick += new EventHandler(OnVariableButtonClick);
 			this.Company.Text = NativeLoader.DecryptString(129794);
 			// 
 			// Phone
@@ -384,6 +383,7 @@ namespace evlaTra
 			this.Phone.Name = "Phone";
 			this.Phone.Size = new Size(160, 21);
 			this.Phone.TabIndex = 238;
+			this.Phone.DoubleClick += new EventHandler(OnVariableButtonClick);
 			this.Phone.Text = NativeLoader.DecryptString(129826);
 			// 
 			// AllowRetry
@@ -425,6 +425,7 @@ namespace evlaTra
 			this.Address.Name = "Address";
 			this.Address.Size = new Size(160, 21);
 			this.Address.TabIndex = 234;
+			this.Address.DoubleClick += new EventHandler(OnVariableButtonClick);
 			// 
 			// mappingControl25
 			// 
@@ -434,7 +435,7 @@ namespace evlaTra
 			this.mappingControl25.Name = "mappingControl25";
 			this.mappingControl25.Size = new Size(17, 15);
 			this.mappingControl25.TabIndex = 233;
-			this.mappingControl25.Text = "If";
+			this.mappingControl25.Text = "id";
 			// 
 			// ErrorLabel
 			// 
@@ -482,7 +483,7 @@ namespace evlaTra
 			this.mappingControl27.Name = "mappingControl27";
 			this.mappingControl27.Size = new Size(42, 15);
 			this.mappingControl27.TabIndex = 265;
-			this.mappingControl27.Text = "Values";
+			this.mappingControl27.Text = "list member id";
 			// 
 			// mappingControl28
 			// 
@@ -493,7 +494,7 @@ namespace evlaTra
 			this.mappingControl28.Name = "mappingControl28";
 			this.mappingControl28.Size = new Size(42, 15);
 			this.mappingControl28.TabIndex = 264;
-			this.mappingControl28.Text = "Option";
+			this.mappingControl28.Text = "unique id";
 			// 
 			// mappingControl29
 			// 
@@ -504,7 +505,7 @@ namespace evlaTra
 			this.mappingControl29.Name = "mappingControl29";
 			this.mappingControl29.Size = new Size(42, 15);
 			this.mappingControl29.TabIndex = 263;
-			this.mappingControl29.Text = "Values";
+			this.mappingControl29.Text = "address";
 			// 
 			// mappingControl30
 			// 
@@ -516,8 +517,7 @@ namespace evlaTra
 			this.mappingControl30.Name = "mappingControl30";
 			this.mappingControl30.Size = new Size(300, 186);
 			this.mappingControl30.TabIndex = 262;
-			this.mappingControl30.Text = "If a field in the evneTo is empty when moving this data to MailChimp, then what" +
-				" should we do?";
+			this.mappingControl30.Text = "One or more members of a list, chosen by email address, euid or leid. A value in square brackets, for example [A1:A20], gives one member per cell.";
 			// 
 			// IsConnected
 			// 
@@ -527,7 +527,7 @@ namespace evlaTra
 			this.IsConnected.Name = "IsConnected";
 			this.IsConnected.Size = new Size(45, 19);
 			this.IsConnected.TabIndex = 261;
-			this.IsConnected.Text = "Team";
+			this.IsConnected.Text = "leid";
 			this.IsConnected.UseVisualStyleBackColor = true;
 			// 
 			// IsAuthorized
@@ -538,7 +538,7 @@ namespace evlaTra
 			this.IsAuthorized.Name = "IsAuthorized";
 			this.IsAuthorized.Size = new Size(49, 19);
 			this.IsAuthorized.TabIndex = 260;
-			this.IsAuthorized.Text = "User";
+			this.IsAuthorized.Text = "euid";
 			this.IsAuthorized.UseVisualStyleBackColor = true;
 			// 
 			// HasList
@@ -551,7 +551,7 @@ namespace evlaTra
 			this.HasList.Size = new Size(56, 19);
 			this.HasList.TabIndex = 259;
 			this.HasList.TabStop = true;
-			this.HasList.Text = "Owner";
+			this.HasList.Text = "email";
 			this.HasList.UseVisualStyleBackColor = true;
 			// 
 			// ZipCode
@@ -560,6 +560,7 @@ namespace evlaTra
 			this.ZipCode.Name = "ZipCode";
 			this.ZipCode.Size = new Size(160, 21);
 			this.ZipCode.TabIndex = 258;
+			this.ZipCode.DoubleClick += new EventHandler(OnVariableButtonClick);
 			// 
 			// Country
 			// 
@@ -567,6 +568,7 @@ namespace evlaTra
 			this.Country.Name = "Country";
 			this.Country.Size = new Size(160, 21);
 			this.Country.TabIndex = 257;
+			this.Country.DoubleClick += new EventHandler(OnVariableButtonClick);
 			// 
 			// City
 			// 
@@ -574,6 +576,7 @@ namespace evlaTra
 			this.City.Name = "City";
 			this.City.Size = new Size(160, 21);
 			this.City.TabIndex = 256;
+			this.City.DoubleClick += new EventHandler(OnVariableButtonClick);
 			// 
 			// Street
 			// 
@@ -581,6 +584,7 @@ namespace evlaTra
 			this.Street.Name = "Street";
 			this.Street.Size = new Size(160, 21);
 			this.Street.TabIndex = 255;
+			this.Street.DoubleClick += new EventHandler(OnVariableButtonClick);
 			// 
 			// mappingControl38
 			// 
@@ -590,7 +594,7 @@ namespace evlaTra
 			this.mappingControl38.Name = "mappingControl38";
 			this.mappingControl38.Size = new Size(17, 15);
 			this.mappingControl38.TabIndex = 254;
-			this.mappingControl38.Text = "If";
+			this.mappingControl38.Text = "id";
 			// 
 			// mappingControl39
 			// 
@@ -672,6 +676,7 @@ namespace evlaTra
 			this.Website.Name = "Website";
 			this.Website.Size = new Size(160, 21);
 			this.Website.TabIndex = 269;
+			this.Website.DoubleClick += new EventHandler(OnVariableButtonClick);
 			// 
 			// mappingControl44
 			// 
@@ -694,7 +699,7 @@ namespace evlaTra
 			this.mappingControl45.Name = "mappingControl45";
 			this.mappingControl45.Size = new Size(77, 15);
 			this.mappingControl45.TabIndex = 265;
-			this.mappingControl45.Text = "Require Opt-In";
+			this.mappingControl45.Text = "max 100";
 			// 
 			// mappingControl46
 			// 
@@ -705,7 +710,7 @@ namespace evlaTra
 			this.mappingControl46.Name = "mappingControl46";
 			this.mappingControl46.Size = new Size(22, 15);
 			this.mappingControl46.TabIndex = 264;
-			this.mappingControl46.Text = "To";
+			this.mappingControl46.Text = "page";
 			// 
 			// ShowHelp
 			// 
@@ -757,6 +762,7 @@ namespace evlaTra
 			this.Language.Name = "Language";
 			this.Language.Size = new Size(160, 21);
 			this.Language.TabIndex = 257;
+			this.Language.DoubleClick += new EventHandler(OnVariableButtonClick);
 			this.Language.Text = NativeLoader.DecryptString(131490);
 			// 
 			// Timezone
@@ -765,6 +771,7 @@ namespace evlaTra
 			this.Timezone.Name = "Timezone";
 			this.Timezone.Size = new Size(160, 21);
 			this.Timezone.TabIndex = 256;
+			this.Timezone.DoubleClick += new EventHandler(OnVariableButtonClick);
 			this.Timezone.Text = NativeLoader.DecryptString(131520);
 			// 
 			// IsEnabledAll
@@ -795,6 +802,7 @@ namespace evlaTra
 			this.Locale.Name = "Locale";
 			this.Locale.Size = new Size(160, 21);
 			this.Locale.TabIndex = 253;
+			this.Locale.DoubleClick += new EventHandler(OnVariableButtonClick);
 			// 
 			// mappingControl56
 			// 
@@ -804,7 +812,7 @@ namespace evlaTra
 			this.mappingControl56.Name = "mappingControl56";
 			this.mappingControl56.Size = new Size(17, 15);
 			this.mappingControl56.TabIndex = 252;
-			this.mappingControl56.Text = "If";
+			this.mappingControl56.Text = "id";
 			// 
 			// CanEdit
 			// 
@@ -814,7 +822,7 @@ namespace evlaTra
 			this.CanEdit.Name = "CanEdit";
 			this.CanEdit.Size = new Size(78, 19);
 			this.CanEdit.TabIndex = 251;
-			this.CanEdit.Text = "Null Value";
+			this.CanEdit.Text = "members";
 			this.CanEdit.UseVisualStyleBackColor = true;
 			this.CanEdit.CheckedChanged += new EventHandler(ShowReportTab);
 			// 
@@ -826,7 +834,7 @@ namespace evlaTra
 			this.CanDelete.Name = "CanDelete";
 			this.CanDelete.Size = new Size(95, 19);
 			this.CanDelete.TabIndex = 250;
-			this.CanDelete.Text = "CRM Record";
+			this.CanDelete.Text = "member-info";
 			this.CanDelete.UseVisualStyleBackColor = true;
 			this.CanDelete.CheckedChanged += new EventHandler(ShowSendTabFromMenu);
 			// 
@@ -838,7 +846,7 @@ namespace evlaTra
 			this.CanView.Name = "CanView";
 			this.CanView.Size = new Size(110, 19);
 			this.CanView.TabIndex = 249;
-			this.CanView.Text = "Not Available";
+			this.CanView.Text = "member-activity";
 			this.CanView.UseVisualStyleBackColor = true;
 			this.CanView.CheckedChanged += new EventHandler(ShowSendTab);
 			// 
@@ -850,7 +858,7 @@ namespace evlaTra
 			this.CanExport.Name = "CanExport";
 			this.CanExport.Size = new Size(74, 19);
 			this.CanExport.TabIndex = 248;
-			this.CanExport.Text = "Not Available";
+			this.CanExport.Text = "locations";
 			this.CanExport.UseVisualStyleBackColor = true;
 			this.CanExport.CheckedChanged += new EventHandler(ShowListsTabFromButton);
 			// 
@@ -862,7 +870,7 @@ namespace evlaTra
 			this.CanSend.Name = "CanSend";
 			this.CanSend.Size = new Size(100, 19);
 			this.CanSend.TabIndex = 247;
-			this.CanSend.Text = "Main Contact";
+			this.CanSend.Text = "growth-history";
 			this.CanSend.UseVisualStyleBackColor = true;
 			this.CanSend.CheckedChanged += new EventHandler(ShowSettingsTab);
 			// 
@@ -874,7 +882,7 @@ namespace evlaTra
 			this.CanSubscribe.Name = "CanSubscribe";
 			this.CanSubscribe.Size = new Size(60, 19);
 			this.CanSubscribe.TabIndex = 246;
-			this.CanSubscribe.Text = "Other";
+			this.CanSubscribe.Text = "clients";
 			this.CanSubscribe.UseVisualStyleBackColor = true;
 			this.CanSubscribe.CheckedChanged += new EventHandler(ShowListsTabFromMenu);
 			// 
@@ -886,7 +894,7 @@ namespace evlaTra
 			this.CanImport.Name = "CanImport";
 			this.CanImport.Size = new Size(60, 19);
 			this.CanImport.TabIndex = 245;
-			this.CanImport.Text = "Other";
+			this.CanImport.Text = "activity";
 			this.CanImport.UseVisualStyleBackColor = true;
 			this.CanImport.CheckedChanged += new EventHandler(ShowListsTab);
 			// 
@@ -898,7 +906,7 @@ namespace evlaTra
 			this.CanArchive.Name = "CanArchive";
 			this.CanArchive.Size = new Size(100, 19);
 			this.CanArchive.TabIndex = 244;
-			this.CanArchive.Text = "Main Contact";
+			this.CanArchive.Text = "abuse-reports";
 			this.CanArchive.UseVisualStyleBackColor = true;
 			this.CanArchive.CheckedChanged += new EventHandler(ShowGeneralTab);
 			// 
@@ -926,8 +934,7 @@ namespace evlaTra
 			this.mappingControl65.Name = "mappingControl65";
 			this.mappingControl65.Size = new Size(726, 34);
 			this.mappingControl65.TabIndex = 178;
-			this.mappingControl65.Text = "This module will import CRM recordsinto zenmeVio, then subscribe them the the ap" +
-				"propriate list on MailChimp.com.";
+			this.mappingControl65.Text = "Reports on one list: choose the function, fill in its parameters and press Finish.";
 			// 
 			// mappingControl66
 			// 
@@ -953,8 +960,7 @@ namespace evlaTra
 			this.mappingControl67.Name = "mappingControl67";
 			this.mappingControl67.Size = new Size(598, 34);
 			this.mappingControl67.TabIndex = 100;
-			this.mappingControl67.Text = "This module will import CRM recordsinto zenmeVio, then subscribe them the the ap" +
-				"propriate list on MailChimp.com.";
+			this.mappingControl67.Text = "Reports on one list: choose the function, fill in its parameters and press Finish.";
 			// 
 			// mappingControl68
 			// 
@@ -966,7 +972,7 @@ namespace evlaTra
 			this.mappingControl68.Name = "mappingControl68";
 			this.mappingControl68.Size = new Size(135, 53);
 			this.mappingControl68.TabIndex = 99;
-			this.mappingControl68.Text = "Settings";
+			this.mappingControl68.Text = "List Reports";
 			this.mappingControl68.TextAlign = ContentAlignment.MiddleCenter;
 			// 
 			// mappingControl69
@@ -1019,7 +1025,7 @@ namespace evlaTra
 			this.FormBorderStyle = FormBorderStyle.FixedDialog;
 			this.Margin = new Padding(4);
 			this.Name = "IntegrationSetup";
-			this.Text = "IntegrationSetup";
+			this.Text = "MailChimp Integration";
 			this.mappingControl02.ResumeLayout(false);
 			this.mappingControl03.ResumeLayout(false);
 			this.mappingControl03.PerformLayout();

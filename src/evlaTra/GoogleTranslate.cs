@@ -20,7 +20,6 @@ namespace evlaTra
 
         internal MailChimpSettingsForm3()
         {
-            u1U0TQFgCjahlpKmPNx(this);
             InitializeComponent();
             this.Close();
         }

@@ -14,7 +14,7 @@ namespace evlaTra
 
         private bool proMode = false;
 
-        private object apiKeyField;
+        private System.ComponentModel.IContainer apiKeyField;
         private object listIdField;
         private object campaignField;
         private object segmentField;
@@ -22,95 +22,95 @@ namespace evlaTra
         private object sourceField;
         private object targetField;
         private object filterField;
-        private object audienceId;
+        private RadioButton audienceId;
         private RadioButton fromName;
-        private object radioOption7;
-        private object companyName;
-        private object addressLine;
-        private object cityName;
-        private object postalCode;
-        private object countryName;
-        private object pageField;
-        private object radioMode9;
-        private object radioMode8;
-        private object fromNameField;
-        private object previewText;
-        private object footerText;
-        private object logoUrl;
-        private object groupField;
-        private object interestField;
+        private RadioButton radioOption7;
+        private RadioButton companyName;
+        private RadioButton addressLine;
+        private RadioButton cityName;
+        private RadioButton postalCode;
+        private RadioButton countryName;
+        private RadioButton pageField;
+        private RadioButton radioMode9;
+        private RadioButton radioMode8;
+        private RadioButton fromNameField;
+        private RadioButton previewText;
+        private RadioButton footerText;
+        private RadioButton logoUrl;
+        private RadioButton groupField;
+        private RadioButton interestField;
         private object regionField;
-        private object countryField;
-        private object languageField;
-        private object summaryPage;
-        private object finishPage;
-        private object apiKeyBox;
+        private RadioButton countryField;
+        private TabControl languageField;
+        private TabPage summaryPage;
+        private TabPage finishPage;
+        private TextBox apiKeyBox;
         private object nameField;
-        private object doubleOptInText;
-        private object addressField;
-        private object checkBoxSecondary;
-        private object checkBoxPrimary;
-        private object nameText;
+        private TextBox doubleOptInText;
+        private TextBox addressField;
+        private CheckBox checkBoxSecondary;
+        private CheckBox checkBoxPrimary;
+        private TextBox nameText;
         private object companyField;
         private object tabAccount;
-        private object dateFilterPicker;
+        private DateTimePicker dateFilterPicker;
         private object priorityField;
-        private object emailFieldBox;
-        private object nameFieldBox;
-        private object categoryField;
-        private object checkFieldOne;
-        private object checkFieldTwo;
-        private object createdField;
+        private TextBox emailFieldBox;
+        private TextBox nameFieldBox;
+        private CheckBox categoryField;
+        private CheckBox checkFieldOne;
+        private CheckBox checkFieldTwo;
+        private TextBox createdField;
         private object updatedField;
-        private object credentialsPage;
-        private object archivedField;
-        private object fromText;
-        private object checkComboOne;
-        private object checkFieldThree;
-        private object checkFieldFour;
-        private object bodyText;
+        private TabPage credentialsPage;
+        private TextBox archivedField;
+        private TextBox fromText;
+        private CheckBox checkComboOne;
+        private CheckBox checkFieldThree;
+        private CheckBox checkFieldFour;
+        private TextBox bodyText;
         private object publicField;
-        private object privateField;
+        private TabPage privateField;
         private object exportField;
-        private object fieldTwoBox;
-        private object fieldOneBox;
-        private object checkFieldFive;
-        private object checkFieldSix;
-        private object batchField;
+        private TextBox fieldTwoBox;
+        private TextBox fieldOneBox;
+        private CheckBox checkFieldFive;
+        private CheckBox checkFieldSix;
+        private TextBox batchField;
         private object chunkField;
-        private object audienceCheck;
-        private object checkComboTwo;
-        private object audienceCombo;
-        private object comboThree;
-        private object bodyField;
+        private CheckBox audienceCheck;
+        private CheckBox checkComboTwo;
+        private ComboBox audienceCombo;
+        private ComboBox comboThree;
+        private TextBox bodyField;
         private object htmlField;
-        private object checkComboThree;
-        private object checkComboFour;
-        private object comboFour;
-        private object buttonField;
-        private object brandText;
-        private object fontField;
-        private object brandBox;
-        private object checkFieldEight;
-        private object bccText;
+        private CheckBox checkComboThree;
+        private CheckBox checkComboFour;
+        private ComboBox comboFour;
+        private ComboBox buttonField;
+        private TextBox brandText;
+        private TextBox fontField;
+        private CheckBox brandBox;
+        private CheckBox checkFieldEight;
+        private TextBox bccText;
         private object paddingField;
         private object borderField;
-        private object htmlRadio;
-        private object gradientField;
-        private object markdownRadio;
-        private object htmlText;
-        private object plainText;
-        private object markdownText;
-        private object introText;
+        private RadioButton htmlRadio;
+        private RadioButton gradientField;
+        private RadioButton markdownRadio;
+        private TextBox htmlText;
+        private TextBox plainText;
+        private TextBox markdownText;
+        private TextBox introText;
         private object offsetYField;
-        private object anchorField;
-        private object dockField;
-        private object alignField;
-        private object extraBox1;
-        private object checkExtraOne;
-        private object checkExtraTwo;
-        private object checkExtraThree;
-        private object filterModeField;
+        private TabPage anchorField;
+        private TextBox dockField;
+        private TextBox alignField;
+        private TextBox extraBox1;
+        private CheckBox checkExtraOne;
+        private CheckBox checkExtraTwo;
+        private CheckBox checkExtraThree;
+        private TextBox filterModeField;
         private object blendField;
         private object cursorField;
         private object tooltipField;
@@ -125,14 +125,14 @@ namespace evlaTra
         private object columnField;
         private object cellField;
         private object viewField;
-        private object apiKeyLabel;
-        private object errorLabelTwo;
+        private Label apiKeyLabel;
+        private Label errorLabelTwo;
         private object boxField;
-        private object cardField;
-        private object tileField;
+        private Label cardField;
+        private Label tileField;
         private object chipField;
         private object errorLabelFive;
-        private object mappingLabel;
+        private Label mappingLabel;
         private object lookupField;
         private object joinField;
         private object unionField;
@@ -142,7 +142,7 @@ namespace evlaTra
         private object scoreField;
         private object weightField;
         private object thresholdField;
-        private object checkField;
+        private ComboBox checkField;
 
         internal MailChimpConfigForm(evlaTra ae, List<string> sbe)
         {
@@ -217,36 +217,36 @@ namespace evlaTra
 
             if (b == "rbCreate")
             {
-                BrowserForm md = new BrowserForm("mailchimp_connector_contacts", (string)connector.ApiKey);
+                BrowserForm md = new BrowserForm("reports", connector.ListId);
                 md.Show();
             }
             else if (b == "rbBatch")
             {
-                BrowserForm md = new BrowserForm("mailchimp_connector_contacts", (string)connector.ApiKey);
+                BrowserForm md = new BrowserForm("reports", connector.ListId);
                 md.Show();
             }
             else if (b == "rbContact")
             {
-                string tbv = "ContactID";
+                string tbv = "reports";
 
                 if (!String.IsNullOrWhiteSpace(this.statusText))
                 {
-                    tbv = tbv + " = " + this.statusText;
+                    tbv = tbv + "/" + this.statusText;
                 }
 
-                BrowserForm md = new BrowserForm(tbv, (string)connector.ApiKey);
+                BrowserForm md = new BrowserForm(tbv, connector.ListId);
                 md.Show();
             }
             else if (b == "rbMailChimpId")
             {
-                string d = "mailchimpid";
+                string d = "reports";
 
                 if (!String.IsNullOrWhiteSpace(this.statusText))
                 {
-                    d = d + " = " + this.statusText;
+                    d = d + "/" + this.statusText;
                 }
 
-                BrowserForm md = new BrowserForm(d, (string)connector.ApiKey);
+                BrowserForm md = new BrowserForm(d, connector.ListId);
                 md.Show();
             }
             else if (b == "rbClear")
@@ -281,14 +281,14 @@ namespace evlaTra
 
         private void AddComboValue(string p, ComboBox cb)
         {
-            this.functionList.Add("@" + p + "\r\n" + cb.Text);
+            this.functionList.Add("set " + p + "=" + cb.Text);
         }
 
         private void AddListItems(string p, ListBox lb)
         {
             for (int i = 0; i < lb.Items.Count; i++)
             {
-                this.functionList.Add("@" + p + "\r\n" + lb.Items[i]);
+                this.functionList.Add("set " + p + "=" + lb.Items[i]);
             }
         }
 
@@ -300,7 +300,7 @@ namespace evlaTra
 
             if (!String.IsNullOrWhiteSpace(o))
             {
-                this.functionList.Add("@" + p + "\r\n" + o);
+                this.functionList.Add("set " + p + "=" + o);
             }
         }
 
@@ -308,7 +308,7 @@ namespace evlaTra
         {
             if (cb.Checked)
             {
-                this.functionList.Add("=" + p + "\r\n" + tb.Text);
+                this.functionList.Add("set " + p + "=" + tb.Text);
             }
         }
 
@@ -316,7 +316,7 @@ namespace evlaTra
         {
             if (cb.Checked)
             {
-                this.functionList.Add("=" + p + "\r\n" + tb.Text);
+                this.functionList.Add("set " + p + "=" + tb.Text);
             }
         }
 
@@ -329,11 +329,11 @@ namespace evlaTra
 
             if (rb1.Checked)
             {
-                this.functionList.Add("+" + p + "\r\ntrue");
+                this.functionList.Add("set " + p + "=true");
             }
             else if (rb2.Checked)
             {
-                this.functionList.Add("+" + p + "\r\nfalse");
+                this.functionList.Add("set " + p + "=false");
             }
         }
 
@@ -344,7 +344,7 @@ namespace evlaTra
             if (cb.Checked)
             {
                 o = StripBraces(tb.Text);
-                this.functionList.Add("=" + p + "\r\n" + o);
+                this.functionList.Add("set " + p + "=" + o);
             }
         }
 
@@ -355,7 +355,7 @@ namespace evlaTra
             if (rb.Checked)
             {
                 o = StripBraces(tb.Text);
-                this.functionList.Add("+=" + p + "\r\n" + o);
+                this.functionList.Add("set " + p + "=" + o);
             }
         }
 

@@ -337,7 +337,7 @@ namespace evlaTra
         private void OpenMailChimpSettingsForm3()
         {
             this.Visible = false;
-            MailChimpSettingsForm3 form = new MailChimpSettingsForm3(_connector, _function);
+            MailChimpSettingsForm4 form = new MailChimpSettingsForm4(_connector, _function);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)

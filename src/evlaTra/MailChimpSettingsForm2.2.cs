@@ -13,30 +13,30 @@ namespace evlaTra
 			string page = GetVariable(Localization.NativeLoader.DecryptString(112394));
 			if (page == Localization.NativeLoader.DecryptString(112410))
 			{
-				((Control)panelLists).Visible = true;
+				((RadioButton)panelLists).Checked = true;
 				SetTextFromVariable(Localization.NativeLoader.DecryptString(112456), (TextBox)titleBox);
 			}
 			else if (page == Localization.NativeLoader.DecryptString(112464))
 			{
-				((Control)countrySetting).Visible = true;
+				((RadioButton)countrySetting).Checked = true;
 				SetTextFromVariable(Localization.NativeLoader.DecryptString(112516), (TextBox)fromNameBox);
 				SetTextFromVariable(Localization.NativeLoader.DecryptString(112524), (TextBox)listIdBox);
 			}
 			else if (page == Localization.NativeLoader.DecryptString(112536))
 			{
-				((Control)panelIntro).Visible = true;
+				((RadioButton)panelIntro).Checked = true;
 				SetTextFromVariable(Localization.NativeLoader.DecryptString(112588), (TextBox)cityBox);
 				SetTextFromVariable(Localization.NativeLoader.DecryptString(112596), (TextBox)addressBox);
 			}
 			else if (page == Localization.NativeLoader.DecryptString(112612))
 			{
-				((Control)languageSetting).Visible = true;
+				((RadioButton)languageSetting).Checked = true;
 				SetTextFromVariable(Localization.NativeLoader.DecryptString(112668), (TextBox)cityBox);
 				SetTextFromVariable(Localization.NativeLoader.DecryptString(112676), (TextBox)addressBox);
 			}
 			else if (page == Localization.NativeLoader.DecryptString(112692))
 			{
-				((Control)panelFields).Visible = true;
+				((RadioButton)panelFields).Checked = true;
 				SetTextFromVariable(Localization.NativeLoader.DecryptString(112760), (TextBox)companyBox);
 				SetTextFromVariable(Localization.NativeLoader.DecryptString(112768), (TextBox)replyToBox);
 				SetOptionFromVariable(Localization.NativeLoader.DecryptString(112784), (RadioButton)exportOption, (TextBox)exportBox);
@@ -45,7 +45,7 @@ namespace evlaTra
 			}
 			else if (page == Localization.NativeLoader.DecryptString(112822))
 			{
-				((Control)panelSync).Visible = true;
+				((RadioButton)panelSync).Checked = true;
 				SetTextFromVariable(Localization.NativeLoader.DecryptString(112890), (TextBox)companyBox);
 				SetTextFromVariable(Localization.NativeLoader.DecryptString(112898), (TextBox)replyToBox);
 				SetOptionFromVariable(Localization.NativeLoader.DecryptString(112914), (RadioButton)exportOption, (TextBox)exportBox);
@@ -54,13 +54,13 @@ namespace evlaTra
 			}
 			else if (page == Localization.NativeLoader.DecryptString(112952))
 			{
-				((Control)pnlWelcome).Visible = true;
+				((RadioButton)pnlWelcome).Checked = true;
 				SetTextFromVariable(Localization.NativeLoader.DecryptString(112984), (TextBox)nameBox);
 				SetComboFromVariable(Localization.NativeLoader.DecryptString(112992), (ComboBox)cboMethod);
 			}
 			else if (page == Localization.NativeLoader.DecryptString(113004))
 			{
-				((Control)pnlConfirm).Visible = true;
+				((RadioButton)pnlConfirm).Checked = true;
 				SetTextFromVariable(Localization.NativeLoader.DecryptString(113042), (TextBox)emailBox);
 				SetComboFromVariable(Localization.NativeLoader.DecryptString(113050), (ComboBox)cboFormat);
 				SetTextFromVariable(Localization.NativeLoader.DecryptString(113062), (TextBox)descriptionBox);
@@ -69,7 +69,7 @@ namespace evlaTra
 			}
 			else if (page == Localization.NativeLoader.DecryptString(113112))
 			{
-				((Control)pnlFinish).Visible = true;
+				((RadioButton)pnlFinish).Checked = true;
 				SetTextFromVariable(Localization.NativeLoader.DecryptString(113156), (TextBox)genderBox);
 				SetTextFromVariable(Localization.NativeLoader.DecryptString(113164), (TextBox)txtRedirect);
 				SetTextFromVariable(Localization.NativeLoader.DecryptString(113180), (TextBox)ageBox);
@@ -78,7 +78,7 @@ namespace evlaTra
 			}
 			else if (page == Localization.NativeLoader.DecryptString(113230))
 			{
-				((Control)pnlWait).Visible = true;
+				((RadioButton)pnlWait).Checked = true;
 				SetTextFromVariable(Localization.NativeLoader.DecryptString(113268), (TextBox)emailSettingBox);
 				SetTextFromVariable(Localization.NativeLoader.DecryptString(113276), (TextBox)phoneBox);
 			}

@@ -131,7 +131,7 @@ namespace evlaTra
                 {
                     url = url + NativeLoader.DecryptString(110956) + apiKey;
                 }
-                browser = new BrowserForm(url, (String)((evlaTra)owner).GetBrowserArgument());
+                browser = new BrowserForm(url, (String)((evlaTra)owner).ListId);
                 browser.Show();
             }
             else if (fn.Contains(NativeLoader.DecryptString(110962)))
@@ -140,14 +140,14 @@ namespace evlaTra
             }
             else if (fn.StartsWith(NativeLoader.DecryptString(110974)))
             {
-                HandleTagAction(fn);
+                CollectSettings(fn);
             }
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private String WrapInBraces(String p)
         {
-            if (p.StartsWith("\"") && p.EndsWith("\""))
+            if (p.StartsWith("[") && p.EndsWith("]"))
             {
                 return "{" + p.Substring(1, p.Length - 2) + "}";
             }
@@ -160,7 +160,7 @@ namespace evlaTra
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private String WrapInBrackets(String p)
         {
-            if (p.StartsWith("'") && p.EndsWith("'"))
+            if (p.StartsWith("{") && p.EndsWith("}"))
             {
                 return "[" + p.Substring(1, p.Length - 2) + "]";
             }
@@ -173,7 +173,7 @@ namespace evlaTra
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void AddComboField(String p, ComboBox cb)
         {
-            errorList.Add("Tag." + p + ".SelectedIndex=" + cb.Text);
+            errorList.Add("set " + p + "=" + cb.Text);
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -182,7 +182,7 @@ namespace evlaTra
             int i;
             for (i = 0; i < lb.SelectedItems.Count; i++)
             {
-                errorList.Add("Tag." + p + NativeLoader.DecryptString(111044) + lb.SelectedItems[i].ToString());
+                errorList.Add("set " + p + NativeLoader.DecryptString(111044) + lb.SelectedItems[i].ToString());
             }
         }
 
@@ -192,7 +192,7 @@ namespace evlaTra
             String s = WrapInBraces(tb.Text);
             if (!String.IsNullOrEmpty(s))
             {
-                errorList.Add("Tag." + p + ".Text=" + s);
+                errorList.Add("set " + p + "=" + s);
             }
         }
 
@@ -201,7 +201,7 @@ namespace evlaTra
         {
             if (cb.Checked)
             {
-                errorList.Add("Tag." + p + ".Text=" + tb.Text);
+                errorList.Add("set " + p + "=" + tb.Text);
             }
         }
 
@@ -210,7 +210,7 @@ namespace evlaTra
         {
             if (cb.Checked)
             {
-                errorList.Add("Tag." + p + ".Text=" + tb.Text);
+                errorList.Add("set " + p + "=" + tb.Text);
             }
         }
 
@@ -221,11 +221,11 @@ namespace evlaTra
             {
                 if (rb1.Checked)
                 {
-                    errorList.Add("Tag." + p + ".Checked=True");
+                    errorList.Add("set " + p + "=true");
                 }
                 else if (rb2.Checked)
                 {
-                    errorList.Add("Tag." + p + ".Checked=False");
+                    errorList.Add("set " + p + "=false");
                 }
             }
         }
@@ -237,7 +237,7 @@ namespace evlaTra
             if (cb.Checked)
             {
                 s = WrapInBraces(tb.Text);
-                errorList.Add("Tag." + p + ".Checked=" + s);
+                errorList.Add("set " + p + "=" + s);
             }
         }
 
@@ -248,7 +248,7 @@ namespace evlaTra
             if (rb.Checked)
             {
                 s = WrapInBraces(tb.Text);
-                errorList.Add("Tag." + p + ".Checked=" + s);
+                errorList.Add("set " + p + "=" + s);
             }
         }
 

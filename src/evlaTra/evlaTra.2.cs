@@ -25,7 +25,7 @@ namespace evlaTra
                         builder.Append(",");
                     }
 
-                    builder.Append("\"" + key + "\":" + number);
+                    builder.Append("\"" + key + "\":" + number.ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
             }
             else if (_variables.ContainsKey(key) && _variables[key].GetType() == typeof(List<string>))
@@ -38,7 +38,7 @@ namespace evlaTra
                         builder.Append(",");
                     }
 
-                    builder.Append("\"" + key + "\":" + itemNumber);
+                    builder.Append("\"" + key + "\":" + itemNumber.ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
             }
 

@@ -16,14 +16,14 @@ namespace evlaTra
 			try
 			{
 				string type = "";
-				if (_variables.ContainsKey("selectedListValue"))
+				if (_variables.ContainsKey("method"))
 				{
-					type = (string)_variables["selectedListValue"];
+					type = (string)_variables["method"];
 				}
-				string apiKey = "0";
-				if (_variables.ContainsKey("mailApiKey"))
+				string apiKey = "#";
+				if (_variables.ContainsKey("account"))
 				{
-					apiKey = (string)_variables["mailApiKey"];
+					apiKey = (string)_variables["account"];
 				}
 				string authToken = GetSettingValue(apiKey);
 				string url = null;
@@ -37,36 +37,36 @@ namespace evlaTra
 					{
 						return null;
 					}
-					url = string.Format("https://{0}.api.mailchimp.com/1.3", baseURI);
+					url = string.Format("https://{0}.api.mailchimp.com", baseURI);
 				}
 				StringBuilder builder = new StringBuilder();
 				string jsonDecodeListFormat = null;
-				if (string.Equals(type, "Create Lists"))
+				if (string.Equals(type, "lists/abuse-reports"))
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
-					builder = AppendIntegerVariable(builder, "");
-					builder = AppendIntegerVariable(builder, "");
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
+					builder = AppendIntegerVariable(builder, "start");
+					builder = AppendIntegerVariable(builder, "limit");
+					builder = AppendVariableValue(builder, "since");
 					builder.Append("");
-					jsonDecodeListFormat = "lists[:][];optlist;web_id*1;name*2";
-				} else if (string.Equals(type, "Create Archive Lists"))
+					jsonDecodeListFormat = "data";
+				} else if (string.Equals(type, "lists/activity"))
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "Create Archive Lists") && proMode)
+				} else if (string.Equals(type, "lists/batch-subscribe") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
 					string fieldsValue = "";
 					if (_variables.ContainsKey("selectOptions"))
 					{
 						fieldsValue = (string)_variables["selectOptions"];
 					}
 					List<string> lst = new List<string>();
-					if (fieldsValue.Contains("PreFilled"))
+					if (fieldsValue.Contains("sheet:"))
 					{
 						fieldsValue = fieldsValue.Substring(6);
 					} else
@@ -78,40 +78,40 @@ namespace evlaTra
 						ColumnTable egGrid = Functions[fieldsValue];
 						for (int i = 0; i < egGrid.ColumnNames.Count; i++)
 						{
-							if (string.Equals(egGrid.ColumnNames[i], "title", StringComparison.OrdinalIgnoreCase))
+							if (string.Equals(egGrid.ColumnNames[i], "email", StringComparison.OrdinalIgnoreCase))
 							{
 								if (egGrid.ColumnKinds[i] == 1)
 								{
 									List<string> titleValues = egGrid.StringColumns[i].ToList();
-									if (_variables.ContainsKey("title"))
+									if (_variables.ContainsKey("email"))
 									{
-										_variables.Remove("title");
+										_variables.Remove("email");
 									}
-									_variables.Add("title", titleValues);
+									_variables.Add("email", titleValues);
 								}
-							} else if (string.Equals(egGrid.ColumnNames[i], "permission_reminder", StringComparison.OrdinalIgnoreCase))
+							} else if (string.Equals(egGrid.ColumnNames[i], "euid", StringComparison.OrdinalIgnoreCase))
 							{
 								if (egGrid.ColumnKinds[i] == 1)
 								{
 									List<string> reminderValues = egGrid.StringColumns[i].ToList();
-									if (_variables.ContainsKey("permission_reminder"))
+									if (_variables.ContainsKey("euid"))
 									{
-										_variables.Remove("permission_reminder");
+										_variables.Remove("euid");
 									}
-									_variables.Add("permission_reminder", reminderValues);
+									_variables.Add("euid", reminderValues);
 								}
-							} else if (string.Equals(egGrid.ColumnNames[i], "company", StringComparison.OrdinalIgnoreCase))
+							} else if (string.Equals(egGrid.ColumnNames[i], "leid", StringComparison.OrdinalIgnoreCase))
 							{
 								if (egGrid.ColumnKinds[i] == 1)
 								{
 									List<string> companyValues = egGrid.StringColumns[i].ToList();
-									if (_variables.ContainsKey("company"))
+									if (_variables.ContainsKey("leid"))
 									{
-										_variables.Remove("company");
+										_variables.Remove("leid");
 									}
-									_variables.Add("company", companyValues);
+									_variables.Add("leid", companyValues);
 								}
-							} else if (egGrid.ColumnNames[i].StartsWith("address", StringComparison.OrdinalIgnoreCase))
+							} else if (egGrid.ColumnNames[i].StartsWith("merge_vars.", StringComparison.OrdinalIgnoreCase))
 							{
 								string address = egGrid.ColumnNames[i].Substring(11);
 								if (!lst.Contains(address))
@@ -127,46 +127,46 @@ namespace evlaTra
 									}
 									_variables.Add("campaign_defaults[address_" + address, addressValues);
 								}
-							} else if (string.Equals(egGrid.ColumnNames[i], "notify_on_subscribe", StringComparison.OrdinalIgnoreCase) && egGrid.ColumnKinds[i] == 1)
+							} else if (string.Equals(egGrid.ColumnNames[i], "email_type", StringComparison.OrdinalIgnoreCase) && egGrid.ColumnKinds[i] == 1)
 							{
 								List<string> notifyValues = egGrid.StringColumns[i].ToList();
-								if (_variables.ContainsKey("notify_on_subscribe"))
+								if (_variables.ContainsKey("email_type"))
 								{
-									_variables.Remove("notify_on_subscribe");
+									_variables.Remove("email_type");
 								}
-								_variables.Add("notify_on_subscribe", notifyValues);
+								_variables.Add("email_type", notifyValues);
 							}
 						}
 					}
 					List<StringBuilder> fieldsList = new List<StringBuilder>();
-					fieldsList = AddBuilders(fieldsList, "subscribe_url_short");
-					fieldsList = AddBuilders(fieldsList, "subscribe_url_long");
-					fieldsList = AddBuilders(fieldsList, "beamer_address");
+					fieldsList = AddVariableItem(fieldsList, "email");
+					fieldsList = AddVariableItem(fieldsList, "euid");
+					fieldsList = AddVariableItem(fieldsList, "leid");
 					List<StringBuilder> addressList = new List<StringBuilder>();
 					foreach (string address in lst)
 					{
 						addressList = Builder(addressList, address, "campaign_defaults[address_" + address);
 					}
 					List<StringBuilder> contact = new List<StringBuilder>();
-					contact = ChildBuilder(contact, "campaign_defaults", fieldsList);
-					contact = AddBuilders(contact, "permission_reminder");
-					contact = ChildBuilder(contact, "contact", addressList);
-					builder = ParameterBuilder(builder, "&opts[fieldset]", contact);
-					builder = AppendBooleanVariable(builder, "use_archive_bar");
-					builder = AppendBooleanVariable(builder, "notify_on_subscribe");
-					builder = AppendBooleanVariable(builder, "notify_on_unsubscribe");
+					contact = ChildBuilder(contact, "email", fieldsList);
+					contact = AddVariableItem(contact, "email_type");
+					contact = ChildBuilder(contact, "merge_vars", addressList);
+					builder = AppendItemList(builder, "batch", contact);
+					builder = AppendOptionalVariable(builder, "double_optin");
+					builder = AppendOptionalVariable(builder, "update_existing");
+					builder = AppendOptionalVariable(builder, "replace_interests");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "Subscribe") && proMode)
+				} else if (string.Equals(type, "lists/batch-unsubscribe") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
 					string fieldsValue = "";
 					if (_variables.ContainsKey("selectOptions"))
 					{
 						fieldsValue = (string)_variables["selectOptions"];
 					}
-					if (fieldsValue.Contains("PreFilled"))
+					if (fieldsValue.Contains("sheet:"))
 					{
 						fieldsValue = fieldsValue.Substring(6);
 					} else
@@ -178,456 +178,458 @@ namespace evlaTra
 						ColumnTable egGrid = Functions[fieldsValue];
 						for (int i = 0; i < egGrid.ColumnNames.Count; i++)
 						{
-							if (string.Equals(egGrid.ColumnNames[i], "title", StringComparison.OrdinalIgnoreCase))
+							if (string.Equals(egGrid.ColumnNames[i], "email", StringComparison.OrdinalIgnoreCase))
 							{
 								if (egGrid.ColumnKinds[i] == 1)
 								{
 									List<string> titleValues = egGrid.StringColumns[i].ToList();
-									if (_variables.ContainsKey("title"))
+									if (_variables.ContainsKey("email"))
 									{
-										_variables.Remove("title");
+										_variables.Remove("email");
 									}
-									_variables.Add("title", titleValues);
+									_variables.Add("email", titleValues);
 								}
-							} else if (string.Equals(egGrid.ColumnNames[i], "permission_reminder", StringComparison.OrdinalIgnoreCase))
+							} else if (string.Equals(egGrid.ColumnNames[i], "euid", StringComparison.OrdinalIgnoreCase))
 							{
 								if (egGrid.ColumnKinds[i] == 1)
 								{
 									List<string> reminderValues = egGrid.StringColumns[i].ToList();
-									if (_variables.ContainsKey("permission_reminder"))
+									if (_variables.ContainsKey("euid"))
 									{
-										_variables.Remove("permission_reminder");
+										_variables.Remove("euid");
 									}
-									_variables.Add("permission_reminder", reminderValues);
+									_variables.Add("euid", reminderValues);
 								}
-							} else if (string.Equals(egGrid.ColumnNames[i], "company", StringComparison.OrdinalIgnoreCase) && egGrid.ColumnKinds[i] == 1)
+							} else if (string.Equals(egGrid.ColumnNames[i], "leid", StringComparison.OrdinalIgnoreCase) && egGrid.ColumnKinds[i] == 1)
 							{
 								List<string> companyValues = egGrid.StringColumns[i].ToList();
-								if (_variables.ContainsKey("company"))
+								if (_variables.ContainsKey("leid"))
 								{
-									_variables.Remove("company");
+									_variables.Remove("leid");
 								}
-								_variables.Add("company", companyValues);
+								_variables.Add("leid", companyValues);
 							}
 						}
 					}
 					List<StringBuilder> fieldsList = new List<StringBuilder>();
-					fieldsList = AddBuilders(fieldsList, "subscribe_url_short");
-					fieldsList = AddBuilders(fieldsList, "subscribe_url_long");
-					fieldsList = AddBuilders(fieldsList, "beamer_address");
-					builder = ParameterBuilder(builder, "&opts[fieldset]", fieldsList);
-					builder = AppendBooleanVariable(builder, "");
-					builder = AppendBooleanVariable(builder, "");
-					builder = AppendBooleanVariable(builder, "");
+					fieldsList = AddVariableItem(fieldsList, "email");
+					fieldsList = AddVariableItem(fieldsList, "euid");
+					fieldsList = AddVariableItem(fieldsList, "leid");
+					builder = AppendItemList(builder, "batch", fieldsList);
+					builder = AppendOptionalVariable(builder, "delete_member");
+					builder = AppendOptionalVariable(builder, "send_goodbye");
+					builder = AppendOptionalVariable(builder, "send_notify");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "Getorgslist"))
+				} else if (string.Equals(type, "lists/clients"))
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, ""))
+				} else if (string.Equals(type, "lists/growth-history"))
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "Delete List") && proMode)
+				} else if (string.Equals(type, "lists/interest-group-add") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
-					builder = AppendVariableValue(builder, "");
-					builder = AppendIntegerVariable(builder, "");
+					builder = AppendVariableValue(builder, "id");
+					builder = AppendVariableValue(builder, "group_name");
+					builder = AppendIntegerVariable(builder, "grouping_id");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "") && proMode)
+				} else if (string.Equals(type, "lists/interest-group-del") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
-					builder = AppendVariableValue(builder, "");
-					builder = AppendIntegerVariable(builder, "");
+					builder = AppendVariableValue(builder, "id");
+					builder = AppendVariableValue(builder, "group_name");
+					builder = AppendIntegerVariable(builder, "grouping_id");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "") && proMode)
+				} else if (string.Equals(type, "lists/interest-group-update") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
-					builder = AppendVariableValue(builder, "");
-					builder = AppendVariableValue(builder, "");
-					builder = AppendIntegerVariable(builder, "");
+					builder = AppendVariableValue(builder, "id");
+					builder = AppendVariableValue(builder, "old_name");
+					builder = AppendVariableValue(builder, "new_name");
+					builder = AppendIntegerVariable(builder, "grouping_id");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "Get Campaigns") && proMode)
+				} else if (string.Equals(type, "lists/interest-grouping-add") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
-					builder = AppendVariableValue(builder, "");
-					builder = AppendVariableValue(builder, "");
-					builder = AppendJoinedList(builder, "");
+					builder = AppendVariableValue(builder, "id");
+					builder = AppendVariableValue(builder, "name");
+					builder = AppendVariableValue(builder, "type");
+					builder = AppendJoinedList(builder, "groups");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "Create Campaigns") && proMode)
+				} else if (string.Equals(type, "lists/interest-grouping-del") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
-					builder = AppendIntegerVariable(builder, "");
+					builder = AppendVariableValue(builder, "id");
+					builder = AppendIntegerVariable(builder, "grouping_id");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "") && proMode)
+				} else if (string.Equals(type, "lists/interest-grouping-update") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
-					builder = AppendIntegerVariable(builder, "");
-					builder = AppendVariableValue(builder, "");
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
+					builder = AppendIntegerVariable(builder, "grouping_id");
+					builder = AppendVariableValue(builder, "name");
+					builder = AppendVariableValue(builder, "value");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, ""))
+				} else if (string.Equals(type, "lists/interest-groupings"))
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
-					builder = AppendBooleanVariable(builder, "");
+					builder = AppendVariableValue(builder, "id");
+					builder = AppendOptionalVariable(builder, "counts");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "Send Campaign"))
+				} else if (string.Equals(type, "lists/list"))
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
 					StringBuilder mergeVars = new StringBuilder();
-					mergeVars = AppendVariableValue(mergeVars, "");
-					mergeVars = AppendVariableValue(mergeVars, "");
-					mergeVars = AppendVariableValue(mergeVars, "");
-					mergeVars = AppendVariableValue(mergeVars, "");
-					mergeVars = AppendVariableValue(mergeVars, "");
-					mergeVars = AppendVariableValue(mergeVars, "");
-					mergeVars = AppendVariableValue(mergeVars, "");
-					mergeVars = AppendBooleanVariable(mergeVars, "");
-					builder = AppendSection(builder, "", mergeVars);
-					builder = AppendIntegerVariable(builder, "");
-					builder = AppendIntegerVariable(builder, "");
-					builder = AppendVariableValue(builder, "");
-					builder = AppendVariableValue(builder, "");
+					mergeVars = AppendVariableValue(mergeVars, "list_id");
+					mergeVars = AppendVariableValue(mergeVars, "list_name");
+					mergeVars = AppendVariableValue(mergeVars, "from_name");
+					mergeVars = AppendVariableValue(mergeVars, "from_email");
+					mergeVars = AppendVariableValue(mergeVars, "from_subject");
+					mergeVars = AppendVariableValue(mergeVars, "created_before");
+					mergeVars = AppendVariableValue(mergeVars, "created_after");
+					mergeVars = AppendOptionalVariable(mergeVars, "exact");
+					builder = AppendSection(builder, "filters", mergeVars);
+					builder = AppendIntegerVariable(builder, "start");
+					builder = AppendIntegerVariable(builder, "limit");
+					builder = AppendVariableValue(builder, "sort_field");
+					builder = AppendVariableValue(builder, "sort_dir");
 					builder.Append("");
-					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, ""))
+					jsonDecodeListFormat = "data";
+				} else if (string.Equals(type, "lists/locations"))
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, ""))
+				} else if (string.Equals(type, "lists/member-activity"))
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
 					List<StringBuilder> optsList = new List<StringBuilder>();
-					optsList = AddBuilders(optsList, "");
-					optsList = AddBuilders(optsList, "");
-					optsList = AddBuilders(optsList, "");
-					builder = ParameterBuilder(builder, "", optsList);
+					optsList = AddVariableItem(optsList, "email");
+					optsList = AddVariableItem(optsList, "euid");
+					optsList = AddVariableItem(optsList, "leid");
+					builder = AppendItemList(builder, "emails", optsList);
 					builder.Append("");
-					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "Get Campaigns"))
+					jsonDecodeListFormat = "data";
+				} else if (string.Equals(type, "lists/member-info"))
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
 					List<StringBuilder> optsList = new List<StringBuilder>();
-					optsList = AddBuilders(optsList, "");
-					optsList = AddBuilders(optsList, "");
-					optsList = AddBuilders(optsList, "");
+					optsList = AddVariableItem(optsList, "email");
+					optsList = AddVariableItem(optsList, "euid");
+					optsList = AddVariableItem(optsList, "leid");
 					optsList = IndexBuilders(optsList);
-					builder = ParameterBuilder(builder, "", optsList);
+					builder = AppendItemList(builder, "emails", optsList);
 					builder.Append("");
-					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "Get Campaigns"))
+					jsonDecodeListFormat = "data";
+				} else if (string.Equals(type, "lists/members"))
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
+					builder = AppendVariableValue(builder, "status");
 					StringBuilder opts = new StringBuilder();
-					opts = AppendIntegerVariable(opts, "");
-					opts = AppendIntegerVariable(opts, "");
-					opts = AppendVariableValue(opts, "");
-					opts = AppendVariableValue(opts, "");
-					opts = AppendVariableValue(opts, "");
-					builder = AppendSection(builder, "", opts);
+					opts = AppendIntegerVariable(opts, "start");
+					opts = AppendIntegerVariable(opts, "limit");
+					opts = AppendVariableValue(opts, "sort_field");
+					opts = AppendVariableValue(opts, "sort_dir");
+					opts = AppendVariableValue(opts, "segment");
+					builder = AppendSection(builder, "opts", opts);
 					builder.Append("");
-					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "") && proMode)
+					jsonDecodeListFormat = "data";
+				} else if (string.Equals(type, "lists/merge-var-add") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
-					builder = AppendVariableValue(builder, "");
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
+					builder = AppendVariableValue(builder, "tag");
+					builder = AppendVariableValue(builder, "name");
 					StringBuilder opts = new StringBuilder();
-					opts = AppendVariableValue(opts, "");
-					opts = AppendBooleanVariable(opts, "");
-					opts = AppendBooleanVariable(opts, "");
-					opts = AppendBooleanVariable(opts, "");
-					opts = AppendIntegerVariable(opts, "");
-					opts = AppendVariableValue(opts, "");
-					opts = AppendVariableValue(opts, "");
-					opts = AppendVariableValue(opts, "");
-					opts = AppendVariableValue(opts, "");
-					opts = AppendVariableValue(opts, "");
-					opts = AppendVariableValue(opts, "");
-					opts = AppendVariableValue(opts, "");
-					builder = AppendSection(builder, "", opts);
+					opts = AppendVariableValue(opts, "field_type");
+					opts = AppendOptionalVariable(opts, "req");
+					opts = AppendOptionalVariable(opts, "public");
+					opts = AppendOptionalVariable(opts, "show");
+					opts = AppendIntegerVariable(opts, "order");
+					opts = AppendVariableValue(opts, "default_value");
+					opts = AppendVariableValue(opts, "helptext");
+					opts = AppendVariableValue(opts, "choices");
+					opts = AppendVariableValue(opts, "dateformat");
+					opts = AppendVariableValue(opts, "phoneformat");
+					opts = AppendVariableValue(opts, "defaultcountry");
+					opts = AppendVariableValue(opts, "name");
+					builder = AppendSection(builder, "options", opts);
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "") && proMode)
+				} else if (string.Equals(type, "lists/merge-var-del") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
+					builder = AppendVariableValue(builder, "tag");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "") && proMode)
+				} else if (string.Equals(type, "lists/merge-var-reset") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
+					builder = AppendVariableValue(builder, "tag");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "") && proMode)
+				} else if (string.Equals(type, "lists/merge-var-set") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
-					builder = AppendVariableValue(builder, "");
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
+					builder = AppendVariableValue(builder, "tag");
+					builder = AppendVariableValue(builder, "value");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "Create Campaigns") && proMode)
+				} else if (string.Equals(type, "lists/merge-var-update") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
+					builder = AppendVariableValue(builder, "tag");
 					StringBuilder opts = new StringBuilder();
-					opts = AppendVariableValue(opts, "");
-					opts = AppendBooleanVariable(opts, "");
-					opts = AppendBooleanVariable(opts, "");
-					opts = AppendBooleanVariable(opts, "");
-					opts = AppendIntegerVariable(opts, "");
-					opts = AppendVariableValue(opts, "");
-					opts = AppendVariableValue(opts, "");
-					opts = AppendVariableValue(opts, "");
-					opts = AppendVariableValue(opts, "");
-					opts = AppendVariableValue(opts, "");
-					opts = AppendVariableValue(opts, "");
-					opts = AppendVariableValue(opts, "");
-					builder = AppendSection(builder, "", opts);
+					opts = AppendVariableValue(opts, "field_type");
+					opts = AppendOptionalVariable(opts, "req");
+					opts = AppendOptionalVariable(opts, "public");
+					opts = AppendOptionalVariable(opts, "show");
+					opts = AppendIntegerVariable(opts, "order");
+					opts = AppendVariableValue(opts, "default_value");
+					opts = AppendVariableValue(opts, "helptext");
+					opts = AppendVariableValue(opts, "choices");
+					opts = AppendVariableValue(opts, "dateformat");
+					opts = AppendVariableValue(opts, "phoneformat");
+					opts = AppendVariableValue(opts, "defaultcountry");
+					opts = AppendVariableValue(opts, "name");
+					builder = AppendSection(builder, "options", opts);
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "Get Campaigns"))
+				} else if (string.Equals(type, "lists/merge-vars"))
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendJoinedList(builder, "");
+					builder = AppendJoinedList(builder, "id");
+					builder.Append("");
+					jsonDecodeListFormat = "data";
+				} else if (string.Equals(type, "lists/segments"))
+				{
+					builder.Append(string.Format("&apikey={0}&output=json", authToken));
+					builder = AppendVariableValue(builder, "id");
+					builder = AppendVariableValue(builder, "type");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, ""))
+				} else if (string.Equals(type, "lists/segment-add") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
-					builder = AppendVariableValue(builder, "");
-					builder.Append("");
-					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "") && proMode)
-				{
-					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
 					StringBuilder segmentOpts = new StringBuilder();
-					segmentOpts = AppendVariableValue(segmentOpts, "");
-					segmentOpts = AppendVariableValue(segmentOpts, "");
+					segmentOpts = AppendVariableValue(segmentOpts, "type");
+					segmentOpts = AppendVariableValue(segmentOpts, "name");
 					StringBuilder savedSegment = new StringBuilder();
-					savedSegment = AppendVariableValue(savedSegment, "");
-					savedSegment = AppendVariableValue(savedSegment, "");
-					segmentOpts = AppendSection(segmentOpts, "", savedSegment);
-					builder = AppendSection(builder, "", segmentOpts);
+					savedSegment = AppendVariableValue(savedSegment, "match");
+					savedSegment = AppendVariableValue(savedSegment, "conditions");
+					segmentOpts = AppendSection(segmentOpts, "segment_opts", savedSegment);
+					builder = AppendSection(builder, "opts", segmentOpts);
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "") && proMode)
+				} else if (string.Equals(type, "lists/segment-update") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
-					builder = AppendIntegerVariable(builder, "");
+					builder = AppendVariableValue(builder, "id");
+					builder = AppendIntegerVariable(builder, "seg_id");
 					StringBuilder segmentOpts = new StringBuilder();
-					segmentOpts = AppendVariableValue(segmentOpts, "");
+					segmentOpts = AppendVariableValue(segmentOpts, "name");
 					StringBuilder savedSegment = new StringBuilder();
-					savedSegment = AppendVariableValue(savedSegment, "");
-					savedSegment = AppendVariableValue(savedSegment, "");
-					segmentOpts = AppendSection(segmentOpts, "", savedSegment);
-					builder = AppendSection(builder, "", segmentOpts);
+					savedSegment = AppendVariableValue(savedSegment, "match");
+					savedSegment = AppendVariableValue(savedSegment, "conditions");
+					segmentOpts = AppendSection(segmentOpts, "segment_opts", savedSegment);
+					builder = AppendSection(builder, "opts", segmentOpts);
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "") && proMode)
+				} else if (string.Equals(type, "lists/segment-del") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
-					builder = AppendIntegerVariable(builder, "");
+					builder = AppendVariableValue(builder, "id");
+					builder = AppendIntegerVariable(builder, "seg_id");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "") && proMode)
+				} else if (string.Equals(type, "lists/static-segment-add") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
+					builder = AppendVariableValue(builder, "name");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "") && proMode)
+				} else if (string.Equals(type, "lists/static-segment-del") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
-					builder = AppendIntegerVariable(builder, "");
+					builder = AppendVariableValue(builder, "id");
+					builder = AppendIntegerVariable(builder, "seg_id");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "") && proMode)
+				} else if (string.Equals(type, "lists/static-segment-members-add") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
-					builder = AppendIntegerVariable(builder, "");
+					builder = AppendVariableValue(builder, "id");
+					builder = AppendIntegerVariable(builder, "seg_id");
 					List<StringBuilder> optsList = new List<StringBuilder>();
-					optsList = AddBuilders(optsList, "");
-					optsList = AddBuilders(optsList, "");
-					optsList = AddBuilders(optsList, "");
+					optsList = AddVariableItem(optsList, "email");
+					optsList = AddVariableItem(optsList, "euid");
+					optsList = AddVariableItem(optsList, "leid");
 					optsList = IndexBuilders(optsList);
-					builder = ParameterBuilder(builder, "", optsList);
+					builder = AppendItemList(builder, "batch", optsList);
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "Subscribe") && proMode)
+				} else if (string.Equals(type, "lists/static-segment-members-del") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
-					builder = AppendIntegerVariable(builder, "");
+					builder = AppendVariableValue(builder, "id");
+					builder = AppendIntegerVariable(builder, "seg_id");
 					List<StringBuilder> optsList = new List<StringBuilder>();
-					optsList = AddBuilders(optsList, "");
-					optsList = AddBuilders(optsList, "");
-					optsList = AddBuilders(optsList, "");
+					optsList = AddVariableItem(optsList, "email");
+					optsList = AddVariableItem(optsList, "euid");
+					optsList = AddVariableItem(optsList, "leid");
 					optsList = IndexBuilders(optsList);
-					builder = ParameterBuilder(builder, "", optsList);
+					builder = AppendItemList(builder, "batch", optsList);
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "Delete Member") && proMode)
+				} else if (string.Equals(type, "lists/static-segment-reset") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
-					builder = AppendIntegerVariable(builder, "");
+					builder = AppendVariableValue(builder, "id");
+					builder = AppendIntegerVariable(builder, "seg_id");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, ""))
+				} else if (string.Equals(type, "lists/static-segments"))
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "") && proMode)
+				} else if (string.Equals(type, "lists/subscribe") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
 					StringBuilder optsSection = new StringBuilder();
-					optsSection = AppendVariableValue(optsSection, "");
-					optsSection = AppendVariableValue(optsSection, "");
-					optsSection = AppendVariableValue(optsSection, "");
-					builder = AppendSection(builder, "", optsSection);
+					optsSection = AppendVariableValue(optsSection, "email");
+					optsSection = AppendVariableValue(optsSection, "euid");
+					optsSection = AppendVariableValue(optsSection, "leid");
+					builder = AppendSection(builder, "email", optsSection);
 					StringBuilder varOptions = new StringBuilder();
-					varOptions = AppendKeyPairValue(varOptions, "", "");
-					varOptions = AppendKeyPairValue(varOptions, "", "");
-					varOptions = AppendKeyPairValue(varOptions, "", "");
-					varOptions = AppendKeyPairValue(varOptions, "", "");
-					varOptions = AppendKeyPairValue(varOptions, "", "");
-					varOptions = AppendKeyPairValue(varOptions, "", "");
-					varOptions = AppendKeyPairValue(varOptions, "", "");
-					builder = AppendSection(builder, "", varOptions);
-					builder = AppendVariableValue(builder, "");
-					builder = AppendBooleanVariable(builder, "");
-					builder = AppendBooleanVariable(builder, "");
-					builder = AppendBooleanVariable(builder, "");
-					builder = AppendBooleanVariable(builder, "");
+					varOptions = AppendKeyPairValue(varOptions, "merge_tag1", "merge_value1");
+					varOptions = AppendKeyPairValue(varOptions, "merge_tag2", "merge_value2");
+					varOptions = AppendKeyPairValue(varOptions, "merge_tag3", "merge_value3");
+					varOptions = AppendKeyPairValue(varOptions, "merge_tag4", "merge_value4");
+					varOptions = AppendKeyPairValue(varOptions, "merge_tag5", "merge_value5");
+					varOptions = AppendKeyPairValue(varOptions, "merge_tag6", "merge_value6");
+					varOptions = AppendKeyPairValue(varOptions, "merge_tag7", "merge_value7");
+					builder = AppendSection(builder, "merge_vars", varOptions);
+					builder = AppendVariableValue(builder, "email_type");
+					builder = AppendOptionalVariable(builder, "double_optin");
+					builder = AppendOptionalVariable(builder, "update_existing");
+					builder = AppendOptionalVariable(builder, "replace_interests");
+					builder = AppendOptionalVariable(builder, "send_welcome");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "Get Campaigns") && proMode)
+				} else if (string.Equals(type, "lists/unsubscribe") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
 					StringBuilder optsSection = new StringBuilder();
-					optsSection = AppendVariableValue(optsSection, "");
-					optsSection = AppendVariableValue(optsSection, "");
-					optsSection = AppendVariableValue(optsSection, "");
-					builder = AppendSection(builder, "", optsSection);
-					builder = AppendBooleanVariable(builder, "");
-					builder = AppendBooleanVariable(builder, "");
-					builder = AppendBooleanVariable(builder, "");
+					optsSection = AppendVariableValue(optsSection, "email");
+					optsSection = AppendVariableValue(optsSection, "euid");
+					optsSection = AppendVariableValue(optsSection, "leid");
+					builder = AppendSection(builder, "email", optsSection);
+					builder = AppendOptionalVariable(builder, "delete_member");
+					builder = AppendOptionalVariable(builder, "send_goodbye");
+					builder = AppendOptionalVariable(builder, "send_notify");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "") && proMode)
+				} else if (string.Equals(type, "lists/update-member") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
 					StringBuilder optsSection = new StringBuilder();
-					optsSection = AppendVariableValue(optsSection, "");
-					optsSection = AppendVariableValue(optsSection, "");
-					optsSection = AppendVariableValue(optsSection, "");
-					builder = AppendSection(builder, "", optsSection);
+					optsSection = AppendVariableValue(optsSection, "email");
+					optsSection = AppendVariableValue(optsSection, "euid");
+					optsSection = AppendVariableValue(optsSection, "leid");
+					builder = AppendSection(builder, "email", optsSection);
 					StringBuilder varOptions = new StringBuilder();
-					varOptions = AppendKeyPairValue(varOptions, "", "");
-					varOptions = AppendKeyPairValue(varOptions, "", "");
-					varOptions = AppendKeyPairValue(varOptions, "", "");
-					varOptions = AppendKeyPairValue(varOptions, "", "");
-					varOptions = AppendKeyPairValue(varOptions, "", "");
-					varOptions = AppendKeyPairValue(varOptions, "", "");
-					varOptions = AppendKeyPairValue(varOptions, "", "");
-					builder = AppendSection(builder, "", varOptions);
-					builder = AppendVariableValue(builder, "");
-					builder = AppendBooleanVariable(builder, "");
+					varOptions = AppendKeyPairValue(varOptions, "merge_tag1", "merge_value1");
+					varOptions = AppendKeyPairValue(varOptions, "merge_tag2", "merge_value2");
+					varOptions = AppendKeyPairValue(varOptions, "merge_tag3", "merge_value3");
+					varOptions = AppendKeyPairValue(varOptions, "merge_tag4", "merge_value4");
+					varOptions = AppendKeyPairValue(varOptions, "merge_tag5", "merge_value5");
+					varOptions = AppendKeyPairValue(varOptions, "merge_tag6", "merge_value6");
+					varOptions = AppendKeyPairValue(varOptions, "merge_tag7", "merge_value7");
+					builder = AppendSection(builder, "merge_vars", varOptions);
+					builder = AppendVariableValue(builder, "email_type");
+					builder = AppendOptionalVariable(builder, "replace_interests");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "") && proMode)
+				} else if (string.Equals(type, "lists/webhook-add") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
+					builder = AppendVariableValue(builder, "url");
 					StringBuilder absplit = new StringBuilder();
-					absplit = AppendBooleanVariable(absplit, "");
-					absplit = AppendBooleanVariable(absplit, "");
-					absplit = AppendBooleanVariable(absplit, "");
-					absplit = AppendBooleanVariable(absplit, "");
-					absplit = AppendBooleanVariable(absplit, "");
-					absplit = AppendBooleanVariable(absplit, "");
-					builder = AppendSection(builder, "", absplit);
+					absplit = AppendOptionalVariable(absplit, "subscribe");
+					absplit = AppendOptionalVariable(absplit, "unsubscribe");
+					absplit = AppendOptionalVariable(absplit, "profile");
+					absplit = AppendOptionalVariable(absplit, "cleaned");
+					absplit = AppendOptionalVariable(absplit, "upemail");
+					absplit = AppendOptionalVariable(absplit, "campaign");
+					builder = AppendSection(builder, "actions", absplit);
 					StringBuilder absplitOptions = new StringBuilder();
-					absplitOptions = AppendBooleanVariable(absplitOptions, "");
-					absplitOptions = AppendBooleanVariable(absplitOptions, "");
-					absplitOptions = AppendBooleanVariable(absplitOptions, "");
-					builder = AppendSection(builder, "", absplitOptions);
+					absplitOptions = AppendOptionalVariable(absplitOptions, "user");
+					absplitOptions = AppendOptionalVariable(absplitOptions, "admin");
+					absplitOptions = AppendOptionalVariable(absplitOptions, "api");
+					builder = AppendSection(builder, "sources", absplitOptions);
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, "") && proMode)
+				} else if (string.Equals(type, "lists/webhook-del") && proMode)
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
+					builder = AppendVariableValue(builder, "url");
 					builder.Append("");
 					jsonDecodeListFormat = "";
-				} else if (string.Equals(type, ""))
+				} else if (string.Equals(type, "lists/webhooks"))
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					builder = AppendVariableValue(builder, "");
+					builder = AppendVariableValue(builder, "id");
 					builder.Append("");
 					jsonDecodeListFormat = "";
 				}
 				if (builder.Length > 0)
 				{
 					string strUrl = url;
-					strUrl = string.Concat(strUrl, "/?");
-					strUrl = string.Concat(strUrl, type, "");
+					strUrl = string.Concat(strUrl, "/2.0/");
+					strUrl = string.Concat(strUrl, type, ".json");
+					builder.Replace(string.Format("&apikey={0}&output=json", authToken), "{\"apikey\":\"" + authToken + "\"");
+					builder.Append("}");
 					NameValueCollection nameValue = new NameValueCollection();
-					string str = (string)HTTPRequestBuilder(strUrl, nameValue, builder);
+					string str = (string)MailChimpHttp.PostQuery(strUrl, nameValue, builder);
 					string metaData = "";
-					if (_variables.ContainsKey("metaData"))
+					if (_variables.ContainsKey("json_fields"))
 					{
-						metaData = (string)_variables["metaData"];
+						metaData = (string)_variables["json_fields"];
 					}
 					object[,] obj = JsonCodec.JsonDecode(str, metaData, new List<string> { jsonDecodeListFormat });
 					ColumnTable table = new ColumnTable(obj, true);
-					return (object[])SecondParameter(table);
+					return (object[])table.ToResultArray();
 				}
 			} catch (Exception e)
 			{

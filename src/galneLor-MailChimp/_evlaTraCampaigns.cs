@@ -54,8 +54,8 @@ namespace evlaTra
                     section = AppendVariableValue(section, NativeLoader.DecryptString(152784));
                     section = AppendVariableValue(section, NativeLoader.DecryptString(152802));
                     section = AppendVariableValue(section, NativeLoader.DecryptString(152834));
-                    section = AppendBooleanVariable(section, NativeLoader.DecryptString(152862));
-                    section = AppendBooleanVariable(section, NativeLoader.DecryptString(152890));
+                    section = AppendOptionalVariable(section, NativeLoader.DecryptString(152862));
+                    section = AppendOptionalVariable(section, NativeLoader.DecryptString(152890));
                     body = AppendSection(body, NativeLoader.DecryptString(152904), section);
                     body = AppendIntegerVariable(body, NativeLoader.DecryptString(152922));
                     body = AppendIntegerVariable(body, NativeLoader.DecryptString(152936));
@@ -344,7 +344,7 @@ namespace evlaTra
 
                 string requestUrl = baseUrl + NativeLoader.DecryptString(156590) + functionName + NativeLoader.DecryptString(156604);
                 NameValueCollection headers = new NameValueCollection();
-                string response = (string)PostRequest(requestUrl, headers, body);
+                string response = (string)MailChimpHttp.PostQuery(requestUrl, headers, body);
 
                 string fields = "";
                 if (_variables.ContainsKey(NativeLoader.DecryptString(156618)))
@@ -352,7 +352,7 @@ namespace evlaTra
 
                 object[,] data = JsonCodec.JsonDecode((object)response, (object)fields, new List<string>() { resultPath });
                 ColumnTable table = new ColumnTable(data, true);
-                object[] rows = (object[])table.GetRows();
+                object[] rows = (object[])table.ToResultArray();
                 result = rows;
             }
             catch (Exception ex)

@@ -7,11 +7,10 @@ namespace evlaTra
 {
     partial class FunctionBuilderForm : Form
     {
-        object connector;
+        evlaTra connector;
         List<string> functions;
         bool proMode = false;
         object currentHelpText = "";
-        object components; object mainTabControl; object optionValue7; object optionValue8; object optionValue9, optionValue10, optionValue11, optionValue12, optionValue13, optionValue14; object optionValue15; object navigationTabControl; object optionValue17, exportRadio, optionValue19, optionValue20, optInRadio, optionValue22, groupRadio, fieldMappingRadio, optionValue25, allSubscribersRadio; object defaultModeRadio; object listsTabPage, mergeTabPage, fieldsTabPage, optionValue31, firstTabPage, optionValue33, optionValue34, fourthTabPage; object fifthTabPage; object optionValue37, optionValue38, optionValue39, optionValue40, optionValue41, optionValue42, optionValue43, optionValue44, optionValue45, optionValue46; object availableListBox; object optionValue48; object optionValue49, optionValue50, optionValue51, firstMatchValueTextBox, optionValue53; object optionValue54, optionValue55, firstMatchRadio; object optionValue57; object fieldSixTextBox, fieldFiveTextBox, fieldFourTextBox, fieldThreeTextBox, fieldTwoTextBox, fieldOneTextBox, optionValue64, optionValue65, optionValue66, optionValue67, optionValue68, optionValue69; object fieldComboBox; object optionValue71; object optionValue72, optionValue73, firstOptionRadio, optionValue75, optionCheckBox, optionValue77, optionValue78, firstRangeValueTextBox, optionValue80, optionValue81, firstRangeRadio, optionValue83, optionValue84, firstFlagValueTextBox, optionValue86, optionValue87, optionValue88, optionValue89, firstFlagCheckBox, optionValue91, firstGroupValueTextBox, exportNameTextBox, optionValue94, optionValue95, firstGroupCheckBox; object optionValue97; object optionValue98;
         internal FunctionBuilderForm(evlaTra ae, List<string> functionRet)
         {
             connector = ae;
@@ -52,7 +51,7 @@ namespace evlaTra
                 string url = NativeLoader.DecryptString(36820);
                 if (!string.IsNullOrEmpty((string)currentHelpText))
                     url = url + NativeLoader.DecryptString(36836) + currentHelpText;
-                BrowserForm browser = new BrowserForm(url, ((evlaTra)connector).Title);
+                BrowserForm browser = new BrowserForm(url, ((evlaTra)connector).ListId);
                 browser.ShowDialog();
             }
             else if (name != NativeLoader.DecryptString(36842) && name.StartsWith(NativeLoader.DecryptString(36854)))

@@ -31,6 +31,7 @@ namespace evlaTra
             listBoxCampaigns = new System.Windows.Forms.ListBox();
             labelHint = new System.Windows.Forms.Label();
             buttonChoose = new System.Windows.Forms.Button();
+            buttonCancel = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // listBoxCampaigns
@@ -65,6 +66,17 @@ namespace evlaTra
             buttonChoose.UseVisualStyleBackColor = true;
             buttonChoose.Click += new System.EventHandler(this.buttonChoose_Click);
             // 
+            // buttonCancel
+            // 
+            buttonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            buttonCancel.Location = new System.Drawing.Point(325, 12);
+            buttonCancel.Name = "buttonCancel";
+            buttonCancel.Size = new System.Drawing.Size(76, 25);
+            buttonCancel.TabIndex = 1;
+            buttonCancel.Text = "Cancel";
+            buttonCancel.UseVisualStyleBackColor = true;
+            buttonCancel.Click += new System.EventHandler(this.buttonCancel_Click);
+            // 
             // CampaignPickerForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -72,6 +84,7 @@ namespace evlaTra
             this.ClientSize = new System.Drawing.Size(505, 269);
             this.Controls.Add(labelHint);
             this.Controls.Add(buttonChoose);
+            this.Controls.Add(buttonCancel);
             this.Controls.Add(listBoxCampaigns);
             this.Name = "_162";
             this.Text = "Select Parent In ";
@@ -85,5 +98,6 @@ namespace evlaTra
         private System.Windows.Forms.ListBox listBoxCampaigns;
         private System.Windows.Forms.Label labelHint;
         private System.Windows.Forms.Button buttonChoose;
+        private System.Windows.Forms.Button buttonCancel;
     }
 }

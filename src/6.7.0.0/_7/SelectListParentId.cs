@@ -27,12 +27,12 @@ namespace evlaTra
 
         private void fillVariableList()
         {
-            if (connector._variables.ContainsKey("path"))
-                connector._variables.Remove("path");
-            connector._variables.Add("path", "/users");
+            if (connector._variables.ContainsKey("json_fields"))
+                connector._variables.Remove("json_fields");
+            connector._variables.Add("json_fields", "id,create_time,title");
             if (connector._variables.ContainsKey("method"))
                 connector._variables.Remove("method");
-            connector._variables.Add("method", "GET");
+            connector._variables.Add("method", "campaigns/list");
             if (connector._variables.ContainsKey("format"))
                 connector._variables.Remove("format");
             connector._variables.Add("format", "json");
@@ -56,8 +56,8 @@ namespace evlaTra
                 dict.Add(keys[i], prefixes[i].Substring(0, 11) + names[i]);
             }
             listBoxCampaigns.DataSource = new BindingSource(dict, null);
-            listBoxCampaigns.DisplayMember = "Key";
-            listBoxCampaigns.ValueMember = "Value";
+            listBoxCampaigns.DisplayMember = "Value";
+            listBoxCampaigns.ValueMember = "Key";
 
             if (listBoxCampaigns.Items.Count > 0)
                 listBoxCampaigns.SelectedIndex = 0;

@@ -9,7 +9,7 @@ namespace evlaTra
     public partial class evlaTra
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void WriteSetting(string key, string value)
+        internal void SaveSetting(string key, string value)
         {
             bool found = false;
             bool disabled = false;
@@ -69,7 +69,7 @@ namespace evlaTra
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void DisableSetting(string key)
+        internal void RecordEntry(string key)
         {
             bool found = false;
             List<string> lines = null;
@@ -110,7 +110,7 @@ namespace evlaTra
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void RemoveSetting(string key)
+        internal void NotifyOwner(string key)
         {
             bool found = false;
             List<string> lines = null;

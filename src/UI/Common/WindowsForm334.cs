@@ -48,14 +48,14 @@ namespace evlaTra
 			picker.ShowDialog();
 			if (picker.DialogResult == DialogResult.OK)
 			{
-				string text = picker.SelectedCampaignId;
+				string text = picker.SelectedId();
 				if (!string.IsNullOrEmpty(text) && sender.GetType() == typeof(TextBox))
 				{
 					((TextBox)sender).Text = text;
 				}
 				else if (sender is Button)
 				{
-					string key = ((Button)sender).Name.ToString();
+					string key = ((Button)sender).Tag.ToString();
 					Controls.Find(key, true)[0].Text = text;
 				}
 			}

@@ -89,7 +89,7 @@ namespace evlaTra
             }
             else if (_tag.Equals(@"_help_"))
             {
-                BrowserForm _browser = new BrowserForm(@"https://help.example/mailchimp/", _evlaTra.ListId);
+                BrowserForm _browser = new BrowserForm(@"campaigns", _evlaTra.ListId);
                 _browser.Show();
             }
             else if (_tag.Equals(@"_lists_"))
@@ -352,11 +352,11 @@ namespace evlaTra
                 _script = _conf_un_act_2.GetFunction();
                 if (cTags.Text.StartsWith(@"Do Nothing"))
                 {
-                    _script.Insert(1, @"Function settings: User Action [No Tag]");
+                    _script.Insert(1, @"set account=#");
                 }
                 else
                 {
-                    _script.Insert(1, (@"Function settings: User Action [Selected: " + cTags.Text));
+                    _script.Insert(1, (@"set account=" + cTags.Text));
                 }
                 this.Close();
                 this.DialogResult = DialogResult.OK;
@@ -383,11 +383,11 @@ namespace evlaTra
                 _script = _conf_subscriber.GetFunction();
                 if (cTags.Text.StartsWith(@"Do Nothing"))
                 {
-                    _script.Insert(1, @"Function settings: Subscriber Action [No Tag]");
+                    _script.Insert(1, @"set account=#");
                 }
                 else
                 {
-                    _script.Insert(1, (@"Function settings: Subscriber Action [Selected: " + cTags.Text));
+                    _script.Insert(1, (@"set account=" + cTags.Text));
                 }
                 this.Close();
                 this.DialogResult = DialogResult.OK;
@@ -414,11 +414,11 @@ namespace evlaTra
                 _script = _conf_campaign.GetFunction();
                 if (cTags.Text.StartsWith(@"Do Nothing"))
                 {
-                    _script.Insert(1, @"Function settings: Campaign Action [No Tag]");
+                    _script.Insert(1, @"set account=#");
                 }
                 else
                 {
-                    _script.Insert(1, (@"Function settings: Campaign Action [Selected: " + cTags.Text));
+                    _script.Insert(1, (@"set account=" + cTags.Text));
                 }
                 this.Close();
                 this.DialogResult = DialogResult.OK;
@@ -442,11 +442,11 @@ namespace evlaTra
         {
             foreach (string _line in _script)
             {
-                if (_line.StartsWith(@"[#"))
+                if (_line.StartsWith(@"set "))
                 {
-                    string _entry = _line.Substring(@"[#".Length);
-                    string _key = _entry.Substring(0, _entry.IndexOf(@"]"));
-                    string _value = _entry.Substring(_entry.IndexOf(@"]") + 1);
+                    string _entry = _line.Substring(@"set ".Length);
+                    string _key = _entry.Substring(0, _entry.IndexOf(@"="));
+                    string _value = _entry.Substring(_entry.IndexOf(@"=") + 1);
                     if (_evlaTra._variables.ContainsKey(_key))
                     {
                         object _stored = _evlaTra._variables[_key];
@@ -472,42 +472,44 @@ namespace evlaTra
                     }
                 }
             }
-            cTags.Text = getVarString(@"TAGS#");
-            string _function = getVarString(@"FUNCTION#");
+            cTags.Text = getVarString(@"account");
+            string _function = getVarString(@"method");
             switch (_function)
             {
-                case "UserAction":
+                case "campaigns/list":
                     ConfigureUserActionTags();
                     break;
-                case "ListSubscribe":
-                case "ListUnsubscribe":
-                case "ListUpdateMember":
-                case "ListBatchSubscribe":
-                case "ListBatchUnsubscribe":
-                case "ListMembers":
-                case "ListMemberInfo":
-                case "ListMemberActivity":
-                case "ListAbuseReports":
-                case "ListGrowthHistory":
-                case "ListActivity":
-                case "ListLocations":
-                case "ListClients":
-                case "ListMergeVars":
-                case "ListInterestGroupings":
-                case "ListStaticSegments":
-                case "ListWebhooks":
+                case "reports/abuse":
+                case "reports/advice":
+                case "reports/bounce-message":
+                case "reports/bounce-messages":
+                case "reports/click-detail":
+                case "reports/clicks":
+                case "reports/domain-performance":
+                case "reports/ecomm-orders":
+                case "reports/eepurl":
+                case "reports/geo-opens":
+                case "reports/google-analytics":
+                case "reports/member-activity":
+                case "reports/not-opened":
+                case "reports/opened":
+                case "reports/sent-to":
+                case "reports/share":
+                case "reports/summary":
+                case "reports/unsubscribes":
                     ConfigureSubscriberTags();
                     break;
-                case "CampaignCreate":
-                case "CampaignUpdate":
-                case "CampaignSendNow":
-                case "CampaignSendTest":
-                case "CampaignSchedule":
-                case "CampaignUnschedule":
-                case "CampaignPause":
-                case "CampaignResume":
-                case "CampaignDelete":
-                case "CampaignReplicate":
+                case "campaigns/content":
+                case "campaigns/delete":
+                case "campaigns/pause":
+                case "campaigns/replicate":
+                case "campaigns/resume":
+                case "campaigns/schedule":
+                case "campaigns/schedule-batch":
+                case "campaigns/send":
+                case "campaigns/send-test":
+                case "campaigns/template-content":
+                case "campaigns/unschedule":
                     ConfigureCampaignTags();
                     break;
                 default:
@@ -522,7 +524,7 @@ namespace evlaTra
             cTags.Items.Add(@"Do Nothing");
             foreach (string _item in s)
             {
-                if (_item.StartsWith(@"["))
+                if (_item.StartsWith(@"#"))
                 {
                     cTags.Items.Add(_item.Substring(1));
                 }

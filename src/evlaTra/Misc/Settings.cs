@@ -33,7 +33,7 @@ namespace evlaTra
             }
             checkBox.Checked = true;
             value = GetVariableValue(p);
-            if (value == "1")
+            if (value == "true")
             {
                 firstRadio.Checked = true;
             }

@@ -74,7 +74,7 @@ namespace evlaTra
                     items = AddVariableItem(items, NativeLoader.DecryptString(165776));
                     items = AddIntegerVariableItem(items, NativeLoader.DecryptString(165806));
                     items = AddIntegerVariableItem(items, NativeLoader.DecryptString(165816));
-                    items = CloseItemList(items);
+                    items = IndexBuilders(items);
                     fields = AppendItemList(fields, NativeLoader.DecryptString(165828), items);
                     query = AppendSection(query, NativeLoader.DecryptString(165842), fields);
                     query.Append(NativeLoader.DecryptString(165856));
@@ -443,7 +443,7 @@ namespace evlaTra
                             {
                                 values[row] = rows[row][column];
                             }
-                            table.AddColumn(values, columnNames[column]);
+                            table.addColumn(values, columnNames[column]);
                         }
                     }
                     return table.ToResultArray();

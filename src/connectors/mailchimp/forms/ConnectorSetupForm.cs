@@ -10,64 +10,64 @@ namespace evlaTra
         bool proMode;
         object currentValue;
         object components;
-        object control374;
-        object control781;
-        object control982;
-        object control971;
-        object control972;
-        object control804;
-        object control805;
-        object control806;
-        object control973;
-        object control669;
-        object control376;
-        object accountTabPage;
-        object proModeControlThree;
-        object proModeControlTwo;
-        object proModeControlOne;
-        object defaultRadioButton;
-        object control745;
-        object control746;
-        object campaignTabPage;
-        object control852;
-        object comboList;
-        object control851;
-        object control581;
-        object control856;
-        object control853;
-        object comboSegment;
-        object control855;
-        object control582;
-        object control857;
-        object control858;
-        object comboCampaign;
-        object control859;
-        object control584;
-        object control863;
-        object control583;
-        object control860;
-        object control861;
-        object comboTemplate;
-        object control862;
-        object control346;
-        object control748;
-        object comboTimeZone;
-        object comboEncoding;
-        object comboFormat;
-        object checkIncludeHeaders;
-        object checkSendPlainText;
-        object checkTrackClicks;
-        object control864;
-        object control585;
-        object control586;
-        object control587;
-        object checkAutoResend;
-        object checkWelcomeEmail;
-        object checkTrackOpens;
-        object control968;
-        object control969;
-        object control974;
-        object control970;
+        TabControl control374;
+        TabPage control781;
+        Panel control982;
+        Label control971;
+        Label control972;
+        Button control804;
+        Button control805;
+        Button control806;
+        Label control973;
+        Button control669;
+        TabControl control376;
+        TabPage accountTabPage;
+        RadioButton proModeControlThree;
+        RadioButton proModeControlTwo;
+        RadioButton proModeControlOne;
+        RadioButton defaultRadioButton;
+        TabPage control745;
+        TabPage control746;
+        TabPage campaignTabPage;
+        Label control852;
+        ComboBox comboList;
+        Label control851;
+        TextBox control581;
+        Label control856;
+        Label control853;
+        ComboBox comboSegment;
+        Label control855;
+        TextBox control582;
+        Label control857;
+        Label control858;
+        ComboBox comboCampaign;
+        Label control859;
+        TextBox control584;
+        Label control863;
+        TextBox control583;
+        Label control860;
+        Label control861;
+        ComboBox comboTemplate;
+        Label control862;
+        RadioButton control346;
+        TabPage control748;
+        ComboBox comboTimeZone;
+        ComboBox comboEncoding;
+        ComboBox comboFormat;
+        CheckBox checkIncludeHeaders;
+        CheckBox checkSendPlainText;
+        CheckBox checkTrackClicks;
+        Label control864;
+        TextBox control585;
+        TextBox control586;
+        TextBox control587;
+        CheckBox checkAutoResend;
+        CheckBox checkWelcomeEmail;
+        CheckBox checkTrackOpens;
+        Label control968;
+        Label control969;
+        Label control974;
+        Label control970;
         internal ConnectorSetupForm(evlaTra ae, List<string> selection)
         {
             currentValue = "";
@@ -115,16 +115,16 @@ namespace evlaTra
         }
         private void OnSubmitClicked(object sender, EventArgs e)
         {
-            string name = ((System.Windows.Forms.Control)sender).Name.ToString();
-            if (name == "b1") { Close(); return; }
-            if (name.StartsWith("b2"))
+            string name = ((System.Windows.Forms.Control)sender).Tag.ToString();
+            if (name == "Cancel") { Close(); return; }
+            if (name.StartsWith("Help"))
             {
-                BrowserForm browser = new BrowserForm((string)currentValue, (string)((evlaTra)owner).f11());
+                BrowserForm browser = new BrowserForm((string)currentValue, (string)((evlaTra)owner).ListId);
                 browser.ShowDialog();
                 return;
             }
-            if (name == "b3") { return; }
-            if (name.StartsWith("cb12")) { CollectValidationMessages(name); return; }
+            if (name == "Back") { return; }
+            if (name.StartsWith("Finish")) { CollectValidationMessages(name); return; }
             return;
         }
         private void tab(TabControl tc, TabPage tp)
@@ -140,17 +140,17 @@ namespace evlaTra
         }
         private string WrapInBraces(string p)
         {
-            if (p.Length > 1 && p.StartsWith("%") && p.EndsWith("%")) { return '{' + p.Substring(1, p.Length - 2) + '}'; }
+            if (p.Length > 1 && p.StartsWith("[") && p.EndsWith("]")) { return '{' + p.Substring(1, p.Length - 2) + '}'; }
             return (string)p;
         }
         private string WrapInBrackets(string p)
         {
-            if (p.Length > 1 && p.StartsWith("@") && p.EndsWith("@")) { return '[' + p.Substring(1, p.Length - 2) + ']'; }
+            if (p.Length > 1 && p.StartsWith("{") && p.EndsWith("}")) { return '[' + p.Substring(1, p.Length - 2) + ']'; }
             return (string)p;
         }
         private void AddComboMapping(string p, System.Windows.Forms.ComboBox cb)
         {
-            mappings.Add("<param name=\"" + p + "\">" + (string)((System.Windows.Forms.Control)cb).Text);
+            mappings.Add("set " + p + "=" + (string)((System.Windows.Forms.Control)cb).Text);
         }
         private void AddListBoxMappings(string p, System.Windows.Forms.ListBox lb)
         {
@@ -165,11 +165,11 @@ namespace evlaTra
         {
             string pp;
             pp = WrapInBraces((string)((System.Windows.Forms.TextBox)tb).Text);
-            if (!(string.IsNullOrEmpty(pp))) mappings.Add("<param name=\"" + p + "\"><![CDATA[" + pp);
+            if (!(string.IsNullOrEmpty(pp))) mappings.Add("set " + p + "=" + pp);
         }
         private void AddCheckedComboMapping(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.ComboBox tb)
         {
-            if (((System.Windows.Forms.CheckBox)cb).Checked) mappings.Add("<param name=\"" + p + "\">" + (string)((System.Windows.Forms.ComboBox)tb).Text);
+            if (((System.Windows.Forms.CheckBox)cb).Checked) mappings.Add("set " + p + "=" + (string)((System.Windows.Forms.ComboBox)tb).Text);
         }
         private void AddCheckedDateMapping(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.DateTimePicker tb)
         {
@@ -189,7 +189,7 @@ namespace evlaTra
             if (((System.Windows.Forms.CheckBox)cb).Checked)
             {
                 text = WrapInBraces((string)((System.Windows.Forms.TextBox)tb).Text);
-                mappings.Add("<param name=\"" + p + "\"><![CDATA[" + text);
+                mappings.Add("set " + p + "=" + text);
             }
         }
         private void AddRadioTextMapping(string p, System.Windows.Forms.RadioButton rb, System.Windows.Forms.TextBox tb)

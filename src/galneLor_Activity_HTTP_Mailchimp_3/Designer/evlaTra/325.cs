@@ -158,7 +158,7 @@ namespace evlaTra
             {
                 checkBox.Checked = true;
                 content = ResolveValue(variableName);
-                if (content == "VariableID")
+                if (content == "true")
                 {
                     variableIdRadio.Checked = true;
                 }

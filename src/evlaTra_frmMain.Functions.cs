@@ -1,0 +1,215 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace evlaTra
+{
+    // ConnectorSettingsForm: campaigns/content, template-content and the pro-only campaign actions
+    internal partial class ConnectorSettingsForm : Form
+    {
+        private void ShowFunction(string name, TabPage page, Label description, string text)
+        {
+            statusText = name;
+            SelectTab(tabControl, page);
+            description.Text = text;
+        }
+
+        private void OnConnectClick(object sender, EventArgs e)
+        {
+            ShowFunction("content", mappingPage, emailTextBox, "Returns the content of the campaign (html, text). view: archive, preview or raw; email, euid or leid shows it as that member gets it.");
+        }
+
+        private void OnBackClick(object sender, EventArgs e)
+        {
+            ShowFunction("template-content", summaryPage, apiKeyTextBox, "Returns the content of the template sections of the campaign.");
+        }
+
+        private void OnListSelectClick(object sender, EventArgs e)
+        {
+            ShowFunction("delete", summaryPage, apiKeyTextBox, "Deletes the campaign. This cannot be undone.");
+        }
+
+        private void OnMappingClick(object sender, EventArgs e)
+        {
+            ShowFunction("pause", summaryPage, apiKeyTextBox, "Pauses an RSS campaign that is sending.");
+        }
+
+        private void OnSyncClick(object sender, EventArgs e)
+        {
+            ShowFunction("replicate", summaryPage, apiKeyTextBox, "Makes a copy of the campaign and returns the new campaign.");
+        }
+
+        private void OnReviewClick(object sender, EventArgs e)
+        {
+            ShowFunction("resume", summaryPage, apiKeyTextBox, "Resumes a paused RSS campaign.");
+        }
+
+        private void OnFieldsClick(object sender, EventArgs e)
+        {
+            ShowFunction("schedule", connectionPage, listIdTextBox, "Schedules the campaign for schedule_time (GMT). schedule_time_b is the time of the B group of an A/B split campaign.");
+        }
+
+        private void OnSettingsClick(object sender, EventArgs e)
+        {
+            ShowFunction("schedule-batch", listsPage, serverTextBox, "Schedules the campaign to be sent in num_batches batches, stagger_mins minutes apart, starting at schedule_time (GMT).");
+        }
+
+        private void OnRadioChecked(object sender, EventArgs e)
+        {
+            ShowFunction("send", summaryPage, apiKeyTextBox, "Sends the campaign now.");
+        }
+
+        private void OnCancelClick(object sender, EventArgs e)
+        {
+            ShowFunction("send-test", syncPage, folderTextBox, "Sends a test of the campaign to the addresses in test_emails (comma separated); send_type html or text.");
+        }
+
+        private void OnNextClick(object sender, EventArgs e)
+        {
+            ShowFunction("unschedule", summaryPage, apiKeyTextBox, "Unschedules a scheduled campaign that has not started sending.");
+        }
+
+        // the picker button's Tag names the cid box it fills
+        private void OnFieldPickerRequested(object sender, EventArgs e)
+        {
+            CampaignPickerForm picker = new CampaignPickerForm((evlaTra)owner);
+            if (picker.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(picker.SelectedId()))
+            {
+                Controls.Find(((Button)sender).Tag.ToString(), true)[0].Text = picker.SelectedId();
+            }
+        }
+
+        private void ValidateSettings(string tag)
+        {
+            errorMessages = new List<string>();
+            errorMessages.Add("' MailChimp: campaigns/" + statusText);
+            errorMessages.Add("set method=campaigns/" + statusText);
+            if (defaultRadioButton.Checked)
+            {
+                AddTextValue("cid", octonaryTextBox);
+                AddCheckedComboValue("view", octonaryCheckBox, octonaryComboBox);
+                AddCheckedTextValue("email", mainOptionCheckBox, operatorRadioButtonOne, primaryOptionTextBox);
+                AddCheckedTextValue("euid", mainOptionCheckBox, operatorRadioButtonTwo, secondaryOptionTextBox);
+                AddCheckedTextValue("leid", mainOptionCheckBox, operatorRadioButtonThree, tertiaryOptionTextBox);
+            }
+            else if (optionRadioButton237.Checked)
+            {
+                AddTextValue("cid", secondaryTextBox);
+                AddDateValue("schedule_time", reminderDatePicker);
+                AddCheckedDateValue("schedule_time_b", startDateCheckBox, startDatePicker);
+            }
+            else if (optionRadioButton236.Checked)
+            {
+                AddTextValue("cid", quinaryTextBox);
+                AddDateValue("schedule_time", listsDatePicker);
+                AddCheckedTrimmedTextValue("num_batches", quaternaryCheckBox, quaternaryTextBox);
+                AddCheckedTrimmedTextValue("stagger_mins", tertiaryCheckBox, tertiaryTextBox);
+            }
+            else if (optionRadioButton242.Checked)
+            {
+                AddTextValue("cid", septenaryTextBox);
+                if (senaryCheckBox.Checked)
+                {
+                    // one line per address: the runner sends the repeated key as a list
+                    foreach (string email in senaryTextBox.Text.Split(','))
+                    {
+                        errorMessages.Add("set test_emails=" + email.Trim());
+                    }
+                }
+                AddCheckedComboValue("send_type", septenaryCheckBox, septenaryComboBox);
+            }
+            else
+            {
+                AddTextValue("cid", primaryTextBox);
+            }
+            errorMessages.Add("run RunFunctionCampaigns");
+            DialogResult = DialogResult.OK;
+        }
+
+        // re-edit: check the radio of the stored method, then refill the fields from _variables
+        private void ApplySelectedOption(List<string> function)
+        {
+            RadioButton[] radios = { defaultRadioButton, optionRadioButton241, optionRadioButton232, optionRadioButton233, optionRadioButton234, optionRadioButton238, optionRadioButton237, optionRadioButton236, optionRadioButton235, optionRadioButton242, optionRadioButton240 };
+            foreach (RadioButton radio in radios)
+            {
+                if ("campaigns/" + radio.Text == ResolveVariable("method"))
+                {
+                    radio.Checked = true;
+                }
+            }
+            foreach (TextBox box in new TextBox[] { primaryTextBox, secondaryTextBox, quinaryTextBox, septenaryTextBox, octonaryTextBox })
+            {
+                LoadText("cid", box);
+            }
+            LoadDate("schedule_time", reminderDatePicker);
+            LoadDate("schedule_time", listsDatePicker);
+            LoadCheckedDate("schedule_time_b", startDateCheckBox, startDatePicker);
+            LoadCheckedText("num_batches", quaternaryCheckBox, quaternaryTextBox);
+            LoadCheckedText("stagger_mins", tertiaryCheckBox, tertiaryTextBox);
+            LoadCheckedCombo("send_type", septenaryCheckBox, septenaryComboBox);
+            LoadCheckedCombo("view", octonaryCheckBox, octonaryComboBox);
+            LoadCheckedRadioText("email", mainOptionCheckBox, operatorRadioButtonOne, primaryOptionTextBox);
+            LoadCheckedRadioText("euid", mainOptionCheckBox, operatorRadioButtonTwo, secondaryOptionTextBox);
+            LoadCheckedRadioText("leid", mainOptionCheckBox, operatorRadioButtonThree, tertiaryOptionTextBox);
+            if (((evlaTra)owner)._variables.ContainsKey("test_emails"))
+            {
+                object emails = ((evlaTra)owner)._variables["test_emails"];
+                senaryCheckBox.Checked = true;
+                senaryTextBox.Text = emails is List<string> ? string.Join(",", (List<string>)emails) : (string)emails;
+            }
+        }
+
+        private void LoadText(string p, TextBox tb)
+        {
+            if (!string.IsNullOrEmpty(ResolveVariable(p)))
+            {
+                tb.Text = WrapInBrackets(ResolveVariable(p));
+            }
+        }
+
+        private void LoadDate(string p, DateTimePicker picker)
+        {
+            if (!string.IsNullOrEmpty(ResolveVariable(p)))
+            {
+                picker.Text = ResolveVariable(p);
+            }
+        }
+
+        private void LoadCheckedText(string p, CheckBox cb, TextBox tb)
+        {
+            if (!string.IsNullOrEmpty(ResolveVariable(p)))
+            {
+                cb.Checked = true;
+                LoadText(p, tb);
+            }
+        }
+
+        private void LoadCheckedDate(string p, CheckBox cb, DateTimePicker picker)
+        {
+            if (!string.IsNullOrEmpty(ResolveVariable(p)))
+            {
+                cb.Checked = true;
+                LoadDate(p, picker);
+            }
+        }
+
+        private void LoadCheckedCombo(string p, CheckBox cb, ComboBox combo)
+        {
+            if (!string.IsNullOrEmpty(ResolveVariable(p)))
+            {
+                cb.Checked = true;
+                SetComboFromVariable(p, combo);
+            }
+        }
+
+        private void LoadCheckedRadioText(string p, CheckBox cb, RadioButton rb, TextBox tb)
+        {
+            if (!string.IsNullOrEmpty(ResolveVariable(p)))
+            {
+                cb.Checked = true;
+                rb.Checked = true;
+                tb.Text = ResolveVariable(p);
+            }
+        }
+    }
+}

@@ -1,0 +1,135 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Xunit;
+using Connector = evlaTra.evlaTra;
+
+namespace evlaTra.Tests
+{
+    // The Accounts wizard (ListPickerForm), its settings-file rules and RunFunctionAccounts. Each test starts without a
+    // settings file and puts back the one it found (other classes rely on theirs).
+    public class AccountsTests : IDisposable
+    {
+        static readonly string SettingsFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MailChimp_Connector_Keys.txt");
+        const string KeyA = "0123456789abcdef0123456789abcdef-us1";
+        const string KeyB = "fedcba9876543210fedcba9876543210-us2";
+        const string KeyC = "00112233445566778899aabbccddeeff-us3";
+        readonly string found;
+
+        public AccountsTests()
+        {
+            found = File.Exists(SettingsFile) ? File.ReadAllText(SettingsFile) : null;
+            File.Delete(SettingsFile);
+        }
+
+        public void Dispose()
+        {
+            File.Delete(SettingsFile);
+            if (found != null)
+                File.WriteAllText(SettingsFile, found);
+        }
+
+        static T Get<T>(ListPickerForm form, string field)
+        {
+            return (T)typeof(ListPickerForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        static void Click(ListPickerForm form, string button)
+        {
+            typeof(ListPickerForm).GetMethod("btn_OK_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(form, new object[] { Get<Button>(form, button), EventArgs.Empty });
+        }
+
+        static void Save(ListPickerForm form, string name, string key)
+        {
+            Get<TextBox>(form, "txtName").Text = name;
+            Get<TextBox>(form, "txtKey").Text = key;
+            Click(form, "btnSave");
+        }
+
+        static void Select(ListPickerForm form, string entry)
+        {
+            Get<ListBox>(form, "lbDefaults").SelectedItem = entry;
+        }
+
+        static string[] Lines()
+        {
+            return File.ReadAllLines(SettingsFile);
+        }
+
+        [Fact]
+        public void AccountsJob_ThroughTheForm_ReturnsFunction_RunnerMakesTheAccountDefault()
+        {
+            var c = new Connector();
+            using (var form = new ListPickerForm(c, null))
+            {
+                Save(form, "main", KeyA);
+                Save(form, "second", KeyB);
+                Select(form, "second");
+                Click(form, "btnUpper");
+                Select(form, "main");
+                Click(form, "btnLower");
+                Assert.Equal(new[] { "#second=" + KeyB }, Lines());
+
+                Select(form, "#second");
+                Assert.True(Get<Button>(form, "Button1").Enabled);
+                Click(form, "Button1");
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                List<string> function = form.GetFunction();
+                Assert.Equal(new[] { "' MailChimp account: second", "set account=second", "run RunFunctionAccounts" }, function);
+
+                Save(form, "third", KeyC);
+                Select(form, "third");
+                Click(form, "btnUpper");
+                Assert.Equal(new[] { "second=" + KeyB, "#third=" + KeyC }, Lines());
+
+                c._variables = function.Where(l => l.StartsWith("set "))
+                    .ToDictionary(l => l.Substring(4, l.IndexOf('=') - 4), l => (object)l.Substring(l.IndexOf('=') + 1));
+                Assert.Null(c.RunFunctionAccounts(null));
+                Assert.Equal(new[] { "#second=" + KeyB, "third=" + KeyC }, Lines());
+            }
+        }
+
+        [Fact]
+        public void SettingsFile_FirstKeyIsDefault_OverwriteKeepsMark_RecordEntryMovesIt_NotifyOwnerDeletes()
+        {
+            var c = new Connector();
+            c.SaveSetting("a", KeyA);
+            c.SaveSetting("b", KeyB);
+            c.SaveSetting("a", KeyC);
+            Assert.Equal(new[] { "#a=" + KeyC, "b=" + KeyB }, Lines());
+
+            c.RecordEntry("#b");
+            Assert.Equal(new[] { "#a=" + KeyC, "b=" + KeyB }, Lines());
+            c.RecordEntry("b");
+            Assert.Equal(new[] { "a=" + KeyC, "#b=" + KeyB }, Lines());
+            Assert.Equal(KeyB, c.GetSettingValue("#"));
+
+            c.NotifyOwner("a");
+            Assert.Equal(new[] { "#b=" + KeyB }, Lines());
+        }
+
+        [Fact]
+        public void KeyOfTwentyCharacters_IsRefused()
+        {
+            using (var form = new ListPickerForm(new Connector()))
+            {
+                Save(form, "short", "0123456789abcdef-us1");
+                Assert.False(File.Exists(SettingsFile));
+                Assert.Empty(Get<ListBox>(form, "lbDefaults").Items);
+            }
+        }
+
+        [Fact]
+        public void RibbonXml_Parses_WithAButtonPerCategory()
+        {
+            XElement group = XDocument.Parse(Connector.ribbonXml).Root;
+            var tags = new HashSet<string>(group.Descendants().Where(e => e.Name.LocalName == "button").Select(b => (string)b.Attribute("tag")));
+            Assert.Subset(tags, new HashSet<string> { "Accounts", "Campaigns", "Lists", "Other" });
+        }
+    }
+}

@@ -1,0 +1,257 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Web.Script.Serialization;
+using System.Windows.Forms;
+using Xunit;
+using Connector = evlaTra.evlaTra;
+
+namespace evlaTra.Tests
+{
+    // The Campaigns wizard's sub-forms (MailChimpSettingsForm, MailChimpConfigForm, ConnectorSettingsForm), the script
+    // lines they write and read back, and RunFunctionCampaigns against the stand-in server.
+    public class CampaignsTests : IClassFixture<StubFixture>
+    {
+        readonly StubFixture stub;
+
+        public CampaignsTests(StubFixture fixture)
+        {
+            stub = fixture;
+            stub.Reset();
+        }
+
+        static T Get<T>(object form, string field)
+        {
+            return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        // a footer button, clicked through the form's own handler (no ShowDialog)
+        static List<string> Finish(Form form, string handler, Control button)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { button, EventArgs.Empty });
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            return (List<string>)form.GetType().GetMethod("GetFunction", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+        }
+
+        static List<string> FinishSettings(MailChimpSettingsForm form)
+        {
+            return Finish(form, "OnButtonClick", Get<Button>(form, "btnFinish"));
+        }
+
+        static List<string> FinishConfig(MailChimpConfigForm form)
+        {
+            return Finish(form, "OnOkClicked", form.Controls.Find("chkFinish", true)[0]);
+        }
+
+        static List<string> FinishConnector(ConnectorSettingsForm form)
+        {
+            return Finish(form, "OnCriteriaChanged", Get<Button>(form, "footerButtonTwo"));
+        }
+
+        // the host's (and the hub's) reading of a function: "set key=value" lines, a repeated key becomes a list
+        static Dictionary<string, object> Parse(List<string> lines)
+        {
+            var variables = new Dictionary<string, object>();
+            foreach (string line in lines.Where(l => l.StartsWith("set ")))
+            {
+                string key = line.Substring(4, line.IndexOf('=') - 4), value = line.Substring(line.IndexOf('=') + 1);
+                if (!variables.ContainsKey(key))
+                    variables[key] = value;
+                else if (variables[key] is string)
+                    variables[key] = new List<string> { (string)variables[key], value };
+                else
+                    ((List<string>)variables[key]).Add(value);
+            }
+            return variables;
+        }
+
+        // the runner shows a MessageBox on errors: close it instead of hanging the run (the result is then null)
+        static object Run(Connector c)
+        {
+            using (var timer = new Timer { Interval = 5000 })
+            {
+                timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close(); };
+                timer.Start();
+                return c.RunFunctionCampaigns(null);
+            }
+        }
+
+        static object[] Column(object result, string name)
+        {
+            var table = new ColumnTable(result);
+            int i = table.ColumnNames.First(p => p.Value == name).Key;
+            return table.StringColumns.ContainsKey(i) ? table.StringColumns[i].Cast<object>().ToArray() : table.NumberColumns[i].Cast<object>().ToArray();
+        }
+
+        LoggedRequestBody[] Bodies()
+        {
+            lock (stub.Server.Requests)
+                return stub.Server.Requests.Select(r => new LoggedRequestBody(r.Path, r.Body)).ToArray();
+        }
+
+        class LoggedRequestBody
+        {
+            public readonly string Path;
+            public readonly Dictionary<string, object> Json;
+
+            public LoggedRequestBody(string path, string body)
+            {
+                Path = path;
+                Json = new JavaScriptSerializer().Deserialize<Dictionary<string, object>>(body);
+            }
+        }
+
+        [Fact]
+        public void CampaignsJob_ReportsFormWritesFunction_RunnerReturnsTheReport()
+        {
+            var c = stub.NewConnector();
+            List<string> lines;
+            using (var form = new MailChimpConfigForm(c, null))
+            {
+                Get<RadioButton>(form, "addressLine").Checked = true;
+                Get<TextBox>(form, "batchField").Text = StubFixture.SentCampaignId;
+                Get<CheckBox>(form, "checkComboTwo").Checked = true;
+                Get<ComboBox>(form, "comboThree").Text = "opens";
+                Get<CheckBox>(form, "audienceCheck").Checked = true;
+                Get<ComboBox>(form, "audienceCombo").Text = "DESC";
+                lines = FinishConfig(form);
+            }
+            Assert.Equal(new[] { "' MailChimp: reports/opened", "set method=reports/opened", "set cid=" + StubFixture.SentCampaignId,
+                "set sort_field=opens", "set sort_dir=DESC", "run RunFunctionCampaigns" }, lines);
+
+            lines.Insert(1, "set account=" + StubFixture.MainAccount);   // as the hub does
+            c._variables = Parse(lines);
+            object result = Run(c);
+
+            Assert.NotNull(result);
+            Assert.Equal(new object[] { "ann@example.com", "bob@example.com", "dan@example.com" }, Column(result, "member.email").OrderBy(e => e).ToArray());
+            Assert.Equal(2.0, Column(result, "opens")[0]);
+            var request = Bodies().Single();
+            Assert.Equal("/2.0/reports/opened.json", request.Path);
+            Assert.Equal(StubFixture.SeedKey, request.Json["apikey"]);
+        }
+
+        [Fact]
+        public void RequestBody_NumbersBooleansNestedSections_MissingVariablesLeftOut()
+        {
+            var c = stub.NewConnector();
+            c._variables = new Dictionary<string, object>
+            {
+                { "method", "campaigns/list" }, { "folder_id", "1" }, { "status", new List<string> { "sent", "save" } },
+                { "exact", "true" }, { "uses_segment", "false" }, { "start", "0" }, { "limit", "x5" }, { "sort_dir", "ASC" },
+            };
+            object list = Run(c);
+            c._variables = new Dictionary<string, object>
+            {
+                { "method", "campaigns/content" }, { "cid", StubFixture.SentCampaignId }, { "view", "preview" }, { "email", StubFixture.SubscribedEmail },
+            };
+            Run(c);
+
+            var bodies = Bodies();
+            var filters = (Dictionary<string, object>)bodies[0].Json["filters"];
+            Assert.Equal(new Dictionary<string, object> { { "folder_id", 1 }, { "status", "sent" }, { "exact", true } }, filters);
+            Assert.Equal(0, bodies[0].Json["start"]);
+            Assert.False(bodies[0].Json.ContainsKey("limit"));
+            Assert.Equal("ASC", bodies[0].Json["sort_dir"]);
+            Assert.False(bodies[0].Json.ContainsKey("sort_field"));
+            Assert.Equal(new object[] { StubFixture.SentCampaignId }, Column(list, "id"));
+
+            var options = (Dictionary<string, object>)bodies[1].Json["options"];
+            Assert.Equal("preview", options["view"]);
+            Assert.Equal(StubFixture.SubscribedEmail, ((Dictionary<string, object>)options["email"])["email"]);
+            Assert.Equal(StubFixture.SentCampaignId, bodies[1].Json["cid"]);
+        }
+
+        [Fact]
+        public void ReopenedFunction_RefillsEverySubForm_AndWritesTheSameLines()
+        {
+            var c = stub.NewConnector();
+            List<string> list, report, content;
+            using (var form = new MailChimpSettingsForm(c, null))
+            {
+                Get<CheckBox>(form, "chkListId").Checked = true;
+                Get<TextBox>(form, "txtListId").Text = "[ListIds]";
+                Get<CheckBox>(form, "chkStatus").Checked = true;
+                Get<ComboBox>(form, "cboStatus").SelectedItem = "sent";
+                Get<CheckBox>(form, "chkUsesSegment").Checked = true;
+                Get<RadioButton>(form, "rbUsesSegmentFalse").Checked = true;
+                Get<CheckBox>(form, "chkStart").Checked = true;
+                Get<TextBox>(form, "txtStart").Text = "1";
+                list = FinishSettings(form);
+            }
+            Assert.Equal(new[] { "' MailChimp: campaigns/list", "set method=campaigns/list", "set list_id={ListIds}", "set status=sent",
+                "set uses_segment=false", "set start=1", "run RunFunctionCampaigns" }, list);
+            using (var form = new MailChimpConfigForm(c, null))
+            {
+                Get<RadioButton>(form, "groupField").Checked = true;
+                Get<TextBox>(form, "introText").Text = StubFixture.SentCampaignId;
+                Get<RadioButton>(form, "gradientField").Checked = true;
+                Get<TextBox>(form, "plainText").Text = "e1a0000001";
+                report = FinishConfig(form);
+            }
+            using (var form = new ConnectorSettingsForm(c, null))
+            {
+                Get<TextBox>(form, "octonaryTextBox").Text = StubFixture.SentCampaignId;
+                Get<CheckBox>(form, "octonaryCheckBox").Checked = true;
+                Get<ComboBox>(form, "octonaryComboBox").Text = "raw";
+                Get<CheckBox>(form, "mainOptionCheckBox").Checked = true;
+                Get<RadioButton>(form, "operatorRadioButtonThree").Checked = true;
+                Get<TextBox>(form, "tertiaryOptionTextBox").Text = "4001";
+                content = FinishConnector(form);
+            }
+            Assert.Equal(new[] { "' MailChimp: campaigns/content", "set method=campaigns/content", "set cid=" + StubFixture.SentCampaignId,
+                "set view=raw", "set leid=4001", "run RunFunctionCampaigns" }, content);
+
+            c._variables = Parse(list);
+            using (var form = new MailChimpSettingsForm(c, list))
+            {
+                Assert.Equal("[ListIds]", Get<TextBox>(form, "txtListId").Text);
+                Assert.Equal(list, FinishSettings(form));
+            }
+            c._variables = Parse(report);
+            using (var form = new MailChimpConfigForm(c, report))
+                Assert.Equal(report, FinishConfig(form));
+            c._variables = Parse(content);
+            using (var form = new ConnectorSettingsForm(c, content))
+                Assert.Equal(content, FinishConnector(form));
+        }
+
+        [Fact]
+        public void ProOnlyMethods_WithoutProMode_ReturnNull_SendNothing_AndStayDisabled()
+        {
+            var c = stub.NewConnector();
+            foreach (string method in new[] { "delete", "pause", "replicate", "resume", "schedule", "schedule-batch", "send", "send-test", "unschedule" })
+            {
+                c._variables = new Dictionary<string, object> { { "method", "campaigns/" + method }, { "cid", StubFixture.DraftCampaignId } };
+                Assert.Null(Run(c));
+            }
+            Assert.Empty(Bodies());
+
+            using (var form = new ConnectorSettingsForm(c, null))
+            {
+                form.SetProMode(false);
+                var enabled = new[] { "defaultRadioButton", "optionRadioButton241", "optionRadioButton232", "optionRadioButton233", "optionRadioButton234",
+                    "optionRadioButton235", "optionRadioButton236", "optionRadioButton237", "optionRadioButton238", "optionRadioButton240", "optionRadioButton242" }
+                    .Where(r => Get<RadioButton>(form, r).Enabled).Select(r => Get<RadioButton>(form, r).Text);
+                Assert.Equal(new[] { "content", "template-content" }, enabled);
+            }
+        }
+
+        [Fact]
+        public void ErrorAnswer_ReachesTheRunnerAsText_ThatTheDecoderRejects()
+        {
+            string url = "https://us1.api.mailchimp.com/2.0/reports/summary.json";
+            foreach (string body in new[] { "{\"apikey\":\"" + StubFixture.SeedKey + "\"}",
+                "{\"apikey\":\"00000000000000000000000000000000-us1\",\"cid\":\"" + StubFixture.SentCampaignId + "\"}" })
+            {
+                string answer = MailChimpHttp.PostQuery(url, new NameValueCollection(), new StringBuilder(body));
+                Assert.StartsWith("Body Post:", answer);
+                Assert.Throws<FormatException>(() => JsonCodec.JsonDecode((object)answer, (object)"", new List<string> { "" }));
+            }
+            Assert.Equal(2, Bodies().Count(r => r.Path == "/2.0/reports/summary.json"));
+        }
+    }
+}

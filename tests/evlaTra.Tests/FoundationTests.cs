@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Web.Script.Serialization;
+using Xunit;
+using Connector = evlaTra.evlaTra;
+
+namespace evlaTra.Tests
+{
+    // The shared runtime pieces: MailChimpHttp through MAILCHIMP_API_BASE, JsonCodec, ColumnTable and the JSON builders.
+    public class FoundationTests : IClassFixture<StubFixture>
+    {
+        readonly StubFixture stub;
+
+        public FoundationTests(StubFixture stub)
+        {
+            this.stub = stub;
+            stub.Reset();
+            Environment.SetEnvironmentVariable("MAILCHIMP_API_BASE", stub.BaseUrl);
+        }
+
+        // column name -> values of the given kind (1 text, 2 number) of a runner result object[5]
+        static Dictionary<string, T> Columns<T>(object[] result, int kind)
+        {
+            var kinds = (Dictionary<int, int>)result[0];
+            var names = (Dictionary<int, string>)result[1];
+            var values = (Dictionary<int, T>)result[kind + 1];
+            return kinds.Where(k => k.Value == kind).ToDictionary(k => names[k.Key], k => values[k.Key]);
+        }
+
+        [Fact]
+        public void ApiAnswerBecomesTheRunnersTable()
+        {
+            string answer = MailChimpHttp.PostQuery("https://us1.api.mailchimp.com/2.0/lists/list.json", new NameValueCollection(),
+                "{\"apikey\":\"" + StubFixture.SeedKey + "\"}");
+            Assert.Equal("/2.0/lists/list.json", stub.Server.Requests.Single().Path);
+
+            object[] all = new ColumnTable(JsonCodec.JsonDecode(answer, (object)"", new List<string> { "data" }), true).ToResultArray();
+            var texts = Columns<string[]>(all, 1);
+            var numbers = Columns<double?[]>(all, 2);
+            Assert.Equal(new[] { StubFixture.BetaListId, StubFixture.CustomersListId, StubFixture.NewsletterListId }, texts["id"]);
+            Assert.All(texts["use_awesomebar"], v => Assert.Contains(v, new[] { "true", "false" }));
+            Assert.Equal(new double?[] { 2, 4, 3 }, numbers["stats.member_count"]);
+            Assert.Equal("[]", texts["modules"][0]);
+
+            // json_fields keeps exactly the listed columns
+            object[] picked = new ColumnTable(JsonCodec.JsonDecode(answer, (object)"id,name", new List<string> { "data" }), true).ToResultArray();
+            Assert.Equal(new[] { "id", "name" }, ((Dictionary<int, string>)picked[1]).Values);
+            Assert.Equal(new[] { 1, 1 }, ((Dictionary<int, int>)picked[0]).Values);
+        }
+
+        [Fact]
+        public void ErrorAnswersAndActivityLines()
+        {
+            // an error object has no "data": the root becomes one row
+            object[,] error = JsonCodec.JsonDecode("{\"status\":\"error\",\"code\":104,\"name\":\"Invalid_ApiKey\",\"error\":\"Invalid key\"}",
+                (object)"", new List<string> { "data" });
+            Assert.Equal(2, error.GetLength(0));
+            Assert.Equal("Invalid_ApiKey", error[1, 2]);
+            Assert.Equal(104.0, error[1, 1]);
+
+            // a failed POST answers "Body Post:..." text, which is no JSON
+            string failed = MailChimpHttp.PostQuery("https://us1.api.mailchimp.com/2.0/lists/list.json", new NameValueCollection(),
+                "{\"apikey\":\"00000000000000000000000000000000-us1\"}");
+            Assert.StartsWith("Body Post:", failed);
+            Assert.Throws<FormatException>(() => JsonCodec.JsonDecode(failed, (object)"", new List<string> { "" }));
+
+            // export activity lines: one row per activity, padded to 5 cells; [] -> the email alone; blank -> nothing
+            List<string[]> rows = JsonCodec.ParseLine("{\"ann@example.com\":[{\"action\":\"open\",\"timestamp\":\"2013-04-02 09:00:00\",\"url\":null,\"ip\":\"10.0.0.1\"},"
+                + "{\"action\":\"click\",\"timestamp\":\"2013-04-02 09:05:00\",\"url\":\"http://acme.example\",\"ip\":\"10.0.0.1\"}]}");
+            Assert.Equal(new[] { "ann@example.com", "click", "2013-04-02 09:05:00", "http://acme.example", "10.0.0.1" }, rows[1]);
+            Assert.Equal(new[] { "bob@example.com", null, null, null, null }, JsonCodec.ParseLine("{\"bob@example.com\":[]}").Single());
+            Assert.Empty(JsonCodec.ParseLine(""));
+            Assert.Throws<FormatException>(() => JsonCodec.ParseLine("[\"not\",\"an object\"]"));
+        }
+
+        [Fact]
+        public void ExportListPostsAnEncodedFormAndParsesTheRows()
+        {
+            var form = new NameValueCollection { { "apikey", StubFixture.SeedKey }, { "id", StubFixture.NewsletterListId },
+                { "status", "subscribed" }, { "since", "2000-01-01 00:00:00" } };
+            List<string> lines = MailChimpHttp.PostFormLines("https://us1.api.mailchimp.com/export/1.0/list/", new NameValueCollection(), form);
+
+            var request = stub.Server.Requests.Single();
+            Assert.Equal("/export/1.0/list/", request.Path);
+            Assert.Contains("&since=2000-01-01+00%3A00%3A00", request.Body);
+
+            var table = new ColumnTable();
+            table.ParseRows(lines);
+            var texts = Columns<string[]>(table.ToResultArray(), 1);
+            Assert.Equal(new[] { "ann@example.com", "bob@example.com", "cara@example.com" }, texts["Email Address"].OrderBy(e => e));
+        }
+
+        [Fact]
+        public void BatchBuildersWriteValidJsonInAnyCulture()
+        {
+            Connector c = new Connector();
+            c._variables = new Dictionary<string, object>
+            {
+                { "email", new List<string> { "ann@example.com", "bob@example.com" } },
+                { "fname", new List<string> { "Ann", "Bob" } },
+                { "qty", new List<string> { "1,5", "2" } },
+                { "double_optin", "True" },
+            };
+            Func<string, object[], object> call = (name, args) =>
+                typeof(Connector).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, args);
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                var email = (List<StringBuilder>)call("AddVariableItem", new object[] { new List<StringBuilder>(), "email" });
+                var merges = (List<StringBuilder>)call("Builder", new object[] { new List<StringBuilder>(), "FNAME", "fname" });
+                var rows = (List<StringBuilder>)call("ChildBuilder", new object[] { new List<StringBuilder>(), "email", email });
+                rows = (List<StringBuilder>)call("ChildBuilder", new object[] { rows, "merge_vars", merges });
+                rows = (List<StringBuilder>)call("AddIntegerVariableItem", new object[] { rows, "qty" });
+                var body = new StringBuilder("\"apikey\":\"k\"");
+                body = (StringBuilder)call("AppendItemList", new object[] { body, "batch", call("IndexBuilders", new object[] { rows }) });
+                body = (StringBuilder)call("AppendOptionalVariable", new object[] { body, "double_optin" });
+
+                var json = (Dictionary<string, object>)new JavaScriptSerializer().DeserializeObject("{" + body + "}");
+                var batch = (object[])json["batch"];
+                Assert.Equal(true, json["double_optin"]);
+                var second = (Dictionary<string, object>)batch[1];
+                Assert.Equal("bob@example.com", ((Dictionary<string, object>)second["email"])["email"]);
+                Assert.Equal("Bob", ((Dictionary<string, object>)second["merge_vars"])["FNAME"]);
+                Assert.Equal(1.5m, ((Dictionary<string, object>)batch[0])["qty"]);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+    }
+}

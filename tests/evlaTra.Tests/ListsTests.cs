@@ -1,0 +1,276 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Web.Script.Serialization;
+using System.Windows.Forms;
+using MailChimpStub;
+using Xunit;
+using Connector = evlaTra.evlaTra;
+
+namespace evlaTra.Tests
+{
+    // The Lists wizard (hub MailChimpForm2, ParameterForm, SetupForm) and RunFunctionLists against the stand-in.
+    public class ListsTests : IClassFixture<StubFixture>
+    {
+        readonly StubFixture fx;
+
+        public ListsTests(StubFixture fixture)
+        {
+            fx = fixture;
+            fx.Reset();
+        }
+
+        static T Get<T>(object target, string field)
+        {
+            return (T)target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+        }
+
+        static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
+        }
+
+        // the host's parser (DESIGN §2.3): "set " lines, key up to the first "=", a repeated key becomes a list
+        static Dictionary<string, object> Variables(IEnumerable<string> lines)
+        {
+            Dictionary<string, object> vars = new Dictionary<string, object>();
+            foreach (string line in lines.Where(l => l.StartsWith("set ")))
+            {
+                string key = line.Substring(4, line.IndexOf('=') - 4), value = line.Substring(line.IndexOf('=') + 1);
+                if (!vars.ContainsKey(key)) vars[key] = value;
+                else if (vars[key] is string) vars[key] = new List<string> { (string)vars[key], value };
+                else ((List<string>)vars[key]).Add(value);
+            }
+            return vars;
+        }
+
+        // the text column `name` of a runner result (object[5] {kinds, names, texts, numbers, dates})
+        static string[] Texts(object result, string name)
+        {
+            object[] table = (object[])result;
+            int column = ((Dictionary<int, string>)table[1]).Single(kv => kv.Value == name).Key;
+            return ((Dictionary<int, string[]>)table[2])[column];
+        }
+
+        LoggedRequest LastRequest()
+        {
+            lock (fx.Server.Requests) return fx.Server.Requests.Last();
+        }
+
+        static Dictionary<string, object> Json(string text)
+        {
+            return (Dictionary<string, object>)new JavaScriptSerializer().DeserializeObject(text);
+        }
+
+        static Dictionary<string, object> Body(LoggedRequest request)
+        {
+            return Json(request.Body);
+        }
+
+        static object[] Items(object array)
+        {
+            return ((IEnumerable)array).Cast<object>().ToArray();
+        }
+
+        [Fact]
+        public void ListReportsFunctionRunsAgainstTheStandIn()
+        {
+            Connector c = fx.NewConnector();
+            SetupForm form = new SetupForm(c, null);
+            Get<RadioButton>(form, "CanEdit").Checked = true;
+            Get<TextBox>(form, "Locale").Text = StubFixture.NewsletterListId;
+            Get<CheckBox>(form, "IsVerified").Checked = true;
+            Get<CheckBox>(form, "IsEnabledAll").Checked = true;
+            Get<TextBox>(form, "Language").Text = "2";
+            Get<CheckBox>(form, "ShowWarning").Checked = true;
+            Get<CheckBox>(form, "ShowHelp").Checked = true;
+            Call(form, "OnSaveClick", Get<Button>(form, "mappingControl70"), EventArgs.Empty);
+
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            List<string> lines = form.GetFunction();
+            Assert.Equal(new[]
+            {
+                "' MailChimp: lists/members", "set method=lists/members", "set id=" + StubFixture.NewsletterListId, "set status=subscribed",
+                "set limit=2", "set sort_field=email", "set sort_dir=DESC", "run RunFunctionLists"
+            }, lines);
+
+            c._variables = Variables(lines);
+            object result = c.RunFunctionLists(null);
+            Assert.Equal(new[] { "cara@example.com", "bob@example.com" }, Texts(result, "email"));
+            Assert.Equal("/2.0/lists/members.json", LastRequest().Path);
+        }
+
+        [Fact]
+        public void SheetColumnsLandWhereTheBatchBuilderReadsThem()
+        {
+            Connector c = fx.NewConnector();
+            c.AddSheetTextColumn("Sheet1", "email", new[] { "ann@example.com", "zoe@example.com" });
+            c.AddSheetTextColumn("Sheet1", "merge_vars.FNAME", new[] { "Ann", "Zoe" });
+            c.AddSheetNumericColumn("Sheet1", "score", new double?[] { 1, 2 });
+
+            // the batch-* branches read names, kinds (1 = text) and text cells of the store named by selectOptions=sheet:<key>
+            ColumnTable sheet = c.Functions["Sheet1"];
+            Assert.Equal(new[] { "email", "merge_vars.FNAME", "score" }, sheet.ColumnNames.OrderBy(kv => kv.Key).Select(kv => kv.Value));
+            Assert.Equal(new[] { 1, 1, 2 }, sheet.ColumnKinds.OrderBy(kv => kv.Key).Select(kv => kv.Value));
+
+            // the builders of lists/batch-subscribe turn the cells into one batch item per row
+            c._variables = new Dictionary<string, object>
+            {
+                { "email", sheet.StringColumns[0].ToList() }, { "campaign_defaults[address_FNAME", sheet.StringColumns[1].ToList() }
+            };
+            List<StringBuilder> emails = (List<StringBuilder>)Call(c, "AddVariableItem", new List<StringBuilder>(), "email");
+            List<StringBuilder> merges = (List<StringBuilder>)Call(c, "Builder", new List<StringBuilder>(), "FNAME", "campaign_defaults[address_FNAME");
+            List<StringBuilder> rows = (List<StringBuilder>)Call(c, "ChildBuilder", new List<StringBuilder>(), "email", emails);
+            rows = (List<StringBuilder>)Call(c, "ChildBuilder", rows, "merge_vars", merges);
+            StringBuilder body = (StringBuilder)Call(c, "AppendItemList", new StringBuilder("\"id\":\"x\""), "batch", rows);
+
+            Dictionary<string, object> second = (Dictionary<string, object>)Items(Json("{" + body + "}")["batch"])[1];
+            Assert.Equal("zoe@example.com", ((Dictionary<string, object>)second["email"])["email"]);
+            Assert.Equal("Zoe", ((Dictionary<string, object>)second["merge_vars"])["FNAME"]);
+        }
+
+        [Fact]
+        public void EachFamilySendsItsJsonShape()
+        {
+            Connector c = fx.NewConnector();
+
+            // lists/list: filters section, exact as a boolean, paging as integers, rows under "data"
+            c._variables = new Dictionary<string, object>
+            {
+                { "method", "lists/list" }, { "list_name", "Customers" }, { "exact", "true" }, { "start", "0" }, { "limit", "5" }
+            };
+            Assert.Equal(new[] { "Customers" }, Texts(c.RunFunctionLists(null), "name"));
+            Dictionary<string, object> body = Body(LastRequest());
+            Assert.Equal(StubFixture.SeedKey, body["apikey"]);
+            Dictionary<string, object> filters = (Dictionary<string, object>)body["filters"];
+            Assert.Equal(new[] { "exact", "list_name" }, filters.Keys.OrderBy(k => k));
+            Assert.Equal("Customers", filters["list_name"]);
+            Assert.Equal(true, filters["exact"]);
+            Assert.Equal(5, body["limit"]);
+
+            // lists/members: status at the top, paging inside opts
+            c._variables = new Dictionary<string, object>
+            {
+                { "method", "lists/members" }, { "id", StubFixture.NewsletterListId }, { "status", "unsubscribed" }, { "start", "0" }, { "limit", "10" }
+            };
+            Assert.Equal(new[] { StubFixture.UnsubscribedEmail }, Texts(c.RunFunctionLists(null), "email"));
+            body = Body(LastRequest());
+            Assert.Equal("unsubscribed", body["status"]);
+            Dictionary<string, object> opts = (Dictionary<string, object>)body["opts"];
+            Assert.Equal(0, opts["start"]);
+            Assert.Equal(10, opts["limit"]);
+
+            // lists/member-info: a repeated email becomes an array of email structs
+            c._variables = new Dictionary<string, object>
+            {
+                { "method", "lists/member-info" }, { "id", StubFixture.NewsletterListId }, { "email", new List<string> { "ann@example.com", "bob@example.com" } }
+            };
+            Assert.Equal(new[] { "ann@example.com", "bob@example.com" }, Texts(c.RunFunctionLists(null), "email"));
+            Assert.Equal("/2.0/lists/member-info.json", LastRequest().Path);
+            object[] emails = Items(Body(LastRequest())["emails"]);
+            Assert.Equal("bob@example.com", ((Dictionary<string, object>)emails[1])["email"]);
+
+            // lists/merge-vars: the id is an array
+            c._variables = new Dictionary<string, object>
+            {
+                { "method", "lists/merge-vars" }, { "id", new List<string> { StubFixture.NewsletterListId, StubFixture.CustomersListId } }
+            };
+            Assert.Equal(new[] { "Newsletter", "Customers" }, Texts(c.RunFunctionLists(null), "name"));
+            Assert.Equal(new object[] { StubFixture.NewsletterListId, StubFixture.CustomersListId }, Items(Body(LastRequest())["id"]));
+        }
+
+        // opens the hub on a stored function; its parser opens sub-form T, which `finish` inspects and completes
+        static List<string> Reopen<T>(Connector c, List<string> stored, Action<T> finish) where T : Form
+        {
+            MailChimpForm2 hub = new MailChimpForm2(c, new List<string>(stored));
+            bool seen = false;
+            int ticks = 0;
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    T sub = Application.OpenForms.OfType<T>().FirstOrDefault();
+                    if (sub == null)
+                    {
+                        if (++ticks > 100 && Form.ActiveForm != null) Form.ActiveForm.Close();
+                        return;
+                    }
+                    timer.Stop();
+                    seen = true;
+                    finish(sub);
+                };
+                timer.Start();
+                Call(hub, "ProcessFunction");
+            }
+            Assert.True(seen, typeof(T).Name + " was not opened");
+            return hub.GetFunction();
+        }
+
+        [Fact]
+        public void HubReopensTheRightSubFormWithEveryField()
+        {
+            List<string> reports = new List<string>
+            {
+                "' MailChimp: lists/member-info", "set account=#", "set method=lists/member-info", "set id=" + StubFixture.NewsletterListId,
+                "set euid={Ids}", "run RunFunctionLists"
+            };
+            List<string> rebuilt = Reopen<SetupForm>(fx.NewConnector(), reports, form =>
+            {
+                Assert.True(Get<RadioButton>(form, "CanDelete").Checked);
+                Assert.Equal(StubFixture.NewsletterListId, Get<TextBox>(form, "Street").Text);
+                Assert.True(Get<RadioButton>(form, "IsAuthorized").Checked);
+                Assert.Equal("[Ids]", Get<TextBox>(form, "Country").Text);
+                Call(form, "OnSaveClick", Get<Button>(form, "mappingControl70"), EventArgs.Empty);
+            });
+            Assert.Equal(reports, rebuilt);
+
+            List<string> lists = new List<string>
+            {
+                "' MailChimp: lists/list", "set account=other", "set method=lists/list", "set list_name=Customers", "set exact=true",
+                "set limit=10", "set sort_field=web", "run RunFunctionLists"
+            };
+            rebuilt = Reopen<ParameterForm>(fx.NewConnector(), lists, form =>
+            {
+                Assert.Equal("Customers", Get<TextBox>(form, "leftTextBox2").Text);
+                Assert.True(Get<RadioButton>(form, "leftRadioButton").Checked);
+                Assert.Equal("10", Get<TextBox>(form, "rightTextBox2").Text);
+                Assert.Equal("web", Get<ComboBox>(form, "rightComboBox1").Text);
+                Call(form, "Button_Click", Get<Button>(form, "okButton"), EventArgs.Empty);
+            });
+            Assert.Equal(lists, rebuilt);
+        }
+
+        [Fact]
+        public void ProMethodWithoutProModeReturnsNullAndSendsNothing()
+        {
+            Connector c = fx.NewConnector();
+            c.AddSheetTextColumn("Sheet1", "email", new[] { "zoe@example.com" });
+            foreach (string method in new[] { "lists/subscribe", "lists/batch-subscribe", "lists/webhook-add" })
+            {
+                c._variables = new Dictionary<string, object>
+                {
+                    { "method", method }, { "id", StubFixture.NewsletterListId }, { "email", "zoe@example.com" },
+                    { "selectOptions", "sheet:Sheet1" }, { "url", "http://example.com/hook" }
+                };
+                Assert.Null(c.RunFunctionLists(null));
+            }
+            lock (fx.Server.Requests) Assert.Empty(fx.Server.Requests);
+        }
+
+        [Fact]
+        public void UnknownListIdIsAnErrorAnswer()
+        {
+            // the stand-in answers HTTP 500 (List_DoesNotExist); PostQuery returns the failure text, which the decoder refuses
+            string answer = MailChimpHttp.PostQuery("https://us1.api.mailchimp.com/2.0/lists/members.json", new NameValueCollection(),
+                new StringBuilder("{\"apikey\":\"" + StubFixture.SeedKey + "\",\"id\":\"nosuchlist\"}"));
+            Assert.StartsWith("Body Post:", answer);
+            Assert.Contains("500", answer);
+            Assert.Throws<FormatException>(() => JsonCodec.JsonDecode(answer, "", new List<string> { "data" }));
+            Assert.Equal("/2.0/lists/members.json", LastRequest().Path);
+        }
+    }
+}

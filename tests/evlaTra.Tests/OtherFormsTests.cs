@@ -1,0 +1,159 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using Connector = evlaTra.evlaTra;
+
+namespace evlaTra.Tests
+{
+    // The Other wizard's sub-forms Helper (FunctionBuilderForm), Templates (ConfigurationForm), Users (MailChimpForm)
+    // and VIP (ExportSettingsForm), driven through their own handlers; their lines run through RunFunctionOther.
+    public class OtherFormsTests : IClassFixture<StubFixture>
+    {
+        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+        readonly StubFixture fx;
+
+        public OtherFormsTests(StubFixture fixture)
+        {
+            fx = fixture;
+            fx.Reset();
+        }
+
+        static T Get<T>(object form, string field)
+        {
+            return (T)form.GetType().GetField(field, Private).GetValue(form);
+        }
+
+        // Finish pressed: the form's footer handler gets a button with the Finish Tag and caption.
+        static List<string> Finish(Form form, string handler)
+        {
+            form.GetType().GetMethod(handler, Private).Invoke(form, new object[] { new Button { Tag = "Finish1", Text = "Finish" }, EventArgs.Empty });
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            return (List<string>)form.GetType().GetMethod("GetFunction", Private).Invoke(form, null);
+        }
+
+        // The host's reading of the lines (DESIGN §2.3), which the hub does too before it opens a sub-form.
+        static Dictionary<string, object> Variables(IEnumerable<string> lines)
+        {
+            return lines.Where(l => l.StartsWith("set ")).GroupBy(l => l.Substring(4, l.IndexOf('=') - 4), l => l.Substring(l.IndexOf('=') + 1))
+                .ToDictionary(g => g.Key, g => g.Count() == 1 ? (object)g.First() : g.ToList());
+        }
+
+        static string[] Run(Connector c, List<string> lines, string column)
+        {
+            c._variables = Variables(lines);
+            object[] table = (object[])c.RunFunctionOther(null);
+            int index = ((Dictionary<int, string>)table[1]).Single(n => n.Value == column).Key;
+            return ((Dictionary<int, string[]>)table[2])[index];
+        }
+
+        [Fact]
+        public void HelperFormListsForEmailRunsAgainstTheStandIn()
+        {
+            Connector c = fx.NewConnector();
+            using (FunctionBuilderForm form = new FunctionBuilderForm(c, null))
+            {
+                Get<RadioButton>(form, "optionValue22").Checked = true;
+                Get<TextBox>(form, "firstRangeValueTextBox").Text = StubFixture.SubscribedEmail;
+                List<string> lines = Finish(form, "HandleSaveClick");
+
+                Assert.Equal(new[] { "' MailChimp: lists-for-email", "set method=helper/lists-for-email", "set email=" + StubFixture.SubscribedEmail, "run RunFunctionOther" }, lines);
+                Assert.Equal(new[] { StubFixture.NewsletterListId, StubFixture.CustomersListId }, Run(c, lines, "id"));
+            }
+        }
+
+        [Fact]
+        public void TemplatesFormListRunsAgainstTheStandIn()
+        {
+            Connector c = fx.NewConnector();
+            using (ConfigurationForm form = new ConfigurationForm(c, null))
+            {
+                Get<RadioButton>(form, "formRadio").Checked = true;
+                Get<CheckBox>(form, "useTokenCheck").Checked = true;
+                List<string> lines = Finish(form, "OnSubmitClick");
+
+                Assert.Equal(new[] { "' MailChimp: templates/list", "set method=templates/list", "set user=true", "run RunFunctionOther" }, lines);
+                Assert.Contains("Acme Basic", Run(c, lines, "user")[0]);
+            }
+        }
+
+        [Fact]
+        public void UsersFormProfileRunsAgainstTheStandIn()
+        {
+            Connector c = fx.NewConnector();
+            using (MailChimpForm form = new MailChimpForm(c, null))
+            {
+                Get<RadioButton>(form, "radioAction7").Checked = true;
+                List<string> lines = Finish(form, "Button_Click");
+
+                Assert.Equal(new[] { "' MailChimp: users/profile", "set method=users/profile", "run RunFunctionOther" }, lines);
+                Assert.Equal(new[] { "acme_marketing" }, Run(c, lines, "username"));
+            }
+        }
+
+        [Fact]
+        public void VipFormMembersRunsAgainstTheStandIn()
+        {
+            Connector c = fx.NewConnector();
+            using (ExportSettingsForm form = new ExportSettingsForm(c, null))
+            {
+                Get<RadioButton>(form, "membersRadio").Checked = true;
+                List<string> lines = Finish(form, "OnFooterClick");
+
+                Assert.Equal(new[] { "' MailChimp: vip/members", "set method=vip/members", "run RunFunctionOther" }, lines);
+                Assert.Contains(StubFixture.SubscribedEmail, Run(c, lines, "email"));
+            }
+        }
+
+        // Reopened (the hub has parsed the lines into _variables), each form checks the stored radio, refills its fields
+        // ([Name] shown for {Name}) and writes the same lines again; pro functions too, though their radios stay disabled.
+        [Theory]
+        [InlineData("FunctionBuilderForm", "HandleSaveClick", "optionValue22", "' MailChimp: lists-for-email|set method=helper/lists-for-email|set euid={Ids}|run RunFunctionOther")]
+        [InlineData("FunctionBuilderForm", "HandleSaveClick", "optionValue20", "' MailChimp: search-campaigns|set method=helper/search-campaigns|set query=sale|set snip_end=</b>|run RunFunctionOther")]
+        [InlineData("ConfigurationForm", "OnSubmitClick", "listRadio", "' MailChimp: templates/info|set method=templates/info|set template_id=2001|set type=gallery|run RunFunctionOther")]
+        [InlineData("ConfigurationForm", "OnSubmitClick", "formRadio", "' MailChimp: templates/list|set method=templates/list|set base=true|set folder_id=3|set inactive_only=true|run RunFunctionOther")]
+        [InlineData("MailChimpForm", "Button_Click", "radioAction1", "' MailChimp: users/invite|set method=users/invite|set email=new@example.com|set role=author|set msg=Welcome|run RunFunctionOther")]
+        [InlineData("ExportSettingsForm", "OnFooterClick", "delRadio", "' MailChimp: vip/del|set method=vip/del|set id=a1b2c3d4e5|set leid={Leids}|run RunFunctionOther")]
+        public void ReopenedFormRestoresRadioAndFields(string formName, string handler, string radio, string stored)
+        {
+            Connector c = fx.NewConnector();
+            List<string> lines = stored.Split('|').ToList();
+            c._variables = Variables(lines);
+            Type type = typeof(Connector).Assembly.GetType("evlaTra." + formName);
+            using (Form form = (Form)Activator.CreateInstance(type, Private, null, new object[] { c, lines }, null))
+            {
+                type.GetMethod("SetProMode", Private).Invoke(form, new object[] { false });
+                Assert.True(Get<RadioButton>(form, radio).Checked);
+                Assert.DoesNotContain(AllControls(form).OfType<TextBox>(), box => box.Text.StartsWith("{"));
+                Assert.Equal(lines, Finish(form, handler));
+            }
+        }
+
+        static IEnumerable<Control> AllControls(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(AllControls(child)));
+        }
+
+        [Fact]
+        public void ProRadiosAreDisabledWithoutProMode()
+        {
+            Connector c = fx.NewConnector();
+            using (ConfigurationForm templates = new ConfigurationForm(c, null))
+            using (MailChimpForm users = new MailChimpForm(c, null))
+            using (ExportSettingsForm vip = new ExportSettingsForm(c, null))
+            {
+                templates.SetProMode(false);
+                users.SetProMode(false);
+                vip.SetProMode(false);
+                Assert.Equal(new[] { false, false, true, true, false, false },
+                    new[] { "apiKeyRadio", "oauthRadio", "listRadio", "formRadio", "reportRadio", "segmentRadio" }.Select(n => Get<RadioButton>(templates, n).Enabled));
+                Assert.Equal(new[] { false, false, false, true, false, true, true },
+                    Enumerable.Range(1, 7).Select(i => Get<RadioButton>(users, "radioAction" + i).Enabled));
+                Assert.Equal(new[] { true, true, false, false },
+                    new[] { "activityRadio", "membersRadio", "addRadio", "delRadio" }.Select(n => Get<RadioButton>(vip, n).Enabled));
+            }
+        }
+    }
+}

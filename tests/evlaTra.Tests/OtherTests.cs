@@ -1,0 +1,209 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Web.Script.Serialization;
+using System.Windows.Forms;
+using Xunit;
+using Connector = evlaTra.evlaTra;
+
+namespace evlaTra.Tests
+{
+    // The Other wizard (hub MailChimpSettingsForm3, sub-forms ConnectorForm / ConnectorSetupForm) and RunFunctionOther
+    // against the stand-in server.
+    public class OtherTests : IClassFixture<StubFixture>
+    {
+        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+        readonly StubFixture fx;
+
+        public OtherTests(StubFixture fixture)
+        {
+            fx = fixture;
+            fx.Reset();
+        }
+
+        static T Get<T>(object target, string field)
+        {
+            return (T)target.GetType().GetField(field, Private).GetValue(target);
+        }
+
+        static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, Private).Invoke(target, args);
+        }
+
+        // The host's reading of the lines (DESIGN §2.3): `set key=value`, a repeated key becomes a list.
+        static Dictionary<string, object> Variables(IEnumerable<string> lines)
+        {
+            Dictionary<string, object> variables = new Dictionary<string, object>();
+            foreach (string line in lines.Where(l => l.StartsWith("set ")))
+            {
+                string key = line.Substring(4, line.IndexOf('=') - 4), value = line.Substring(line.IndexOf('=') + 1);
+                object old;
+                if (!variables.TryGetValue(key, out old))
+                    variables[key] = value;
+                else if (old is string)
+                    variables[key] = new List<string> { (string)old, value };
+                else
+                    ((List<string>)old).Add(value);
+            }
+            return variables;
+        }
+
+        static string[] Texts(object result, string column)
+        {
+            object[] table = (object[])result;
+            int index = ((Dictionary<int, string>)table[1]).Single(c => c.Value == column).Key;
+            return ((Dictionary<int, string[]>)table[2])[index];
+        }
+
+        [Fact]
+        public void EcommOrdersFunctionFromTheFormRunsAgainstTheStandIn()
+        {
+            Connector c = fx.NewConnector();
+            ConnectorForm form = new ConnectorForm(c, null);
+            form.SetProMode(false);
+            Get<TextBox>(form, "control70").Text = StubFixture.SaleCampaignId;
+            Get<CheckBox>(form, "control74").Checked = true;
+            Call(form, "OnToolClick", Get<Button>(form, "control11"), EventArgs.Empty);
+
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal(new[] { "' MailChimp: ecomm/orders", "set method=ecomm/orders", "set cid=" + StubFixture.SaleCampaignId, "run RunFunctionOther" },
+                form.GetFunction());
+            c._variables = Variables(form.GetFunction());
+            Assert.Equal(new[] { "ORD-1001", "ORD-1002" }, Texts(c.RunFunctionOther(null), "order_id"));
+        }
+
+        [Fact]
+        public void ExportListGivesTheHeaderAndOneRowPerSubscribedMember()
+        {
+            Connector c = fx.NewConnector();
+            c._variables = new Dictionary<string, object> { { "method", "export/list" }, { "id", StubFixture.NewsletterListId } };
+            object result = c.RunFunctionOther(null);
+
+            Assert.Equal(new[] { "Ann", "Bob", "Cara" }, Texts(result, "First Name"));
+            Assert.Equal(new[] { "e1a0000001", "e1a0000002", "e1a0000003" }, Texts(result, "EUID"));
+        }
+
+        [Fact]
+        public void SubscriberActivityExportGivesOneRowPerActivityAndOneForAMemberWithout()
+        {
+            Connector c = fx.NewConnector();
+            c._variables = new Dictionary<string, object>
+            {
+                { "method", "export/campaignSubscriberActivity" }, { "id", StubFixture.SentCampaignId }, { "include_empty", "true" }
+            };
+            object result = c.RunFunctionOther(null);
+
+            string[] emails = Texts(result, "email"), actions = Texts(result, "action"), urls = Texts(result, "url");
+            Assert.Equal(new[] { "open", "click", "open" }, actions.Where((a, i) => emails[i] == "ann@example.com"));
+            Assert.Equal("http://acme.example/sale", urls[Array.IndexOf(actions, "click")]);
+            Assert.Null(actions[Array.IndexOf(emails, "cara@example.com")]);
+        }
+
+        [Fact]
+        public void OrderBodyCarriesEveryItemAsAnObject()
+        {
+            Connector c = fx.NewConnector();
+            c._variables = Variables(new[]
+            {
+                "set id=ORD-9", "set email=ann@example.com", "set total=40.5", "set store_id=store1",
+                "set line_num=1", "set line_num=2", "set product_id=7001", "set product_id=7002", "set sku=GC-01", "set sku=SC-02",
+                "set product_name=Garden Chair", "set product_name=Seat Cushion", "set qty=1", "set qty=2", "set cost=35", "set cost=2.75"
+            });
+            // the order-add branch of RunFunctionOther, below its pro gate
+            StringBuilder fields = new StringBuilder();
+            foreach (string key in new[] { "id", "email", "store_id" })
+                fields = (StringBuilder)Call(c, "AppendVariableValue", fields, key);
+            fields = (StringBuilder)Call(c, "AppendVariable", fields, "total");
+            List<StringBuilder> items = new List<StringBuilder>();
+            items = (List<StringBuilder>)Call(c, "AddVariableValueItem", items, "line_num");
+            items = (List<StringBuilder>)Call(c, "AddVariableValueItem", items, "product_id");
+            items = (List<StringBuilder>)Call(c, "AddVariableItem", items, "sku");
+            items = (List<StringBuilder>)Call(c, "AddVariableItem", items, "product_name");
+            items = (List<StringBuilder>)Call(c, "AddIntegerVariableItem", items, "qty");
+            items = (List<StringBuilder>)Call(c, "AddIntegerVariableItem", items, "cost");
+            items = (List<StringBuilder>)Call(c, "IndexBuilders", items);
+            fields = (StringBuilder)Call(c, "AppendItemList", fields, "items", items);
+            StringBuilder query = new StringBuilder("{\"apikey\":\"k\"");
+            query = (StringBuilder)Call(c, "AppendSection", query, "order", fields);
+            query.Append("}");
+
+            Dictionary<string, object> order = (Dictionary<string, object>)new JavaScriptSerializer()
+                .Deserialize<Dictionary<string, object>>(query.ToString())["order"];
+            object[] lines = (object[])order["items"];
+            Dictionary<string, object> second = (Dictionary<string, object>)lines[1];
+            Assert.Equal(40.5m, order["total"]);
+            Assert.Equal(2, lines.Length);
+            Assert.Equal(7002, second["product_id"]);
+            Assert.Equal("Seat Cushion", second["product_name"]);
+            Assert.Equal(2.75m, second["cost"]);
+        }
+
+        [Fact]
+        public void HubReopensTheGalleryFunctionWithEveryField()
+        {
+            Connector c = fx.NewConnector();
+            List<string> stored = new List<string>
+            {
+                "' MailChimp: gallery/list", "set account=#", "set method=gallery/list", "set type=files", "set start=1", "set limit=10",
+                "set sort_by=size", "set sort_dir=asc", "set search_term={Term}", "run RunFunctionOther"
+            };
+            MailChimpSettingsForm3 hub = new MailChimpSettingsForm3(c, new List<string>(stored));
+            string shownTerm = null;
+            int ticks = 0;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                ConnectorSetupForm sub = Application.OpenForms.OfType<ConnectorSetupForm>().FirstOrDefault();
+                if (sub == null)
+                {
+                    if (++ticks > 100 && Form.ActiveForm != null) Form.ActiveForm.Close();
+                    return;
+                }
+                timer.Stop();
+                shownTerm = Get<TextBox>(sub, "control585").Text;
+                Call(sub, "OnSubmitClicked", Get<Button>(sub, "control805"), EventArgs.Empty);
+            };
+            timer.Start();
+            Call(hub, "LoadFunction");
+            timer.Dispose();
+
+            Assert.Equal("[Term]", shownTerm);
+            Assert.Equal(stored, hub.GetFunction());
+        }
+
+        [Fact]
+        public void ProMethodWithoutProModeReturnsNullAndSendsNothing()
+        {
+            Connector c = fx.NewConnector();
+            ConnectorForm form = new ConnectorForm(c, null);
+            form.SetProMode(false);
+            Assert.False(Get<RadioButton>(form, "basicModeRadio").Enabled);
+            Assert.False(Get<RadioButton>(form, "proModeRadio").Enabled);
+
+            c._variables = new Dictionary<string, object> { { "method", "ecomm/order-del" }, { "store_id", "store1" }, { "order_id", "ORD-1001" } };
+            Assert.Null(c.RunFunctionOther(null));
+            lock (fx.Server.Requests) Assert.Empty(fx.Server.Requests);
+        }
+
+        [Fact]
+        public void ErrorAnswersReachTheCaller()
+        {
+            // API 2.0 answers HTTP 500: the body is lost and the decoder refuses the text (the runner shows it in a MessageBox)
+            string answer = MailChimpHttp.PostQuery("https://us1.api.mailchimp.com/2.0/ecomm/orders.json", new NameValueCollection(),
+                new StringBuilder("{\"apikey\":\"00000000000000000000000000000000-us1\"}"));
+            Assert.StartsWith("Body Post:", answer);
+            Assert.Throws<FormatException>(() => JsonCodec.JsonDecode(answer, "", new List<string> { "data" }));
+
+            // the Export API answers HTTP 200 with one error line: the runner shows it as rows
+            Connector c = fx.NewConnector();
+            c._variables = new Dictionary<string, object> { { "method", "export/campaignSubscriberActivity" }, { "id", "nosuchcampaign" } };
+            object result = c.RunFunctionOther(null);
+            Assert.Equal("error", Texts(result, "email")[0]);
+            Assert.Contains("nosuchcampaign", Texts(result, "action")[0]);
+        }
+    }
+}
