@@ -39,7 +39,7 @@ namespace evlaTra
                 if (method == "lists/member-activity")
                     CanView.Checked = true;
                 else
-                    CanDelete.Checked = true;
+                    CanView.Checked = true;
 
                 LoadTextBox("id", Street);
                 LoadRadioText("email", HasList, City);

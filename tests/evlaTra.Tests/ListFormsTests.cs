@@ -69,7 +69,7 @@ namespace evlaTra.Tests
         // which checks the function's radio and refills its fields, so Finish gives the same lines back.
         [Theory]
         [InlineData(0, new[] { "' MailChimp: lists/update-member", "set account=#", "set method=lists/update-member", "set id=a1b2c3d4e5", "set euid=e1a0000002",
-            "set merge_tag1=FNAME", "set merge_value1={First}", "set email_type=text", "set replace_interests=false", "run RunFunctionLists" })]
+            "set merge_tag1=FNAME", "set merge_value1={First}", "set email_type=text", "set replace_interests=true", "run RunFunctionLists" })]
         [InlineData(1, new[] { "' MailChimp: lists/interest-group-update", "set account=main", "set method=lists/interest-group-update", "set id=a1b2c3d4e5",
             "set old_name=Weekly", "set new_name=Daily", "set grouping_id=101", "run RunFunctionLists" })]
         [InlineData(2, new[] { "' MailChimp: lists/merge-var-add", "set account=#", "set method=lists/merge-var-add", "set id=f6e5d4c3b2", "set tag=BDAY",

@@ -183,7 +183,8 @@ namespace evlaTra.Tests
             Assert.Equal(new object[] { StubFixture.NewsletterListId, StubFixture.CustomersListId }, Items(Body(LastRequest())["id"]));
         }
 
-        // opens the hub on a stored function; its parser opens sub-form T, which `finish` inspects and completes
+        // opens the hub on a stored function; its parser opens sub-form T, which `finish` reads and completes (assert afterwards:
+        // the tick runs inside the sub-form's modal loop)
         static List<string> Reopen<T>(Connector c, List<string> stored, Action<T> finish) where T : Form
         {
             MailChimpForm2 hub = new MailChimpForm2(c, new List<string>(stored));
@@ -196,7 +197,8 @@ namespace evlaTra.Tests
                     T sub = Application.OpenForms.OfType<T>().FirstOrDefault();
                     if (sub == null)
                     {
-                        if (++ticks > 100 && Form.ActiveForm != null) Form.ActiveForm.Close();
+                        if (++ticks > 100)
+                            foreach (Form open in Application.OpenForms.Cast<Form>().ToList()) open.Close();
                         return;
                     }
                     timer.Stop();
@@ -218,14 +220,17 @@ namespace evlaTra.Tests
                 "' MailChimp: lists/member-info", "set account=#", "set method=lists/member-info", "set id=" + StubFixture.NewsletterListId,
                 "set euid={Ids}", "run RunFunctionLists"
             };
+            object[] shown = null;
             List<string> rebuilt = Reopen<SetupForm>(fx.NewConnector(), reports, form =>
             {
-                Assert.True(Get<RadioButton>(form, "CanDelete").Checked);
-                Assert.Equal(StubFixture.NewsletterListId, Get<TextBox>(form, "Street").Text);
-                Assert.True(Get<RadioButton>(form, "IsAuthorized").Checked);
-                Assert.Equal("[Ids]", Get<TextBox>(form, "Country").Text);
+                shown = new object[]
+                {
+                    Get<RadioButton>(form, "CanDelete").Checked, Get<TextBox>(form, "Street").Text,
+                    Get<RadioButton>(form, "IsAuthorized").Checked, Get<TextBox>(form, "Country").Text
+                };
                 Call(form, "OnSaveClick", Get<Button>(form, "mappingControl70"), EventArgs.Empty);
             });
+            Assert.Equal(new object[] { true, StubFixture.NewsletterListId, true, "[Ids]" }, shown);
             Assert.Equal(reports, rebuilt);
 
             List<string> lists = new List<string>
@@ -235,12 +240,14 @@ namespace evlaTra.Tests
             };
             rebuilt = Reopen<ParameterForm>(fx.NewConnector(), lists, form =>
             {
-                Assert.Equal("Customers", Get<TextBox>(form, "leftTextBox2").Text);
-                Assert.True(Get<RadioButton>(form, "leftRadioButton").Checked);
-                Assert.Equal("10", Get<TextBox>(form, "rightTextBox2").Text);
-                Assert.Equal("web", Get<ComboBox>(form, "rightComboBox1").Text);
+                shown = new object[]
+                {
+                    Get<TextBox>(form, "leftTextBox2").Text, Get<RadioButton>(form, "leftRadioButton").Checked,
+                    Get<TextBox>(form, "rightTextBox2").Text, Get<ComboBox>(form, "rightComboBox1").Text
+                };
                 Call(form, "Button_Click", Get<Button>(form, "okButton"), EventArgs.Empty);
             });
+            Assert.Equal(new object[] { "Customers", true, "10", "web" }, shown);
             Assert.Equal(lists, rebuilt);
         }
 
