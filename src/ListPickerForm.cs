@@ -297,7 +297,7 @@ namespace evlaTra
             this.lbDefaults.Name = Localization.NativeLoader.DecryptString(149666);
             this.lbDefaults.Size = new Size(184, 122);
             this.lbDefaults.TabIndex = 1;
-            //X this.lbDefaults.SelectedIndexChanged += new EventHandler(this.lbDefaults_SelectedIndexChanged);
+            this.lbDefaults.SelectedIndexChanged += new EventHandler(this.lbDefaults_SelectedIndexChanged);
             // 
             // lblEntries
             // 

@@ -39,7 +39,7 @@ namespace evlaTra
                 if (method == "lists/member-activity")
                     CanView.Checked = true;
                 else
-                    CanView.Checked = true;
+                    CanDelete.Checked = true;
 
                 LoadTextBox("id", Street);
                 LoadRadioText("email", HasList, City);

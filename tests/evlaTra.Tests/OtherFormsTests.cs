@@ -49,7 +49,7 @@ namespace evlaTra.Tests
             return ((Dictionary<int, string[]>)table[2])[index];
         }
 
-        [Fact(Skip = "TEMP: stand-in methods not yet written")]
+        [Fact]
         public void HelperFormListsForEmailRunsAgainstTheStandIn()
         {
             Connector c = fx.NewConnector();
@@ -64,7 +64,7 @@ namespace evlaTra.Tests
             }
         }
 
-        [Fact(Skip = "TEMP: stand-in methods not yet written")]
+        [Fact]
         public void TemplatesFormListRunsAgainstTheStandIn()
         {
             Connector c = fx.NewConnector();
@@ -79,7 +79,7 @@ namespace evlaTra.Tests
             }
         }
 
-        [Fact(Skip = "TEMP: stand-in methods not yet written")]
+        [Fact]
         public void UsersFormProfileRunsAgainstTheStandIn()
         {
             Connector c = fx.NewConnector();
@@ -93,7 +93,7 @@ namespace evlaTra.Tests
             }
         }
 
-        [Fact(Skip = "TEMP: stand-in methods not yet written")]
+        [Fact]
         public void VipFormMembersRunsAgainstTheStandIn()
         {
             Connector c = fx.NewConnector();

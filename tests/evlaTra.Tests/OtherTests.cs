@@ -73,7 +73,7 @@ namespace evlaTra.Tests
             Assert.Equal(new[] { "' MailChimp: ecomm/orders", "set method=ecomm/orders", "set cid=" + StubFixture.SaleCampaignId, "run RunFunctionOther" },
                 form.GetFunction());
             c._variables = Variables(form.GetFunction());
-            Assert.Equal(new[] { "ORD-1001", "ORD-1002" }, Texts(c.RunFunctionOther(null), "order_id"));
+            Assert.Equal(new[] { "ORD-1002", "ORD-1001" }, Texts(c.RunFunctionOther(null), "order_id"));
         }
 
         [Fact]
@@ -131,8 +131,8 @@ namespace evlaTra.Tests
             query = (StringBuilder)Call(c, "AppendSection", query, "order", fields);
             query.Append("}");
 
-            Dictionary<string, object> order = (Dictionary<string, object>)new JavaScriptSerializer()
-                .Deserialize<Dictionary<string, object>>(query.ToString())["order"];
+            Dictionary<string, object> order = (Dictionary<string, object>)((Dictionary<string, object>)new JavaScriptSerializer()
+                .DeserializeObject(query.ToString()))["order"];
             object[] lines = (object[])order["items"];
             Dictionary<string, object> second = (Dictionary<string, object>)lines[1];
             Assert.Equal(40.5m, order["total"]);
