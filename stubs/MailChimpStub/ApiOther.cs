@@ -67,7 +67,7 @@ namespace MailChimpStub
         static object GalleryList(Store store, Account account, Dictionary<string, object> args)
         {
             Dictionary<string, object> opts = Opts(args);
-            string type = Str(opts, "type", "image"), term = Str(opts, "search_term");
+            string type = Str(opts, "type", "images").TrimEnd('s'), term = Str(opts, "search_term");
             IEnumerable<GalleryFile> files = account.Files.Where(f => f.Type == type && Matches(f.Name, term, false));
             string by = Str(opts, "sort_by", "time");
             files = Sort(files, f => by == "name" ? (object)f.Name : by == "size" ? (object)f.Size : f.Time, Str(opts, "sort_dir", "desc"));

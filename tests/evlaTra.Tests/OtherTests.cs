@@ -158,10 +158,9 @@ namespace evlaTra.Tests
             timer.Tick += (s, e) =>
             {
                 ConnectorSetupForm sub = Application.OpenForms.OfType<ConnectorSetupForm>().FirstOrDefault();
-                Console.Error.WriteLine("tick " + ticks + " forms=" + Application.OpenForms.Count + " active=" + Form.ActiveForm);
                 if (sub == null)
                 {
-                    if (++ticks > 100 && Form.ActiveForm != null) Form.ActiveForm.Close();
+                    if (++ticks > 100) foreach (Form open in Application.OpenForms.Cast<Form>().ToList()) open.Close();
                     return;
                 }
                 timer.Stop();
@@ -169,9 +168,7 @@ namespace evlaTra.Tests
                 Call(sub, "OnSubmitClicked", Get<Button>(sub, "control805"), EventArgs.Empty);
             };
             timer.Start();
-            Console.Error.WriteLine("before load");
             Call(hub, "LoadFunction");
-            Console.Error.WriteLine("after load");
             timer.Dispose();
 
             Assert.Equal("[Term]", shownTerm);
