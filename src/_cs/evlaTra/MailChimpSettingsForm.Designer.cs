@@ -214,7 +214,7 @@ namespace evlaTra
 
         private void AddRadio(Panel panel, RadioButton radio, string name, string text, int x)
         {
-            Place(panel, radio, name, text, x, 0, 0);
+            Place(panel, radio, name, text, x, 0, 65);
         }
 
         private void AddButton(Control parent, Button button, string name, string text, string tag, int x, int y)
