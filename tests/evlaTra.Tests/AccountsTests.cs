@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Xunit;
 using Connector = evlaTra.evlaTra;
+using static evlaTra.Tests.TestHost;
 
 namespace evlaTra.Tests
 {
@@ -33,15 +33,9 @@ namespace evlaTra.Tests
                 File.WriteAllText(SettingsFile, found);
         }
 
-        static T Get<T>(ListPickerForm form, string field)
-        {
-            return (T)typeof(ListPickerForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         static void Click(ListPickerForm form, string button)
         {
-            typeof(ListPickerForm).GetMethod("btn_OK_Click", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(form, new object[] { Get<Button>(form, button), EventArgs.Empty });
+            Call(form, "btn_OK_Click", Get<Button>(form, button), EventArgs.Empty);
         }
 
         static void Save(ListPickerForm form, string name, string key)
@@ -87,8 +81,7 @@ namespace evlaTra.Tests
                 Click(form, "btnUpper");
                 Assert.Equal(new[] { "second=" + KeyB, "#third=" + KeyC }, Lines());
 
-                c._variables = function.Where(l => l.StartsWith("set "))
-                    .ToDictionary(l => l.Substring(4, l.IndexOf('=') - 4), l => (object)l.Substring(l.IndexOf('=') + 1));
+                c._variables = Variables(function);
                 Assert.Null(c.RunFunctionAccounts(null));
                 Assert.Equal(new[] { "#second=" + KeyB, "third=" + KeyC }, Lines());
             }

@@ -2,12 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
-using System.Reflection;
 using System.Text;
-using System.Web.Script.Serialization;
 using System.Windows.Forms;
 using Xunit;
 using Connector = evlaTra.evlaTra;
+using static evlaTra.Tests.TestHost;
 
 namespace evlaTra.Tests
 {
@@ -21,19 +20,6 @@ namespace evlaTra.Tests
         {
             stub = fixture;
             stub.Reset();
-        }
-
-        static T Get<T>(object form, string field)
-        {
-            return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        // a footer button, clicked through the form's own handler (no ShowDialog)
-        static List<string> Finish(Form form, string handler, Control button)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { button, EventArgs.Empty });
-            Assert.Equal(DialogResult.OK, form.DialogResult);
-            return (List<string>)form.GetType().GetMethod("GetFunction", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
         }
 
         static List<string> FinishSettings(MailChimpSettingsForm form)
@@ -51,29 +37,12 @@ namespace evlaTra.Tests
             return Finish(form, "OnCriteriaChanged", Get<Button>(form, "footerButtonTwo"));
         }
 
-        // the host's (and the hub's) reading of a function: "set key=value" lines, a repeated key becomes a list
-        static Dictionary<string, object> Parse(List<string> lines)
-        {
-            var variables = new Dictionary<string, object>();
-            foreach (string line in lines.Where(l => l.StartsWith("set ")))
-            {
-                string key = line.Substring(4, line.IndexOf('=') - 4), value = line.Substring(line.IndexOf('=') + 1);
-                if (!variables.ContainsKey(key))
-                    variables[key] = value;
-                else if (variables[key] is string)
-                    variables[key] = new List<string> { (string)variables[key], value };
-                else
-                    ((List<string>)variables[key]).Add(value);
-            }
-            return variables;
-        }
-
         // the runner shows a MessageBox on errors: close it instead of hanging the run (the result is then null)
         static object Run(Connector c)
         {
             using (var timer = new Timer { Interval = 5000 })
             {
-                timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close(); };
+                timer.Tick += (s, e) => CloseOpenForms();
                 timer.Start();
                 return c.RunFunctionCampaigns(null);
             }
@@ -100,7 +69,7 @@ namespace evlaTra.Tests
             public LoggedRequestBody(string path, string body)
             {
                 Path = path;
-                Json = new JavaScriptSerializer().Deserialize<Dictionary<string, object>>(body);
+                Json = TestHost.Json(body);
             }
         }
 
@@ -123,7 +92,7 @@ namespace evlaTra.Tests
                 "set sort_field=opens", "set sort_dir=DESC", "run RunFunctionCampaigns" }, lines);
 
             lines.Insert(1, "set account=" + StubFixture.MainAccount);   // as the hub does
-            c._variables = Parse(lines);
+            c._variables = Variables(lines);
             object result = Run(c);
 
             Assert.NotNull(result);
@@ -205,16 +174,16 @@ namespace evlaTra.Tests
             Assert.Equal(new[] { "' MailChimp: campaigns/content", "set method=campaigns/content", "set cid=" + StubFixture.SentCampaignId,
                 "set view=raw", "set leid=4001", "run RunFunctionCampaigns" }, content);
 
-            c._variables = Parse(list);
+            c._variables = Variables(list);
             using (var form = new MailChimpSettingsForm(c, list))
             {
                 Assert.Equal("[ListIds]", Get<TextBox>(form, "txtListId").Text);
                 Assert.Equal(list, FinishSettings(form));
             }
-            c._variables = Parse(report);
+            c._variables = Variables(report);
             using (var form = new MailChimpConfigForm(c, report))
                 Assert.Equal(report, FinishConfig(form));
-            c._variables = Parse(content);
+            c._variables = Variables(content);
             using (var form = new ConnectorSettingsForm(c, content))
                 Assert.Equal(content, FinishConnector(form));
         }

@@ -3,12 +3,11 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Globalization;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Threading;
-using System.Web.Script.Serialization;
 using Xunit;
 using Connector = evlaTra.evlaTra;
+using static evlaTra.Tests.TestHost;
 
 namespace evlaTra.Tests
 {
@@ -107,22 +106,20 @@ namespace evlaTra.Tests
                 { "qty", new List<string> { "1,5", "2" } },
                 { "double_optin", "True" },
             };
-            Func<string, object[], object> call = (name, args) =>
-                typeof(Connector).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, args);
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
             try
             {
-                var email = (List<StringBuilder>)call("AddVariableItem", new object[] { new List<StringBuilder>(), "email" });
-                var merges = (List<StringBuilder>)call("Builder", new object[] { new List<StringBuilder>(), "FNAME", "fname" });
-                var rows = (List<StringBuilder>)call("ChildBuilder", new object[] { new List<StringBuilder>(), "email", email });
-                rows = (List<StringBuilder>)call("ChildBuilder", new object[] { rows, "merge_vars", merges });
-                rows = (List<StringBuilder>)call("AddIntegerVariableItem", new object[] { rows, "qty" });
+                var email = (List<StringBuilder>)Call(c, "AddVariableItem", new List<StringBuilder>(), "email");
+                var merges = (List<StringBuilder>)Call(c, "Builder", new List<StringBuilder>(), "FNAME", "fname");
+                var rows = (List<StringBuilder>)Call(c, "ChildBuilder", new List<StringBuilder>(), "email", email);
+                rows = (List<StringBuilder>)Call(c, "ChildBuilder", rows, "merge_vars", merges);
+                rows = (List<StringBuilder>)Call(c, "AddIntegerVariableItem", rows, "qty");
                 var body = new StringBuilder("\"apikey\":\"k\"");
-                body = (StringBuilder)call("AppendItemList", new object[] { body, "batch", call("IndexBuilders", new object[] { rows }) });
-                body = (StringBuilder)call("AppendOptionalVariable", new object[] { body, "double_optin" });
+                body = (StringBuilder)Call(c, "AppendItemList", body, "batch", Call(c, "IndexBuilders", rows));
+                body = (StringBuilder)Call(c, "AppendOptionalVariable", body, "double_optin");
 
-                var json = (Dictionary<string, object>)new JavaScriptSerializer().DeserializeObject("{" + body + "}");
+                var json = Json("{" + body + "}");
                 var batch = (object[])json["batch"];
                 Assert.Equal(true, json["double_optin"]);
                 var second = (Dictionary<string, object>)batch[1];

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using Connector = evlaTra.evlaTra;
+using static evlaTra.Tests.TestHost;
 
 namespace evlaTra.Tests
 {
@@ -12,7 +12,6 @@ namespace evlaTra.Tests
     // MailChimpSettingsForm4, driven through the handlers their designers wire (no ShowDialog), and RunFunctionLists on their lines.
     public class ListFormsTests : IClassFixture<StubFixture>
     {
-        const BindingFlags Members = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
         static readonly Func<Connector, List<string>, Form>[] Forms =
         {
             (c, f) => new ConnectorSettingsForm2(c, f),
@@ -29,17 +28,11 @@ namespace evlaTra.Tests
             fx.Reset();
         }
 
-        static object Call(Form form, string method, params object[] args)
-        {
-            return form.GetType().GetMethod(method, Members).Invoke(form, args);
-        }
-
         // Finish: raises the button's Click, so the handler the designer wired to it runs.
         static List<string> Finish(Form form)
         {
-            typeof(Control).GetMethod("OnClick", Members).Invoke(form.Controls.Find("finish1", true)[0], new object[] { EventArgs.Empty });
-            Assert.Equal(DialogResult.OK, form.DialogResult);
-            return (List<string>)Call(form, "GetFunction");
+            Call(form.Controls.Find("finish1", true)[0], "OnClick", EventArgs.Empty);
+            return FinishedFunction(form);
         }
 
         static RadioButton Radio(Form form, string method)
@@ -47,22 +40,9 @@ namespace evlaTra.Tests
             return form.Controls.OfType<GroupBox>().Single().Controls.OfType<RadioButton>().Single(r => r.Text == method);
         }
 
-        // The hub's reading of the lines (MailChimpForm2.ProcessFunction); these forms repeat no key.
-        static Dictionary<string, object> Variables(IEnumerable<string> lines)
-        {
-            return lines.Where(l => l.StartsWith("set ")).ToDictionary(l => l.Substring(4, l.IndexOf('=') - 4), l => (object)l.Substring(l.IndexOf('=') + 1));
-        }
-
         static TabPage Page(Form form)
         {
             return form.Controls.OfType<TabControl>().Single().TabPages[0];
-        }
-
-        static string[] Texts(object result, string column)
-        {
-            object[] table = (object[])result;
-            int index = ((Dictionary<int, string>)table[1]).Single(c => c.Value == column).Key;
-            return ((Dictionary<int, string[]>)table[2])[index];
         }
 
         // Re-editing: the hub parses the stored function (with its account line) into _variables and opens the sub-form,

@@ -3,13 +3,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
-using System.Reflection;
 using System.Text;
-using System.Web.Script.Serialization;
 using System.Windows.Forms;
 using MailChimpStub;
 using Xunit;
 using Connector = evlaTra.evlaTra;
+using static evlaTra.Tests.TestHost;
 
 namespace evlaTra.Tests
 {
@@ -24,46 +23,9 @@ namespace evlaTra.Tests
             fx.Reset();
         }
 
-        static T Get<T>(object target, string field)
-        {
-            return (T)target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
-        }
-
-        static object Call(object target, string method, params object[] args)
-        {
-            return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
-        }
-
-        // the host's parser (DESIGN §2.3): "set " lines, key up to the first "=", a repeated key becomes a list
-        static Dictionary<string, object> Variables(IEnumerable<string> lines)
-        {
-            Dictionary<string, object> vars = new Dictionary<string, object>();
-            foreach (string line in lines.Where(l => l.StartsWith("set ")))
-            {
-                string key = line.Substring(4, line.IndexOf('=') - 4), value = line.Substring(line.IndexOf('=') + 1);
-                if (!vars.ContainsKey(key)) vars[key] = value;
-                else if (vars[key] is string) vars[key] = new List<string> { (string)vars[key], value };
-                else ((List<string>)vars[key]).Add(value);
-            }
-            return vars;
-        }
-
-        // the text column `name` of a runner result (object[5] {kinds, names, texts, numbers, dates})
-        static string[] Texts(object result, string name)
-        {
-            object[] table = (object[])result;
-            int column = ((Dictionary<int, string>)table[1]).Single(kv => kv.Value == name).Key;
-            return ((Dictionary<int, string[]>)table[2])[column];
-        }
-
         LoggedRequest LastRequest()
         {
             lock (fx.Server.Requests) return fx.Server.Requests.Last();
-        }
-
-        static Dictionary<string, object> Json(string text)
-        {
-            return (Dictionary<string, object>)new JavaScriptSerializer().DeserializeObject(text);
         }
 
         static Dictionary<string, object> Body(LoggedRequest request)
@@ -183,32 +145,11 @@ namespace evlaTra.Tests
             Assert.Equal(new object[] { StubFixture.NewsletterListId, StubFixture.CustomersListId }, Items(Body(LastRequest())["id"]));
         }
 
-        // opens the hub on a stored function; its parser opens sub-form T, which `finish` reads and completes (assert afterwards:
-        // the tick runs inside the sub-form's modal loop)
+        // opens the hub on a stored function; its parser opens sub-form T, which `finish` reads and completes
         static List<string> Reopen<T>(Connector c, List<string> stored, Action<T> finish) where T : Form
         {
             MailChimpForm2 hub = new MailChimpForm2(c, new List<string>(stored));
-            bool seen = false;
-            int ticks = 0;
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    T sub = Application.OpenForms.OfType<T>().FirstOrDefault();
-                    if (sub == null)
-                    {
-                        if (++ticks > 100)
-                            foreach (Form open in Application.OpenForms.Cast<Form>().ToList()) open.Close();
-                        return;
-                    }
-                    timer.Stop();
-                    seen = true;
-                    finish(sub);
-                };
-                timer.Start();
-                Call(hub, "ProcessFunction");
-            }
-            Assert.True(seen, typeof(T).Name + " was not opened");
+            OpenSubForm(hub, "ProcessFunction", finish);
             return hub.GetFunction();
         }
 

@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using Connector = evlaTra.evlaTra;
+using static evlaTra.Tests.TestHost;
 
 namespace evlaTra.Tests
 {
@@ -21,32 +22,16 @@ namespace evlaTra.Tests
             fx.Reset();
         }
 
-        static T Get<T>(object form, string field)
-        {
-            return (T)form.GetType().GetField(field, Private).GetValue(form);
-        }
-
         // Finish pressed: the form's footer handler gets a button with the Finish Tag and caption.
         static List<string> Finish(Form form, string handler)
         {
-            form.GetType().GetMethod(handler, Private).Invoke(form, new object[] { new Button { Tag = "Finish1", Text = "Finish" }, EventArgs.Empty });
-            Assert.Equal(DialogResult.OK, form.DialogResult);
-            return (List<string>)form.GetType().GetMethod("GetFunction", Private).Invoke(form, null);
-        }
-
-        // The host's reading of the lines (DESIGN §2.3), which the hub does too before it opens a sub-form.
-        static Dictionary<string, object> Variables(IEnumerable<string> lines)
-        {
-            return lines.Where(l => l.StartsWith("set ")).GroupBy(l => l.Substring(4, l.IndexOf('=') - 4), l => l.Substring(l.IndexOf('=') + 1))
-                .ToDictionary(g => g.Key, g => g.Count() == 1 ? (object)g.First() : g.ToList());
+            return TestHost.Finish(form, handler, new Button { Tag = "Finish1", Text = "Finish" });
         }
 
         static string[] Run(Connector c, List<string> lines, string column)
         {
             c._variables = Variables(lines);
-            object[] table = (object[])c.RunFunctionOther(null);
-            int index = ((Dictionary<int, string>)table[1]).Single(n => n.Value == column).Key;
-            return ((Dictionary<int, string[]>)table[2])[index];
+            return Texts(c.RunFunctionOther(null), column);
         }
 
         [Fact]
@@ -124,7 +109,7 @@ namespace evlaTra.Tests
             Type type = typeof(Connector).Assembly.GetType("evlaTra." + formName);
             using (Form form = (Form)Activator.CreateInstance(type, Private, null, new object[] { c, lines }, null))
             {
-                type.GetMethod("SetProMode", Private).Invoke(form, new object[] { false });
+                Call(form, "SetProMode", false);
                 Assert.True(Get<RadioButton>(form, radio).Checked);
                 Assert.DoesNotContain(AllControls(form).OfType<TextBox>(), box => box.Text.StartsWith("{"));
                 Assert.Equal(lines, Finish(form, handler));

@@ -2,12 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
-using System.Reflection;
 using System.Text;
-using System.Web.Script.Serialization;
 using System.Windows.Forms;
 using Xunit;
 using Connector = evlaTra.evlaTra;
+using static evlaTra.Tests.TestHost;
 
 namespace evlaTra.Tests
 {
@@ -15,48 +14,12 @@ namespace evlaTra.Tests
     // against the stand-in server.
     public class OtherTests : IClassFixture<StubFixture>
     {
-        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         readonly StubFixture fx;
 
         public OtherTests(StubFixture fixture)
         {
             fx = fixture;
             fx.Reset();
-        }
-
-        static T Get<T>(object target, string field)
-        {
-            return (T)target.GetType().GetField(field, Private).GetValue(target);
-        }
-
-        static object Call(object target, string method, params object[] args)
-        {
-            return target.GetType().GetMethod(method, Private).Invoke(target, args);
-        }
-
-        // The host's reading of the lines (DESIGN §2.3): `set key=value`, a repeated key becomes a list.
-        static Dictionary<string, object> Variables(IEnumerable<string> lines)
-        {
-            Dictionary<string, object> variables = new Dictionary<string, object>();
-            foreach (string line in lines.Where(l => l.StartsWith("set ")))
-            {
-                string key = line.Substring(4, line.IndexOf('=') - 4), value = line.Substring(line.IndexOf('=') + 1);
-                object old;
-                if (!variables.TryGetValue(key, out old))
-                    variables[key] = value;
-                else if (old is string)
-                    variables[key] = new List<string> { (string)old, value };
-                else
-                    ((List<string>)old).Add(value);
-            }
-            return variables;
-        }
-
-        static string[] Texts(object result, string column)
-        {
-            object[] table = (object[])result;
-            int index = ((Dictionary<int, string>)table[1]).Single(c => c.Value == column).Key;
-            return ((Dictionary<int, string[]>)table[2])[index];
         }
 
         [Fact]
@@ -131,8 +94,7 @@ namespace evlaTra.Tests
             query = (StringBuilder)Call(c, "AppendSection", query, "order", fields);
             query.Append("}");
 
-            Dictionary<string, object> order = (Dictionary<string, object>)((Dictionary<string, object>)new JavaScriptSerializer()
-                .DeserializeObject(query.ToString()))["order"];
+            Dictionary<string, object> order = (Dictionary<string, object>)Json(query.ToString())["order"];
             object[] lines = (object[])order["items"];
             Dictionary<string, object> second = (Dictionary<string, object>)lines[1];
             Assert.Equal(40.5m, order["total"]);
@@ -153,23 +115,11 @@ namespace evlaTra.Tests
             };
             MailChimpSettingsForm3 hub = new MailChimpSettingsForm3(c, new List<string>(stored));
             string shownTerm = null;
-            int ticks = 0;
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            OpenSubForm<ConnectorSetupForm>(hub, "LoadFunction", sub =>
             {
-                ConnectorSetupForm sub = Application.OpenForms.OfType<ConnectorSetupForm>().FirstOrDefault();
-                if (sub == null)
-                {
-                    if (++ticks > 100) foreach (Form open in Application.OpenForms.Cast<Form>().ToList()) open.Close();
-                    return;
-                }
-                timer.Stop();
                 shownTerm = Get<TextBox>(sub, "control585").Text;
                 Call(sub, "OnSubmitClicked", Get<Button>(sub, "control805"), EventArgs.Empty);
-            };
-            timer.Start();
-            Call(hub, "LoadFunction");
-            timer.Dispose();
+            });
 
             Assert.Equal("[Term]", shownTerm);
             Assert.Equal(stored, hub.GetFunction());

@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Web.Script.Serialization;
+using System.Windows.Forms;
+using Xunit;
+
+namespace evlaTra.Tests
+{
+    // What the test classes share: reflection on forms and the connector, the host's reading of a function, runner result
+    // tables, request bodies, and closing forms a modal loop leaves open.
+    internal static class TestHost
+    {
+        const BindingFlags Members = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+        internal static T Get<T>(object target, string field)
+        {
+            return (T)target.GetType().GetField(field, Members).GetValue(target);
+        }
+
+        internal static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, Members).Invoke(target, args);
+        }
+
+        // a footer button, clicked through the form's own handler (no ShowDialog)
+        internal static List<string> Finish(Form form, string handler, Control button)
+        {
+            Call(form, handler, button, EventArgs.Empty);
+            return FinishedFunction(form);
+        }
+
+        // after Finish: the form closes with OK and gives its function
+        internal static List<string> FinishedFunction(Form form)
+        {
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            return (List<string>)Call(form, "GetFunction");
+        }
+
+        // the host's parser (DESIGN §2.3), which the hubs use too: "set " lines, key up to the first "=", a repeated key becomes a list
+        internal static Dictionary<string, object> Variables(IEnumerable<string> lines)
+        {
+            Dictionary<string, object> variables = new Dictionary<string, object>();
+            foreach (string line in lines.Where(l => l.StartsWith("set ")))
+            {
+                string key = line.Substring(4, line.IndexOf('=') - 4), value = line.Substring(line.IndexOf('=') + 1);
+                object old;
+                if (!variables.TryGetValue(key, out old))
+                    variables[key] = value;
+                else if (old is string)
+                    variables[key] = new List<string> { (string)old, value };
+                else
+                    ((List<string>)old).Add(value);
+            }
+            return variables;
+        }
+
+        // the text column `name` of a runner result (object[5] {kinds, names, texts, numbers, dates})
+        internal static string[] Texts(object result, string name)
+        {
+            object[] table = (object[])result;
+            int column = ((Dictionary<int, string>)table[1]).Single(kv => kv.Value == name).Key;
+            return ((Dictionary<int, string[]>)table[2])[column];
+        }
+
+        internal static Dictionary<string, object> Json(string text)
+        {
+            return (Dictionary<string, object>)new JavaScriptSerializer().DeserializeObject(text);
+        }
+
+        // a MessageBox or modal form would hang the run: close them all
+        internal static void CloseOpenForms()
+        {
+            foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                open.Close();
+        }
+
+        // `hub`'s method `opener` parses its stored function and opens sub-form T modally; `finish` reads and completes T
+        // (assert afterwards: the tick runs inside the sub-form's modal loop). If T never opens, all forms close after 5 s.
+        internal static void OpenSubForm<T>(Form hub, string opener, Action<T> finish) where T : Form
+        {
+            bool seen = false;
+            int ticks = 0;
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    T sub = Application.OpenForms.OfType<T>().FirstOrDefault();
+                    if (sub == null)
+                    {
+                        if (++ticks > 100)
+                            CloseOpenForms();
+                        return;
+                    }
+                    timer.Stop();
+                    seen = true;
+                    finish(sub);
+                };
+                timer.Start();
+                Call(hub, opener);
+            }
+            Assert.True(seen, typeof(T).Name + " was not opened");
+        }
+    }
+}
