@@ -66,21 +66,17 @@ namespace evlaTra
         void LoadCheckedText(string p, CheckBox checkBox, TextBox textBox)
         {
             if (!string.IsNullOrEmpty(ResolveVariable(p)))
-            {
                 checkBox.Checked = true;
 
-                textBox.Text = EnsureBrackets(ResolveVariable(p));
-            }
+            LoadTextBox(p, textBox);
         }
 
         void LoadRadioText(string p, RadioButton radioButton, TextBox textBox)
         {
             if (!string.IsNullOrEmpty(ResolveVariable(p)))
-            {
                 radioButton.Checked = true;
 
-                textBox.Text = EnsureBrackets(ResolveVariable(p));
-            }
+            LoadTextBox(p, textBox);
         }
 
         void OnSaveClick(object sender, EventArgs e)

@@ -8,6 +8,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using static MailChimpStub.Json;
 
 namespace MailChimpStub
 {
@@ -40,12 +41,6 @@ namespace MailChimpStub
         static partial void RegisterCampaigns(Dictionary<string, Handler> methods);
         static partial void RegisterOther(Dictionary<string, Handler> methods);
 
-        /// <summary>Names of the methods served (e.g. "lists/list").</summary>
-        internal static IEnumerable<string> MethodNames
-        {
-            get { return Methods.Keys; }
-        }
-
         /// <summary>Answers one call: the JSON text and the HTTP status (200, or 500 with the error object).</summary>
         internal static string Handle(Store store, string method, string body, out int status)
         {
@@ -65,11 +60,7 @@ namespace MailChimpStub
                 }
                 if (args == null)
                     throw new ApiError(-100, "ValidationError", "The request body is not a JSON object");
-                string apikey = ReqStr(args, "apikey");
-                Account account = Store.IsKeyFormat(apikey) ? store.FindAccount(apikey) : null;
-                if (account == null)
-                    throw new ApiError(104, "Invalid_ApiKey", "Invalid MailChimp API Key: " + apikey);
-                object result = handler(store, account, args);
+                object result = handler(store, Authorize(store, ReqStr(args, "apikey")), args);
                 status = 200;
                 return Json.Write(result);
             }
@@ -85,17 +76,19 @@ namespace MailChimpStub
             return new Dictionary<string, object> { { "status", "error" }, { "code", e.Code }, { "name", e.Name }, { "error", e.Message } };
         }
 
+        /// <summary>The account of an API key; 104 when the key is malformed or unknown.</summary>
+        internal static Account Authorize(Store store, string apikey)
+        {
+            Account account = Store.IsKeyFormat(apikey) ? store.FindAccount(apikey) : null;
+            if (account == null) throw new ApiError(104, "Invalid_ApiKey", "Invalid MailChimp API Key: " + apikey);
+            return account;
+        }
+
         // ---- argument helpers -------------------------------------------------------------------------------------
 
         internal static ApiError Missing(string name)
         {
             return new ApiError(-100, "ValidationError", "You must specify a " + name + " value");
-        }
-
-        /// <summary>Optional text (numbers and booleans as their invariant text); def when absent.</summary>
-        internal static string Str(Dictionary<string, object> args, string name, string def = null)
-        {
-            return Json.Str(args, name, def);
         }
 
         /// <summary>Required non-empty text.</summary>
@@ -106,24 +99,11 @@ namespace MailChimpStub
             return s;
         }
 
-        /// <summary>Optional integer (number or numeric text); def when absent or empty.</summary>
-        internal static int Int(Dictionary<string, object> args, string name, int def)
-        {
-            double d;
-            return Json.TryDouble(Json.Get(args, name), out d) ? (int)d : def;
-        }
-
         internal static int ReqInt(Dictionary<string, object> args, string name)
         {
             double d;
             if (!Json.TryDouble(Json.Get(args, name), out d)) throw Missing(name);
             return (int)d;
-        }
-
-        /// <summary>Optional boolean (true/false, "true"/"false", 1/0).</summary>
-        internal static bool Bool(Dictionary<string, object> args, string name, bool def = false)
-        {
-            return Json.Bool(args, name, def);
         }
 
         /// <summary>A struct argument; empty when absent (required: -100 when absent).</summary>
@@ -158,13 +138,19 @@ namespace MailChimpStub
             return c;
         }
 
-        /// <summary>The member named by an email struct {email, euid, leid} (or a plain email text); 232 when none.</summary>
         internal static Member FindMember(MailList list, object emailStruct)
+        {
+            return FindMember(new[] { list }, emailStruct);
+        }
+
+        /// <summary>The member named by an email struct {email, euid, leid} (or a plain email text) in the first list
+        /// holding it; 232 when none.</summary>
+        internal static Member FindMember(IEnumerable<MailList> lists, object emailStruct)
         {
             string email, euid, leid;
             ReadEmailStruct(emailStruct, out email, out euid, out leid);
             if (string.IsNullOrEmpty(email) && string.IsNullOrEmpty(euid) && string.IsNullOrEmpty(leid)) throw Missing("email");
-            Member m = list.FindMember(email, euid, leid);
+            Member m = lists.Select(l => l.FindMember(email, euid, leid)).FirstOrDefault(x => x != null);
             if (m == null)
                 throw new ApiError(232, "Email_NotExists", "There is no record of \"" + (email ?? euid ?? leid) + "\" in the database");
             return m;
@@ -218,10 +204,11 @@ namespace MailChimpStub
             return items.Skip(start * limit).Take(limit);
         }
 
-        /// <summary>{"total": n, "data": [...]}.</summary>
-        internal static Dictionary<string, object> TotalData(int total, IEnumerable<object> data)
+        /// <summary>{"total": n, "data": [...]} with the page that paging {start, limit} asks for (limit: def when absent, at most max).</summary>
+        internal static Dictionary<string, object> Paged(List<object> rows, Dictionary<string, object> paging, int def, int max)
         {
-            return new Dictionary<string, object> { { "total", total }, { "data", data.ToList() } };
+            IEnumerable<object> page = Page(rows, Int(paging, "start", 0), Math.Min(Int(paging, "limit", def), max));
+            return new Dictionary<string, object> { { "total", rows.Count }, { "data", page.ToList() } };
         }
 
         /// <summary>Stable sort by a key (numbers numerically, texts case-insensitively, nulls first); dir "DESC" reverses.</summary>
@@ -291,7 +278,7 @@ namespace MailChimpStub
             if (field == "static_segment")
             {
                 StaticSegment seg = list.StaticSegments.FirstOrDefault(s => s.Id.ToString(CultureInfo.InvariantCulture) == v);
-                bool inSeg = seg != null && seg.Members.Any(e => string.Equals(e, m.Email, StringComparison.OrdinalIgnoreCase));
+                bool inSeg = seg != null && seg.Has(m.Email);
                 return op == "ne" ? !inSeg : inSeg;
             }
             if (field.StartsWith("interests-", StringComparison.Ordinal))
@@ -317,7 +304,7 @@ namespace MailChimpStub
                 }
                 else
                 {
-                    DateTime? d = Store.ParseDate(m.TimestampOpt != "" ? m.TimestampOpt : m.TimestampSignup), bound = Store.ParseDate(v);
+                    DateTime? d = Store.ParseDate(OptTime(m)), bound = Store.ParseDate(v);
                     if (d == null || bound == null) return false;
                     cmp = d.Value.CompareTo(bound.Value);
                 }
@@ -382,7 +369,7 @@ namespace MailChimpStub
                         { "timezone", m.Geo.Timezone }, { "cc", m.Geo.Cc }, { "region", m.Geo.Region }
                     } },
                 { "clients", new Dictionary<string, object> { { "name", m.Client }, { "icon_url", m.Client == "" ? "" : "https://gallery.mailchimp.com/clients/" + Slug(m.Client) + ".png" } } },
-                { "static_segments", list.StaticSegments.Where(s => s.Members.Any(e => string.Equals(e, m.Email, StringComparison.OrdinalIgnoreCase)))
+                { "static_segments", list.StaticSegments.Where(s => s.Has(m.Email))
                     .Select(s => (object)new Dictionary<string, object> { { "id", s.Id }, { "name", s.Name }, { "added", s.LastUpdate } }).ToList() },
                 { "notes", new List<object>() }
             };
@@ -444,12 +431,11 @@ namespace MailChimpStub
             string since = Str(args, "since");
             List<object> reports = account.CampaignsOf(list)
                 .SelectMany(c => c.EventsOf("abuse").Select(e => new { c, e }))
-                .Where(x => since == null || After(x.e.Time, since))
+                .Where(x => After(x.e.Time, since))
                 .OrderByDescending(x => x.e.Time, StringComparer.Ordinal)
                 .Select(x => (object)new Dictionary<string, object> { { "date", x.e.Time }, { "email", x.e.Email }, { "campaign_id", x.c.Id }, { "type", x.e.Type ?? "" } })
                 .ToList();
-            int limit = Math.Min(Int(args, "limit", 500), 1000);
-            return TotalData(reports.Count, Page(reports, Int(args, "start", 0), limit));
+            return Paged(reports, args, 500, 1000);
         }
 
         static object ListsActivity(Store store, Account account, Dictionary<string, object> args)
@@ -566,9 +552,7 @@ namespace MailChimpStub
                 After(l.DateCreated, Str(f, "created_after")));
             string sortField = Str(args, "sort_field", "created");
             lists = Sort(lists, l => string.Equals(sortField, "web", StringComparison.OrdinalIgnoreCase) ? (object)l.WebId : l.DateCreated, Str(args, "sort_dir", "DESC"));
-            List<MailList> all = lists.ToList();
-            int limit = Math.Min(Int(args, "limit", 25), 100);
-            Dictionary<string, object> result = TotalData(all.Count, Page(all, Int(args, "start", 0), limit).Select(l => (object)ListRecord(account, l)));
+            Dictionary<string, object> result = Paged(lists.Select(l => (object)ListRecord(account, l)).ToList(), args, 25, 100);
             result["errors"] = new List<object>();
             return result;
         }
@@ -580,7 +564,7 @@ namespace MailChimpStub
             int delivered = sent.Sum(c => c.Recipients.Count - UniqueEmails(c, "bounce").Count);
             int opened = sent.Sum(c => UniqueEmails(c, "open").Count);
             int clicked = sent.Sum(c => UniqueEmails(c, "click").Count);
-            Func<Member, bool> sinceSend = m => lastSend == null || After(m.Timestamp, lastSend);
+            Func<Member, bool> sinceSend = m => After(m.Timestamp, lastSend);
             DateTime? created = Store.ParseDate(l.DateCreated);
             DateTime? newest = l.Members.Select(m => Store.ParseDate(m.Timestamp)).Where(d => d != null).DefaultIfEmpty(created).Max();
             double months = created == null || newest == null ? 1 : Math.Max(1, (newest.Value - created.Value).TotalDays / 30.0);
@@ -642,9 +626,9 @@ namespace MailChimpStub
                     {
                         { "action", action }, { "timestamp", time }, { "url", url }, { "type", null }, { "unique_id", c.Id }, { "title", c.Title }
                     };
-                    if (c.SendTime != null && c.Recipients.Any(r => string.Equals(r, m.Email, StringComparison.OrdinalIgnoreCase)))
+                    if (c.SendTime != null && c.Recipients.Contains(m.Email, StringComparer.OrdinalIgnoreCase))
                         activity.Add(item("sent", c.SendTime, null));
-                    foreach (CampaignEvent ev in c.Events.Where(x => string.Equals(x.Email, m.Email, StringComparison.OrdinalIgnoreCase)))
+                    foreach (CampaignEvent ev in c.EventsBy(m.Email))
                         activity.Add(item(ev.Action, ev.Time, ev.Url));
                 }
                 return new Dictionary<string, object>
@@ -685,9 +669,7 @@ namespace MailChimpStub
                 }
                 if (key != null) members = Sort(members, key, Str(opts, "sort_dir", "ASC"));
             }
-            List<Member> all = members.ToList();
-            int limit = Math.Min(Int(opts, "limit", 25), 100);
-            return TotalData(all.Count, Page(all, Int(opts, "start", 0), limit).Select(m => (object)MemberInfo(list, m)));
+            return Paged(members.Select(m => (object)MemberInfo(list, m)).ToList(), opts, 25, 100);
         }
 
         static object ListsMergeVars(Store store, Account account, Dictionary<string, object> args)
@@ -730,7 +712,7 @@ namespace MailChimpStub
             return new Dictionary<string, object>
             {
                 { "id", s.Id }, { "name", s.Name },
-                { "member_count", list.Members.Count(m => m.Status == "subscribed" && s.Members.Any(e => string.Equals(e, m.Email, StringComparison.OrdinalIgnoreCase))) },
+                { "member_count", list.WithStatus("subscribed").Count(m => s.Has(m.Email)) },
                 { "created_date", s.CreatedDate }, { "last_update", s.LastUpdate }, { "last_reset", s.LastReset }
             };
         }

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
+using static MailChimpStub.Json;
 
 namespace MailChimpStub
 {
@@ -23,7 +24,7 @@ namespace MailChimpStub
             methods["reports/click-detail"] = ReportsClickDetail;
             methods["reports/clicks"] = ReportsClicks;
             methods["reports/domain-performance"] = ReportsDomainPerformance;
-            methods["reports/ecomm-orders"] = ReportsEcommOrders;
+            methods["reports/ecomm-orders"] = (s, a, args) => Orders(a, ReqStr(args, "cid"), Dict(args, "opts"));
             methods["reports/eepurl"] = ReportsEepurl;
             methods["reports/geo-opens"] = ReportsGeoOpens;
             methods["reports/google-analytics"] = (s, a, args) => { Campaign c = FindCampaign(a, ReqStr(args, "cid")); return c.Analytics.Count == 0 ? new List<object>() : new List<object> { c.Analytics }; };
@@ -51,20 +52,14 @@ namespace MailChimpStub
             return m == null ? (object)Row("email", email) : MemberInfo(list, m);
         }
 
-        static Dictionary<string, object> Opts(Dictionary<string, object> args)
-        {
-            return Dict(args, "opts");
-        }
-
         /// <summary>Events of one action, newest first, opts {start, limit, since}: {"total": n, "data": [...]}.</summary>
         static object PagedEvents(Account account, Dictionary<string, object> args, string action, Func<Campaign, CampaignEvent, object> row)
         {
             Campaign c = FindCampaign(account, ReqStr(args, "cid"));
-            Dictionary<string, object> opts = Opts(args);
-            string since = Str(opts, "since");
-            List<object> rows = c.EventsOf(action).Where(e => since == null || After(e.Time, since))
+            Dictionary<string, object> opts = Dict(args, "opts");
+            List<object> rows = c.EventsOf(action).Where(e => After(e.Time, Str(opts, "since")))
                 .OrderByDescending(e => e.Time, StringComparer.Ordinal).Select(e => row(c, e)).ToList();
-            return TotalData(rows.Count, Page(rows, Int(opts, "start", 0), Math.Min(Int(opts, "limit", 25), 1000)));
+            return Paged(rows, opts, 25, 1000);
         }
 
         static object CampaignsList(Store store, Account account, Dictionary<string, object> args)
@@ -78,8 +73,7 @@ namespace MailChimpStub
                 OneOf(c.Status, Str(f, "status")) && OneOf(c.Type, Str(f, "type")) &&
                 Matches(c.FromName, Str(f, "from_name"), exact) && Matches(c.FromEmail, Str(f, "from_email"), exact) &&
                 Matches(c.Title, Str(f, "title"), exact) && Matches(c.Subject, Str(f, "subject"), exact) &&
-                (Str(f, "sendtime_start") == null || After(c.SendTime, Str(f, "sendtime_start"))) &&
-                (Str(f, "sendtime_end") == null || Before(c.SendTime, Str(f, "sendtime_end"))));
+                After(c.SendTime, Str(f, "sendtime_start")) && Before(c.SendTime, Str(f, "sendtime_end")));
             string field = Str(args, "sort_field", "create_time");
             Func<Campaign, object> key = field == "send_time" ? (Func<Campaign, object>)(c => c.SendTime) :
                 field == "title" ? (Func<Campaign, object>)(c => c.Title) : field == "subject" ? (Func<Campaign, object>)(c => c.Subject) : c => c.CreateTime;
@@ -89,7 +83,7 @@ namespace MailChimpStub
                 "emails_sent", c.Status == "sent" ? c.Recipients.Count : 0, "status", c.Status, "from_name", c.FromName,
                 "from_email", c.FromEmail, "subject", c.Subject, "to_name", c.ToName,
                 "archive_url", "http://eepurl.com/" + c.Id)).ToList();
-            return TotalData(rows.Count, Page(rows, Int(args, "start", 0), Math.Min(Int(args, "limit", 25), 1000)));
+            return Paged(rows, args, 25, 1000);
         }
 
         /// <summary>True when no filter is given or the value is one of the filter's comma-separated items.</summary>
@@ -135,7 +129,7 @@ namespace MailChimpStub
             MailList list = account.FindList(c.ListId);
             Member m = list == null ? null : list.FindMember(email, euid, leid);
             string address = m != null ? m.Email : email;
-            CampaignEvent e = c.EventsOf("bounce").FirstOrDefault(x => string.Equals(x.Email, address, StringComparison.OrdinalIgnoreCase));
+            CampaignEvent e = c.EventsBy(address).FirstOrDefault(x => x.Action == "bounce");
             if (e == null) throw new ApiError(232, "Email_NotExists", "No bounce message for \"" + (email ?? euid ?? leid) + "\" in this campaign");
             return Row("date", e.Time, "member", Recipient(account, c, e.Email), "message", e.Message ?? "");
         }
@@ -167,12 +161,12 @@ namespace MailChimpStub
             int tid = ReqInt(args, "tid");
             List<string> urls = TrackedUrls(c);
             if (tid < 1 || tid > urls.Count) throw new ApiError(-100, "ValidationError", "Invalid tid: " + tid);
-            Dictionary<string, object> opts = Opts(args);
+            Dictionary<string, object> opts = Dict(args, "opts");
             var people = c.EventsOf("click").Where(e => e.Url == urls[tid - 1]).GroupBy(e => e.Email, StringComparer.OrdinalIgnoreCase)
                 .Select(g => new { email = g.Key, clicks = g.Count() });
             people = Sort(people, p => Str(opts, "sort_field") == "clicked" ? (object)p.clicks : p.email, Str(opts, "sort_dir", "ASC"));
             List<object> rows = people.Select(p => (object)Row("member", Recipient(account, c, p.email), "clicks", p.clicks)).ToList();
-            return TotalData(rows.Count, Page(rows, Int(opts, "start", 0), Math.Min(Int(opts, "limit", 1000), 1000)));
+            return Paged(rows, opts, 1000, 1000);
         }
 
         static object ReportsDomainPerformance(Store store, Account account, Dictionary<string, object> args)
@@ -202,14 +196,13 @@ namespace MailChimpStub
                     "qty", i.Qty, "cost", i.Cost)).ToList());
         }
 
-        static object ReportsEcommOrders(Store store, Account account, Dictionary<string, object> args)
+        /// <summary>The orders (of campaign cid when given) since paging's "since", newest first, paged (reports/ecomm-orders, ecomm/orders).</summary>
+        static object Orders(Account account, string cid, Dictionary<string, object> paging)
         {
-            Campaign c = FindCampaign(account, ReqStr(args, "cid"));
-            Dictionary<string, object> opts = Opts(args);
-            string since = Str(opts, "since");
-            List<object> rows = account.Orders.Where(o => o.CampaignId == c.Id && (since == null || After(o.OrderDate, since)))
+            if (!string.IsNullOrEmpty(cid)) FindCampaign(account, cid);
+            List<object> rows = account.Orders.Where(o => (string.IsNullOrEmpty(cid) || o.CampaignId == cid) && After(o.OrderDate, Str(paging, "since")))
                 .OrderByDescending(o => o.OrderDate, StringComparer.Ordinal).Select(o => (object)OrderRow(o)).ToList();
-            return TotalData(rows.Count, Page(rows, Int(opts, "start", 0), Math.Min(Int(opts, "limit", 100), 500)));
+            return Paged(rows, paging, 100, 500);
         }
 
         static object ReportsEepurl(Store store, Account account, Dictionary<string, object> args)
@@ -241,7 +234,7 @@ namespace MailChimpStub
             return PerEmail(List(args, "emails", true), e =>
             {
                 Member m = FindMember(list, e);
-                return Row("email", EmailStruct(m), "activity", c.Events.Where(x => string.Equals(x.Email, m.Email, StringComparison.OrdinalIgnoreCase))
+                return Row("email", EmailStruct(m), "activity", c.EventsBy(m.Email)
                     .OrderBy(x => x.Time, StringComparer.Ordinal)
                     .Select(x => (object)Row("action", x.Action, "timestamp", x.Time, "url", x.Url ?? "", "ip", x.Ip ?? "")).ToList());
             });
@@ -252,39 +245,38 @@ namespace MailChimpStub
             Campaign c = FindCampaign(account, ReqStr(args, "cid"));
             HashSet<string> opened = UniqueEmails(c, "open");
             List<object> rows = c.Recipients.Where(e => !opened.Contains(e)).Select(e => Recipient(account, c, e)).ToList();
-            Dictionary<string, object> opts = Opts(args);
-            return TotalData(rows.Count, Page(rows, Int(opts, "start", 0), Math.Min(Int(opts, "limit", 25), 100)));
+            return Paged(rows, Dict(args, "opts"), 25, 100);
         }
 
         static object ReportsOpened(Store store, Account account, Dictionary<string, object> args)
         {
             Campaign c = FindCampaign(account, ReqStr(args, "cid"));
-            Dictionary<string, object> opts = Opts(args);
+            Dictionary<string, object> opts = Dict(args, "opts");
             var people = c.EventsOf("open").GroupBy(e => e.Email, StringComparer.OrdinalIgnoreCase).Select(g => new { email = g.Key, opens = g.Count() });
             people = Sort(people, p => Str(opts, "sort_field") == "opens" ? (object)p.opens : p.email, Str(opts, "sort_dir", "ASC"));
             List<object> rows = people.Select(p => (object)Row("member", Recipient(account, c, p.email), "opens", p.opens)).ToList();
-            return TotalData(rows.Count, Page(rows, Int(opts, "start", 0), Math.Min(Int(opts, "limit", 25), 100)));
+            return Paged(rows, opts, 25, 100);
         }
 
         static object ReportsSentTo(Store store, Account account, Dictionary<string, object> args)
         {
             Campaign c = FindCampaign(account, ReqStr(args, "cid"));
-            Dictionary<string, object> opts = Opts(args);
+            Dictionary<string, object> opts = Dict(args, "opts");
             Func<string, string> status = email =>
             {
-                CampaignEvent b = c.EventsOf("bounce").FirstOrDefault(e => string.Equals(e.Email, email, StringComparison.OrdinalIgnoreCase));
+                CampaignEvent b = c.EventsBy(email).FirstOrDefault(e => e.Action == "bounce");
                 return b == null ? "sent" : b.Type == "soft" ? "soft" : "hard";
             };
             string wanted = Str(opts, "status");
             List<object> rows = c.Recipients.Where(e => string.IsNullOrEmpty(wanted) || status(e) == wanted)
                 .Select(e => (object)Row("member", Recipient(account, c, e), "status", status(e), "absplit_group", "", "tz_group", "")).ToList();
-            return TotalData(rows.Count, Page(rows, Int(opts, "start", 0), Math.Min(Int(opts, "limit", 25), 100)));
+            return Paged(rows, opts, 25, 100);
         }
 
         static object ReportsShare(Store store, Account account, Dictionary<string, object> args)
         {
             Campaign c = FindCampaign(account, ReqStr(args, "cid"));
-            Dictionary<string, object> opts = Opts(args);
+            Dictionary<string, object> opts = Dict(args, "opts");
             string key = Store.HashId(account.ApiKey + "/" + c.Id + "/" + Str(opts, "theme_id", "") + "/" + Str(opts, "css_url", ""));
             string url = "http://" + account.Dc + ".campaign-archive.com/share?u=" + Store.HashId(account.ApiKey) + "&id=" + c.Id + "&k=" + key;
             return Row("title", c.Title, "url", url, "secure_url", url.Replace("http://", "https://"), "password", key.Substring(0, 8),

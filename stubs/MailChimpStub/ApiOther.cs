@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
+using static MailChimpStub.Json;
 
 namespace MailChimpStub
 {
@@ -13,7 +14,7 @@ namespace MailChimpStub
     {
         static partial void RegisterOther(Dictionary<string, Handler> methods)
         {
-            methods["ecomm/orders"] = EcommOrders;
+            methods["ecomm/orders"] = (s, a, args) => Orders(a, Str(args, "cid"), args);
             methods["folders/list"] = (s, a, args) => a.Folders.Where(f => f.Type == ReqStr(args, "type")).Select(f => (object)Row(
                 "folder_id", f.Id, "name", f.Name, "date_created", f.DateCreated, "type", f.Type, "cnt", FolderCount(a, f))).ToList();
             methods["gallery/list"] = GalleryList;
@@ -55,34 +56,22 @@ namespace MailChimpStub
             return account.Campaigns.Count(c => c.FolderId == f.Id && (f.Type == "autoresponder") == (c.Type == "auto"));
         }
 
-        static object EcommOrders(Store store, Account account, Dictionary<string, object> args)
-        {
-            string cid = Str(args, "cid"), since = Str(args, "since");
-            if (!string.IsNullOrEmpty(cid)) FindCampaign(account, cid);
-            List<object> rows = account.Orders.Where(o => (string.IsNullOrEmpty(cid) || o.CampaignId == cid) && (since == null || After(o.OrderDate, since)))
-                .OrderByDescending(o => o.OrderDate, StringComparer.Ordinal).Select(o => (object)OrderRow(o)).ToList();
-            return TotalData(rows.Count, Page(rows, Int(args, "start", 0), Math.Min(Int(args, "limit", 100), 500)));
-        }
-
         static object GalleryList(Store store, Account account, Dictionary<string, object> args)
         {
-            Dictionary<string, object> opts = Opts(args);
+            Dictionary<string, object> opts = Dict(args, "opts");
             string type = Str(opts, "type", "images").TrimEnd('s'), term = Str(opts, "search_term");
             IEnumerable<GalleryFile> files = account.Files.Where(f => f.Type == type && Matches(f.Name, term, false));
             string by = Str(opts, "sort_by", "time");
             files = Sort(files, f => by == "name" ? (object)f.Name : by == "size" ? (object)f.Size : f.Time, Str(opts, "sort_dir", "desc"));
             List<object> rows = files.Select(f => (object)Row("id", f.Id, "name", f.Name, "time", f.Time, "size", f.Size,
                 "full", f.Full, "thumb", f.Thumb, "type", f.Type, "folder_id", f.FolderId)).ToList();
-            return TotalData(rows.Count, Page(rows, Int(opts, "start", 0), Math.Min(Int(opts, "limit", 25), 100)));
+            return Paged(rows, opts, 25, 100);
         }
 
         static object HelperCampaignsForEmail(Store store, Account account, Dictionary<string, object> args)
         {
-            string email, euid, leid;
-            ReadEmailStruct(Json.Get(args, "email"), out email, out euid, out leid);
+            Member m = FindMember(account.Lists, Json.Get(args, "email"));
             string listId = Str(Dict(args, "options"), "list_id");
-            Member m = account.Lists.Select(l => l.FindMember(email, euid, leid)).FirstOrDefault(x => x != null);
-            if (m == null) throw new ApiError(232, "Email_NotExists", "There is no record of \"" + (email ?? euid ?? leid) + "\" in the database");
             return account.Campaigns.Where(c => (string.IsNullOrEmpty(listId) || c.ListId == listId) && c.Recipients.Contains(m.Email, StringComparer.OrdinalIgnoreCase))
                 .Select(c => (object)Row("id", c.Id, "title", c.Title, "subject", c.Subject, "send_time", c.SendTime, "type", c.Type)).ToList();
         }
@@ -207,7 +196,7 @@ namespace MailChimpStub
         static object VipActivity(Store store, Account account, Dictionary<string, object> args)
         {
             return account.Lists.SelectMany(l => l.Members.Where(m => m.Vip).SelectMany(m => account.CampaignsOf(l)
-                .SelectMany(c => c.Events.Where(e => string.Equals(e.Email, m.Email, StringComparison.OrdinalIgnoreCase))
+                .SelectMany(c => c.EventsBy(m.Email)
                     .Select(e => new { l, m, c, e }))))
                 .OrderByDescending(x => x.e.Time, StringComparer.Ordinal)
                 .Select(x => (object)Row("action", x.e.Action, "timestamp", x.e.Time, "url", x.e.Url ?? "", "unique_id", x.c.Id,

@@ -17,13 +17,12 @@ namespace MailChimpStub
             try
             {
                 string apikey = Field(form, "apikey", true);
-                Account account = Store.IsKeyFormat(apikey) ? store.FindAccount(apikey) : null;
                 List<object> lines;
                 switch (name)
                 {
-                    case "list": lines = ListExport(RequireAccount(account, apikey), form); break;
-                    case "campaignSubscriberActivity": lines = CampaignSubscriberActivity(RequireAccount(account, apikey), form); break;
-                    case "ecommOrders": lines = EcommOrders(RequireAccount(account, apikey), form); break;
+                    case "list": lines = ListExport(Api2.Authorize(store, apikey), form); break;
+                    case "campaignSubscriberActivity": lines = CampaignSubscriberActivity(Api2.Authorize(store, apikey), form); break;
+                    case "ecommOrders": lines = EcommOrders(Api2.Authorize(store, apikey), form); break;
                     default: throw new ApiError(-32601, "ServerError_MethodUnknown", "Unknown export method: " + name);
                 }
                 StringBuilder text = new StringBuilder();
@@ -34,12 +33,6 @@ namespace MailChimpStub
             {
                 return Json.Write(new Dictionary<string, object> { { "error", e.Message }, { "code", e.Code } }) + "\n";
             }
-        }
-
-        static Account RequireAccount(Account account, string apikey)
-        {
-            if (account == null) throw new ApiError(104, "Invalid_ApiKey", "Invalid MailChimp API Key: " + apikey);
-            return account;
         }
 
         static string Field(Dictionary<string, string> form, string name, bool required = false)
@@ -86,8 +79,7 @@ namespace MailChimpStub
                 if (status == "unsubscribed" || status == "cleaned")
                 {
                     string action = status == "unsubscribed" ? "unsub" : "bounce";
-                    var last = account.CampaignsOf(list).SelectMany(c => c.EventsOf(action).Select(e => new { c, e }))
-                        .Where(x => string.Equals(x.e.Email, m.Email, StringComparison.OrdinalIgnoreCase))
+                    var last = account.CampaignsOf(list).SelectMany(c => c.EventsBy(m.Email).Where(e => e.Action == action).Select(e => new { c, e }))
                         .OrderBy(x => x.e.Time, StringComparer.Ordinal).LastOrDefault();
                     row.AddRange(new object[] { m.Timestamp, last == null ? "" : last.c.Title, last == null ? "" : last.c.Id });
                     if (status == "unsubscribed")
@@ -107,8 +99,7 @@ namespace MailChimpStub
             List<object> lines = new List<object>();
             foreach (string email in c.Recipients)
             {
-                List<object> activity = c.Events
-                    .Where(e => string.Equals(e.Email, email, StringComparison.OrdinalIgnoreCase) && Api2.After(e.Time, since))
+                List<object> activity = c.EventsBy(email).Where(e => Api2.After(e.Time, since))
                     .OrderBy(e => e.Time, StringComparer.Ordinal)
                     .Select(e => (object)new Dictionary<string, object> { { "action", e.Action }, { "timestamp", e.Time }, { "url", e.Url }, { "ip", e.Ip } })
                     .ToList();
@@ -121,15 +112,11 @@ namespace MailChimpStub
         static List<object> EcommOrders(Account account, Dictionary<string, string> form)
         {
             string since = Field(form, "since");
-            return account.Orders.Where(o => Api2.After(o.OrderDate, since)).Select(o => (object)new Dictionary<string, object>
+            return account.Orders.Where(o => Api2.After(o.OrderDate, since)).Select(o =>
             {
-                { "store_id", o.StoreId }, { "store_name", o.StoreName }, { "order_id", o.OrderId }, { "email", o.Email },
-                { "order_total", o.OrderTotal }, { "tax_total", o.TaxTotal }, { "ship_total", o.ShipTotal }, { "order_date", o.OrderDate },
-                { "lines", o.Items.Select(i => (object)new Dictionary<string, object>
-                    {
-                        { "line_num", i.LineNum }, { "product_id", i.ProductId }, { "product_name", i.ProductName }, { "product_sku", i.ProductSku },
-                        { "product_category_id", i.CategoryId }, { "product_category_name", i.CategoryName }, { "qty", i.Qty }, { "cost", i.Cost }
-                    }).ToList() }
+                Dictionary<string, object> row = Api2.OrderRow(o);
+                row.Remove("campaign_id");   // the export has no campaign column
+                return (object)row;
             }).ToList();
         }
     }

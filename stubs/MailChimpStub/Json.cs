@@ -100,7 +100,6 @@ namespace MailChimpStub
         internal static List<string> Strings(Dictionary<string, object> d, string key)
         {
             List<string> list = new List<string>();
-            if (Get(d, key) == null) return list;
             foreach (object o in Arr(Get(d, key))) list.Add(Str(o));
             return list;
         }

@@ -113,11 +113,6 @@ namespace MailChimpStub
             return null;
         }
 
-        public static string FormatDate(DateTime d)
-        {
-            return d.ToString(DateFormat, CultureInfo.InvariantCulture);
-        }
-
         /// <summary>Stable 10-hex-digit id derived from a text (euid default).</summary>
         internal static string HashId(string text)
         {
@@ -357,11 +352,12 @@ namespace MailChimpStub
             m.Status = Json.Str(d, "status", "subscribed");
             m.Merges = Json.StrDict(d, "merges");
             m.Merges.Remove("EMAIL");
-            foreach (KeyValuePair<string, object> kv in Json.Obj(Json.Get(d, "interests")))
+            Dictionary<string, object> interests = Json.Obj(Json.Get(d, "interests"));
+            foreach (string key in interests.Keys)
             {
                 int id;
-                if (int.TryParse(kv.Key, NumberStyles.Integer, CultureInfo.InvariantCulture, out id))
-                    m.Interests[id] = Json.Strings(Json.Obj(Json.Get(d, "interests")), kv.Key);
+                if (int.TryParse(key, NumberStyles.Integer, CultureInfo.InvariantCulture, out id))
+                    m.Interests[id] = Json.Strings(interests, key);
             }
             m.IpSignup = Json.Str(d, "ip_signup", "");
             m.TimestampSignup = Json.Str(d, "timestamp_signup", "");
@@ -405,6 +401,11 @@ namespace MailChimpStub
         public string LastReset;
         /// <summary>Emails of the members in the segment.</summary>
         public List<string> Members = new List<string>();
+
+        public bool Has(string email)
+        {
+            return Members.Any(e => string.Equals(e, email, StringComparison.OrdinalIgnoreCase));
+        }
 
         internal static StaticSegment FromJson(Dictionary<string, object> d)
         {
@@ -484,6 +485,12 @@ namespace MailChimpStub
         public IEnumerable<CampaignEvent> EventsOf(string action)
         {
             return Events.Where(e => e.Action == action);
+        }
+
+        /// <summary>The events of one recipient (email compared ignoring case).</summary>
+        public IEnumerable<CampaignEvent> EventsBy(string email)
+        {
+            return Events.Where(e => string.Equals(e.Email, email, StringComparison.OrdinalIgnoreCase));
         }
 
         internal static Campaign FromJson(Dictionary<string, object> d, int webId)
@@ -650,4 +657,3 @@ namespace MailChimpStub
         public double Cost;
     }
 }
-// MODEL COMPLETE

@@ -71,9 +71,7 @@ namespace evlaTra.Tests
 
                 Select(form, "#second");
                 Assert.True(Get<Button>(form, "Button1").Enabled);
-                Click(form, "Button1");
-                Assert.Equal(DialogResult.OK, form.DialogResult);
-                List<string> function = form.GetFunction();
+                List<string> function = Finish(form, "btn_OK_Click", Get<Button>(form, "Button1"));
                 Assert.Equal(new[] { "' MailChimp account: second", "set account=second", "run RunFunctionAccounts" }, function);
 
                 Save(form, "third", KeyC);

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.Specialized;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using Xunit;
 using Connector = evlaTra.evlaTra;
@@ -48,31 +46,6 @@ namespace evlaTra.Tests
             }
         }
 
-        static object[] Column(object result, string name)
-        {
-            var table = new ColumnTable(result);
-            int i = table.ColumnNames.First(p => p.Value == name).Key;
-            return table.StringColumns.ContainsKey(i) ? table.StringColumns[i].Cast<object>().ToArray() : table.NumberColumns[i].Cast<object>().ToArray();
-        }
-
-        LoggedRequestBody[] Bodies()
-        {
-            lock (stub.Server.Requests)
-                return stub.Server.Requests.Select(r => new LoggedRequestBody(r.Path, r.Body)).ToArray();
-        }
-
-        class LoggedRequestBody
-        {
-            public readonly string Path;
-            public readonly Dictionary<string, object> Json;
-
-            public LoggedRequestBody(string path, string body)
-            {
-                Path = path;
-                Json = TestHost.Json(body);
-            }
-        }
-
         [Fact]
         public void CampaignsJob_ReportsFormWritesFunction_RunnerReturnsTheReport()
         {
@@ -96,11 +69,11 @@ namespace evlaTra.Tests
             object result = Run(c);
 
             Assert.NotNull(result);
-            Assert.Equal(new object[] { "ann@example.com", "bob@example.com", "dan@example.com" }, Column(result, "member.email").OrderBy(e => e).ToArray());
-            Assert.Equal(2.0, Column(result, "opens")[0]);
-            var request = Bodies().Single();
+            Assert.Equal(new[] { "ann@example.com", "bob@example.com", "dan@example.com" }, Texts(result, "member.email").OrderBy(e => e));
+            Assert.Equal(2.0, Numbers(result, "opens")[0]);
+            var request = stub.Requests().Single();
             Assert.Equal("/2.0/reports/opened.json", request.Path);
-            Assert.Equal(StubFixture.SeedKey, request.Json["apikey"]);
+            Assert.Equal(StubFixture.SeedKey, Json(request.Body)["apikey"]);
         }
 
         [Fact]
@@ -119,19 +92,19 @@ namespace evlaTra.Tests
             };
             Run(c);
 
-            var bodies = Bodies();
-            var filters = (Dictionary<string, object>)bodies[0].Json["filters"];
+            var bodies = stub.Requests().Select(r => Json(r.Body)).ToArray();
+            var filters = (Dictionary<string, object>)bodies[0]["filters"];
             Assert.Equal(new Dictionary<string, object> { { "folder_id", 1 }, { "status", "sent" }, { "exact", true } }, filters);
-            Assert.Equal(0, bodies[0].Json["start"]);
-            Assert.False(bodies[0].Json.ContainsKey("limit"));
-            Assert.Equal("ASC", bodies[0].Json["sort_dir"]);
-            Assert.False(bodies[0].Json.ContainsKey("sort_field"));
-            Assert.Equal(new object[] { StubFixture.SentCampaignId }, Column(list, "id"));
+            Assert.Equal(0, bodies[0]["start"]);
+            Assert.False(bodies[0].ContainsKey("limit"));
+            Assert.Equal("ASC", bodies[0]["sort_dir"]);
+            Assert.False(bodies[0].ContainsKey("sort_field"));
+            Assert.Equal(new[] { StubFixture.SentCampaignId }, Texts(list, "id"));
 
-            var options = (Dictionary<string, object>)bodies[1].Json["options"];
+            var options = (Dictionary<string, object>)bodies[1]["options"];
             Assert.Equal("preview", options["view"]);
             Assert.Equal(StubFixture.SubscribedEmail, ((Dictionary<string, object>)options["email"])["email"]);
-            Assert.Equal(StubFixture.SentCampaignId, bodies[1].Json["cid"]);
+            Assert.Equal(StubFixture.SentCampaignId, bodies[1]["cid"]);
         }
 
         [Fact]
@@ -197,7 +170,7 @@ namespace evlaTra.Tests
                 c._variables = new Dictionary<string, object> { { "method", "campaigns/" + method }, { "cid", StubFixture.DraftCampaignId } };
                 Assert.Null(Run(c));
             }
-            Assert.Empty(Bodies());
+            Assert.Empty(stub.Requests());
 
             using (var form = new ConnectorSettingsForm(c, null))
             {
@@ -207,20 +180,6 @@ namespace evlaTra.Tests
                     .Where(r => Get<RadioButton>(form, r).Enabled).Select(r => Get<RadioButton>(form, r).Text);
                 Assert.Equal(new[] { "content", "template-content" }, enabled);
             }
-        }
-
-        [Fact]
-        public void ErrorAnswer_ReachesTheRunnerAsText_ThatTheDecoderRejects()
-        {
-            string url = "https://us1.api.mailchimp.com/2.0/reports/summary.json";
-            foreach (string body in new[] { "{\"apikey\":\"" + StubFixture.SeedKey + "\"}",
-                "{\"apikey\":\"00000000000000000000000000000000-us1\",\"cid\":\"" + StubFixture.SentCampaignId + "\"}" })
-            {
-                string answer = MailChimpHttp.PostQuery(url, new NameValueCollection(), new StringBuilder(body));
-                Assert.StartsWith("Body Post:", answer);
-                Assert.Throws<FormatException>(() => JsonCodec.JsonDecode((object)answer, (object)"", new List<string> { "" }));
-            }
-            Assert.Equal(2, Bodies().Count(r => r.Path == "/2.0/reports/summary.json"));
         }
     }
 }

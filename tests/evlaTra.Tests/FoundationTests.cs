@@ -20,16 +20,6 @@ namespace evlaTra.Tests
         {
             this.stub = stub;
             stub.Reset();
-            Environment.SetEnvironmentVariable("MAILCHIMP_API_BASE", stub.BaseUrl);
-        }
-
-        // column name -> values of the given kind (1 text, 2 number) of a runner result object[5]
-        static Dictionary<string, T> Columns<T>(object[] result, int kind)
-        {
-            var kinds = (Dictionary<int, int>)result[0];
-            var names = (Dictionary<int, string>)result[1];
-            var values = (Dictionary<int, T>)result[kind + 1];
-            return kinds.Where(k => k.Value == kind).ToDictionary(k => names[k.Key], k => values[k.Key]);
         }
 
         [Fact]
@@ -37,15 +27,13 @@ namespace evlaTra.Tests
         {
             string answer = MailChimpHttp.PostQuery("https://us1.api.mailchimp.com/2.0/lists/list.json", new NameValueCollection(),
                 "{\"apikey\":\"" + StubFixture.SeedKey + "\"}");
-            Assert.Equal("/2.0/lists/list.json", stub.Server.Requests.Single().Path);
+            Assert.Equal("/2.0/lists/list.json", stub.Requests().Single().Path);
 
             object[] all = new ColumnTable(JsonCodec.JsonDecode(answer, (object)"", new List<string> { "data" }), true).ToResultArray();
-            var texts = Columns<string[]>(all, 1);
-            var numbers = Columns<double?[]>(all, 2);
-            Assert.Equal(new[] { StubFixture.BetaListId, StubFixture.CustomersListId, StubFixture.NewsletterListId }, texts["id"]);
-            Assert.All(texts["use_awesomebar"], v => Assert.Contains(v, new[] { "true", "false" }));
-            Assert.Equal(new double?[] { 2, 4, 3 }, numbers["stats.member_count"]);
-            Assert.Equal("[]", texts["modules"][0]);
+            Assert.Equal(new[] { StubFixture.BetaListId, StubFixture.CustomersListId, StubFixture.NewsletterListId }, Texts(all, "id"));
+            Assert.All(Texts(all, "use_awesomebar"), v => Assert.Contains(v, new[] { "true", "false" }));
+            Assert.Equal(new double?[] { 2, 4, 3 }, Numbers(all, "stats.member_count"));
+            Assert.Equal("[]", Texts(all, "modules")[0]);
 
             // json_fields keeps exactly the listed columns
             object[] picked = new ColumnTable(JsonCodec.JsonDecode(answer, (object)"id,name", new List<string> { "data" }), true).ToResultArray();
@@ -63,10 +51,11 @@ namespace evlaTra.Tests
             Assert.Equal("Invalid_ApiKey", error[1, 2]);
             Assert.Equal(104.0, error[1, 1]);
 
-            // a failed POST answers "Body Post:..." text, which is no JSON
+            // API 2.0 answers errors with HTTP 500: PostQuery gives "Body Post:..." text, which is no JSON (the runners show it)
             string failed = MailChimpHttp.PostQuery("https://us1.api.mailchimp.com/2.0/lists/list.json", new NameValueCollection(),
                 "{\"apikey\":\"00000000000000000000000000000000-us1\"}");
             Assert.StartsWith("Body Post:", failed);
+            Assert.Contains("500", failed);
             Assert.Throws<FormatException>(() => JsonCodec.JsonDecode(failed, (object)"", new List<string> { "" }));
 
             // export activity lines: one row per activity, padded to 5 cells; [] -> the email alone; blank -> nothing
@@ -76,23 +65,6 @@ namespace evlaTra.Tests
             Assert.Equal(new[] { "bob@example.com", null, null, null, null }, JsonCodec.ParseLine("{\"bob@example.com\":[]}").Single());
             Assert.Empty(JsonCodec.ParseLine(""));
             Assert.Throws<FormatException>(() => JsonCodec.ParseLine("[\"not\",\"an object\"]"));
-        }
-
-        [Fact]
-        public void ExportListPostsAnEncodedFormAndParsesTheRows()
-        {
-            var form = new NameValueCollection { { "apikey", StubFixture.SeedKey }, { "id", StubFixture.NewsletterListId },
-                { "status", "subscribed" }, { "since", "2000-01-01 00:00:00" } };
-            List<string> lines = MailChimpHttp.PostFormLines("https://us1.api.mailchimp.com/export/1.0/list/", new NameValueCollection(), form);
-
-            var request = stub.Server.Requests.Single();
-            Assert.Equal("/export/1.0/list/", request.Path);
-            Assert.Contains("&since=2000-01-01+00%3A00%3A00", request.Body);
-
-            var table = new ColumnTable();
-            table.ParseRows(lines);
-            var texts = Columns<string[]>(table.ToResultArray(), 1);
-            Assert.Equal(new[] { "ann@example.com", "bob@example.com", "cara@example.com" }, texts["Email Address"].OrderBy(e => e));
         }
 
         [Fact]

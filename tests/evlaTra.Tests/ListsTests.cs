@@ -1,9 +1,6 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.Collections.Specialized;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using MailChimpStub;
 using Xunit;
@@ -25,17 +22,12 @@ namespace evlaTra.Tests
 
         LoggedRequest LastRequest()
         {
-            lock (fx.Server.Requests) return fx.Server.Requests.Last();
+            return fx.Requests().Last();
         }
 
         static Dictionary<string, object> Body(LoggedRequest request)
         {
             return Json(request.Body);
-        }
-
-        static object[] Items(object array)
-        {
-            return ((IEnumerable)array).Cast<object>().ToArray();
         }
 
         [Fact]
@@ -50,10 +42,7 @@ namespace evlaTra.Tests
             Get<TextBox>(form, "Language").Text = "2";
             Get<CheckBox>(form, "ShowWarning").Checked = true;
             Get<CheckBox>(form, "ShowHelp").Checked = true;
-            Call(form, "OnSaveClick", Get<Button>(form, "mappingControl70"), EventArgs.Empty);
-
-            Assert.Equal(DialogResult.OK, form.DialogResult);
-            List<string> lines = form.GetFunction();
+            List<string> lines = Finish(form, "OnSaveClick", Get<Button>(form, "mappingControl70"));
             Assert.Equal(new[]
             {
                 "' MailChimp: lists/members", "set method=lists/members", "set id=" + StubFixture.NewsletterListId, "set status=subscribed",
@@ -66,33 +55,20 @@ namespace evlaTra.Tests
             Assert.Equal("/2.0/lists/members.json", LastRequest().Path);
         }
 
+        // the batch-* branches read names, kinds (1 = text) and text cells of the store named by selectOptions=sheet:<key>
+        // (their JSON builders: FoundationTests.BatchBuildersWriteValidJsonInAnyCulture)
         [Fact]
-        public void SheetColumnsLandWhereTheBatchBuilderReadsThem()
+        public void SheetColumnsLandWhereTheBatchBranchesReadThem()
         {
             Connector c = fx.NewConnector();
             c.AddSheetTextColumn("Sheet1", "email", new[] { "ann@example.com", "zoe@example.com" });
             c.AddSheetTextColumn("Sheet1", "merge_vars.FNAME", new[] { "Ann", "Zoe" });
             c.AddSheetNumericColumn("Sheet1", "score", new double?[] { 1, 2 });
 
-            // the batch-* branches read names, kinds (1 = text) and text cells of the store named by selectOptions=sheet:<key>
             ColumnTable sheet = c.Functions["Sheet1"];
             Assert.Equal(new[] { "email", "merge_vars.FNAME", "score" }, sheet.ColumnNames.OrderBy(kv => kv.Key).Select(kv => kv.Value));
             Assert.Equal(new[] { 1, 1, 2 }, sheet.ColumnKinds.OrderBy(kv => kv.Key).Select(kv => kv.Value));
-
-            // the builders of lists/batch-subscribe turn the cells into one batch item per row
-            c._variables = new Dictionary<string, object>
-            {
-                { "email", sheet.StringColumns[0].ToList() }, { "campaign_defaults[address_FNAME", sheet.StringColumns[1].ToList() }
-            };
-            List<StringBuilder> emails = (List<StringBuilder>)Call(c, "AddVariableItem", new List<StringBuilder>(), "email");
-            List<StringBuilder> merges = (List<StringBuilder>)Call(c, "Builder", new List<StringBuilder>(), "FNAME", "campaign_defaults[address_FNAME");
-            List<StringBuilder> rows = (List<StringBuilder>)Call(c, "ChildBuilder", new List<StringBuilder>(), "email", emails);
-            rows = (List<StringBuilder>)Call(c, "ChildBuilder", rows, "merge_vars", merges);
-            StringBuilder body = (StringBuilder)Call(c, "AppendItemList", new StringBuilder("\"id\":\"x\""), "batch", rows);
-
-            Dictionary<string, object> second = (Dictionary<string, object>)Items(Json("{" + body + "}")["batch"])[1];
-            Assert.Equal("zoe@example.com", ((Dictionary<string, object>)second["email"])["email"]);
-            Assert.Equal("Zoe", ((Dictionary<string, object>)second["merge_vars"])["FNAME"]);
+            Assert.Equal(new[] { "Ann", "Zoe" }, sheet.StringColumns[1]);
         }
 
         [Fact]
@@ -133,7 +109,7 @@ namespace evlaTra.Tests
             };
             Assert.Equal(new[] { "ann@example.com", "bob@example.com" }, Texts(c.RunFunctionLists(null), "email"));
             Assert.Equal("/2.0/lists/member-info.json", LastRequest().Path);
-            object[] emails = Items(Body(LastRequest())["emails"]);
+            object[] emails = (object[])Body(LastRequest())["emails"];
             Assert.Equal("bob@example.com", ((Dictionary<string, object>)emails[1])["email"]);
 
             // lists/merge-vars: the id is an array
@@ -142,7 +118,7 @@ namespace evlaTra.Tests
                 { "method", "lists/merge-vars" }, { "id", new List<string> { StubFixture.NewsletterListId, StubFixture.CustomersListId } }
             };
             Assert.Equal(new[] { "Newsletter", "Customers" }, Texts(c.RunFunctionLists(null), "name"));
-            Assert.Equal(new object[] { StubFixture.NewsletterListId, StubFixture.CustomersListId }, Items(Body(LastRequest())["id"]));
+            Assert.Equal(new object[] { StubFixture.NewsletterListId, StubFixture.CustomersListId }, (object[])Body(LastRequest())["id"]);
         }
 
         // opens the hub on a stored function; its parser opens sub-form T, which `finish` reads and completes
@@ -206,19 +182,7 @@ namespace evlaTra.Tests
                 };
                 Assert.Null(c.RunFunctionLists(null));
             }
-            lock (fx.Server.Requests) Assert.Empty(fx.Server.Requests);
-        }
-
-        [Fact]
-        public void UnknownListIdIsAnErrorAnswer()
-        {
-            // the stand-in answers HTTP 500 (List_DoesNotExist); PostQuery returns the failure text, which the decoder refuses
-            string answer = MailChimpHttp.PostQuery("https://us1.api.mailchimp.com/2.0/lists/members.json", new NameValueCollection(),
-                new StringBuilder("{\"apikey\":\"" + StubFixture.SeedKey + "\",\"id\":\"nosuchlist\"}"));
-            Assert.StartsWith("Body Post:", answer);
-            Assert.Contains("500", answer);
-            Assert.Throws<FormatException>(() => JsonCodec.JsonDecode(answer, "", new List<string> { "data" }));
-            Assert.Equal("/2.0/lists/members.json", LastRequest().Path);
+            Assert.Empty(fx.Requests());
         }
     }
 }

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.Specialized;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using MailChimpStub;
 using Xunit;
 using Connector = evlaTra.evlaTra;
 using static evlaTra.Tests.TestHost;
@@ -30,22 +30,26 @@ namespace evlaTra.Tests
             form.SetProMode(false);
             Get<TextBox>(form, "control70").Text = StubFixture.SaleCampaignId;
             Get<CheckBox>(form, "control74").Checked = true;
-            Call(form, "OnToolClick", Get<Button>(form, "control11"), EventArgs.Empty);
+            List<string> lines = Finish(form, "OnToolClick", Get<Button>(form, "control11"));
 
-            Assert.Equal(DialogResult.OK, form.DialogResult);
-            Assert.Equal(new[] { "' MailChimp: ecomm/orders", "set method=ecomm/orders", "set cid=" + StubFixture.SaleCampaignId, "run RunFunctionOther" },
-                form.GetFunction());
-            c._variables = Variables(form.GetFunction());
+            Assert.Equal(new[] { "' MailChimp: ecomm/orders", "set method=ecomm/orders", "set cid=" + StubFixture.SaleCampaignId, "run RunFunctionOther" }, lines);
+            c._variables = Variables(lines);
             Assert.Equal(new[] { "ORD-1002", "ORD-1001" }, Texts(c.RunFunctionOther(null), "order_id"));
         }
 
         [Fact]
-        public void ExportListGivesTheHeaderAndOneRowPerSubscribedMember()
+        public void ExportListPostsAnEncodedForm_AndGivesTheHeaderAndOneRowPerSubscribedMember()
         {
             Connector c = fx.NewConnector();
-            c._variables = new Dictionary<string, object> { { "method", "export/list" }, { "id", StubFixture.NewsletterListId } };
+            c._variables = new Dictionary<string, object>
+            {
+                { "method", "export/list" }, { "id", StubFixture.NewsletterListId }, { "since", "2000-01-01 00:00:00" }
+            };
             object result = c.RunFunctionOther(null);
 
+            LoggedRequest request = fx.Requests().Single();
+            Assert.Equal("/export/1.0/list/", request.Path);
+            Assert.Contains("&since=2000-01-01+00%3A00%3A00", request.Body);
             Assert.Equal(new[] { "Ann", "Bob", "Cara" }, Texts(result, "First Name"));
             Assert.Equal(new[] { "e1a0000001", "e1a0000002", "e1a0000003" }, Texts(result, "EUID"));
         }
@@ -136,19 +140,13 @@ namespace evlaTra.Tests
 
             c._variables = new Dictionary<string, object> { { "method", "ecomm/order-del" }, { "store_id", "store1" }, { "order_id", "ORD-1001" } };
             Assert.Null(c.RunFunctionOther(null));
-            lock (fx.Server.Requests) Assert.Empty(fx.Server.Requests);
+            Assert.Empty(fx.Requests());
         }
 
+        // the Export API answers HTTP 200 with one error line: the runner shows it as rows (API 2.0 errors: FoundationTests)
         [Fact]
-        public void ErrorAnswersReachTheCaller()
+        public void ExportErrorLineReachesTheCallerAsARow()
         {
-            // API 2.0 answers HTTP 500: the body is lost and the decoder refuses the text (the runner shows it in a MessageBox)
-            string answer = MailChimpHttp.PostQuery("https://us1.api.mailchimp.com/2.0/ecomm/orders.json", new NameValueCollection(),
-                new StringBuilder("{\"apikey\":\"00000000000000000000000000000000-us1\"}"));
-            Assert.StartsWith("Body Post:", answer);
-            Assert.Throws<FormatException>(() => JsonCodec.JsonDecode(answer, "", new List<string> { "data" }));
-
-            // the Export API answers HTTP 200 with one error line: the runner shows it as rows
             Connector c = fx.NewConnector();
             c._variables = new Dictionary<string, object> { { "method", "export/campaignSubscriberActivity" }, { "id", "nosuchcampaign" } };
             object result = c.RunFunctionOther(null);

@@ -64,6 +64,12 @@ namespace evlaTra.Tests
             return new global::evlaTra.evlaTra();
         }
 
+        /// <summary>A copy of the request log (the server adds to it from its own threads).</summary>
+        public LoggedRequest[] Requests()
+        {
+            lock (Server.Requests) return Server.Requests.ToArray();
+        }
+
         /// <summary>Restores the seeded state and clears the request log.</summary>
         public void Reset()
         {

@@ -56,12 +56,22 @@ namespace evlaTra.Tests
             return variables;
         }
 
-        // the text column `name` of a runner result (object[5] {kinds, names, texts, numbers, dates})
+        // the text / number column `name` of a runner result (object[5] {kinds, names, texts, numbers, dates})
         internal static string[] Texts(object result, string name)
+        {
+            return Column<string[]>(result, name, 2);
+        }
+
+        internal static double?[] Numbers(object result, string name)
+        {
+            return Column<double?[]>(result, name, 3);
+        }
+
+        static T Column<T>(object result, string name, int part)
         {
             object[] table = (object[])result;
             int column = ((Dictionary<int, string>)table[1]).Single(kv => kv.Value == name).Key;
-            return ((Dictionary<int, string[]>)table[2])[column];
+            return ((Dictionary<int, T>)table[part])[column];
         }
 
         internal static Dictionary<string, object> Json(string text)

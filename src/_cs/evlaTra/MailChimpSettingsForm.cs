@@ -61,12 +61,7 @@ namespace evlaTra
             {
                 return ((RadioButton)input.Controls[0]).Checked ? "true" : "false";
             }
-            string text = input.Text;
-            if (text.StartsWith("[") && text.EndsWith("]"))
-            {
-                return "{" + text.Substring(1, text.Length - 2) + "}";
-            }
-            return text;
+            return ParameterPage.ToStored(input.Text);
         }
 
         private void WriteInput(Control input, string value)
@@ -79,13 +74,9 @@ namespace evlaTra
             {
                 ((RadioButton)input.Controls[value == "true" ? 0 : 1]).Checked = true;
             }
-            else if (value.StartsWith("{") && value.EndsWith("}"))
-            {
-                input.Text = "[" + value.Substring(1, value.Length - 2) + "]";
-            }
             else
             {
-                input.Text = value;
+                input.Text = ParameterPage.ToShown(value);
             }
         }
 

@@ -229,7 +229,6 @@ namespace evlaTra
         readonly GroupBox radios;
         internal readonly TabControl Tabs;
         internal readonly List<ParameterPage> Pages = new List<ParameterPage>();
-        internal readonly Button[] Footer;
         internal ParameterPage Current;
         internal List<string> Function;
 
@@ -239,17 +238,13 @@ namespace evlaTra
             this.connector = connector;
             Function = function;
             Tabs = Frame(form, title, out radios);
-            Footer = AddFooter(form, OnFooterClick);
+            AddFooter(form, OnFooterClick);
         }
 
         internal static TabControl Frame(Form form, string title, out GroupBox radios)
         {
-            form.Text = "MailChimp - " + title;
+            SubFormLayout.Frame(form, title);
             form.ClientSize = new System.Drawing.Size(664, 510);
-            form.FormBorderStyle = FormBorderStyle.FixedDialog;
-            form.MaximizeBox = false;
-            form.MinimizeBox = false;
-            form.StartPosition = FormStartPosition.CenterScreen;
             radios = new GroupBox();
             radios.Text = "Function";
             radios.SetBounds(12, 12, 215, 448);
@@ -263,32 +258,25 @@ namespace evlaTra
         // The radio shows its page only while it is checked (CheckedChanged also fires on unchecking).
         internal static RadioButton AddRadio(GroupBox radios, string text, EventHandler show)
         {
-            RadioButton radio = new RadioButton();
-            radio.Text = text;
-            radio.SetBounds(10, 22 + 26 * radios.Controls.Count, 200, 23);
-            radio.CheckedChanged += (sender, e) => { if (radio.Checked) show(sender, e); };
-            radios.Controls.Add(radio);
+            RadioButton radio = null;
+            radio = SubFormLayout.FunctionRadio(radios, text, radios.Controls.Count, (sender, e) => { if (radio.Checked) show(sender, e); });
             return radio;
         }
 
         // Help / Cancel / < Back / Finish; Name and Tag carry the name the forms dispatch on.
-        internal static Button[] AddFooter(Form form, EventHandler click)
+        internal static void AddFooter(Form form, EventHandler click)
         {
             string[] names = { "help1", "cancel", "back", "finish1" };
             string[] captions = { "Help", "Cancel", "< Back", "Finish" };
-            Button[] buttons = new Button[4];
             for (int index = 0; index < 4; index++)
             {
-                buttons[index] = new Button();
-                buttons[index].Name = names[index];
-                buttons[index].Tag = names[index];
-                buttons[index].Text = captions[index];
-                buttons[index].SetBounds(index == 0 ? 12 : 352 + 100 * (index - 1), 470, 90, 27);
-                buttons[index].Click += click;
-                form.Controls.Add(buttons[index]);
+                Button button = SubFormLayout.FooterButton(form, captions[index], names[index], index == 0 ? 12 : 352 + 100 * (index - 1), click);
+                button.Name = names[index];
+                if (index == 2)
+                {
+                    button.DialogResult = DialogResult.Abort;
+                }
             }
-            buttons[2].DialogResult = DialogResult.Abort;
-            return buttons;
         }
 
         internal ParameterPage AddPage(string name, bool pro)
