@@ -381,7 +381,10 @@ namespace evlaTra
         if (n > 0)
           toSb.Append(',');
 
-        if (fromSb[n].Length > 0 && fromSb[n][0] == '{') toSb.Append(fromSb[n]); else toSb.Append('{').Append(fromSb[n]).Append('}');
+        if (fromSb[n].Length > 0 && fromSb[n][0] == '{')
+          toSb.Append(fromSb[n]);
+        else
+          toSb.Append('{').Append(fromSb[n]).Append('}');
       }
       toSb.Append("]");
 
@@ -396,26 +399,26 @@ namespace evlaTra
         {
           string _variablesValue = (string)_variables[key];
 
-          if (_variablesValue == "True" ||
-              _variablesValue == "true")
+          if (_variablesValue == "True" || _variablesValue == "true" ||
+              _variablesValue == "False" || _variablesValue == "false")
           {
             if (toSb.Length > 0)
               toSb.Append(',');
 
-            toSb.Append("\"").Append(key).Append("\":").Append("true");
+            toSb.Append("\"").Append(key).Append("\":").Append(_variablesValue.ToLowerInvariant());
           }
         }
         else if (_variables[key].GetType() == typeof(List<string>))
         {
           string _variablesValue = ((List<string>)_variables[key])[0];
 
-          if (_variablesValue == "True" ||
-              _variablesValue == "true")
+          if (_variablesValue == "True" || _variablesValue == "true" ||
+              _variablesValue == "False" || _variablesValue == "false")
           {
             if (toSb.Length > 0)
               toSb.Append(',');
 
-            toSb.Append("\"").Append(key).Append("\":").Append("true");
+            toSb.Append("\"").Append(key).Append("\":").Append(_variablesValue.ToLowerInvariant());
           }
         }
       }

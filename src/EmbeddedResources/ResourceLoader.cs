@@ -25,7 +25,7 @@ namespace EmbeddedResources
                     while ((line = reader.ReadLine()) != null)
                     {
                         int tab = line.IndexOf('\t');
-                        if (tab <= 0 || line.StartsWith("#")) continue;
+                        if (tab <= 0) continue;
                         table[int.Parse(line.Substring(0, tab))] = Unescape(line.Substring(tab + 1));
                     }
                 }

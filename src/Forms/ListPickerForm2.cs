@@ -15,9 +15,7 @@ namespace evlaTra
 
         internal void LoadLists()
         {
-            connector._variables["method"] = "lists/list";
-            connector._variables["json_fields"] = "id,name";
-            object lists = connector.RunFunctionLists(null);
+            object lists = connector.RunPickerQuery("lists/list", "id,name", connector.RunFunctionLists);
 
             lbItems.Items.Clear();
             if (lists == null || lists.GetType() != typeof(Object[]))

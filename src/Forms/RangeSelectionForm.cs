@@ -23,12 +23,7 @@ namespace evlaTra
             {
                 return null;
             }
-            string key = lbItems.SelectedItem.ToString();
-            if (key.StartsWith("[") && key.EndsWith("]"))
-            {
-                return key;
-            }
-            return "[" + key + "]";
+            return "[" + lbItems.SelectedItem.ToString() + "]";
         }
 
         internal object RangePrefix

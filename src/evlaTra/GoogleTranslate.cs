@@ -26,6 +26,7 @@ namespace evlaTra
 
         private void Form_Shown(object sender, EventArgs e)
         {
+            this.Shown -= Form_Shown; // the stored function opens once: Mono raises Shown again when Back shows the hub
             if (_functions != null)
             {
                 LoadFunction();

@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Text.RegularExpressions;
@@ -43,8 +42,6 @@ namespace evlaTra
             List<object> records = new List<object>();
             if (node is object[])
                 records.AddRange((object[])node);
-            else if (node is ArrayList)
-                records.AddRange(((ArrayList)node).ToArray());
             else
                 records.Add(node);
 
@@ -142,7 +139,7 @@ namespace evlaTra
                 return value;
             if (value is bool)
                 return (bool)value ? "true" : "false";
-            if (value is object[] || value is ArrayList)
+            if (value is object[])
             {
                 JavaScriptSerializer serializer = new JavaScriptSerializer();
                 serializer.MaxJsonLength = int.MaxValue;

@@ -63,6 +63,7 @@ namespace evlaTra
 
         private void OnFormShown(object sender, EventArgs e)
         {
+            this.Shown -= OnFormShown; // the stored function opens once: Mono raises Shown again when Back shows the hub
             if (_function != null)
             {
                 ProcessFunction();

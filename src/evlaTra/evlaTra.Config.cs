@@ -10,15 +10,6 @@ namespace evlaTra
             if (_variables == null)
                 _variables = new Dictionary<string, object>();
 
-            ApiKey = GetSettingValue("#") ?? "";
-            DataCenter = ApiKey.Contains("-") ? ApiKey.Substring(ApiKey.IndexOf("-") + 1) : "";
-            AccountId = "";
-            foreach (string entry in ReadEntries())
-            {
-                if (entry.StartsWith("#"))
-                    AccountId = entry.Substring(1);
-            }
-            CampaignId = "";
             ListId = "";
         }
     }

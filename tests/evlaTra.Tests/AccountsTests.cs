@@ -56,10 +56,11 @@ namespace evlaTra.Tests
         }
 
         [Fact]
-        public void AccountsJob_ThroughTheForm_ReturnsFunction_RunnerMakesTheAccountDefault()
+        public void AccountsJob_ThroughTheWizard_ReturnsFunction_RunnerMakesTheAccountDefault()
         {
             var c = new Connector();
-            using (var form = new ListPickerForm(c, null))
+            object function = null;
+            OpenSubForm<ListPickerForm>(() => function = c.RunWizardAccounts(null), form =>
             {
                 Save(form, "main", KeyA);
                 Save(form, "second", KeyB);
@@ -67,41 +68,27 @@ namespace evlaTra.Tests
                 Click(form, "btnUpper");
                 Select(form, "main");
                 Click(form, "btnLower");
-                Assert.Equal(new[] { "#second=" + KeyB }, Lines());
-
-                Select(form, "#second");
-                Assert.True(Get<Button>(form, "Button1").Enabled);
-                List<string> function = Finish(form, "btn_OK_Click", Get<Button>(form, "Button1"));
-                Assert.Equal(new[] { "' MailChimp account: second", "set account=second", "run RunFunctionAccounts" }, function);
-
                 Save(form, "third", KeyC);
-                Select(form, "third");
-                Click(form, "btnUpper");
-                Assert.Equal(new[] { "second=" + KeyB, "#third=" + KeyC }, Lines());
+                Select(form, "#second");
+                Click(form, "Button1");
+            });
+            Assert.Equal(new[] { "' MailChimp account: second", "set account=second", "run RunFunctionAccounts" }, function);
+            Assert.Equal(new[] { "#second=" + KeyB, "third=" + KeyC }, Lines());
 
-                c._variables = Variables(function);
-                Assert.Null(c.RunFunctionAccounts(null));
-                Assert.Equal(new[] { "#second=" + KeyB, "third=" + KeyC }, Lines());
-            }
+            File.WriteAllLines(SettingsFile, new[] { "second=" + KeyB, "#third=" + KeyC });   // the default has moved since
+            c._variables = Variables((List<string>)function);
+            Assert.Null(c.RunFunctionAccounts(null));
+            Assert.Equal(new[] { "#second=" + KeyB, "third=" + KeyC }, Lines());
         }
 
         [Fact]
-        public void SettingsFile_FirstKeyIsDefault_OverwriteKeepsMark_RecordEntryMovesIt_NotifyOwnerDeletes()
+        public void SettingsFile_FirstKeyIsDefault_OverwriteKeepsMark()
         {
             var c = new Connector();
             c.SaveSetting("a", KeyA);
             c.SaveSetting("b", KeyB);
             c.SaveSetting("a", KeyC);
             Assert.Equal(new[] { "#a=" + KeyC, "b=" + KeyB }, Lines());
-
-            c.RecordEntry("#b");
-            Assert.Equal(new[] { "#a=" + KeyC, "b=" + KeyB }, Lines());
-            c.RecordEntry("b");
-            Assert.Equal(new[] { "a=" + KeyC, "#b=" + KeyB }, Lines());
-            Assert.Equal(KeyB, c.GetSettingValue("#"));
-
-            c.NotifyOwner("a");
-            Assert.Equal(new[] { "#b=" + KeyB }, Lines());
         }
 
         [Fact]

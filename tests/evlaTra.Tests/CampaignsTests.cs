@@ -50,8 +50,7 @@ namespace evlaTra.Tests
         public void CampaignsJob_ReportsFormWritesFunction_RunnerReturnsTheReport()
         {
             var c = stub.NewConnector();
-            List<string> lines;
-            using (var form = new MailChimpConfigForm(c, null))
+            List<string> lines = Wizard<FunctionForm, MailChimpConfigForm>(c.RunWizardCampaigns, "cTags", StubFixture.MainAccount, "btnSubscriberAction_Click", form =>
             {
                 Get<RadioButton>(form, "addressLine").Checked = true;
                 Get<TextBox>(form, "batchField").Text = StubFixture.SentCampaignId;
@@ -59,12 +58,11 @@ namespace evlaTra.Tests
                 Get<ComboBox>(form, "comboThree").Text = "opens";
                 Get<CheckBox>(form, "audienceCheck").Checked = true;
                 Get<ComboBox>(form, "audienceCombo").Text = "DESC";
-                lines = FinishConfig(form);
-            }
-            Assert.Equal(new[] { "' MailChimp: reports/opened", "set method=reports/opened", "set cid=" + StubFixture.SentCampaignId,
-                "set sort_field=opens", "set sort_dir=DESC", "run RunFunctionCampaigns" }, lines);
+                FinishConfig(form);
+            });
+            Assert.Equal(new[] { "' MailChimp: reports/opened", "set account=" + StubFixture.MainAccount, "set method=reports/opened",
+                "set cid=" + StubFixture.SentCampaignId, "set sort_field=opens", "set sort_dir=DESC", "run RunFunctionCampaigns" }, lines);
 
-            lines.Insert(1, "set account=" + StubFixture.MainAccount);   // as the hub does
             c._variables = Variables(lines);
             object result = Run(c);
 
@@ -94,7 +92,7 @@ namespace evlaTra.Tests
 
             var bodies = stub.Requests().Select(r => Json(r.Body)).ToArray();
             var filters = (Dictionary<string, object>)bodies[0]["filters"];
-            Assert.Equal(new Dictionary<string, object> { { "folder_id", 1 }, { "status", "sent" }, { "exact", true } }, filters);
+            Assert.Equal(new Dictionary<string, object> { { "folder_id", 1 }, { "status", "sent" }, { "uses_segment", false }, { "exact", true } }, filters);
             Assert.Equal(0, bodies[0]["start"]);
             Assert.False(bodies[0].ContainsKey("limit"));
             Assert.Equal("ASC", bodies[0]["sort_dir"]);
@@ -147,18 +145,26 @@ namespace evlaTra.Tests
             Assert.Equal(new[] { "' MailChimp: campaigns/content", "set method=campaigns/content", "set cid=" + StubFixture.SentCampaignId,
                 "set view=raw", "set leid=4001", "run RunFunctionCampaigns" }, content);
 
-            c._variables = Variables(list);
-            using (var form = new MailChimpSettingsForm(c, list))
+            // re-edited as the host does: the hub's method switch opens the sub-form, which refills its fields
+            string shown = null;
+            foreach (List<string> stored in new[] { list, report, content })
+                stored.Insert(1, "set account=" + StubFixture.MainAccount);
+            Assert.Equal(list, Reedit<MailChimpSettingsForm>(c, list, form =>
             {
-                Assert.Equal("[ListIds]", Get<TextBox>(form, "txtListId").Text);
-                Assert.Equal(list, FinishSettings(form));
-            }
-            c._variables = Variables(report);
-            using (var form = new MailChimpConfigForm(c, report))
-                Assert.Equal(report, FinishConfig(form));
-            c._variables = Variables(content);
-            using (var form = new ConnectorSettingsForm(c, content))
-                Assert.Equal(content, FinishConnector(form));
+                shown = Get<TextBox>(form, "txtListId").Text;
+                return FinishSettings(form);
+            }));
+            Assert.Equal("[ListIds]", shown);
+            Assert.Equal(report, Reedit<MailChimpConfigForm>(c, report, FinishConfig));
+            Assert.Equal(content, Reedit<ConnectorSettingsForm>(c, content, FinishConnector));
+        }
+
+        static List<string> Reedit<T>(Connector c, List<string> stored, Func<T, List<string>> finish) where T : Form
+        {
+            c._variables = new Dictionary<string, object>();
+            object function = null;
+            OpenSubForm<T>(() => function = c.RunWizardCampaigns(new List<string>(stored)), form => finish(form));
+            return (List<string>)function;
         }
 
         [Fact]

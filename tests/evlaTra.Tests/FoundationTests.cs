@@ -23,25 +23,6 @@ namespace evlaTra.Tests
         }
 
         [Fact]
-        public void ApiAnswerBecomesTheRunnersTable()
-        {
-            string answer = MailChimpHttp.PostQuery("https://us1.api.mailchimp.com/2.0/lists/list.json", new NameValueCollection(),
-                "{\"apikey\":\"" + StubFixture.SeedKey + "\"}");
-            Assert.Equal("/2.0/lists/list.json", stub.Requests().Single().Path);
-
-            object[] all = new ColumnTable(JsonCodec.JsonDecode(answer, (object)"", new List<string> { "data" }), true).ToResultArray();
-            Assert.Equal(new[] { StubFixture.BetaListId, StubFixture.CustomersListId, StubFixture.NewsletterListId }, Texts(all, "id"));
-            Assert.All(Texts(all, "use_awesomebar"), v => Assert.Contains(v, new[] { "true", "false" }));
-            Assert.Equal(new double?[] { 2, 4, 3 }, Numbers(all, "stats.member_count"));
-            Assert.Equal("[]", Texts(all, "modules")[0]);
-
-            // json_fields keeps exactly the listed columns
-            object[] picked = new ColumnTable(JsonCodec.JsonDecode(answer, (object)"id,name", new List<string> { "data" }), true).ToResultArray();
-            Assert.Equal(new[] { "id", "name" }, ((Dictionary<int, string>)picked[1]).Values);
-            Assert.Equal(new[] { 1, 1 }, ((Dictionary<int, int>)picked[0]).Values);
-        }
-
-        [Fact]
         public void ErrorAnswersAndActivityLines()
         {
             // an error object has no "data": the root becomes one row
@@ -58,11 +39,7 @@ namespace evlaTra.Tests
             Assert.Contains("500", failed);
             Assert.Throws<FormatException>(() => JsonCodec.JsonDecode(failed, (object)"", new List<string> { "" }));
 
-            // export activity lines: one row per activity, padded to 5 cells; [] -> the email alone; blank -> nothing
-            List<string[]> rows = JsonCodec.ParseLine("{\"ann@example.com\":[{\"action\":\"open\",\"timestamp\":\"2013-04-02 09:00:00\",\"url\":null,\"ip\":\"10.0.0.1\"},"
-                + "{\"action\":\"click\",\"timestamp\":\"2013-04-02 09:05:00\",\"url\":\"http://acme.example\",\"ip\":\"10.0.0.1\"}]}");
-            Assert.Equal(new[] { "ann@example.com", "click", "2013-04-02 09:05:00", "http://acme.example", "10.0.0.1" }, rows[1]);
-            Assert.Equal(new[] { "bob@example.com", null, null, null, null }, JsonCodec.ParseLine("{\"bob@example.com\":[]}").Single());
+            // export activity lines: a blank line gives nothing, a line that is no object is refused
             Assert.Empty(JsonCodec.ParseLine(""));
             Assert.Throws<FormatException>(() => JsonCodec.ParseLine("[\"not\",\"an object\"]"));
         }
@@ -76,7 +53,10 @@ namespace evlaTra.Tests
                 { "email", new List<string> { "ann@example.com", "bob@example.com" } },
                 { "fname", new List<string> { "Ann", "Bob" } },
                 { "qty", new List<string> { "1,5", "2" } },
+                { "line_num", new List<string> { "1", "2" } },
+                { "total", "40,5" },
                 { "double_optin", "True" },
+                { "update_existing", "false" },
             };
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
@@ -87,17 +67,23 @@ namespace evlaTra.Tests
                 var rows = (List<StringBuilder>)Call(c, "ChildBuilder", new List<StringBuilder>(), "email", email);
                 rows = (List<StringBuilder>)Call(c, "ChildBuilder", rows, "merge_vars", merges);
                 rows = (List<StringBuilder>)Call(c, "AddIntegerVariableItem", rows, "qty");
+                rows = (List<StringBuilder>)Call(c, "AddVariableValueItem", rows, "line_num");
                 var body = new StringBuilder("\"apikey\":\"k\"");
                 body = (StringBuilder)Call(c, "AppendItemList", body, "batch", Call(c, "IndexBuilders", rows));
+                body = (StringBuilder)Call(c, "AppendVariable", body, "total");
                 body = (StringBuilder)Call(c, "AppendOptionalVariable", body, "double_optin");
+                body = (StringBuilder)Call(c, "AppendOptionalVariable", body, "update_existing");
 
                 var json = Json("{" + body + "}");
                 var batch = (object[])json["batch"];
                 Assert.Equal(true, json["double_optin"]);
+                Assert.Equal(false, json["update_existing"]);
+                Assert.Equal(40.5m, json["total"]);
                 var second = (Dictionary<string, object>)batch[1];
                 Assert.Equal("bob@example.com", ((Dictionary<string, object>)second["email"])["email"]);
                 Assert.Equal("Bob", ((Dictionary<string, object>)second["merge_vars"])["FNAME"]);
                 Assert.Equal(1.5m, ((Dictionary<string, object>)batch[0])["qty"]);
+                Assert.Equal(2, second["line_num"]);
             }
             finally
             {

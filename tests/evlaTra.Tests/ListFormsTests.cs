@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Web.Script.Serialization;
 using System.Windows.Forms;
 using Xunit;
 using Connector = evlaTra.evlaTra;
@@ -93,7 +94,8 @@ namespace evlaTra.Tests
             Assert.Equal(new[] { "' MailChimp: lists/interest-groupings", "set method=lists/interest-groupings", "set id=" + StubFixture.NewsletterListId,
                 "set counts=true", "run RunFunctionLists" }, lines);
             Assert.Equal(new[] { "Frequency" }, Texts(groupings, "name"));
-            Assert.DoesNotContain("\"subscribers\":null", Texts(groupings, "groups")[0]);
+            object[] groups = (object[])new JavaScriptSerializer().DeserializeObject(Texts(groupings, "groups")[0]);
+            Assert.Equal(new object[] { 2, 1 }, groups.Select(g => ((Dictionary<string, object>)g)["subscribers"]));   // Weekly, Monthly
 
             Assert.Equal(new[] { "Newsletter" }, Texts(Run(2, "merge-vars", f => { }, out lines), "name"));
             Assert.Equal(new[] { "Early readers" }, Texts(Run(3, "static-segments", f => { }, out lines), "name"));

@@ -34,19 +34,21 @@ namespace evlaTra.Tests
         public void ListReportsFunctionRunsAgainstTheStandIn()
         {
             Connector c = fx.NewConnector();
-            SetupForm form = new SetupForm(c, null);
-            Get<RadioButton>(form, "CanEdit").Checked = true;
-            Get<TextBox>(form, "Locale").Text = StubFixture.NewsletterListId;
-            Get<CheckBox>(form, "IsVerified").Checked = true;
-            Get<CheckBox>(form, "IsEnabledAll").Checked = true;
-            Get<TextBox>(form, "Language").Text = "2";
-            Get<CheckBox>(form, "ShowWarning").Checked = true;
-            Get<CheckBox>(form, "ShowHelp").Checked = true;
-            List<string> lines = Finish(form, "OnSaveClick", Get<Button>(form, "mappingControl70"));
+            List<string> lines = Wizard<MailChimpForm2, SetupForm>(c.RunWizardLists, "cbFunction", StubFixture.MainAccount, "OnClickSetup", form =>
+            {
+                Get<RadioButton>(form, "CanEdit").Checked = true;
+                Get<TextBox>(form, "Locale").Text = StubFixture.NewsletterListId;
+                Get<CheckBox>(form, "IsVerified").Checked = true;
+                Get<CheckBox>(form, "IsEnabledAll").Checked = true;
+                Get<TextBox>(form, "Language").Text = "2";
+                Get<CheckBox>(form, "ShowWarning").Checked = true;
+                Get<CheckBox>(form, "ShowHelp").Checked = true;
+                Finish(form, "OnSaveClick", Get<Button>(form, "mappingControl70"));
+            });
             Assert.Equal(new[]
             {
-                "' MailChimp: lists/members", "set method=lists/members", "set id=" + StubFixture.NewsletterListId, "set status=subscribed",
-                "set limit=2", "set sort_field=email", "set sort_dir=DESC", "run RunFunctionLists"
+                "' MailChimp: lists/members", "set account=" + StubFixture.MainAccount, "set method=lists/members", "set id=" + StubFixture.NewsletterListId,
+                "set status=subscribed", "set limit=2", "set sort_field=email", "set sort_dir=DESC", "run RunFunctionLists"
             }, lines);
 
             c._variables = Variables(lines);
@@ -76,12 +78,19 @@ namespace evlaTra.Tests
         {
             Connector c = fx.NewConnector();
 
-            // lists/list: filters section, exact as a boolean, paging as integers, rows under "data"
+            // lists/list: filters section, exact as a boolean, paging as integers, rows under "data" flattened (booleans as text,
+            // nested members as dotted names), json_fields keeps exactly the listed columns
             c._variables = new Dictionary<string, object>
             {
-                { "method", "lists/list" }, { "list_name", "Customers" }, { "exact", "true" }, { "start", "0" }, { "limit", "5" }
+                { "method", "lists/list" }, { "list_name", "Customers" }, { "exact", "true" }, { "start", "0" }, { "limit", "5" },
+                { "json_fields", "name,use_awesomebar,stats.member_count" }
             };
-            Assert.Equal(new[] { "Customers" }, Texts(c.RunFunctionLists(null), "name"));
+            object[] lists = (object[])c.RunFunctionLists(null);
+            Assert.Equal(new[] { "name", "use_awesomebar", "stats.member_count" }, ((Dictionary<int, string>)lists[1]).Values);
+            Assert.Equal(new[] { 1, 1, 2 }, ((Dictionary<int, int>)lists[0]).Values);
+            Assert.Equal(new[] { "Customers" }, Texts(lists, "name"));
+            Assert.Contains(Texts(lists, "use_awesomebar")[0], new[] { "true", "false" });
+            Assert.Equal(new double?[] { 4 }, Numbers(lists, "stats.member_count"));
             Dictionary<string, object> body = Body(LastRequest());
             Assert.Equal(StubFixture.SeedKey, body["apikey"]);
             Dictionary<string, object> filters = (Dictionary<string, object>)body["filters"];
@@ -121,12 +130,12 @@ namespace evlaTra.Tests
             Assert.Equal(new object[] { StubFixture.NewsletterListId, StubFixture.CustomersListId }, (object[])Body(LastRequest())["id"]);
         }
 
-        // opens the hub on a stored function; its parser opens sub-form T, which `finish` reads and completes
+        // the host re-edits a stored function: the hub's parser opens sub-form T, which `finish` reads and completes
         static List<string> Reopen<T>(Connector c, List<string> stored, Action<T> finish) where T : Form
         {
-            MailChimpForm2 hub = new MailChimpForm2(c, new List<string>(stored));
-            OpenSubForm(hub, "ProcessFunction", finish);
-            return hub.GetFunction();
+            object function = null;
+            OpenSubForm(() => function = c.RunWizardLists(new List<string>(stored)), finish);
+            return (List<string>)function;
         }
 
         [Fact]

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using MailChimpStub;
 using Xunit;
@@ -26,13 +25,15 @@ namespace evlaTra.Tests
         public void EcommOrdersFunctionFromTheFormRunsAgainstTheStandIn()
         {
             Connector c = fx.NewConnector();
-            ConnectorForm form = new ConnectorForm(c, null);
-            form.SetProMode(false);
-            Get<TextBox>(form, "control70").Text = StubFixture.SaleCampaignId;
-            Get<CheckBox>(form, "control74").Checked = true;
-            List<string> lines = Finish(form, "OnToolClick", Get<Button>(form, "control11"));
+            List<string> lines = Wizard<MailChimpSettingsForm3, ConnectorForm>(c.RunWizardOther, "functionComboBox", StubFixture.MainAccount, "connectorButton_Click", form =>
+            {
+                Get<TextBox>(form, "control70").Text = StubFixture.SaleCampaignId;
+                Get<CheckBox>(form, "control74").Checked = true;
+                Finish(form, "OnToolClick", Get<Button>(form, "control11"));
+            });
 
-            Assert.Equal(new[] { "' MailChimp: ecomm/orders", "set method=ecomm/orders", "set cid=" + StubFixture.SaleCampaignId, "run RunFunctionOther" }, lines);
+            Assert.Equal(new[] { "' MailChimp: ecomm/orders", "set account=" + StubFixture.MainAccount, "set method=ecomm/orders",
+                "set cid=" + StubFixture.SaleCampaignId, "run RunFunctionOther" }, lines);
             c._variables = Variables(lines);
             Assert.Equal(new[] { "ORD-1002", "ORD-1001" }, Texts(c.RunFunctionOther(null), "order_id"));
         }
@@ -71,44 +72,6 @@ namespace evlaTra.Tests
         }
 
         [Fact]
-        public void OrderBodyCarriesEveryItemAsAnObject()
-        {
-            Connector c = fx.NewConnector();
-            c._variables = Variables(new[]
-            {
-                "set id=ORD-9", "set email=ann@example.com", "set total=40.5", "set store_id=store1",
-                "set line_num=1", "set line_num=2", "set product_id=7001", "set product_id=7002", "set sku=GC-01", "set sku=SC-02",
-                "set product_name=Garden Chair", "set product_name=Seat Cushion", "set qty=1", "set qty=2", "set cost=35", "set cost=2.75"
-            });
-            // the order-add branch of RunFunctionOther, below its pro gate
-            StringBuilder fields = new StringBuilder();
-            foreach (string key in new[] { "id", "email", "store_id" })
-                fields = (StringBuilder)Call(c, "AppendVariableValue", fields, key);
-            fields = (StringBuilder)Call(c, "AppendVariable", fields, "total");
-            List<StringBuilder> items = new List<StringBuilder>();
-            items = (List<StringBuilder>)Call(c, "AddVariableValueItem", items, "line_num");
-            items = (List<StringBuilder>)Call(c, "AddVariableValueItem", items, "product_id");
-            items = (List<StringBuilder>)Call(c, "AddVariableItem", items, "sku");
-            items = (List<StringBuilder>)Call(c, "AddVariableItem", items, "product_name");
-            items = (List<StringBuilder>)Call(c, "AddIntegerVariableItem", items, "qty");
-            items = (List<StringBuilder>)Call(c, "AddIntegerVariableItem", items, "cost");
-            items = (List<StringBuilder>)Call(c, "IndexBuilders", items);
-            fields = (StringBuilder)Call(c, "AppendItemList", fields, "items", items);
-            StringBuilder query = new StringBuilder("{\"apikey\":\"k\"");
-            query = (StringBuilder)Call(c, "AppendSection", query, "order", fields);
-            query.Append("}");
-
-            Dictionary<string, object> order = (Dictionary<string, object>)Json(query.ToString())["order"];
-            object[] lines = (object[])order["items"];
-            Dictionary<string, object> second = (Dictionary<string, object>)lines[1];
-            Assert.Equal(40.5m, order["total"]);
-            Assert.Equal(2, lines.Length);
-            Assert.Equal(7002, second["product_id"]);
-            Assert.Equal("Seat Cushion", second["product_name"]);
-            Assert.Equal(2.75m, second["cost"]);
-        }
-
-        [Fact]
         public void HubReopensTheGalleryFunctionWithEveryField()
         {
             Connector c = fx.NewConnector();
@@ -117,16 +80,16 @@ namespace evlaTra.Tests
                 "' MailChimp: gallery/list", "set account=#", "set method=gallery/list", "set type=files", "set start=1", "set limit=10",
                 "set sort_by=size", "set sort_dir=asc", "set search_term={Term}", "run RunFunctionOther"
             };
-            MailChimpSettingsForm3 hub = new MailChimpSettingsForm3(c, new List<string>(stored));
+            object function = null;
             string shownTerm = null;
-            OpenSubForm<ConnectorSetupForm>(hub, "LoadFunction", sub =>
+            OpenSubForm<ConnectorSetupForm>(() => function = c.RunWizardOther(new List<string>(stored)), sub =>
             {
                 shownTerm = Get<TextBox>(sub, "control585").Text;
                 Call(sub, "OnSubmitClicked", Get<Button>(sub, "control805"), EventArgs.Empty);
             });
 
             Assert.Equal("[Term]", shownTerm);
-            Assert.Equal(stored, hub.GetFunction());
+            Assert.Equal(stored, function);
         }
 
         [Fact]

@@ -86,9 +86,23 @@ namespace evlaTra.Tests
                 open.Close();
         }
 
-        // `hub`'s method `opener` parses its stored function and opens sub-form T modally; `finish` reads and completes T
-        // (assert afterwards: the tick runs inside the sub-form's modal loop). If T never opens, all forms close after 5 s.
-        internal static void OpenSubForm<T>(Form hub, string opener, Action<T> finish) where T : Form
+        // The host's way in: `wizard` (RunWizard*, a new function) shows hub H; its account combo `combo` gets `account`, its
+        // button handler `opener` opens sub-form T and `finish` completes T. Gives the function that the wizard returns.
+        internal static List<string> Wizard<H, T>(Func<List<string>, object> wizard, string combo, string account, string opener, Action<T> finish)
+            where H : Form where T : Form
+        {
+            object function = null;
+            OpenSubForm<H>(() => function = wizard(null), hub =>
+            {
+                Get<ComboBox>(hub, combo).SelectedItem = account;
+                OpenSubForm(() => Call(hub, opener, null, EventArgs.Empty), finish);
+            });
+            return (List<string>)function;
+        }
+
+        // `open` shows form T modally (a RunWizard* call, or a hub's method that opens its sub-form); `act` reads and completes T
+        // (assert afterwards: the tick runs inside T's modal loop). If T never opens, all forms close after 5 s.
+        internal static void OpenSubForm<T>(Action open, Action<T> act) where T : Form
         {
             bool seen = false;
             int ticks = 0;
@@ -105,10 +119,10 @@ namespace evlaTra.Tests
                     }
                     timer.Stop();
                     seen = true;
-                    finish(sub);
+                    act(sub);
                 };
                 timer.Start();
-                Call(hub, opener);
+                open();
             }
             Assert.True(seen, typeof(T).Name + " was not opened");
         }

@@ -27,17 +27,7 @@ namespace evlaTra
 
         private void fillVariableList()
         {
-            if (connector._variables.ContainsKey("json_fields"))
-                connector._variables.Remove("json_fields");
-            connector._variables.Add("json_fields", "id,create_time,title");
-            if (connector._variables.ContainsKey("method"))
-                connector._variables.Remove("method");
-            connector._variables.Add("method", "campaigns/list");
-            if (connector._variables.ContainsKey("format"))
-                connector._variables.Remove("format");
-            connector._variables.Add("format", "json");
-
-            var campaigns = connector.RunFunctionCampaigns(null);
+            var campaigns = connector.RunPickerQuery("campaigns/list", "id,create_time,title", connector.RunFunctionCampaigns);
 
             listBoxCampaigns.Items.Clear();
             if (campaigns == null || campaigns.GetType() != typeof(Object[]))
@@ -55,6 +45,8 @@ namespace evlaTra
             {
                 dict.Add(keys[i], prefixes[i].Substring(0, 11) + names[i]);
             }
+            if (dict.Count == 0)
+                return;
             listBoxCampaigns.DataSource = new BindingSource(dict, null);
             listBoxCampaigns.DisplayMember = "Value";
             listBoxCampaigns.ValueMember = "Key";

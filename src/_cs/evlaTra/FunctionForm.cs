@@ -32,6 +32,7 @@ namespace evlaTra
 
         private void FunctionForm_Shown(object sender, EventArgs e)
         {
+            this.Shown -= FunctionForm_Shown; // the stored function opens once: Mono raises Shown again when Back shows the hub
             if (_script != null)
             {
                 LoadStoredFunction();
