@@ -1,7 +1,7 @@
 // Stand-in for the MailChimp API 2.0 and Export API 1.0 servers, for tests and the example:
 // the in-memory state per API key (own model, written from what the connector's runners ask for) and its seeding.
 //
-// Seed format (JSON; same text for --seed, POST /_stub/seed and Store.Seed):
+// Seed format (JSON; same text for --seed and Store.Seed):
 // { "accounts": [ {
 //     "apikey": "<32 hex>-<dc>",
 //     "details": { helper/account-details fields: "username", "user_id", "plan_type", "contact": {...}, ... },

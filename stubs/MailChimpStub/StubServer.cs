@@ -3,9 +3,6 @@
 // "Expect: 100-continue", one request per connection ("Connection: close"), and a request log.
 //   POST /2.0/<group>/<name>.json   API 2.0 (JSON body with apikey)
 //   POST /export/1.0/<name>/        Export API 1.0 (form fields)
-//   GET  /_stub/requests            the request log as JSON [{method, path, body}]
-//   POST /_stub/seed                replace the state with the posted seed JSON
-//   POST /_stub/reset               restore the last seed and clear the log
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -31,7 +28,7 @@ namespace MailChimpStub
         TcpListener listener;
         Thread acceptThread;
 
-        /// <summary>Requests received (not the /_stub/ ones), in arrival order; lock it when reading while calls run.</summary>
+        /// <summary>Requests received, in arrival order; lock it when reading while calls run.</summary>
         public List<LoggedRequest> Requests { get; } = new List<LoggedRequest>();
 
         public StubServer(Store store, int port)
@@ -169,69 +166,31 @@ namespace MailChimpStub
             int status = 200;
             string contentType = "application/json";
             string answer;
-            if (path.StartsWith("/_stub/", StringComparison.Ordinal))
+            lock (Requests) Requests.Add(new LoggedRequest { Method = method, Path = target, Body = body });
+            if (method == "POST" && path.StartsWith("/2.0/", StringComparison.Ordinal))
             {
-                answer = StubCommand(method, path, body, out status);
+                string apiMethod = path.Substring(5);
+                if (apiMethod.EndsWith(".json", StringComparison.Ordinal)) apiMethod = apiMethod.Substring(0, apiMethod.Length - 5);
+                lock (store.SyncRoot) answer = Api2.Handle(store, apiMethod, body, out status);
+            }
+            else if (method == "POST" && path.StartsWith("/export/1.0/", StringComparison.Ordinal))
+            {
+                contentType = "text/plain";
+                lock (store.SyncRoot) answer = Export1.Handle(store, path.Substring(12).TrimEnd('/'), ParseForm(body));
             }
             else
             {
-                lock (Requests) Requests.Add(new LoggedRequest { Method = method, Path = target, Body = body });
-                if (method == "POST" && path.StartsWith("/2.0/", StringComparison.Ordinal))
-                {
-                    string apiMethod = path.Substring(5);
-                    if (apiMethod.EndsWith(".json", StringComparison.Ordinal)) apiMethod = apiMethod.Substring(0, apiMethod.Length - 5);
-                    lock (store.SyncRoot) answer = Api2.Handle(store, apiMethod, body, out status);
-                }
-                else if (method == "POST" && path.StartsWith("/export/1.0/", StringComparison.Ordinal))
-                {
-                    contentType = "text/plain";
-                    lock (store.SyncRoot) answer = Export1.Handle(store, path.Substring(12).TrimEnd('/'), ParseForm(body));
-                }
-                else
-                {
-                    status = 404;
-                    contentType = "text/plain";
-                    answer = "Not found: " + method + " " + path;
-                }
+                status = 404;
+                contentType = "text/plain";
+                answer = "Not found: " + method + " " + path;
             }
             byte[] content = Encoding.UTF8.GetBytes(answer);
-            string reason = status == 200 ? "OK" : status == 500 ? "Internal Server Error" : status == 404 ? "Not Found" : "Bad Request";
+            string reason = status == 200 ? "OK" : status == 500 ? "Internal Server Error" : "Not Found";
             string responseHead = "HTTP/1.1 " + status + " " + reason + "\r\n" +
                 "Content-Type: " + contentType + "; charset=utf-8\r\n" +
                 "Content-Length: " + content.Length + "\r\n" +
                 "Connection: close\r\n\r\n";
             Write(stream, Encoding.ASCII.GetBytes(responseHead).Concat(content).ToArray());
-        }
-
-        string StubCommand(string method, string path, string body, out int status)
-        {
-            status = 200;
-            if (method == "GET" && path == "/_stub/requests")
-            {
-                lock (Requests)
-                    return Json.Write(Requests.Select(r => (object)new Dictionary<string, object> { { "method", r.Method }, { "path", r.Path }, { "body", r.Body } }).ToList());
-            }
-            if (method == "POST" && path == "/_stub/seed")
-            {
-                try
-                {
-                    store.Seed(body);
-                }
-                catch (ArgumentException e)
-                {
-                    status = 400;
-                    return Json.Write(new Dictionary<string, object> { { "error", e.Message } });
-                }
-                return "{\"ok\":true}";
-            }
-            if (method == "POST" && path == "/_stub/reset")
-            {
-                store.Reset();
-                lock (Requests) Requests.Clear();
-                return "{\"ok\":true}";
-            }
-            status = 404;
-            return Json.Write(new Dictionary<string, object> { { "error", "unknown stub command " + method + " " + path } });
         }
 
         static Dictionary<string, string> ParseForm(string body)
