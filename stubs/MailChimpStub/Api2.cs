@@ -370,8 +370,7 @@ namespace MailChimpStub
                     } },
                 { "clients", new Dictionary<string, object> { { "name", m.Client }, { "icon_url", m.Client == "" ? "" : "https://gallery.mailchimp.com/clients/" + Slug(m.Client) + ".png" } } },
                 { "static_segments", list.StaticSegments.Where(s => s.Has(m.Email))
-                    .Select(s => (object)new Dictionary<string, object> { { "id", s.Id }, { "name", s.Name }, { "added", s.LastUpdate } }).ToList() },
-                { "notes", new List<object>() }
+                    .Select(s => (object)new Dictionary<string, object> { { "id", s.Id }, { "name", s.Name }, { "added", s.LastUpdate } }).ToList() }
             };
         }
 
@@ -593,12 +592,10 @@ namespace MailChimpStub
                         { "merge_var_count", l.MergeVars.Count(v => v.Tag != "EMAIL") },
                         { "avg_sub_rate", Math.Round(subs / months, 2) },
                         { "avg_unsub_rate", Math.Round(unsubs / months, 2) },
-                        { "target_sub_rate", Math.Round(unsubs / months, 2) },
                         { "open_rate", Percent(opened, delivered) },
                         { "click_rate", Percent(clicked, delivered) },
                         { "date_last_campaign", lastSend }
-                    } },
-                { "modules", new List<object>() }
+                    } }
             };
         }
 

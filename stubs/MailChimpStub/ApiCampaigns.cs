@@ -152,7 +152,7 @@ namespace MailChimpStub
                 return (object)Row("url", url, "clicks", mine.Count, "clicks_percent", Percent(mine.Count, all),
                     "unique", unique, "unique_percent", Percent(unique, people), "tid", i + 1);
             }).ToList();
-            return Row("total", rows, "a", new List<object>(), "b", new List<object>());
+            return Row("total", rows);
         }
 
         static object ReportsClickDetail(Store store, Account account, Dictionary<string, object> args)
@@ -210,10 +210,8 @@ namespace MailChimpStub
             Campaign c = FindCampaign(account, ReqStr(args, "cid"));
             List<CampaignEvent> clicks = c.EventsOf("click").Where(e => e.Url != null && e.Url.StartsWith("http://eepurl.com/", StringComparison.Ordinal))
                 .OrderBy(e => e.Time, StringComparer.Ordinal).ToList();
-            return Row("twitter", Row("tweets", 0, "first_tweet", "", "last_tweet", "", "retweets", 0, "first_retweet", "", "last_retweet", "", "statuses", new List<object>()),
-                "clicks", Row("clicks", clicks.Count, "first_click", clicks.Count == 0 ? "" : clicks.First().Time,
-                    "last_click", clicks.Count == 0 ? "" : clicks.Last().Time, "locations", new List<object>()),
-                "referrers", new List<object>());
+            return Row("clicks", Row("clicks", clicks.Count, "first_click", clicks.Count == 0 ? "" : clicks.First().Time,
+                "last_click", clicks.Count == 0 ? "" : clicks.Last().Time));
         }
 
         static object ReportsGeoOpens(Store store, Account account, Dictionary<string, object> args)
@@ -269,7 +267,7 @@ namespace MailChimpStub
             };
             string wanted = Str(opts, "status");
             List<object> rows = c.Recipients.Where(e => string.IsNullOrEmpty(wanted) || status(e) == wanted)
-                .Select(e => (object)Row("member", Recipient(account, c, e), "status", status(e), "absplit_group", "", "tz_group", "")).ToList();
+                .Select(e => (object)Row("member", Recipient(account, c, e), "status", status(e))).ToList();
             return Paged(rows, opts, 25, 100);
         }
 
@@ -287,9 +285,9 @@ namespace MailChimpStub
         {
             Campaign c = FindCampaign(account, ReqStr(args, "cid"));
             Func<string, string> last = action => c.EventsOf(action).Select(e => e.Time).OrderBy(t => t, StringComparer.Ordinal).LastOrDefault() ?? "";
-            return Row("syntax_errors", 0, "hard_bounces", c.EventsOf("bounce").Count(e => e.Type != "soft"),
+            return Row("hard_bounces", c.EventsOf("bounce").Count(e => e.Type != "soft"),
                 "soft_bounces", c.EventsOf("bounce").Count(e => e.Type == "soft"), "unsubscribes", UniqueEmails(c, "unsub").Count,
-                "abuse_reports", c.EventsOf("abuse").Count(), "forwards", c.EventsOf("forward").Count(), "forwards_opens", 0,
+                "abuse_reports", c.EventsOf("abuse").Count(), "forwards", c.EventsOf("forward").Count(),
                 "opens", c.EventsOf("open").Count(), "last_open", last("open"), "unique_opens", UniqueEmails(c, "open").Count,
                 "clicks", c.EventsOf("click").Count(), "unique_clicks", c.EventsOf("click").Select(e => e.Email + " " + e.Url).Distinct(StringComparer.OrdinalIgnoreCase).Count(),
                 "last_click", last("click"), "users_who_clicked", UniqueEmails(c, "click").Count,

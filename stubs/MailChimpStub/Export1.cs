@@ -65,7 +65,7 @@ namespace MailChimpStub
             header.AddRange(new object[] { "MEMBER_RATING", "OPTIN_TIME", "OPTIN_IP", "CONFIRM_TIME", "CONFIRM_IP", "LATITUDE", "LONGITUDE", "GMTOFF", "DSTOFF", "TIMEZONE", "CC", "REGION" });
             if (status == "unsubscribed") header.AddRange(new object[] { "UNSUB_TIME", "UNSUB_CAMPAIGN_TITLE", "UNSUB_CAMPAIGN_ID", "UNSUB_REASON", "UNSUB_REASON_OTHER" });
             if (status == "cleaned") header.AddRange(new object[] { "CLEAN_TIME", "CLEAN_CAMPAIGN_TITLE", "CLEAN_CAMPAIGN_ID" });
-            header.AddRange(new object[] { "LAST_CHANGED", "LEID", "EUID", "NOTES" });
+            header.AddRange(new object[] { "LAST_CHANGED", "LEID", "EUID" });
             List<object> lines = new List<object> { header };
             foreach (Member m in list.WithStatus(status).Where(m => Api2.After(m.InfoChanged, since) && Api2.InSegment(list, m, segment)))
             {
@@ -85,7 +85,7 @@ namespace MailChimpStub
                     if (status == "unsubscribed")
                         row.AddRange(new object[] { last == null ? "" : Text(last.e.Reason), last == null ? "" : Text(last.e.Message) });
                 }
-                row.AddRange(new object[] { m.InfoChanged, m.Leid.ToString(CultureInfo.InvariantCulture), m.Euid, "" });
+                row.AddRange(new object[] { m.InfoChanged, m.Leid.ToString(CultureInfo.InvariantCulture), m.Euid });
                 lines.Add(row);
             }
             return lines;
