@@ -498,8 +498,9 @@ namespace MailChimpStub
 
         static object ListsGrowthHistory(Store store, Account account, Dictionary<string, object> args)
         {
-            MailList list = FindList(account, ReqStr(args, "id"));
-            var joined = list.Members.Select(m => new { m, d = Store.ParseDate(OptTime(m)) }).Where(x => x.d != null).ToList();
+            string id = Str(args, "id");
+            IEnumerable<Member> members = string.IsNullOrEmpty(id) ? account.Lists.SelectMany(l => l.Members) : FindList(account, id).Members;
+            var joined = members.Select(m => new { m, d = Store.ParseDate(OptTime(m)) }).Where(x => x.d != null).ToList();
             List<object> result = new List<object>();
             if (joined.Count == 0) return result;
             DateTime first = joined.Min(x => x.d.Value), last = joined.Max(x => x.d.Value);
