@@ -183,7 +183,7 @@ namespace MailChimpStub
             Dictionary<string, object> result = new Dictionary<string, object>();
             foreach (string type in new[] { "user", "gallery", "base" })
             {
-                if (!Bool(types, type, true)) continue;
+                if (!Bool(types, type, type == "user")) continue;
                 result[type] = account.Templates.Where(t => t.Type == type && (onlyInactive ? !t.Active : inactive || t.Active)
                     && (type != "gallery" || string.IsNullOrEmpty(category) || t.Category == category)
                     && (type != "user" || string.IsNullOrEmpty(folder) || t.FolderId.ToString(CultureInfo.InvariantCulture) == folder))
