@@ -27,7 +27,8 @@ namespace ExampleHost
 
             var c = new evlaTra.evlaTra();
             Console.WriteLine(evlaTra.evlaTra.ribbonXml);
-            c._variables = new Dictionary<string, object>();
+            Dictionary<string, List<string>> csv = dataFile != null ? ReadCsv(dataFile) : new Dictionary<string, List<string>>();
+            c._variables = csv.ToDictionary(column => column.Key, column => (object)column.Value);
 
             List<string> lines = stored;
             if (!runOnly || stored == null)
@@ -49,7 +50,6 @@ namespace ExampleHost
             }
             lines.ForEach(Console.WriteLine);
 
-            Dictionary<string, List<string>> csv = dataFile != null ? ReadCsv(dataFile) : new Dictionary<string, List<string>>();
             var variables = new Dictionary<string, object>();
             foreach (string line in lines.Where(l => l.StartsWith("set ")))
             {
@@ -125,27 +125,11 @@ namespace ExampleHost
 
         static Dictionary<string, List<string>> ReadCsv(string path)
         {
-            List<string[]> rows = File.ReadAllLines(path).Where(l => l.Length > 0).Select(SplitCsv).ToList();
+            List<string[]> rows = File.ReadAllLines(path).Where(l => l.Length > 0).Select(l => l.Split(',')).ToList();
             var columns = new Dictionary<string, List<string>>();
             for (int i = 0; i < rows[0].Length; i++)
                 columns[rows[0][i]] = rows.Skip(1).Select(r => i < r.Length ? r[i] : "").ToList();
             return columns;
-        }
-
-        static string[] SplitCsv(string line)
-        {
-            var cells = new List<string>();
-            var cell = new System.Text.StringBuilder();
-            bool quoted = false;
-            for (int i = 0; i < line.Length; i++)
-            {
-                if (line[i] == '"' && quoted && i + 1 < line.Length && line[i + 1] == '"') { cell.Append('"'); i++; }
-                else if (line[i] == '"') quoted = !quoted;
-                else if (line[i] == ',' && !quoted) { cells.Add(cell.ToString()); cell.Clear(); }
-                else cell.Append(line[i]);
-            }
-            cells.Add(cell.ToString());
-            return cells.ToArray();
         }
     }
 }
