@@ -370,8 +370,7 @@ namespace MailChimpStub
                     } },
                 { "clients", new Dictionary<string, object> { { "name", m.Client }, { "icon_url", m.Client == "" ? "" : "https://gallery.mailchimp.com/clients/" + Slug(m.Client) + ".png" } } },
                 { "static_segments", list.StaticSegments.Where(s => s.Has(m.Email))
-                    .Select(s => (object)new Dictionary<string, object> { { "id", s.Id }, { "name", s.Name }, { "added", s.LastUpdate } }).ToList() },
-                { "notes", new List<object>() }
+                    .Select(s => (object)new Dictionary<string, object> { { "id", s.Id }, { "name", s.Name }, { "added", s.LastUpdate } }).ToList() }
             };
         }
 
@@ -499,8 +498,9 @@ namespace MailChimpStub
 
         static object ListsGrowthHistory(Store store, Account account, Dictionary<string, object> args)
         {
-            MailList list = FindList(account, ReqStr(args, "id"));
-            var joined = list.Members.Select(m => new { m, d = Store.ParseDate(OptTime(m)) }).Where(x => x.d != null).ToList();
+            string id = Str(args, "id");
+            IEnumerable<Member> members = string.IsNullOrEmpty(id) ? account.Lists.SelectMany(l => l.Members) : FindList(account, id).Members;
+            var joined = members.Select(m => new { m, d = Store.ParseDate(OptTime(m)) }).Where(x => x.d != null).ToList();
             List<object> result = new List<object>();
             if (joined.Count == 0) return result;
             DateTime first = joined.Min(x => x.d.Value), last = joined.Max(x => x.d.Value);
@@ -593,12 +593,10 @@ namespace MailChimpStub
                         { "merge_var_count", l.MergeVars.Count(v => v.Tag != "EMAIL") },
                         { "avg_sub_rate", Math.Round(subs / months, 2) },
                         { "avg_unsub_rate", Math.Round(unsubs / months, 2) },
-                        { "target_sub_rate", Math.Round(unsubs / months, 2) },
                         { "open_rate", Percent(opened, delivered) },
                         { "click_rate", Percent(clicked, delivered) },
                         { "date_last_campaign", lastSend }
-                    } },
-                { "modules", new List<object>() }
+                    } }
             };
         }
 
