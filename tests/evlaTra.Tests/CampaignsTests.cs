@@ -167,6 +167,24 @@ namespace evlaTra.Tests
             return (List<string>)function;
         }
 
+        // A picker opened while a function is re-edited: its campaigns/list call carries none of the function's keys and leaves
+        // them as they were; an account without campaigns leaves the picker empty.
+        [Fact]
+        public void CampaignPicker_QueriesOnTheAccountAlone_AndStaysEmptyWithoutCampaigns()
+        {
+            var c = stub.NewConnector();
+            c._variables = Variables(new[] { "set account=" + StubFixture.MainAccount, "set method=export/list", "set status=subscribed", "set limit=1" });
+            var edited = new Dictionary<string, object>(c._variables);
+            using (var picker = new CampaignPickerForm(c))
+                Assert.Equal(3, Get<ListBox>(picker, "listBoxCampaigns").Items.Count);
+            Assert.Equal(new[] { "apikey" }, Json(stub.Requests().Single().Body).Keys);
+            Assert.Equal(edited, c._variables);
+
+            c._variables["account"] = StubFixture.OtherAccount;
+            using (var picker = new CampaignPickerForm(c))
+                Assert.Empty(Get<ListBox>(picker, "listBoxCampaigns").Items);
+        }
+
         [Fact]
         public void ProOnlyMethods_WithoutProMode_ReturnNull_SendNothing_AndStayDisabled()
         {
