@@ -149,22 +149,14 @@ namespace evlaTra.Tests
             string shown = null;
             foreach (List<string> stored in new[] { list, report, content })
                 stored.Insert(1, "set account=" + StubFixture.MainAccount);
-            Assert.Equal(list, Reedit<MailChimpSettingsForm>(c, list, form =>
+            Assert.Equal(list, Reedit<MailChimpSettingsForm>(stub.NewConnector().RunWizardCampaigns, list, form =>
             {
                 shown = Get<TextBox>(form, "txtListId").Text;
-                return FinishSettings(form);
+                FinishSettings(form);
             }));
             Assert.Equal("[ListIds]", shown);
-            Assert.Equal(report, Reedit<MailChimpConfigForm>(c, report, FinishConfig));
-            Assert.Equal(content, Reedit<ConnectorSettingsForm>(c, content, FinishConnector));
-        }
-
-        static List<string> Reedit<T>(Connector c, List<string> stored, Func<T, List<string>> finish) where T : Form
-        {
-            c._variables = new Dictionary<string, object>();
-            object function = null;
-            OpenSubForm<T>(() => function = c.RunWizardCampaigns(new List<string>(stored)), form => finish(form));
-            return (List<string>)function;
+            Assert.Equal(report, Reedit<MailChimpConfigForm>(stub.NewConnector().RunWizardCampaigns, report, form => FinishConfig(form)));
+            Assert.Equal(content, Reedit<ConnectorSettingsForm>(stub.NewConnector().RunWizardCampaigns, content, form => FinishConnector(form)));
         }
 
         // A picker opened while a function is re-edited: its campaigns/list call carries none of the function's keys and leaves

@@ -130,14 +130,6 @@ namespace evlaTra.Tests
             Assert.Equal(new object[] { StubFixture.NewsletterListId, StubFixture.CustomersListId }, (object[])Body(LastRequest())["id"]);
         }
 
-        // the host re-edits a stored function: the hub's parser opens sub-form T, which `finish` reads and completes
-        static List<string> Reopen<T>(Connector c, List<string> stored, Action<T> finish) where T : Form
-        {
-            object function = null;
-            OpenSubForm(() => function = c.RunWizardLists(new List<string>(stored)), finish);
-            return (List<string>)function;
-        }
-
         [Fact]
         public void HubReopensTheRightSubFormWithEveryField()
         {
@@ -147,7 +139,7 @@ namespace evlaTra.Tests
                 "set euid={Ids}", "run RunFunctionLists"
             };
             object[] shown = null;
-            List<string> rebuilt = Reopen<SetupForm>(fx.NewConnector(), reports, form =>
+            List<string> rebuilt = Reedit<SetupForm>(fx.NewConnector().RunWizardLists, reports, form =>
             {
                 shown = new object[]
                 {
@@ -164,7 +156,7 @@ namespace evlaTra.Tests
                 "' MailChimp: lists/list", "set account=other", "set method=lists/list", "set list_name=Customers", "set exact=true",
                 "set limit=10", "set sort_field=web", "run RunFunctionLists"
             };
-            rebuilt = Reopen<ParameterForm>(fx.NewConnector(), lists, form =>
+            rebuilt = Reedit<ParameterForm>(fx.NewConnector().RunWizardLists, lists, form =>
             {
                 shown = new object[]
                 {

@@ -80,9 +80,8 @@ namespace evlaTra.Tests
                 "' MailChimp: gallery/list", "set account=#", "set method=gallery/list", "set type=files", "set start=1", "set limit=10",
                 "set sort_by=size", "set sort_dir=asc", "set search_term={Term}", "run RunFunctionOther"
             };
-            object function = null;
             string shownTerm = null;
-            OpenSubForm<ConnectorSetupForm>(() => function = c.RunWizardOther(new List<string>(stored)), sub =>
+            List<string> function = Reedit<ConnectorSetupForm>(c.RunWizardOther, stored, sub =>
             {
                 shownTerm = Get<TextBox>(sub, "control585").Text;
                 Call(sub, "OnSubmitClicked", Get<Button>(sub, "control805"), EventArgs.Empty);

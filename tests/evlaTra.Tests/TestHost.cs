@@ -100,6 +100,15 @@ namespace evlaTra.Tests
             return (List<string>)function;
         }
 
+        // The host re-edits `stored`: `wizard` (RunWizard*) shows the hub, whose parser opens sub-form T; `finish` reads and
+        // completes T. Gives the function that the wizard returns.
+        internal static List<string> Reedit<T>(Func<List<string>, object> wizard, List<string> stored, Action<T> finish) where T : Form
+        {
+            object function = null;
+            OpenSubForm(() => function = wizard(new List<string>(stored)), finish);
+            return (List<string>)function;
+        }
+
         // `open` shows form T modally (a RunWizard* call, or a hub's method that opens its sub-form); `act` reads and completes T
         // (assert afterwards: the tick runs inside T's modal loop). If T never opens, all forms close after 5 s.
         internal static void OpenSubForm<T>(Action open, Action<T> act) where T : Form
