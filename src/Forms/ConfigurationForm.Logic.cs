@@ -53,7 +53,7 @@ namespace evlaTra {
                 AddTextValue("template_id", urlBox);
                 AddCheckedComboValue("type", listCheck, listCombo);
             } else if (formRadio.Checked) {
-                AddCheckValue("user", useTokenCheck);
+                results.Add("set user=" + (useTokenCheck.Checked ? "true" : "false"));
                 AddCheckValue("gallery", filterCheck);
                 AddCheckValue("base", enableCheck);
                 AddTextValue("category", tagBox);

@@ -56,11 +56,14 @@ namespace evlaTra.Tests
             using (ConfigurationForm form = new ConfigurationForm(c, null))
             {
                 Get<RadioButton>(form, "formRadio").Checked = true;
-                Get<CheckBox>(form, "useTokenCheck").Checked = true;
+                Get<CheckBox>(form, "filterCheck").Checked = true;
                 List<string> lines = Finish(form, "OnSubmitClick");
 
-                Assert.Equal(new[] { "' MailChimp: templates/list", "set method=templates/list", "set user=true", "run RunFunctionOther" }, lines);
-                Assert.Contains("Acme Basic", Run(c, lines, "user")[0]);
+                Assert.Equal(new[] { "' MailChimp: templates/list", "set method=templates/list", "set user=false", "set gallery=true", "run RunFunctionOther" }, lines);
+                c._variables = Variables(lines);
+                object[] table = (object[])c.RunFunctionOther(null);
+                Assert.Contains("\"id\":2001", Texts(table, "gallery")[0]);
+                Assert.DoesNotContain("user", ((Dictionary<int, string>)table[1]).Values);
             }
         }
 
@@ -98,7 +101,7 @@ namespace evlaTra.Tests
         [InlineData("FunctionBuilderForm", "HandleSaveClick", "optionValue22", "' MailChimp: lists-for-email|set method=helper/lists-for-email|set euid={Ids}|run RunFunctionOther")]
         [InlineData("FunctionBuilderForm", "HandleSaveClick", "optionValue20", "' MailChimp: search-campaigns|set method=helper/search-campaigns|set query=sale|set snip_end=</b>|run RunFunctionOther")]
         [InlineData("ConfigurationForm", "OnSubmitClick", "listRadio", "' MailChimp: templates/info|set method=templates/info|set template_id=2001|set type=gallery|run RunFunctionOther")]
-        [InlineData("ConfigurationForm", "OnSubmitClick", "formRadio", "' MailChimp: templates/list|set method=templates/list|set base=true|set folder_id=3|set inactive_only=true|run RunFunctionOther")]
+        [InlineData("ConfigurationForm", "OnSubmitClick", "formRadio", "' MailChimp: templates/list|set method=templates/list|set user=false|set base=true|set folder_id=3|set inactive_only=true|run RunFunctionOther")]
         [InlineData("MailChimpForm", "Button_Click", "radioAction1", "' MailChimp: users/invite|set method=users/invite|set email=new@example.com|set role=author|set msg=Welcome|run RunFunctionOther")]
         [InlineData("ExportSettingsForm", "OnFooterClick", "delRadio", "' MailChimp: vip/del|set method=vip/del|set id=a1b2c3d4e5|set leid={Leids}|run RunFunctionOther")]
         public void ReopenedFormRestoresRadioAndFields(string formName, string handler, string radio, string stored)
