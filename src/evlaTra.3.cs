@@ -91,12 +91,12 @@ namespace evlaTra
                 if (sbList[n].Length > 0)
                   sbList[n].Append(',');
 
-                sbList[n].Append('"').Append(key).Append("\":").Append(_variablesValue[n]);
+                sbList[n].Append('"').Append(key).Append("\":").Append(_variablesValue[n].ToLowerInvariant());
               }
               else
               {
                 sbList.Add(new StringBuilder(32)
-                                  .Append('"').Append(key).Append("\":").Append(_variablesValue[n]));
+                                  .Append('"').Append(key).Append("\":").Append(_variablesValue[n].ToLowerInvariant()));
               }
             }
           }
@@ -113,12 +113,12 @@ namespace evlaTra
               if (sbList[0].Length > 0)
                 sbList[0].Append(',');
 
-              sbList[0].Append('"').Append(key).Append("\":").Append(_variablesValue);
+              sbList[0].Append('"').Append(key).Append("\":").Append(_variablesValue.ToLowerInvariant());
             }
             else
             {
               sbList.Add(new StringBuilder(32)
-                                .Append('"').Append(key).Append("\":").Append(_variablesValue));
+                                .Append('"').Append(key).Append("\":").Append(_variablesValue.ToLowerInvariant()));
             }
           }
         }
@@ -246,12 +246,12 @@ namespace evlaTra
             if (sbList[n].Length > 0)
               sbList[n].Append(',');
 
-            sbList[n].Append('"').Append(key).Append("\":\"").Append(_variablesValue[n]).Append('\"');
+            sbList[n].Append('"').Append(key).Append("\":\"").Append(EscapeJsonString(_variablesValue[n])).Append('\"');
           }
           else
           {
             sbList.Add(new StringBuilder(32)
-                    .Append('"').Append(key).Append("\":\"").Append(_variablesValue[n]).Append('\"'));
+                    .Append('"').Append(key).Append("\":\"").Append(EscapeJsonString(_variablesValue[n])).Append('\"'));
           }
         }
       }
@@ -264,12 +264,12 @@ namespace evlaTra
           if (sbList[0].Length > 0)
             sbList[0].Append(',');
 
-          sbList[0].Append('"').Append(key).Append("\":\"").Append(_variablesValue).Append('\"');
+          sbList[0].Append('"').Append(key).Append("\":\"").Append(EscapeJsonString(_variablesValue)).Append('\"');
         }
         else
         {
           sbList.Add(new StringBuilder(32)
-                  .Append('"').Append(key).Append("\":\"").Append(_variablesValue).Append('\"'));
+                  .Append('"').Append(key).Append("\":\"").Append(EscapeJsonString(_variablesValue)).Append('\"'));
         }
       }
 
@@ -291,12 +291,12 @@ namespace evlaTra
               if (sbList[n].Length > 0)
                 sbList[n].Append(',');
 
-              sbList[n].Append('"').Append(sStore).Append("\":\"").Append(_variablesValue[n]).Append("\"");
+              sbList[n].Append('"').Append(sStore).Append("\":\"").Append(EscapeJsonString(_variablesValue[n])).Append("\"");
             }
             else
             {
               sbList.Add(new StringBuilder(32)
-                      .Append('"').Append(sStore).Append("\":\"").Append(_variablesValue[n]).Append("\""));
+                      .Append('"').Append(sStore).Append("\":\"").Append(EscapeJsonString(_variablesValue[n])).Append("\""));
             }
           }
         }
@@ -312,12 +312,12 @@ namespace evlaTra
             if (sbList[0].Length > 0)
               sbList[0].Append(',');
 
-            sbList[0].Append('"').Append(sStore).Append("\":\"").Append(_variablesValue).Append("\"");
+            sbList[0].Append('"').Append(sStore).Append("\":\"").Append(EscapeJsonString(_variablesValue)).Append("\"");
           }
           else
           {
             sbList.Add(new StringBuilder(32)
-                    .Append('"').Append(sStore).Append("\":\"").Append(_variablesValue).Append("\""));
+                    .Append('"').Append(sStore).Append("\":\"").Append(EscapeJsonString(_variablesValue)).Append("\""));
           }
         }
       }

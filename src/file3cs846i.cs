@@ -21,7 +21,7 @@ namespace evlaTra
             if (action == "view")
             {
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(ApiEndpoint.Resolve(url));
-                request.Method = "PATCH";
+                request.Method = "GET";
                 request.UserAgent = "connector:db - 1.0.0. (https://app.vendor.example)";
                 request.Headers.Add(headers);
                 try

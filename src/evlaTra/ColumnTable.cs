@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 
 namespace evlaTra
 {
@@ -392,7 +393,7 @@ namespace evlaTra
                     {
                         if (columns.Count == 0)
                             foreach (string sV in
-s.Substring(1, s.Length-2).Split(new char[] {','})
+SplitRow(s.Substring(1, s.Length-2))
    )
                             {
                                 if (sV.StartsWith("\"") && sV.EndsWith("\""))
@@ -404,7 +405,7 @@ s.Substring(1, s.Length-2).Split(new char[] {','})
                         {
                             int columnIndex = 0;
                             foreach (string sV in
-s.Substring(1, s.Length-2).Split(new char[] {','}))
+SplitRow(s.Substring(1, s.Length-2)))
                             {
                                 if (sV.StartsWith("\"") && sV.EndsWith("\""))
                                 {
@@ -418,6 +419,8 @@ s.Substring(1, s.Length-2).Split(new char[] {','}))
                                     }
                                     if (ColumnKinds[columnIndex] == 1)
                                         StringColumns[columnIndex][rowIndex] = sV.Substring(1, sV.Length - 2);
+                                    else if (ColumnKinds[columnIndex] == 2 && double.TryParse(sV.Substring(1, sV.Length - 2), out double quoted))
+                                        NumberColumns[columnIndex][rowIndex] = quoted;
 
                                 }
                                 else
@@ -450,6 +453,13 @@ s.Substring(1, s.Length-2).Split(new char[] {','}))
                     }
                 }
             }
+        }
+
+        // the cells of one export row: a comma inside a quoted text (escapes included) stays in its cell
+        private static IEnumerable<string> SplitRow(string row)
+        {
+            foreach (Match cell in Regex.Matches(row, "(?<=^|,)(?:\"(?:[^\"\\\\]|\\\\.)*\"|[^,])*"))
+                yield return cell.Value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -38,6 +38,10 @@ namespace evlaTra.Tests
             Assert.Contains("500", failed);
             Assert.Throws<FormatException>(() => JsonCodec.JsonDecode(failed, (object)"", new List<string> { "" }));
 
+            // a read ("view") is a GET
+            MailChimpHttp.SendRequest("view", "https://us1.api.mailchimp.com/2.0/lists/list.json", new NameValueCollection(), null);
+            Assert.Equal("GET", stub.Requests()[1].Method);
+
             // export activity lines: a blank line gives nothing, a line that is no object is refused
             Assert.Empty(JsonCodec.ParseLine(""));
             Assert.Throws<FormatException>(() => JsonCodec.ParseLine("[\"not\",\"an object\"]"));
@@ -50,7 +54,8 @@ namespace evlaTra.Tests
             c._variables = new Dictionary<string, object>
             {
                 { "email", new List<string> { "ann@example.com", "bob@example.com" } },
-                { "fname", new List<string> { "Ann", "Bob" } },
+                { "fname", new List<string> { "Ann", "Bob \"B\\C\"" } },
+                { "vip", new List<string> { "True", "true" } },
                 { "qty", new List<string> { "1,5", "2" } },
                 { "line_num", new List<string> { "1", "2" } },
                 { "total", "40,5" },
@@ -67,6 +72,7 @@ namespace evlaTra.Tests
                 rows = (List<StringBuilder>)Call(c, "ChildBuilder", rows, "merge_vars", merges);
                 rows = (List<StringBuilder>)Call(c, "AddIntegerVariableItem", rows, "qty");
                 rows = (List<StringBuilder>)Call(c, "AddVariableValueItem", rows, "line_num");
+                rows = (List<StringBuilder>)Call(c, "_appendListStr", rows, "vip");
                 var body = new StringBuilder("\"apikey\":\"k\"");
                 body = (StringBuilder)Call(c, "AppendItemList", body, "batch", Call(c, "IndexBuilders", rows));
                 body = (StringBuilder)Call(c, "AppendVariable", body, "total");
@@ -80,7 +86,8 @@ namespace evlaTra.Tests
                 Assert.Equal(40.5m, json["total"]);
                 var second = (Dictionary<string, object>)batch[1];
                 Assert.Equal("bob@example.com", ((Dictionary<string, object>)second["email"])["email"]);
-                Assert.Equal("Bob", ((Dictionary<string, object>)second["merge_vars"])["FNAME"]);
+                Assert.Equal("Bob \"B\\C\"", ((Dictionary<string, object>)second["merge_vars"])["FNAME"]);
+                Assert.Equal(true, ((Dictionary<string, object>)batch[0])["vip"]);
                 Assert.Equal(1.5m, ((Dictionary<string, object>)batch[0])["qty"]);
                 Assert.Equal(2, second["line_num"]);
             }

@@ -41,6 +41,7 @@ namespace evlaTra.Tests
         [Fact]
         public void ExportListPostsAnEncodedForm_AndGivesTheHeaderAndOneRowPerSubscribedMember()
         {
+            fx.Store.FindAccount(StubFixture.SeedKey).FindList(StubFixture.NewsletterListId).Members[0].Merges["LNAME"] = "Lee, Jr.";
             Connector c = fx.NewConnector();
             c._variables = new Dictionary<string, object>
             {
@@ -52,6 +53,7 @@ namespace evlaTra.Tests
             Assert.Equal("/export/1.0/list/", request.Path);
             Assert.Contains("&since=2000-01-01+00%3A00%3A00", request.Body);
             Assert.Equal(new[] { "Ann", "Bob", "Cara" }, Texts(result, "First Name"));
+            Assert.Equal(new[] { "Lee, Jr.", "Stone", "Diaz" }, Texts(result, "Last Name"));
             Assert.Equal(new[] { "e1a0000001", "e1a0000002", "e1a0000003" }, Texts(result, "EUID"));
         }
 
