@@ -171,7 +171,7 @@ namespace evlaTra
 
         private void OnInfoButtonClick(object sender, EventArgs e)
         {
-            CampaignPickerForm picker = new CampaignPickerForm((evlaTra)this.connector);
+            using CampaignPickerForm picker = new CampaignPickerForm((evlaTra)this.connector);
             if (picker.ShowDialog() != DialogResult.OK)
             {
                 return;
@@ -182,7 +182,7 @@ namespace evlaTra
                 ((TextBox)sender).Text = value;
                 return;
             }
-            if (sender is Button)
+            if (!string.IsNullOrEmpty(value) && sender is Button)
             {
                 String target = ((Button)sender).Tag.ToString();
                 this.Controls.Find(target, true)[0].Text = value;

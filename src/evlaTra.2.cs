@@ -70,7 +70,7 @@ namespace evlaTra
         {
             try
             {
-                ListPickerForm _new = new ListPickerForm(this, items);
+                using ListPickerForm _new = new ListPickerForm(this, items);
                 _new.SetProMode(proMode);
                 System.Windows.Forms.DialogResult _dr = _new.ShowDialog();
                 if (_dr == System.Windows.Forms.DialogResult.OK)
@@ -91,7 +91,7 @@ namespace evlaTra
         {
             try
             {
-                FunctionForm _new = new FunctionForm(this, items);
+                using FunctionForm _new = new FunctionForm(this, items);
                 _new.SetProMode(proMode);
                 System.Windows.Forms.DialogResult _dr = _new.ShowDialog();
                 if (_dr == System.Windows.Forms.DialogResult.OK)
@@ -112,7 +112,7 @@ namespace evlaTra
         {
             try
             {
-                MailChimpForm2 _new = new MailChimpForm2(this, items);
+                using MailChimpForm2 _new = new MailChimpForm2(this, items);
                 _new.SetProMode(proMode);
                 System.Windows.Forms.DialogResult _dr = _new.ShowDialog();
                 if (_dr == System.Windows.Forms.DialogResult.OK)
@@ -133,7 +133,7 @@ namespace evlaTra
         {
             try
             {
-                MailChimpSettingsForm3 _new = new MailChimpSettingsForm3(this, items);
+                using MailChimpSettingsForm3 _new = new MailChimpSettingsForm3(this, items);
                 _new.SetProMode(proMode);
                 System.Windows.Forms.DialogResult _dr = _new.ShowDialog();
                 if (_dr == System.Windows.Forms.DialogResult.OK)

@@ -101,6 +101,7 @@ namespace evlaTra {
 					}
 				}
 			}
+			rangeForm .Dispose();
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -72,7 +72,7 @@ namespace evlaTra
         // the picker button's Tag names the cid box it fills
         private void OnFieldPickerRequested(object sender, EventArgs e)
         {
-            CampaignPickerForm picker = new CampaignPickerForm((evlaTra)owner);
+            using CampaignPickerForm picker = new CampaignPickerForm((evlaTra)owner);
             if (picker.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(picker.SelectedId()))
             {
                 Controls.Find(((Button)sender).Tag.ToString(), true)[0].Text = picker.SelectedId();

@@ -152,7 +152,7 @@ namespace evlaTra
         void OnVariablePickerClick(object sender, EventArgs e)
         {
             List<string> variableNames = ((evlaTra)connector)._variables.Keys.ToList();
-            RangeSelectionForm picker = new RangeSelectionForm(variableNames);
+            using RangeSelectionForm picker = new RangeSelectionForm(variableNames);
             if (picker.ShowDialog() != DialogResult.OK)
             {
                 return;

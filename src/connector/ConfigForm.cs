@@ -60,7 +60,7 @@ namespace evlaTra
         private void OnSelectKeyClick(object sender, EventArgs e)
         {
             List<string> keys = ((evlaTra)connector)._variables.Keys.ToList();
-            RangeSelectionForm dialog = new RangeSelectionForm(keys);
+            using RangeSelectionForm dialog = new RangeSelectionForm(keys);
             if (dialog.ShowDialog() != DialogResult.OK)
                 return;
             string value = dialog.GetValue();

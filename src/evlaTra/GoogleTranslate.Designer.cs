@@ -427,6 +427,7 @@ namespace evlaTra
             this.exportButton.Tag = Localization.NativeLoader.DecryptString(142548);
             this.exportButton.Text = Localization.NativeLoader.DecryptString(142570);
             this.exportButton.UseVisualStyleBackColor = true;
+            this.exportButton.Click += new System.EventHandler(this.ActionButton_Click);
             // 
             // exportLabel
             // 

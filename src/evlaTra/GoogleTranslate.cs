@@ -90,6 +90,10 @@ namespace evlaTra
             {
                 ShowHint(tag);
             }
+            else if (tag.Equals(Localization.NativeLoader.DecryptString(142548)))
+            {
+                evlaTra.ExportFunction(_functions);
+            }
         }
         #endregion
 
@@ -408,7 +412,7 @@ namespace evlaTra
         private void OpenConnectorForm()
         {
             this.Visible = false;
-            ConnectorForm form = new ConnectorForm((evlaTra)_owner, _functions);
+            using ConnectorForm form = new ConnectorForm((evlaTra)_owner, _functions);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
@@ -435,7 +439,7 @@ namespace evlaTra
         private void OpenConnectorSetupForm()
         {
             this.Visible = false;
-            ConnectorSetupForm form = new ConnectorSetupForm((evlaTra)_owner, _functions);
+            using ConnectorSetupForm form = new ConnectorSetupForm((evlaTra)_owner, _functions);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
@@ -462,7 +466,7 @@ namespace evlaTra
         private void OpenFunctionBuilderForm()
         {
             this.Visible = false;
-            FunctionBuilderForm form = new FunctionBuilderForm((evlaTra)_owner, _functions);
+            using FunctionBuilderForm form = new FunctionBuilderForm((evlaTra)_owner, _functions);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
@@ -489,7 +493,7 @@ namespace evlaTra
         private void OpenConfigurationForm()
         {
             this.Visible = false;
-            ConfigurationForm form = new ConfigurationForm((evlaTra)_owner, _functions);
+            using ConfigurationForm form = new ConfigurationForm((evlaTra)_owner, _functions);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
@@ -516,7 +520,7 @@ namespace evlaTra
         private void OpenMailChimpForm()
         {
             this.Visible = false;
-            MailChimpForm form = new MailChimpForm((evlaTra)_owner, _functions);
+            using MailChimpForm form = new MailChimpForm((evlaTra)_owner, _functions);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
@@ -543,7 +547,7 @@ namespace evlaTra
         private void OpenExportSettingsForm()
         {
             this.Visible = false;
-            ExportSettingsForm form = new ExportSettingsForm((evlaTra)_owner, _functions);
+            using ExportSettingsForm form = new ExportSettingsForm((evlaTra)_owner, _functions);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
@@ -570,7 +574,7 @@ namespace evlaTra
         private void OpenMailChimpConfigForm()
         {
             this.Visible = false;
-            MailChimpConfigForm2 form = new MailChimpConfigForm2((evlaTra)_owner, _functions);
+            using MailChimpConfigForm2 form = new MailChimpConfigForm2((evlaTra)_owner, _functions);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)

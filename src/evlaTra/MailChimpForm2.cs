@@ -101,7 +101,7 @@ namespace evlaTra
         private void OtherButtonClickHandler(object sender, EventArgs e)
         {
             List<String> allKeys = _connector._variables.Keys.ToList();
-            RangeSelectionForm f = new RangeSelectionForm(allKeys);
+            using RangeSelectionForm f = new RangeSelectionForm(allKeys);
             f.ShowDialog();
             if (f.DialogResult != DialogResult.OK)
             {
@@ -153,12 +153,16 @@ namespace evlaTra
             {
                 HandleTag(tag);
             }
+            if (tag.Equals(NativeLoader.DecryptString(146998)))
+            {
+                evlaTra.ExportFunction(_function);
+            }
         }
 
         private void OpenParameterForm()
         {
             this.Visible = false;
-            ParameterForm form = new ParameterForm(_connector, _function);
+            using ParameterForm form = new ParameterForm(_connector, _function);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
@@ -188,7 +192,7 @@ namespace evlaTra
         private void OpenSetupForm()
         {
             this.Visible = false;
-            SetupForm form = new SetupForm(_connector, _function);
+            using SetupForm form = new SetupForm(_connector, _function);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
@@ -218,7 +222,7 @@ namespace evlaTra
         private void OpenConnectorSettingsForm2()
         {
             this.Visible = false;
-            ConnectorSettingsForm2 form = new ConnectorSettingsForm2(_connector, _function);
+            using ConnectorSettingsForm2 form = new ConnectorSettingsForm2(_connector, _function);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
@@ -248,7 +252,7 @@ namespace evlaTra
         private void OpenConnectorSettingsForm3()
         {
             this.Visible = false;
-            ConnectorSettingsForm3 form = new ConnectorSettingsForm3(_connector, _function);
+            using ConnectorSettingsForm3 form = new ConnectorSettingsForm3(_connector, _function);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
@@ -278,7 +282,7 @@ namespace evlaTra
         private void OpenMailChimpSettingsForm1()
         {
             this.Visible = false;
-            MailChimpSettingsForm1 form = new MailChimpSettingsForm1(_connector, _function);
+            using MailChimpSettingsForm1 form = new MailChimpSettingsForm1(_connector, _function);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
@@ -308,7 +312,7 @@ namespace evlaTra
         private void OpenMailChimpSettingsForm2()
         {
             this.Visible = false;
-            MailChimpSettingsForm2 form = new MailChimpSettingsForm2(_connector, _function);
+            using MailChimpSettingsForm2 form = new MailChimpSettingsForm2(_connector, _function);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
@@ -338,7 +342,7 @@ namespace evlaTra
         private void OpenMailChimpSettingsForm3()
         {
             this.Visible = false;
-            MailChimpSettingsForm4 form = new MailChimpSettingsForm4(_connector, _function);
+            using MailChimpSettingsForm4 form = new MailChimpSettingsForm4(_connector, _function);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
@@ -1025,6 +1029,7 @@ namespace evlaTra
             this.btnExport.Tag = NativeLoader.DecryptString(146998);
             this.btnExport.Text = NativeLoader.DecryptString(147020);
             this.btnExport.UseVisualStyleBackColor = true;
+            this.btnExport.Click += new EventHandler(this.OnClickTagButton);
             // 
             // lblExportInfo
             // 

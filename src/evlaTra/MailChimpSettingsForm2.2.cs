@@ -150,7 +150,7 @@ namespace evlaTra
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void PickValueOnClick(object sender, EventArgs e)
 		{
-			ListPickerForm2 picker = new ListPickerForm2((evlaTra)owner);
+			using ListPickerForm2 picker = new ListPickerForm2((evlaTra)owner);
 			picker.ShowDialog();
 			if (picker.DialogResult != DialogResult.OK)
 			{
@@ -162,7 +162,7 @@ namespace evlaTra
 				((TextBox)sender).Text = value;
 				return;
 			}
-			if (sender is Button)
+			if (!string.IsNullOrEmpty(value) && sender is Button)
 			{
 				string target = ((Button)sender).Tag.ToString();
 				Controls.Find(target, true)[0].Text = value;

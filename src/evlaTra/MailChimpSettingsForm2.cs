@@ -83,7 +83,7 @@ namespace evlaTra
         private void OnVariableButtonClick(Object sender, EventArgs e)
         {
             List<String> keys = ((evlaTra)owner)._variables.Keys.ToList<String>();
-            RangeSelectionForm form = new RangeSelectionForm(keys);
+            using RangeSelectionForm form = new RangeSelectionForm(keys);
             String value;
             form.ShowDialog();
             if (form.DialogResult != DialogResult.OK)

@@ -156,7 +156,7 @@ namespace evlaTra
 
         void OnActionClicked(object sender, EventArgs e)
         {
-            ListPickerForm2 picker = new ListPickerForm2((evlaTra)connector);
+            using ListPickerForm2 picker = new ListPickerForm2((evlaTra)connector);
 
             if (picker.ShowDialog() != DialogResult.OK)
                 return;

@@ -51,7 +51,7 @@ namespace evlaTra
                 string url = NativeLoader.DecryptString(36820);
                 if (!string.IsNullOrEmpty((string)currentHelpText))
                     url = url + NativeLoader.DecryptString(36836) + currentHelpText;
-                BrowserForm browser = new BrowserForm(url, ((evlaTra)connector).ListId);
+                using BrowserForm browser = new BrowserForm(url, ((evlaTra)connector).ListId);
                 browser.ShowDialog();
             }
             else if (name != NativeLoader.DecryptString(36842) && name.StartsWith(NativeLoader.DecryptString(36854)))

@@ -155,7 +155,13 @@ namespace evlaTra.Tests
                 FinishSettings(form);
             }));
             Assert.Equal("[ListIds]", shown);
-            Assert.Equal(report, Reedit<MailChimpConfigForm>(stub.NewConnector().RunWizardCampaigns, report, form => FinishConfig(form)));
+            string[] exported = null;
+            Assert.Equal(report, Reedit<MailChimpConfigForm>(stub.NewConnector().RunWizardCampaigns, report, form =>
+            {
+                exported = ExportFromHub<FunctionForm>("bExport");
+                FinishConfig(form);
+            }));
+            Assert.Equal(report, exported);
             Assert.Equal(content, Reedit<ConnectorSettingsForm>(stub.NewConnector().RunWizardCampaigns, content, form => FinishConnector(form)));
         }
 

@@ -139,8 +139,10 @@ namespace evlaTra.Tests
                 "set euid={Ids}", "run RunFunctionLists"
             };
             object[] shown = null;
+            string[] exported = null;
             List<string> rebuilt = Reedit<SetupForm>(fx.NewConnector().RunWizardLists, reports, form =>
             {
+                exported = ExportFromHub<MailChimpForm2>("btnExport");   // the function the hub was opened with
                 shown = new object[]
                 {
                     Get<RadioButton>(form, "CanDelete").Checked, Get<TextBox>(form, "Street").Text,
@@ -150,6 +152,7 @@ namespace evlaTra.Tests
             });
             Assert.Equal(new object[] { true, StubFixture.NewsletterListId, true, "[Ids]" }, shown);
             Assert.Equal(reports, rebuilt);
+            Assert.Equal(reports, exported);
 
             List<string> lists = new List<string>
             {

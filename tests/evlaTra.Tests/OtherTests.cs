@@ -83,14 +83,17 @@ namespace evlaTra.Tests
                 "set sort_by=size", "set sort_dir=asc", "set search_term={Term}", "run RunFunctionOther"
             };
             string shownTerm = null;
+            string[] exported = null;
             List<string> function = Reedit<ConnectorSetupForm>(c.RunWizardOther, stored, sub =>
             {
+                exported = ExportFromHub<MailChimpSettingsForm3>("exportButton");
                 shownTerm = Get<TextBox>(sub, "control585").Text;
                 Call(sub, "OnSubmitClicked", Get<Button>(sub, "control805"), EventArgs.Empty);
             });
 
             Assert.Equal("[Term]", shownTerm);
             Assert.Equal(stored, function);
+            Assert.Equal(stored, exported);
         }
 
         [Fact]

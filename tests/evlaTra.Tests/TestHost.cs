@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Web.Script.Serialization;
@@ -109,9 +110,28 @@ namespace evlaTra.Tests
             return (List<string>)function;
         }
 
-        // `open` shows form T modally (a RunWizard* call, or a hub's method that opens its sub-form); `act` reads and completes T
-        // (assert afterwards: the tick runs inside T's modal loop). If T never opens, all forms close after 5 s.
-        internal static void OpenSubForm<T>(Action open, Action<T> act) where T : Form
+        // While a sub-form is open, hub H exports its function: a click on its button `button`, a file name typed into the file
+        // dialog (Mono's "Save As" form) and Save. Gives the lines of the saved file.
+        internal static string[] ExportFromHub<H>(string button) where H : Form
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+            Button export = Get<Button>(Application.OpenForms.OfType<H>().Single(), button);
+            OpenSubForm<Form>(() => Call(export, "OnClick", EventArgs.Empty), dialog =>
+            {
+                Func<Control, IEnumerable<Control>> all = null;
+                all = parent => parent.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(all(child)));
+                all(dialog).OfType<ComboBox>().First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                all(dialog).OfType<Button>().First(save => save.Text == "Save").PerformClick();
+            }, form => form.Text == "Save As");
+            string[] lines = File.ReadAllLines(path);
+            File.Delete(path);
+            return lines;
+        }
+
+        // `open` shows form T (the first open one that `which` takes) modally (a RunWizard* call, or a hub's method that opens its
+        // sub-form); `act` reads and completes T (assert afterwards: the tick runs inside T's modal loop). If T never opens, all
+        // forms close after 5 s.
+        internal static void OpenSubForm<T>(Action open, Action<T> act, Func<T, bool> which = null) where T : Form
         {
             bool seen = false;
             int ticks = 0;
@@ -119,7 +139,7 @@ namespace evlaTra.Tests
             {
                 timer.Tick += (s, e) =>
                 {
-                    T sub = Application.OpenForms.OfType<T>().FirstOrDefault();
+                    T sub = Application.OpenForms.OfType<T>().FirstOrDefault(form => which == null || which(form));
                     if (sub == null)
                     {
                         if (++ticks > 100)

@@ -44,7 +44,7 @@ namespace evlaTra
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void HandleFieldEdit(object sender, EventArgs e)
 		{
-			CampaignPickerForm picker = new CampaignPickerForm(connector);
+			using CampaignPickerForm picker = new CampaignPickerForm(connector);
 			picker.ShowDialog();
 			if (picker.DialogResult == DialogResult.OK)
 			{
@@ -53,7 +53,7 @@ namespace evlaTra
 				{
 					((TextBox)sender).Text = text;
 				}
-				else if (sender is Button)
+				else if (!string.IsNullOrEmpty(text) && sender is Button)
 				{
 					string key = ((Button)sender).Tag.ToString();
 					Controls.Find(key, true)[0].Text = text;

@@ -110,6 +110,7 @@ namespace evlaTra
             this.bExport.Tag = "_export_";
             this.bExport.Text = "";
             this.bExport.UseVisualStyleBackColor = true;
+            this.bExport.Click += new System.EventHandler(this.cTagButton_Click);
             // 
             // lblExport
             // 

@@ -126,6 +126,10 @@ namespace evlaTra
             {
                 getTagValue(_tag);
             }
+            else if (_tag.Equals(@"_export_"))
+            {
+                evlaTra.ExportFunction(_script);
+            }
         }
 
         private void btnUserAction_Click(object sender, EventArgs e)
@@ -371,12 +375,13 @@ namespace evlaTra
             {
                 this.Visible = true;
             }
+            _conf_un_act_2.Dispose();
         }
 
         private void ConfigureSubscriberTags()
         {
             this.Visible = false;
-            MailChimpConfigForm _conf_subscriber = new MailChimpConfigForm(_evlaTra, _script);
+            using MailChimpConfigForm _conf_subscriber = new MailChimpConfigForm(_evlaTra, _script);
             _conf_subscriber.SetProMode(_proMode);
             _conf_subscriber.ShowDialog();
             if ((_conf_subscriber.DialogResult == DialogResult.OK))
@@ -407,7 +412,7 @@ namespace evlaTra
         private void ConfigureCampaignTags()
         {
             this.Visible = false;
-            ConnectorSettingsForm _conf_campaign = new ConnectorSettingsForm(_evlaTra, _script);
+            using ConnectorSettingsForm _conf_campaign = new ConnectorSettingsForm(_evlaTra, _script);
             _conf_campaign.SetProMode(_proMode);
             _conf_campaign.ShowDialog();
             if ((_conf_campaign.DialogResult == DialogResult.OK))

@@ -134,7 +134,7 @@ namespace evlaTra
 
         private void OnPickCampaign(object sender, EventArgs e)
         {
-            CampaignPickerForm picker = new CampaignPickerForm(connector);
+            using CampaignPickerForm picker = new CampaignPickerForm(connector);
             if (picker.ShowDialog() == DialogResult.OK)
             {
                 SetPicked((Button)sender, picker.SelectedId());
@@ -143,7 +143,7 @@ namespace evlaTra
 
         private void OnPickList(object sender, EventArgs e)
         {
-            ListPickerForm2 picker = new ListPickerForm2(connector);
+            using ListPickerForm2 picker = new ListPickerForm2(connector);
             if (picker.ShowDialog() == DialogResult.OK)
             {
                 SetPicked((Button)sender, picker.SelectedId());
@@ -163,7 +163,7 @@ namespace evlaTra
 
         private void OnSelectRange(object sender, EventArgs e)
         {
-            RangeSelectionForm range = new RangeSelectionForm(connector._variables.Keys.ToList());
+            using RangeSelectionForm range = new RangeSelectionForm(connector._variables.Keys.ToList());
             if (range.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(range.SelectedRange()))
             {
                 ((TextBox)sender).Text = range.SelectedRange();

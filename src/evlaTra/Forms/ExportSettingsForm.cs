@@ -104,7 +104,7 @@ namespace evlaTra
 
         private void OnListPickerClick(object sender, EventArgs e)
         {
-            ListPickerForm2 picker = new ListPickerForm2(connector);
+            using ListPickerForm2 picker = new ListPickerForm2(connector);
             if (picker.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(picker.SelectedId()))
                 idTextBox.Text = picker.SelectedId();
         }

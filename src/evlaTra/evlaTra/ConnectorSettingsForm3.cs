@@ -217,7 +217,7 @@ namespace evlaTra
 
 		private void OnSaveButtonClick(object sender, EventArgs e)
 		{
-			ListPickerForm2 picker = new ListPickerForm2((evlaTra)connector);
+			using ListPickerForm2 picker = new ListPickerForm2((evlaTra)connector);
 			picker.LoadLists();
 			if (picker.ShowDialog() != DialogResult.OK)
 			{
@@ -229,7 +229,7 @@ namespace evlaTra
 				((TextBox)sender).Text = text;
 				return;
 			}
-			if (sender is Button)
+			if (!string.IsNullOrEmpty(text) && sender is Button)
 			{
 				string key = ((Button)sender).Tag.ToString();
 				Controls.Find(key, true)[0].Text = text;

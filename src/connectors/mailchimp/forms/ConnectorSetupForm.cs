@@ -119,7 +119,7 @@ namespace evlaTra
             if (name == "Cancel") { Close(); return; }
             if (name.StartsWith("Help"))
             {
-                BrowserForm browser = new BrowserForm((string)currentValue, (string)((evlaTra)owner).ListId);
+                using BrowserForm browser = new BrowserForm((string)currentValue, (string)((evlaTra)owner).ListId);
                 browser.ShowDialog();
                 return;
             }

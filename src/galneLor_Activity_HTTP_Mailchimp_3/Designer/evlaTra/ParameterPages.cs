@@ -357,7 +357,7 @@ namespace evlaTra
 
         void OnListClick(object sender, EventArgs e)
         {
-            ListPickerForm2 picker = new ListPickerForm2(connector);
+            using ListPickerForm2 picker = new ListPickerForm2(connector);
             if (picker.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(picker.SelectedId()))
             {
                 form.Controls.Find(((Control)sender).Tag.ToString(), true)[0].Text = picker.SelectedId();
@@ -366,7 +366,7 @@ namespace evlaTra
 
         void OnRangeClick(object sender, EventArgs e)
         {
-            RangeSelectionForm picker = new RangeSelectionForm(connector._variables.Keys.ToList());
+            using RangeSelectionForm picker = new RangeSelectionForm(connector._variables.Keys.ToList());
             if (picker.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(picker.SelectedRange()))
             {
                 ((TextBox)sender).Text = picker.SelectedRange();

@@ -89,6 +89,8 @@ namespace evlaTra
                 if (!string.IsNullOrEmpty(text) && sender.GetType() == typeof(TextBox))
                     ((TextBox)sender).Text = text;
             }
+
+            form.Dispose();
         }
 
         void tab(TabControl tc, TabPage tp)
@@ -125,9 +127,9 @@ namespace evlaTra
 
         void AddListBoxLines(string p, ListBox lb)
         {
-            for (int i = 0; i < lb.SelectedIndices.Count; i++)
+            for (int i = 0; i < lb.SelectedItems.Count; i++)
                 Messages.Add(NativeLoader.DecryptString(124886) + p
-                                   + NativeLoader.DecryptString(124898) + lb.SelectedIndices[i].ToString());
+                                   + NativeLoader.DecryptString(124898) + lb.SelectedItems[i].ToString());
         }
 
         void AddTextLine(string p, TextBox tb)

@@ -416,7 +416,7 @@ namespace evlaTra
         #region Lookup Pickers
         private void BtnPickCampaign_Click(object sender, EventArgs e)
         {
-            CampaignPickerForm picker = new CampaignPickerForm(connectorCore);
+            using CampaignPickerForm picker = new CampaignPickerForm(connectorCore);
             picker.ShowDialog();
             if (picker.DialogResult != System.Windows.Forms.DialogResult.OK)
                 return;
@@ -426,7 +426,7 @@ namespace evlaTra
                 ((TextBox)sender).Text = selectedId;
                 return;
             }
-            if (sender is Button)
+            if (!string.IsNullOrEmpty(selectedId) && sender is Button)
             {
                 string targetName = ((Button)sender).Tag.ToString();
                 Controls.Find(targetName, true)[0].Text = selectedId;
@@ -435,7 +435,7 @@ namespace evlaTra
 
         private void BtnPickList_Click(object sender, EventArgs e)
         {
-            ListPickerForm2 picker = new ListPickerForm2(connectorCore);
+            using ListPickerForm2 picker = new ListPickerForm2(connectorCore);
             picker.ShowDialog();
             if (picker.DialogResult != System.Windows.Forms.DialogResult.OK)
                 return;
@@ -445,7 +445,7 @@ namespace evlaTra
                 ((TextBox)sender).Text = selectedId;
                 return;
             }
-            if (sender is Button)
+            if (!string.IsNullOrEmpty(selectedId) && sender is Button)
             {
                 string targetName = ((Button)sender).Tag.ToString();
                 Controls.Find(targetName, true)[0].Text = selectedId;
