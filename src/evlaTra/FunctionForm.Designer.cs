@@ -110,7 +110,7 @@ namespace evlaTra
             this.bExport.Tag = "_export_";
             this.bExport.Text = "";
             this.bExport.UseVisualStyleBackColor = true;
-            this.bExport.Click += new System.EventHandler(this.cTagButton_Click);
+            this.bExport.Click += new System.EventHandler(this.OnFooterClick);
             // 
             // lblExport
             // 
@@ -287,7 +287,7 @@ namespace evlaTra
             this.bHelp.Tag = "_help_";
             this.bHelp.Text = "Help";
             this.bHelp.UseVisualStyleBackColor = true;
-            this.bHelp.Click += new System.EventHandler(this.cTagButton_Click);
+            this.bHelp.Click += new System.EventHandler(this.OnFooterClick);
             // 
             // bCancel
             // 
@@ -301,7 +301,7 @@ namespace evlaTra
             this.bCancel.Tag = "_close_";
             this.bCancel.Text = "Cancel";
             this.bCancel.UseVisualStyleBackColor = true;
-            this.bCancel.Click += new System.EventHandler(this.cTagButton_Click);
+            this.bCancel.Click += new System.EventHandler(this.OnFooterClick);
             // 
             // pnlGeneralConfig
             // 

@@ -7,20 +7,19 @@ namespace evlaTra
 {
     partial class FunctionForm : Form
     {
-        private evlaTra _evlaTra;
-        private List<string> _script;
+        private evlaTra connector;
+        private List<string> function;
         private string _lastTabTag = "";
         private bool _proMode = false;
 
-        internal FunctionForm(evlaTra ae, List<string> script)
+        internal FunctionForm(evlaTra connector, List<string> function)
         {
             _lastTabTag = "";
-            _evlaTra = ae;
-            _script = script;
+            this.connector = connector;
+            this.function = function;
             InitializeComponent();
             this.Height = 549;
-            List<string> l = _evlaTra.ReadEntries();
-            this.populateForm(l);
+            this.FillAccounts(connector.ReadEntries());
         }
 
         internal FunctionForm()
@@ -33,15 +32,15 @@ namespace evlaTra
         private void FunctionForm_Shown(object sender, EventArgs e)
         {
             this.Shown -= FunctionForm_Shown; // the stored function opens once: Mono raises Shown again when Back shows the hub
-            if (_script != null)
+            if (function != null)
             {
-                LoadStoredFunction();
+                LoadFunction();
             }
         }
 
         internal List<string> GetFunction()
         {
-            return _script;
+            return function;
         }
 
         internal void SetProMode(bool proMode)
@@ -49,13 +48,13 @@ namespace evlaTra
             _proMode = proMode;
         }
 
-        private string getVarString(string _var_name)
+        private string ReadVariable(string name)
         {
-            if (!(_evlaTra._variables.ContainsKey(_var_name)))
+            if (!(connector._variables.ContainsKey(name)))
             {
                 return "";
             }
-            object _obj = _evlaTra._variables[_var_name];
+            object _obj = connector._variables[name];
             if (_obj.GetType() == typeof(string) == true)
             {
                 return (string)_obj;
@@ -70,17 +69,17 @@ namespace evlaTra
             }
         }
 
-        private void tab(System.Windows.Forms.TabControl tc, System.Windows.Forms.TabPage tp)
+        private void SelectTab(TabControl tabs, TabPage page)
         {
-            for (int i = tc.TabPages.Count - 1; i >= 0; i--)
+            for (int i = tabs.TabPages.Count - 1; i >= 0; i--)
             {
-                tc.TabPages.RemoveAt(i);
+                tabs.TabPages.RemoveAt(i);
             }
-            tc.Controls.Add(tp);
-            tp.Text = "Function";
+            tabs.Controls.Add(page);
+            page.Text = "Function";
         }
 
-        private void cTagButton_Click(object sender, EventArgs e)
+        private void OnFooterClick(object sender, EventArgs e)
         {
             string _tag;
             _tag = ((Control)sender).Tag.ToString();
@@ -90,12 +89,12 @@ namespace evlaTra
             }
             else if (_tag.Equals(@"_help_"))
             {
-                BrowserForm _browser = new BrowserForm(@"campaigns", _evlaTra.ListId);
+                BrowserForm _browser = new BrowserForm(@"campaigns", connector.ListId);
                 _browser.Show();
             }
             else if (_tag.Equals(@"_lists_"))
             {
-                BrowserForm _browser = new BrowserForm(@"https://help.example/mailchimp/lists", _evlaTra.ListId);
+                BrowserForm _browser = new BrowserForm(@"https://help.example/mailchimp/lists", connector.ListId);
                 _browser.Show();
             }
             else if (_tag.Equals(@"_function_"))
@@ -105,7 +104,7 @@ namespace evlaTra
                 {
                     _url = (_url + @"#" + _lastTabTag);
                 }
-                BrowserForm _browser = new BrowserForm(_url, _evlaTra.ListId);
+                BrowserForm _browser = new BrowserForm(_url, connector.ListId);
                 _browser.Show();
             }
             else if (_tag.Equals(@"_tags_"))
@@ -115,7 +114,7 @@ namespace evlaTra
                 {
                     _url = (_url + @"#" + _lastTabTag);
                 }
-                BrowserForm _browser = new BrowserForm(_url, _evlaTra.ListId);
+                BrowserForm _browser = new BrowserForm(_url, connector.ListId);
                 _browser.Show();
             }
             else if (_tag.Equals(@"_reset_"))
@@ -128,29 +127,29 @@ namespace evlaTra
             }
             else if (_tag.Equals(@"_export_"))
             {
-                evlaTra.ExportFunction(_script);
+                evlaTra.ExportFunction(function);
             }
         }
 
         private void btnUserAction_Click(object sender, EventArgs e)
         {
             _lastTabTag = "";
-            ConfigureUserActionTags();
+            OpenCampaignListForm();
         }
 
         private void btnSubscriberAction_Click(object sender, EventArgs e)
         {
             _lastTabTag = "";
-            ConfigureSubscriberTags();
+            OpenReportsForm();
         }
 
         private void btnCampaign_Click(object sender, EventArgs e)
         {
             _lastTabTag = "";
-            ConfigureCampaignTags();
+            OpenCampaignActionsForm();
         }
 
-        private string fFormatVarString(string p)
+        private string WrapInBraces(string p)
         {
             if (p.StartsWith(@"{") & p.EndsWith(@"}"))
             {
@@ -159,7 +158,7 @@ namespace evlaTra
             return p;
         }
 
-        private string fCheckArrayTags(string tag)
+        private string WrapInBrackets(string tag)
         {
             if ((tag.StartsWith(@"[") & tag.EndsWith(@"]")))
             {
@@ -168,89 +167,89 @@ namespace evlaTra
             return tag;
         }
 
-        private void appendCB(string tag, ComboBox cb)
+        private void AddComboValue(string tag, ComboBox cb)
         {
-            _script.Add((@"[#" + tag + @"CB#]" + cb.Text));
+            function.Add((@"[#" + tag + @"CB#]" + cb.Text));
         }
 
-        private void appendLB(string tag, ListBox lb)
+        private void AddListValues(string tag, ListBox lb)
         {
             for (int c = 0; c < lb.SelectedItems.Count; c++)
             {
-                _script.Add((@"[#" + tag + @"LST#]" + lb.SelectedItems[c].ToString()));
+                function.Add((@"[#" + tag + @"LST#]" + lb.SelectedItems[c].ToString()));
             }
         }
 
-        private void appendTB(string tag, TextBox tb)
+        private void AddTextValue(string tag, TextBox tb)
         {
             string _s_string;
-            _s_string = fFormatVarString(tb.Text);
+            _s_string = WrapInBraces(tb.Text);
             if (!(string.IsNullOrEmpty(_s_string)))
             {
-                _script.Add((@"[#" + tag + @"TB#]" + _s_string));
+                function.Add((@"[#" + tag + @"TB#]" + _s_string));
             }
         }
 
-        private void appendCBCB(string tag, CheckBox cb, ComboBox tb)
+        private void AddCheckedComboValue(string tag, CheckBox cb, ComboBox tb)
         {
             if ((cb.Checked == true))
             {
-                _script.Add((@"[#" + tag + @"CBCB#]" + tb.Text));
+                function.Add((@"[#" + tag + @"CBCB#]" + tb.Text));
             }
         }
 
-        private void appendCBEFDT(string tag, CheckBox cb, DateTimePicker tb)
+        private void AddCheckedDateValue(string tag, CheckBox cb, DateTimePicker tb)
         {
             if ((cb.Checked == true))
             {
-                _script.Add((@"[#" + tag + @"CBEFDT#]" + tb.Text));
+                function.Add((@"[#" + tag + @"CBEFDT#]" + tb.Text));
             }
         }
 
-        private void appendCBRADIORDTB(string tag, CheckBox cb, RadioButton rb1, RadioButton rb2)
+        private void AddRadioValue(string tag, CheckBox cb, RadioButton rb1, RadioButton rb2)
         {
             if ((cb.Checked == true))
             {
                 if ((rb1.Checked))
                 {
-                    _script.Add((@"[#" + tag + @"CBRADIOC1#]"));
+                    function.Add((@"[#" + tag + @"CBRADIOC1#]"));
                 }
                 else if ((rb2.Checked))
                 {
-                    _script.Add((@"[#" + tag + @"CBRADIOC2#]"));
+                    function.Add((@"[#" + tag + @"CBRADIOC2#]"));
                 }
             }
         }
 
-        private void appendCBTB(string tag, CheckBox cb, TextBox tb)
+        private void AddCheckedTextValue(string tag, CheckBox cb, TextBox tb)
         {
             if ((cb.Checked == true))
             {
-                _script.Add((@"[#" + tag + @"CBTB#]" + fFormatVarString(tb.Text)));
+                function.Add((@"[#" + tag + @"CBTB#]" + WrapInBraces(tb.Text)));
             }
         }
 
-        private void appendRDTB(string tag, RadioButton rb, TextBox tb)
+        private void AddRadioTextValue(string tag, RadioButton rb, TextBox tb)
         {
             if ((rb.Checked == true))
             {
-                _script.Add((@"[#" + tag + @"RDTB#]" + fFormatVarString(tb.Text)));
+                function.Add((@"[#" + tag + @"RDTB#]" + WrapInBraces(tb.Text)));
             }
         }
 
-        private void getCBStoredValue(string p, ComboBox cb)
+        private void LoadComboValue(string p, ComboBox cb)
         {
-            if (!(string.IsNullOrEmpty(getVarString(p))))
+            if (!(string.IsNullOrEmpty(ReadVariable(p))))
             {
-                cb.Text = getVarString(p);
+                cb.Text = ReadVariable(p);
             }
         }
 
-        private void getLBStoredValue(string p, ListBox lb)
+        private void LoadListValues(string p, ListBox lb)
         {
-            if ((_evlaTra._variables.ContainsKey((p))))
+            if ((connector._variables.ContainsKey((p))))
             {
-                object _obj = _evlaTra._variables[(p)];
+                object _obj = connector._variables[(p)];
                 for (int i = 0; (i < lb.Items.Count); i++)
                 {
                     bool _selected = false;
@@ -283,39 +282,39 @@ namespace evlaTra
             }
         }
 
-        private void getTBStoredValue(string p, TextBox tb)
+        private void LoadTextValue(string p, TextBox tb)
         {
-            if (!(string.IsNullOrEmpty(getVarString(p))))
+            if (!(string.IsNullOrEmpty(ReadVariable(p))))
             {
-                tb.Text = fCheckArrayTags(getVarString(p));
+                tb.Text = WrapInBrackets(ReadVariable(p));
             }
         }
 
-        private void getCBCBStoredValue(string p, CheckBox cb, ComboBox combo)
+        private void LoadCheckedComboValue(string p, CheckBox cb, ComboBox combo)
         {
-            if (!(string.IsNullOrEmpty(getVarString(p))))
-            {
-                cb.Checked = true;
-                combo.Text = getVarString(p);
-            }
-        }
-
-        private void getCBEFDTStoredValue(string p, CheckBox cb, DateTimePicker picker)
-        {
-            if (!(string.IsNullOrEmpty(getVarString(p))))
+            if (!(string.IsNullOrEmpty(ReadVariable(p))))
             {
                 cb.Checked = true;
-                picker.Text = getVarString(p);
+                combo.Text = ReadVariable(p);
             }
         }
 
-        private void getCBRADIORDTBStoredValue(string p, CheckBox cb, RadioButton rb1, RadioButton rb2)
+        private void LoadCheckedDateValue(string p, CheckBox cb, DateTimePicker picker)
+        {
+            if (!(string.IsNullOrEmpty(ReadVariable(p))))
+            {
+                cb.Checked = true;
+                picker.Text = ReadVariable(p);
+            }
+        }
+
+        private void LoadRadioValue(string p, CheckBox cb, RadioButton rb1, RadioButton rb2)
         {
             string _s;
-            if (!(string.IsNullOrEmpty(getVarString(p))))
+            if (!(string.IsNullOrEmpty(ReadVariable(p))))
             {
                 cb.Checked = true;
-                _s = getVarString(p);
+                _s = ReadVariable(p);
                 if ((_s == @"-option1-"))
                 {
                     rb1.Checked = true;
@@ -327,41 +326,41 @@ namespace evlaTra
             }
         }
 
-        private void getCBTBStoredValue(string p, CheckBox cb, TextBox tb)
+        private void LoadCheckedTextValue(string p, CheckBox cb, TextBox tb)
         {
-            if (!(string.IsNullOrEmpty(getVarString(p))))
+            if (!(string.IsNullOrEmpty(ReadVariable(p))))
             {
                 cb.Checked = true;
-                tb.Text = fCheckArrayTags(getVarString(p));
+                tb.Text = WrapInBrackets(ReadVariable(p));
             }
         }
 
-        private void getRDTBStoredValue(string p, RadioButton rb, TextBox tb)
+        private void LoadRadioTextValue(string p, RadioButton rb, TextBox tb)
         {
-            if (!(string.IsNullOrEmpty(getVarString(p))))
+            if (!(string.IsNullOrEmpty(ReadVariable(p))))
             {
                 rb.Checked = true;
-                tb.Text = fCheckArrayTags(getVarString(p));
+                tb.Text = WrapInBrackets(ReadVariable(p));
             }
         }
 
-        private void ConfigureUserActionTags()
+        private void OpenCampaignListForm()
         {
             MailChimpSettingsForm _conf_un_act_2;
             this.Visible = false;
-            _conf_un_act_2 = new MailChimpSettingsForm(_evlaTra, _script);
+            _conf_un_act_2 = new MailChimpSettingsForm(connector, function);
             _conf_un_act_2.SetProMode(_proMode);
             _conf_un_act_2.ShowDialog();
             if ((_conf_un_act_2.DialogResult == DialogResult.OK))
             {
-                _script = _conf_un_act_2.GetFunction();
+                function = _conf_un_act_2.GetFunction();
                 if (cTags.Text.StartsWith(@"Do Nothing"))
                 {
-                    _script.Insert(1, @"set account=#");
+                    function.Insert(1, @"set account=#");
                 }
                 else
                 {
-                    _script.Insert(1, (@"set account=" + cTags.Text));
+                    function.Insert(1, (@"set account=" + cTags.Text));
                 }
                 this.Close();
                 this.DialogResult = DialogResult.OK;
@@ -378,22 +377,22 @@ namespace evlaTra
             _conf_un_act_2.Dispose();
         }
 
-        private void ConfigureSubscriberTags()
+        private void OpenReportsForm()
         {
             this.Visible = false;
-            using MailChimpConfigForm _conf_subscriber = new MailChimpConfigForm(_evlaTra, _script);
+            using MailChimpConfigForm _conf_subscriber = new MailChimpConfigForm(connector, function);
             _conf_subscriber.SetProMode(_proMode);
             _conf_subscriber.ShowDialog();
             if ((_conf_subscriber.DialogResult == DialogResult.OK))
             {
-                _script = _conf_subscriber.GetFunction();
+                function = _conf_subscriber.GetFunction();
                 if (cTags.Text.StartsWith(@"Do Nothing"))
                 {
-                    _script.Insert(1, @"set account=#");
+                    function.Insert(1, @"set account=#");
                 }
                 else
                 {
-                    _script.Insert(1, (@"set account=" + cTags.Text));
+                    function.Insert(1, (@"set account=" + cTags.Text));
                 }
                 this.Close();
                 this.DialogResult = DialogResult.OK;
@@ -409,22 +408,22 @@ namespace evlaTra
             }
         }
 
-        private void ConfigureCampaignTags()
+        private void OpenCampaignActionsForm()
         {
             this.Visible = false;
-            using ConnectorSettingsForm _conf_campaign = new ConnectorSettingsForm(_evlaTra, _script);
+            using ConnectorSettingsForm _conf_campaign = new ConnectorSettingsForm(connector, function);
             _conf_campaign.SetProMode(_proMode);
             _conf_campaign.ShowDialog();
             if ((_conf_campaign.DialogResult == DialogResult.OK))
             {
-                _script = _conf_campaign.GetFunction();
+                function = _conf_campaign.GetFunction();
                 if (cTags.Text.StartsWith(@"Do Nothing"))
                 {
-                    _script.Insert(1, @"set account=#");
+                    function.Insert(1, @"set account=#");
                 }
                 else
                 {
-                    _script.Insert(1, (@"set account=" + cTags.Text));
+                    function.Insert(1, (@"set account=" + cTags.Text));
                 }
                 this.Close();
                 this.DialogResult = DialogResult.OK;
@@ -444,46 +443,46 @@ namespace evlaTra
         {
         }
 
-        private void LoadStoredFunction()
+        private void LoadFunction()
         {
-            foreach (string _line in _script)
+            foreach (string _line in function)
             {
                 if (_line.StartsWith(@"set "))
                 {
                     string _entry = _line.Substring(@"set ".Length);
                     string _key = _entry.Substring(0, _entry.IndexOf(@"="));
                     string _value = _entry.Substring(_entry.IndexOf(@"=") + 1);
-                    if (_evlaTra._variables.ContainsKey(_key))
+                    if (connector._variables.ContainsKey(_key))
                     {
-                        object _stored = _evlaTra._variables[_key];
+                        object _stored = connector._variables[_key];
                         if (_stored.GetType() == typeof(string))
                         {
                             List<string> _values = new List<string>();
                             _values.Add((string)_stored);
                             _values.Add(_value);
-                            _evlaTra._variables.Remove(_key);
-                            _evlaTra._variables.Add(_key, _values);
+                            connector._variables.Remove(_key);
+                            connector._variables.Add(_key, _values);
                         }
                         else if (_stored.GetType() == typeof(List<string>))
                         {
                             List<string> _values = new List<string>((List<string>)_stored);
                             _values.Add(_value);
-                            _evlaTra._variables.Remove(_key);
-                            _evlaTra._variables.Add(_key, _values);
+                            connector._variables.Remove(_key);
+                            connector._variables.Add(_key, _values);
                         }
                     }
                     else
                     {
-                        _evlaTra._variables.Add(_key, _value);
+                        connector._variables.Add(_key, _value);
                     }
                 }
             }
-            cTags.Text = getVarString(@"account");
-            string _function = getVarString(@"method");
+            cTags.Text = ReadVariable(@"account");
+            string _function = ReadVariable(@"method");
             switch (_function)
             {
                 case "campaigns/list":
-                    ConfigureUserActionTags();
+                    OpenCampaignListForm();
                     break;
                 case "reports/abuse":
                 case "reports/advice":
@@ -503,7 +502,7 @@ namespace evlaTra
                 case "reports/share":
                 case "reports/summary":
                 case "reports/unsubscribes":
-                    ConfigureSubscriberTags();
+                    OpenReportsForm();
                     break;
                 case "campaigns/content":
                 case "campaigns/delete":
@@ -516,19 +515,19 @@ namespace evlaTra
                 case "campaigns/send-test":
                 case "campaigns/template-content":
                 case "campaigns/unschedule":
-                    ConfigureCampaignTags();
+                    OpenCampaignActionsForm();
                     break;
                 default:
-                    _script = new List<string>();
+                    function = new List<string>();
                     break;
             }
         }
 
-        private void populateForm(List<string> s)
+        private void FillAccounts(List<string> accounts)
         {
             cTags.Items.Clear();
             cTags.Items.Add(@"Do Nothing");
-            foreach (string _item in s)
+            foreach (string _item in accounts)
             {
                 if (_item.StartsWith(@"#"))
                 {
