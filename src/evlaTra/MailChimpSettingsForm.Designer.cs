@@ -175,13 +175,13 @@ namespace evlaTra
             // footer: dispatched on Tag
             // 
             AddButton(this, this.btnHelp, "btnHelp", "Help", "help1", 12, 470);
-            this.btnHelp.Click += new System.EventHandler(this.OnButtonClick);
+            this.btnHelp.Click += new System.EventHandler(this.OnFooterClick);
             AddButton(this, this.btnCancel, "btnCancel", "Cancel", "cancel", 535, 470);
-            this.btnCancel.Click += new System.EventHandler(this.OnButtonClick);
+            this.btnCancel.Click += new System.EventHandler(this.OnFooterClick);
             AddButton(this, this.btnBack, "btnBack", "< Back", "back", 616, 470);
-            this.btnBack.Click += new System.EventHandler(this.OnButtonClick);
+            this.btnBack.Click += new System.EventHandler(this.OnFooterClick);
             AddButton(this, this.btnFinish, "btnFinish", "Finish", "finish1", 697, 470);
-            this.btnFinish.Click += new System.EventHandler(this.OnButtonClick);
+            this.btnFinish.Click += new System.EventHandler(this.OnFooterClick);
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnBack.DialogResult = System.Windows.Forms.DialogResult.Abort;
             // 

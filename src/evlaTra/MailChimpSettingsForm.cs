@@ -15,12 +15,12 @@ namespace evlaTra
         private List<string> function;
         private bool proMode = false;
 
-        internal MailChimpSettingsForm(evlaTra ae, List<string> script)
+        internal MailChimpSettingsForm(evlaTra connector, List<string> function)
         {
-            connector = ae;
+            this.connector = connector;
             InitializeComponent();
             this.Height = 549;
-            if (script != null && GetVariable("method") == "campaigns/list")
+            if (function != null && ReadVariable("method") == "campaigns/list")
             {
                 LoadFunction();
             }
@@ -36,13 +36,13 @@ namespace evlaTra
             proMode = mode;
         }
 
-        private string GetVariable(string key)
+        private string ReadVariable(string name)
         {
-            if (!connector._variables.ContainsKey(key))
+            if (!connector._variables.ContainsKey(name))
             {
                 return "";
             }
-            object value = connector._variables[key];
+            object value = connector._variables[name];
             if (value is List<string>)
             {
                 return ((List<string>)value)[0];
@@ -84,7 +84,7 @@ namespace evlaTra
         {
             foreach (CheckBox check in fields)
             {
-                string value = GetVariable(check.Text);
+                string value = ReadVariable(check.Text);
                 if (!string.IsNullOrEmpty(value))
                 {
                     check.Checked = true;
@@ -110,7 +110,7 @@ namespace evlaTra
             DialogResult = DialogResult.OK;
         }
 
-        private void OnButtonClick(object sender, EventArgs e)
+        private void OnFooterClick(object sender, EventArgs e)
         {
             string tag = ((Control)sender).Tag.ToString();
             if (tag.Equals("cancel"))

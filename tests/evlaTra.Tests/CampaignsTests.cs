@@ -22,7 +22,7 @@ namespace evlaTra.Tests
 
         static List<string> FinishSettings(MailChimpSettingsForm form)
         {
-            return Finish(form, "OnButtonClick", Get<Button>(form, "btnFinish"));
+            return Finish(form, "OnFooterClick", Get<Button>(form, "btnFinish"));
         }
 
         static List<string> FinishConfig(MailChimpConfigForm form)
