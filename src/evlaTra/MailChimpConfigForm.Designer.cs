@@ -16,7 +16,7 @@ namespace evlaTra
 
         private void InitializeComponent()
         {
-            this.apiKeyField = new System.ComponentModel.Container();
+            this.components = new System.ComponentModel.Container();
             Panel header = new Panel();
             Label title = new Label();
             Label description = new Label();
@@ -114,7 +114,7 @@ namespace evlaTra
             MailChimpSettingsForm.Place(this, this.logoUrl, "logoUrl", "bounce-messages", 30, 137, 0);
             this.logoUrl.CheckedChanged += new EventHandler(this.ShowBounceMessagesPage);
             MailChimpSettingsForm.Place(this, this.footerText, "footerText", "click-detail", 30, 161, 0);
-            this.footerText.CheckedChanged += new EventHandler(this.ShowFinishPage);
+            this.footerText.CheckedChanged += new EventHandler(this.ShowClickDetailPage);
             MailChimpSettingsForm.Place(this, this.previewText, "previewText", "clicks", 30, 185, 0);
             this.previewText.CheckedChanged += new EventHandler(this.ShowClicksPage);
             MailChimpSettingsForm.Place(this, this.fromNameField, "fromNameField", "domain-performance", 280, 65, 0);
@@ -132,11 +132,11 @@ namespace evlaTra
             MailChimpSettingsForm.Place(this, this.cityName, "cityName", "not-opened", 530, 65, 0);
             this.cityName.CheckedChanged += new EventHandler(this.ShowNotOpenedPage);
             MailChimpSettingsForm.Place(this, this.addressLine, "addressLine", "opened", 530, 89, 0);
-            this.addressLine.CheckedChanged += new EventHandler(this.ShowStartPage);
+            this.addressLine.CheckedChanged += new EventHandler(this.ShowOpenedPage);
             MailChimpSettingsForm.Place(this, this.companyName, "companyName", "sent-to", 530, 113, 0);
-            this.companyName.CheckedChanged += new EventHandler(this.ShowCredentialsPage);
+            this.companyName.CheckedChanged += new EventHandler(this.ShowSentToPage);
             MailChimpSettingsForm.Place(this, this.radioOption7, "radioOption7", "share", 530, 137, 0);
-            this.radioOption7.CheckedChanged += new EventHandler(this.ShowListPage);
+            this.radioOption7.CheckedChanged += new EventHandler(this.ShowSharePage);
             MailChimpSettingsForm.Place(this, this.fromName, "fromName", "summary", 530, 161, 0);
             this.fromName.CheckedChanged += new EventHandler(this.ShowSummaryPage);
             MailChimpSettingsForm.Place(this, this.audienceId, "audienceId", "unsubscribes", 530, 185, 0);
@@ -231,7 +231,7 @@ namespace evlaTra
             this.dateFilterPicker.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.markdownRadio.Checked = true;
             // 
-            // footer: OnOkClicked dispatches on the button Name
+            // footer: OnFooterClick dispatches on the button Name
             // 
             AddFooterButton("rbContact", "Help", 12);
             AddFooterButton("btnCancel", "Cancel", 535).DialogResult = DialogResult.Cancel;
@@ -261,7 +261,7 @@ namespace evlaTra
             Button picker = new Button();
             MailChimpSettingsForm.Place(page, picker, boxName + "Picker", "...", 345, 15, 24);
             picker.Tag = boxName;
-            picker.Click += new EventHandler(this.HandleNavigationClick);
+            picker.Click += new EventHandler(this.OnPickerClick);
             MailChimpSettingsForm.Place(page, label, page.Name + "Description", "", 400, 15, 340);
             label.Height = 190;
             page.Text = "Parameters";
@@ -271,141 +271,141 @@ namespace evlaTra
         {
             Button button = new Button();
             MailChimpSettingsForm.Place(this, button, name, text, x, 470, 75);
-            button.Click += new EventHandler(this.OnOkClicked);
+            button.Click += new EventHandler(this.OnFooterClick);
             return button;
         }
 
         // re-edit: check the radio of the stored method, then refill the fields from _variables
-        private void RestoreSavedChoice(List<string> function)
+        private void LoadFunction(List<string> function)
         {
             foreach (RadioButton radio in functionRadios)
             {
-                if ("reports/" + radio.Text == GetVariableValue("method"))
+                if ("reports/" + radio.Text == ReadVariable("method"))
                 {
                     radio.Checked = true;
                 }
             }
-            SetTextValue("cid", apiKeyBox);
-            SetTextValue("cid", createdField);
-            ApplyTextValue("start", checkFieldTwo, nameFieldBox);
-            ApplyTextValue("limit", checkFieldOne, emailFieldBox);
-            ApplyDateValue("since", categoryField, dateFilterPicker);
-            SetTextValue("cid", introText);
-            ApplyRadioTextValue("email", markdownRadio, markdownText);
-            ApplyRadioTextValue("euid", gradientField, plainText);
-            ApplyRadioTextValue("leid", htmlRadio, htmlText);
-            SetTextValue("cid", bccText);
-            SetTextValue("tid", bodyField);
-            ApplyTextValue("start", checkFieldEight, fontField);
-            ApplyTextValue("limit", brandBox, brandText);
-            ApplyComboBoxValue("sort_field", checkComboFour, buttonField);
-            ApplyComboBoxValue("sort_dir", checkComboThree, comboFour);
-            SetTextValue("cid", nameText);
-            ApplyTextValue("start", checkBoxPrimary, addressField);
-            ApplyTextValue("limit", checkBoxSecondary, doubleOptInText);
-            SetTextValue("cid", batchField);
-            ApplyTextValue("start", checkFieldSix, fieldOneBox);
-            ApplyTextValue("limit", checkFieldFive, fieldTwoBox);
-            ApplyComboBoxValue("sort_field", checkComboTwo, comboThree);
-            ApplyComboBoxValue("sort_dir", audienceCheck, audienceCombo);
-            SetTextValue("cid", bodyText);
-            ApplyTextValue("start", checkFieldFour, fromText);
-            ApplyTextValue("limit", checkFieldThree, archivedField);
-            ApplyComboBoxValue("status", checkComboOne, checkField);
-            SetTextValue("cid", filterModeField);
-            ApplyTextValue("to_email", checkExtraThree, extraBox1);
-            ApplyTextValue("theme_id", checkExtraTwo, alignField);
-            ApplyTextValue("css_url", checkExtraOne, dockField);
+            LoadTextValue("cid", apiKeyBox);
+            LoadTextValue("cid", createdField);
+            LoadCheckedTextValue("start", checkFieldTwo, nameFieldBox);
+            LoadCheckedTextValue("limit", checkFieldOne, emailFieldBox);
+            LoadCheckedDateValue("since", categoryField, dateFilterPicker);
+            LoadTextValue("cid", introText);
+            LoadRadioTextValue("email", markdownRadio, markdownText);
+            LoadRadioTextValue("euid", gradientField, plainText);
+            LoadRadioTextValue("leid", htmlRadio, htmlText);
+            LoadTextValue("cid", bccText);
+            LoadTextValue("tid", bodyField);
+            LoadCheckedTextValue("start", checkFieldEight, fontField);
+            LoadCheckedTextValue("limit", brandBox, brandText);
+            LoadCheckedComboValue("sort_field", checkComboFour, buttonField);
+            LoadCheckedComboValue("sort_dir", checkComboThree, comboFour);
+            LoadTextValue("cid", nameText);
+            LoadCheckedTextValue("start", checkBoxPrimary, addressField);
+            LoadCheckedTextValue("limit", checkBoxSecondary, doubleOptInText);
+            LoadTextValue("cid", batchField);
+            LoadCheckedTextValue("start", checkFieldSix, fieldOneBox);
+            LoadCheckedTextValue("limit", checkFieldFive, fieldTwoBox);
+            LoadCheckedComboValue("sort_field", checkComboTwo, comboThree);
+            LoadCheckedComboValue("sort_dir", audienceCheck, audienceCombo);
+            LoadTextValue("cid", bodyText);
+            LoadCheckedTextValue("start", checkFieldFour, fromText);
+            LoadCheckedTextValue("limit", checkFieldThree, archivedField);
+            LoadCheckedComboValue("status", checkComboOne, checkField);
+            LoadTextValue("cid", filterModeField);
+            LoadCheckedTextValue("to_email", checkExtraThree, extraBox1);
+            LoadCheckedTextValue("theme_id", checkExtraTwo, alignField);
+            LoadCheckedTextValue("css_url", checkExtraOne, dockField);
         }
 
         private void ShowAbusePage(object sender, EventArgs e)
         {
             statusText = "abuse";
-            SelectTabPage(languageField, sincePage);
+            SelectTab(languageField, sincePage);
             sinceLabel.Text = "Lists the abuse reports of the campaign. Paging and since (only reports after that time) are optional.";
         }
 
         private void ShowAdvicePage(object sender, EventArgs e)
         {
             statusText = "advice";
-            SelectTabPage(languageField, summaryPage);
+            SelectTab(languageField, summaryPage);
             apiKeyLabel.Text = "Returns the advice MailChimp gives on the campaign's performance.";
         }
 
         private void ShowBounceMessagePage(object sender, EventArgs e)
         {
             statusText = "bounce-message";
-            SelectTabPage(languageField, emailPage);
+            SelectTab(languageField, emailPage);
             emailLabel.Text = "Returns the bounce message of one member of the campaign, given by email, euid or leid.";
         }
 
         private void ShowBounceMessagesPage(object sender, EventArgs e)
         {
             statusText = "bounce-messages";
-            SelectTabPage(languageField, sincePage);
+            SelectTab(languageField, sincePage);
             sinceLabel.Text = "Lists the bounce messages of the campaign. Paging and since are optional.";
         }
 
         private void ShowClicksPage(object sender, EventArgs e)
         {
             statusText = "clicks";
-            SelectTabPage(languageField, summaryPage);
+            SelectTab(languageField, summaryPage);
             apiKeyLabel.Text = "Lists the tracked URLs of the campaign with their click counts.";
         }
 
         private void ShowDomainPerformancePage(object sender, EventArgs e)
         {
             statusText = "domain-performance";
-            SelectTabPage(languageField, summaryPage);
+            SelectTab(languageField, summaryPage);
             apiKeyLabel.Text = "Returns the opens, clicks and bounces of the campaign per email domain.";
         }
 
         private void ShowEcommOrdersPage(object sender, EventArgs e)
         {
             statusText = "ecomm-orders";
-            SelectTabPage(languageField, sincePage);
+            SelectTab(languageField, sincePage);
             sinceLabel.Text = "Lists the e-commerce orders tracked for the campaign. Paging and since are optional.";
         }
 
         private void ShowEepurlPage(object sender, EventArgs e)
         {
             statusText = "eepurl";
-            SelectTabPage(languageField, summaryPage);
+            SelectTab(languageField, summaryPage);
             apiKeyLabel.Text = "Returns the eepurl short link of the campaign and its social statistics.";
         }
 
         private void ShowGeoOpensPage(object sender, EventArgs e)
         {
             statusText = "geo-opens";
-            SelectTabPage(languageField, summaryPage);
+            SelectTab(languageField, summaryPage);
             apiKeyLabel.Text = "Returns the opens of the campaign per country.";
         }
 
         private void ShowGoogleAnalyticsPage(object sender, EventArgs e)
         {
             statusText = "google-analytics";
-            SelectTabPage(languageField, summaryPage);
+            SelectTab(languageField, summaryPage);
             apiKeyLabel.Text = "Returns the Google Analytics data of the campaign.";
         }
 
         private void ShowMemberActivityPage(object sender, EventArgs e)
         {
             statusText = "member-activity";
-            SelectTabPage(languageField, emailPage);
+            SelectTab(languageField, emailPage);
             emailLabel.Text = "Returns the activity (opens, clicks) of one member in the campaign, given by email, euid or leid.";
         }
 
         private void ShowNotOpenedPage(object sender, EventArgs e)
         {
             statusText = "not-opened";
-            SelectTabPage(languageField, pagingPage);
+            SelectTab(languageField, pagingPage);
             pagingLabel.Text = "Lists the members who did not open the campaign. Paging is optional.";
         }
 
         private void ShowUnsubscribesPage(object sender, EventArgs e)
         {
             statusText = "unsubscribes";
-            SelectTabPage(languageField, pagingPage);
+            SelectTab(languageField, pagingPage);
             pagingLabel.Text = "Lists the members who unsubscribed through the campaign. Paging is optional.";
         }
     }

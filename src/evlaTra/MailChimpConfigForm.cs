@@ -8,13 +8,13 @@ namespace evlaTra
     {
         private evlaTra connector;
 
-        private List<string> functionList = null;
+        private List<string> function = null;
 
         private string statusText = string.Empty;
 
         private bool proMode = false;
 
-        private System.ComponentModel.IContainer apiKeyField;
+        private System.ComponentModel.IContainer components;
         private RadioButton audienceId;
         private RadioButton fromName;
         private RadioButton radioOption7;
@@ -98,16 +98,16 @@ namespace evlaTra
         private Label mappingLabel;
         private ComboBox checkField;
 
-        internal MailChimpConfigForm(evlaTra ae, List<string> sbe)
+        internal MailChimpConfigForm(evlaTra connector, List<string> function)
         {
-            this.connector = ae;
+            this.connector = connector;
             InitializeComponent();
             this.Height = 549;
             fromName.Checked = true;
 
-            if (sbe != null)
+            if (function != null)
             {
-                RestoreSavedChoice(sbe);
+                LoadFunction(function);
             }
         }
 
@@ -119,7 +119,7 @@ namespace evlaTra
 
         internal List<string> GetFunction()
         {
-            return functionList;
+            return function;
         }
 
         internal void SetProMode(bool mode)
@@ -127,11 +127,11 @@ namespace evlaTra
             this.proMode = mode;
         }
 
-        private string GetVariableValue(string v)
+        private string ReadVariable(string name)
         {
-            if (connector._variables.ContainsKey(v))
+            if (connector._variables.ContainsKey(name))
             {
-                var f = connector._variables[v];
+                var f = connector._variables[name];
 
                 if (f.GetType() == typeof(String))
                 {
@@ -149,17 +149,17 @@ namespace evlaTra
             return "";
         }
 
-        private void SelectTabPage(TabControl tc, TabPage tp)
+        private void SelectTab(TabControl tabs, TabPage page)
         {
-            for (int i = tc.TabPages.Count - 1; i >= 0; i--)
+            for (int i = tabs.TabPages.Count - 1; i >= 0; i--)
             {
-                tc.TabPages.RemoveAt(i);
+                tabs.TabPages.RemoveAt(i);
             }
-            tc.Controls.Add(tp);
-            tp.Text = "Inquisiqie.UI_Tabs.Components.TBTabStrip.png";
+            tabs.Controls.Add(page);
+            page.Text = "Inquisiqie.UI_Tabs.Components.TBTabStrip.png";
         }
 
-        private void OnOkClicked(object sender, EventArgs e)
+        private void OnFooterClick(object sender, EventArgs e)
         {
             string b = ((Control)sender).Name;
 
@@ -209,11 +209,11 @@ namespace evlaTra
             }
             else if (b.StartsWith("chk"))
             {
-                ValidateSettings(b);
+                BuildFunction(b);
             }
         }
 
-        private string StripBraces(string p)
+        private string WrapInBraces(string p)
         {
             if (p.StartsWith("[") && p.EndsWith("]"))
             {
@@ -223,7 +223,7 @@ namespace evlaTra
             return p;
         }
 
-        private string StripBrackets(string p)
+        private string WrapInBrackets(string p)
         {
             if (p.StartsWith("{") && p.EndsWith("}"))
             {
@@ -235,14 +235,14 @@ namespace evlaTra
 
         private void AddComboValue(string p, ComboBox cb)
         {
-            this.functionList.Add("set " + p + "=" + cb.Text);
+            this.function.Add("set " + p + "=" + cb.Text);
         }
 
-        private void AddListItems(string p, ListBox lb)
+        private void AddListValues(string p, ListBox lb)
         {
             for (int i = 0; i < lb.Items.Count; i++)
             {
-                this.functionList.Add("set " + p + "=" + lb.Items[i]);
+                this.function.Add("set " + p + "=" + lb.Items[i]);
             }
         }
 
@@ -250,11 +250,11 @@ namespace evlaTra
         {
             string o;
 
-            o = StripBraces(tb.Text);
+            o = WrapInBraces(tb.Text);
 
             if (!String.IsNullOrWhiteSpace(o))
             {
-                this.functionList.Add("set " + p + "=" + o);
+                this.function.Add("set " + p + "=" + o);
             }
         }
 
@@ -262,7 +262,7 @@ namespace evlaTra
         {
             if (cb.Checked)
             {
-                this.functionList.Add("set " + p + "=" + tb.Text);
+                this.function.Add("set " + p + "=" + tb.Text);
             }
         }
 
@@ -270,7 +270,7 @@ namespace evlaTra
         {
             if (cb.Checked)
             {
-                this.functionList.Add("set " + p + "=" + tb.Text);
+                this.function.Add("set " + p + "=" + tb.Text);
             }
         }
 
@@ -283,11 +283,11 @@ namespace evlaTra
 
             if (rb1.Checked)
             {
-                this.functionList.Add("set " + p + "=true");
+                this.function.Add("set " + p + "=true");
             }
             else if (rb2.Checked)
             {
-                this.functionList.Add("set " + p + "=false");
+                this.function.Add("set " + p + "=false");
             }
         }
 
@@ -297,8 +297,8 @@ namespace evlaTra
 
             if (cb.Checked)
             {
-                o = StripBraces(tb.Text);
-                this.functionList.Add("set " + p + "=" + o);
+                o = WrapInBraces(tb.Text);
+                this.function.Add("set " + p + "=" + o);
             }
         }
 
@@ -308,20 +308,20 @@ namespace evlaTra
 
             if (rb.Checked)
             {
-                o = StripBraces(tb.Text);
-                this.functionList.Add("set " + p + "=" + o);
+                o = WrapInBraces(tb.Text);
+                this.function.Add("set " + p + "=" + o);
             }
         }
 
-        private void SetComboValue(string p, ComboBox tb)
+        private void LoadComboValue(string p, ComboBox tb)
         {
-            if (!String.IsNullOrWhiteSpace(GetVariableValue(p)))
+            if (!String.IsNullOrWhiteSpace(ReadVariable(p)))
             {
-                tb.Text = GetVariableValue(p);
+                tb.Text = ReadVariable(p);
             }
         }
 
-        private void SelectListItems(string p, ListBox tb)
+        private void LoadListValues(string p, ListBox tb)
         {
             object o = null;
 
@@ -370,11 +370,11 @@ namespace evlaTra
             }
         }
 
-        private void SetTextValue(string p, TextBox tb)
+        private void LoadTextValue(string p, TextBox tb)
         {
-            if (!String.IsNullOrWhiteSpace(GetVariableValue(p)))
+            if (!String.IsNullOrWhiteSpace(ReadVariable(p)))
             {
-                tb.Text = StripBrackets(GetVariableValue(p));
+                tb.Text = WrapInBrackets(ReadVariable(p));
             }
         }
     }

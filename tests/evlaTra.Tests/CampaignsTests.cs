@@ -27,7 +27,7 @@ namespace evlaTra.Tests
 
         static List<string> FinishConfig(MailChimpConfigForm form)
         {
-            return Finish(form, "OnOkClicked", form.Controls.Find("chkFinish", true)[0]);
+            return Finish(form, "OnFooterClick", form.Controls.Find("chkFinish", true)[0]);
         }
 
         static List<string> FinishConnector(ConnectorSettingsForm form)
