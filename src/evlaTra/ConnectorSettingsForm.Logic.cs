@@ -72,7 +72,7 @@ namespace evlaTra
         // the picker button's Tag names the cid box it fills
         private void OnFieldPickerRequested(object sender, EventArgs e)
         {
-            using CampaignPickerForm picker = new CampaignPickerForm((evlaTra)owner);
+            using CampaignPickerForm picker = new CampaignPickerForm(connector);
             if (picker.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(picker.SelectedId()))
             {
                 Controls.Find(((Button)sender).Tag.ToString(), true)[0].Text = picker.SelectedId();
@@ -81,9 +81,9 @@ namespace evlaTra
 
         private void ValidateSettings(string tag)
         {
-            errorMessages = new List<string>();
-            errorMessages.Add("' MailChimp: campaigns/" + statusText);
-            errorMessages.Add("set method=campaigns/" + statusText);
+            function = new List<string>();
+            function.Add("' MailChimp: campaigns/" + statusText);
+            function.Add("set method=campaigns/" + statusText);
             if (defaultRadioButton.Checked)
             {
                 AddTextValue("cid", octonaryTextBox);
@@ -113,7 +113,7 @@ namespace evlaTra
                     // one line per address: the runner sends the repeated key as a list
                     foreach (string email in senaryTextBox.Text.Split(','))
                     {
-                        errorMessages.Add("set test_emails=" + email.Trim());
+                        function.Add("set test_emails=" + email.Trim());
                     }
                 }
                 AddCheckedComboValue("send_type", septenaryCheckBox, septenaryComboBox);
@@ -122,7 +122,7 @@ namespace evlaTra
             {
                 AddTextValue("cid", primaryTextBox);
             }
-            errorMessages.Add("run RunFunctionCampaigns");
+            function.Add("run RunFunctionCampaigns");
             DialogResult = DialogResult.OK;
         }
 
@@ -151,9 +151,9 @@ namespace evlaTra
             LoadCheckedRadioText("email", mainOptionCheckBox, operatorRadioButtonOne, primaryOptionTextBox);
             LoadCheckedRadioText("euid", mainOptionCheckBox, operatorRadioButtonTwo, secondaryOptionTextBox);
             LoadCheckedRadioText("leid", mainOptionCheckBox, operatorRadioButtonThree, tertiaryOptionTextBox);
-            if (((evlaTra)owner)._variables.ContainsKey("test_emails"))
+            if (connector._variables.ContainsKey("test_emails"))
             {
-                object emails = ((evlaTra)owner)._variables["test_emails"];
+                object emails = connector._variables["test_emails"];
                 senaryCheckBox.Checked = true;
                 senaryTextBox.Text = emails is List<string> ? string.Join(",", (List<string>)emails) : (string)emails;
             }

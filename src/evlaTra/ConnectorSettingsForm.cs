@@ -7,12 +7,11 @@ namespace evlaTra
 {
     internal partial class ConnectorSettingsForm : Form
     {
-        private object owner;
-        private List<string> errorMessages;
-        private object statusText;
+        private evlaTra connector;
+        private List<string> function;
+        private string statusText;
 
         private bool isProMode;
-        private object components;
         private TabControl mainTabControl;
         private TabPage optionsPage;
         private Panel criteriaTextBox;
@@ -91,16 +90,16 @@ namespace evlaTra
         private Button criteriaLabelThree;
         private Button criteriaLabelFour;
 
-        internal ConnectorSettingsForm(evlaTra ae, List<string> function)
+        internal ConnectorSettingsForm(evlaTra connector, List<string> function)
         {
             statusText = "";
 
-            owner = ae;
+            this.connector = connector;
 
             InitializeComponent();
             Height = 549;
 
-            ((RadioButton)defaultRadioButton).Checked = true;
+            defaultRadioButton.Checked = true;
 
             // Function
             if (function != null)
@@ -112,7 +111,7 @@ namespace evlaTra
         // Get function
         internal List<string> GetFunction()
         {
-            return errorMessages;
+            return function;
         }
 
         // Enable/disable pro
@@ -135,9 +134,9 @@ namespace evlaTra
         {
             object value;
 
-            if (((evlaTra)owner)._variables.ContainsKey(name))
+            if (connector._variables.ContainsKey(name))
             {
-                value = ((evlaTra)owner)._variables[name];
+                value = connector._variables[name];
 
                 if (value.GetType() == typeof(string))
                 {
@@ -182,28 +181,28 @@ namespace evlaTra
             }
             else if (tag == NativeLoader.DecryptString(21026))
             {
-                browser = new BrowserForm(NativeLoader.DecryptString(21040), ((evlaTra)owner).ListId);
+                browser = new BrowserForm(NativeLoader.DecryptString(21040), connector.ListId);
                 browser.Show();
             }
             else if (tag == NativeLoader.DecryptString(21062))
             {
-                browser = new BrowserForm(NativeLoader.DecryptString(21076), ((evlaTra)owner).ListId);
+                browser = new BrowserForm(NativeLoader.DecryptString(21076), connector.ListId);
                 browser.Show();
             }
             else if (tag == NativeLoader.DecryptString(21108))
             {
                 url = NativeLoader.DecryptString(21122);
-                if (!string.IsNullOrEmpty((string)statusText)) url = url + NativeLoader.DecryptString(21140) + statusText;
+                if (!string.IsNullOrEmpty(statusText)) url = url + NativeLoader.DecryptString(21140) + statusText;
 
-                browser = new BrowserForm(url, ((evlaTra)owner).ListId);
+                browser = new BrowserForm(url, connector.ListId);
                 browser.Show();
             }
             else if (tag == NativeLoader.DecryptString(21146))
             {
                 url = NativeLoader.DecryptString(21160);
-                if (!string.IsNullOrEmpty((string)statusText)) url = url + NativeLoader.DecryptString(21182) + statusText;
+                if (!string.IsNullOrEmpty(statusText)) url = url + NativeLoader.DecryptString(21182) + statusText;
 
-                browser = new BrowserForm(url, ((evlaTra)owner).ListId);
+                browser = new BrowserForm(url, connector.ListId);
                 browser.Show();
             }
             else if (tag == NativeLoader.DecryptString(21188))
@@ -237,19 +236,19 @@ namespace evlaTra
 
         private void AddComboValue(string p, ComboBox cb)
         {
-            errorMessages.Add(NativeLoader.DecryptString(21240) + p + NativeLoader.DecryptString(21252) + cb.Text);
+            function.Add(NativeLoader.DecryptString(21240) + p + NativeLoader.DecryptString(21252) + cb.Text);
         }
 
         private void AddDateValue(string p, DateTimePicker tb)
         {
-            errorMessages.Add(NativeLoader.DecryptString(21258) + p + NativeLoader.DecryptString(21270) + tb.Text);
+            function.Add(NativeLoader.DecryptString(21258) + p + NativeLoader.DecryptString(21270) + tb.Text);
         }
 
         private void AddListBoxValues(string p, ListBox lb)
         {
             for (int c = 0; c < lb.Items.Count; c++)
             {
-                errorMessages.Add(NativeLoader.DecryptString(21276) + p + NativeLoader.DecryptString(21288) + lb.Items[c].ToString());
+                function.Add(NativeLoader.DecryptString(21276) + p + NativeLoader.DecryptString(21288) + lb.Items[c].ToString());
             }
         }
 
@@ -259,14 +258,14 @@ namespace evlaTra
 
             if (string.IsNullOrEmpty(val)) return;
 
-            errorMessages.Add(NativeLoader.DecryptString(21294) + p + NativeLoader.DecryptString(21306) + val);
+            function.Add(NativeLoader.DecryptString(21294) + p + NativeLoader.DecryptString(21306) + val);
         }
 
         private void AddCheckedComboValue(string p, CheckBox cb, ComboBox tb)
         {
             if (cb.Checked == true)
             {
-                errorMessages.Add(NativeLoader.DecryptString(21312) + p + NativeLoader.DecryptString(21324) + tb.Text);
+                function.Add(NativeLoader.DecryptString(21312) + p + NativeLoader.DecryptString(21324) + tb.Text);
             }
         }
 
@@ -274,7 +273,7 @@ namespace evlaTra
         {
             if (cb.Checked == true)
             {
-                errorMessages.Add(NativeLoader.DecryptString(21330) + p + NativeLoader.DecryptString(21342) + tb.Text);
+                function.Add(NativeLoader.DecryptString(21330) + p + NativeLoader.DecryptString(21342) + tb.Text);
             }
         }
 
@@ -284,9 +283,9 @@ namespace evlaTra
             {
                 if (rb1.Checked == true)
                 {
-                    errorMessages.Add(NativeLoader.DecryptString(21348) + p + NativeLoader.DecryptString(21360));
+                    function.Add(NativeLoader.DecryptString(21348) + p + NativeLoader.DecryptString(21360));
                 }
-                else if (rb2.Checked == true) errorMessages.Add(NativeLoader.DecryptString(21374) + p + NativeLoader.DecryptString(21386));
+                else if (rb2.Checked == true) function.Add(NativeLoader.DecryptString(21374) + p + NativeLoader.DecryptString(21386));
                 else return;
             }
         }
@@ -295,7 +294,7 @@ namespace evlaTra
         {
             if (cb.Checked == true)
             {
-                if (rb.Checked == true) errorMessages.Add(NativeLoader.DecryptString(21402) + p + NativeLoader.DecryptString(21414) + tb.Text);
+                if (rb.Checked == true) function.Add(NativeLoader.DecryptString(21402) + p + NativeLoader.DecryptString(21414) + tb.Text);
                 else return;
             }
         }
@@ -304,13 +303,13 @@ namespace evlaTra
         {
             if (cb.Checked == true)
             {
-                errorMessages.Add(NativeLoader.DecryptString(21420) + p + NativeLoader.DecryptString(21432) + WrapInBraces(tb.Text));
+                function.Add(NativeLoader.DecryptString(21420) + p + NativeLoader.DecryptString(21432) + WrapInBraces(tb.Text));
             }
         }
 
         private void AddRadioTextValue(string p, RadioButton rb, TextBox tb)
         {
-            if (rb.Checked == true) errorMessages.Add(NativeLoader.DecryptString(21438) + p + NativeLoader.DecryptString(21450) + WrapInBraces(tb.Text));
+            if (rb.Checked == true) function.Add(NativeLoader.DecryptString(21438) + p + NativeLoader.DecryptString(21450) + WrapInBraces(tb.Text));
         }
 
         private void SetComboFromVariable(string p, ComboBox cb)
