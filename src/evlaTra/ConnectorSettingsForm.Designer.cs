@@ -145,7 +145,7 @@ namespace evlaTra {
             this.optionRadioButton240.TabIndex = 273;
             this.optionRadioButton240.Text = global::Localization.NativeLoader.DecryptString(25644);
             this.optionRadioButton240.UseVisualStyleBackColor = true;
-            this.optionRadioButton240.CheckedChanged += OnNextClick;
+            this.optionRadioButton240.CheckedChanged += ShowUnscheduleTab;
             // 
             // optionRadioButton241
             // 
@@ -157,7 +157,7 @@ namespace evlaTra {
             this.optionRadioButton241.TabIndex = 272;
             this.optionRadioButton241.Text = global::Localization.NativeLoader.DecryptString(25698);
             this.optionRadioButton241.UseVisualStyleBackColor = true;
-            this.optionRadioButton241.CheckedChanged += OnBackClick;
+            this.optionRadioButton241.CheckedChanged += ShowTemplateContentTab;
             // 
             // optionRadioButton242
             // 
@@ -170,7 +170,7 @@ namespace evlaTra {
             this.optionRadioButton242.TabIndex = 271;
             this.optionRadioButton242.Text = global::Localization.NativeLoader.DecryptString(25764);
             this.optionRadioButton242.UseVisualStyleBackColor = true;
-            this.optionRadioButton242.CheckedChanged += OnCancelClick;
+            this.optionRadioButton242.CheckedChanged += ShowSendTestTab;
             // 
             // optionRadioButton235
             // 
@@ -183,7 +183,7 @@ namespace evlaTra {
             this.optionRadioButton235.TabIndex = 270;
             this.optionRadioButton235.Text = global::Localization.NativeLoader.DecryptString(25816);
             this.optionRadioButton235.UseVisualStyleBackColor = true;
-            this.optionRadioButton235.CheckedChanged += OnRadioChecked;
+            this.optionRadioButton235.CheckedChanged += ShowSendTab;
             // 
             // optionRadioButton236
             // 
@@ -196,7 +196,7 @@ namespace evlaTra {
             this.optionRadioButton236.TabIndex = 269;
             this.optionRadioButton236.Text = global::Localization.NativeLoader.DecryptString(25858);
             this.optionRadioButton236.UseVisualStyleBackColor = true;
-            this.optionRadioButton236.CheckedChanged += OnSettingsClick;
+            this.optionRadioButton236.CheckedChanged += ShowScheduleBatchTab;
             // 
             // optionRadioButton237
             // 
@@ -209,7 +209,7 @@ namespace evlaTra {
             this.optionRadioButton237.TabIndex = 268;
             this.optionRadioButton237.Text = global::Localization.NativeLoader.DecryptString(25920);
             this.optionRadioButton237.UseVisualStyleBackColor = true;
-            this.optionRadioButton237.CheckedChanged += OnFieldsClick;
+            this.optionRadioButton237.CheckedChanged += ShowScheduleTab;
             // 
             // optionRadioButton238
             // 
@@ -222,7 +222,7 @@ namespace evlaTra {
             this.optionRadioButton238.TabIndex = 267;
             this.optionRadioButton238.Text = global::Localization.NativeLoader.DecryptString(25970);
             this.optionRadioButton238.UseVisualStyleBackColor = true;
-            this.optionRadioButton238.CheckedChanged += OnReviewClick;
+            this.optionRadioButton238.CheckedChanged += ShowResumeTab;
             // 
             // optionRadioButton234
             // 
@@ -235,7 +235,7 @@ namespace evlaTra {
             this.optionRadioButton234.TabIndex = 266;
             this.optionRadioButton234.Text = global::Localization.NativeLoader.DecryptString(26016);
             this.optionRadioButton234.UseVisualStyleBackColor = true;
-            this.optionRadioButton234.CheckedChanged += OnSyncClick;
+            this.optionRadioButton234.CheckedChanged += ShowReplicateTab;
             // 
             // optionRadioButton233
             // 
@@ -248,7 +248,7 @@ namespace evlaTra {
             this.optionRadioButton233.TabIndex = 265;
             this.optionRadioButton233.Text = global::Localization.NativeLoader.DecryptString(26068);
             this.optionRadioButton233.UseVisualStyleBackColor = true;
-            this.optionRadioButton233.CheckedChanged += OnMappingClick;
+            this.optionRadioButton233.CheckedChanged += ShowPauseTab;
             // 
             // optionRadioButton232
             // 
@@ -261,7 +261,7 @@ namespace evlaTra {
             this.optionRadioButton232.TabIndex = 264;
             this.optionRadioButton232.Text = global::Localization.NativeLoader.DecryptString(26112);
             this.optionRadioButton232.UseVisualStyleBackColor = true;
-            this.optionRadioButton232.CheckedChanged += OnListSelectClick;
+            this.optionRadioButton232.CheckedChanged += ShowDeleteTab;
             // 
             // defaultRadioButton
             // 
@@ -273,7 +273,7 @@ namespace evlaTra {
             this.defaultRadioButton.TabIndex = 263;
             this.defaultRadioButton.Text = global::Localization.NativeLoader.DecryptString(26158);
             this.defaultRadioButton.UseVisualStyleBackColor = true;
-            this.defaultRadioButton.CheckedChanged += OnConnectClick;
+            this.defaultRadioButton.CheckedChanged += ShowContentTab;
             // 
             // tabControl
             // 
@@ -319,7 +319,7 @@ namespace evlaTra {
             this.criteriaListBox.Tag = global::Localization.NativeLoader.DecryptString(26246);
             this.criteriaListBox.Text = global::Localization.NativeLoader.DecryptString(26268);
             this.criteriaListBox.UseVisualStyleBackColor = true;
-            this.criteriaListBox.Click += OnFieldPickerRequested;
+            this.criteriaListBox.Click += OnPickerClick;
             // 
             // apiKeyTextBox
             // 
@@ -382,7 +382,7 @@ namespace evlaTra {
             this.criteriaLabelOne.Tag = global::Localization.NativeLoader.DecryptString(26452);
             this.criteriaLabelOne.Text = global::Localization.NativeLoader.DecryptString(26474);
             this.criteriaLabelOne.UseVisualStyleBackColor = true;
-            this.criteriaLabelOne.Click += OnFieldPickerRequested;
+            this.criteriaLabelOne.Click += OnPickerClick;
             // 
             // listIdTextBox
             // 
@@ -509,7 +509,7 @@ namespace evlaTra {
             this.criteriaLabelTwo.Tag = global::Localization.NativeLoader.DecryptString(26984);
             this.criteriaLabelTwo.Text = global::Localization.NativeLoader.DecryptString(27006);
             this.criteriaLabelTwo.UseVisualStyleBackColor = true;
-            this.criteriaLabelTwo.Click += OnFieldPickerRequested;
+            this.criteriaLabelTwo.Click += OnPickerClick;
             // 
             // serverTextBox
             // 
@@ -659,7 +659,7 @@ namespace evlaTra {
             this.criteriaLabelThree.Tag = global::Localization.NativeLoader.DecryptString(27552);
             this.criteriaLabelThree.Text = global::Localization.NativeLoader.DecryptString(27574);
             this.criteriaLabelThree.UseVisualStyleBackColor = true;
-            this.criteriaLabelThree.Click += OnFieldPickerRequested;
+            this.criteriaLabelThree.Click += OnPickerClick;
             // 
             // folderTextBox
             // 
@@ -772,7 +772,7 @@ namespace evlaTra {
             this.criteriaLabelFour.Tag = global::Localization.NativeLoader.DecryptString(27976);
             this.criteriaLabelFour.Text = global::Localization.NativeLoader.DecryptString(27998);
             this.criteriaLabelFour.UseVisualStyleBackColor = true;
-            this.criteriaLabelFour.Click += OnFieldPickerRequested;
+            this.criteriaLabelFour.Click += OnPickerClick;
             // 
             // textBoxGroupBox
             // 
@@ -920,7 +920,7 @@ namespace evlaTra {
             this.abortDialogButton.Tag = global::Localization.NativeLoader.DecryptString(28582);
             this.abortDialogButton.Text = global::Localization.NativeLoader.DecryptString(28594);
             this.abortDialogButton.UseVisualStyleBackColor = true;
-            this.abortDialogButton.Click += OnCriteriaChanged;
+            this.abortDialogButton.Click += OnFooterClick;
             // 
             // criteriaTextBox
             // 
@@ -972,7 +972,7 @@ namespace evlaTra {
             this.footerButtonOne.Tag = global::Localization.NativeLoader.DecryptString(29082);
             this.footerButtonOne.Text = global::Localization.NativeLoader.DecryptString(29096);
             this.footerButtonOne.UseVisualStyleBackColor = true;
-            this.footerButtonOne.Click += OnCriteriaChanged;
+            this.footerButtonOne.Click += OnFooterClick;
             // 
             // footerButtonTwo
             // 
@@ -985,7 +985,7 @@ namespace evlaTra {
             this.footerButtonTwo.Tag = global::Localization.NativeLoader.DecryptString(29170);
             this.footerButtonTwo.Text = global::Localization.NativeLoader.DecryptString(29188);
             this.footerButtonTwo.UseVisualStyleBackColor = true;
-            this.footerButtonTwo.Click += OnCriteriaChanged;
+            this.footerButtonTwo.Click += OnFooterClick;
             // 
             // cancelDialogButton
             // 
@@ -999,7 +999,7 @@ namespace evlaTra {
             this.cancelDialogButton.Tag = global::Localization.NativeLoader.DecryptString(29266);
             this.cancelDialogButton.Text = global::Localization.NativeLoader.DecryptString(29282);
             this.cancelDialogButton.UseVisualStyleBackColor = true;
-            this.cancelDialogButton.Click += OnCriteriaChanged;
+            this.cancelDialogButton.Click += OnFooterClick;
             // 
             // criteriaCheckBox
             // 

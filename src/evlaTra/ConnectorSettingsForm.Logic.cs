@@ -14,63 +14,63 @@ namespace evlaTra
             description.Text = text;
         }
 
-        private void OnConnectClick(object sender, EventArgs e)
+        private void ShowContentTab(object sender, EventArgs e)
         {
             ShowFunction("content", mappingPage, emailTextBox, "Returns the content of the campaign (html, text). view: archive, preview or raw; email, euid or leid shows it as that member gets it.");
         }
 
-        private void OnBackClick(object sender, EventArgs e)
+        private void ShowTemplateContentTab(object sender, EventArgs e)
         {
             ShowFunction("template-content", summaryPage, apiKeyTextBox, "Returns the content of the template sections of the campaign.");
         }
 
-        private void OnListSelectClick(object sender, EventArgs e)
+        private void ShowDeleteTab(object sender, EventArgs e)
         {
             ShowFunction("delete", summaryPage, apiKeyTextBox, "Deletes the campaign. This cannot be undone.");
         }
 
-        private void OnMappingClick(object sender, EventArgs e)
+        private void ShowPauseTab(object sender, EventArgs e)
         {
             ShowFunction("pause", summaryPage, apiKeyTextBox, "Pauses an RSS campaign that is sending.");
         }
 
-        private void OnSyncClick(object sender, EventArgs e)
+        private void ShowReplicateTab(object sender, EventArgs e)
         {
             ShowFunction("replicate", summaryPage, apiKeyTextBox, "Makes a copy of the campaign and returns the new campaign.");
         }
 
-        private void OnReviewClick(object sender, EventArgs e)
+        private void ShowResumeTab(object sender, EventArgs e)
         {
             ShowFunction("resume", summaryPage, apiKeyTextBox, "Resumes a paused RSS campaign.");
         }
 
-        private void OnFieldsClick(object sender, EventArgs e)
+        private void ShowScheduleTab(object sender, EventArgs e)
         {
             ShowFunction("schedule", connectionPage, listIdTextBox, "Schedules the campaign for schedule_time (GMT). schedule_time_b is the time of the B group of an A/B split campaign.");
         }
 
-        private void OnSettingsClick(object sender, EventArgs e)
+        private void ShowScheduleBatchTab(object sender, EventArgs e)
         {
             ShowFunction("schedule-batch", listsPage, serverTextBox, "Schedules the campaign to be sent in num_batches batches, stagger_mins minutes apart, starting at schedule_time (GMT).");
         }
 
-        private void OnRadioChecked(object sender, EventArgs e)
+        private void ShowSendTab(object sender, EventArgs e)
         {
             ShowFunction("send", summaryPage, apiKeyTextBox, "Sends the campaign now.");
         }
 
-        private void OnCancelClick(object sender, EventArgs e)
+        private void ShowSendTestTab(object sender, EventArgs e)
         {
             ShowFunction("send-test", syncPage, folderTextBox, "Sends a test of the campaign to the addresses in test_emails (comma separated); send_type html or text.");
         }
 
-        private void OnNextClick(object sender, EventArgs e)
+        private void ShowUnscheduleTab(object sender, EventArgs e)
         {
             ShowFunction("unschedule", summaryPage, apiKeyTextBox, "Unschedules a scheduled campaign that has not started sending.");
         }
 
         // the picker button's Tag names the cid box it fills
-        private void OnFieldPickerRequested(object sender, EventArgs e)
+        private void OnPickerClick(object sender, EventArgs e)
         {
             using CampaignPickerForm picker = new CampaignPickerForm(connector);
             if (picker.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(picker.SelectedId()))
@@ -79,7 +79,7 @@ namespace evlaTra
             }
         }
 
-        private void ValidateSettings(string tag)
+        private void BuildFunction(string tag)
         {
             function = new List<string>();
             function.Add("' MailChimp: campaigns/" + statusText);
@@ -88,9 +88,9 @@ namespace evlaTra
             {
                 AddTextValue("cid", octonaryTextBox);
                 AddCheckedComboValue("view", octonaryCheckBox, octonaryComboBox);
-                AddCheckedTextValue("email", mainOptionCheckBox, operatorRadioButtonOne, primaryOptionTextBox);
-                AddCheckedTextValue("euid", mainOptionCheckBox, operatorRadioButtonTwo, secondaryOptionTextBox);
-                AddCheckedTextValue("leid", mainOptionCheckBox, operatorRadioButtonThree, tertiaryOptionTextBox);
+                AddCheckedRadioTextValue("email", mainOptionCheckBox, operatorRadioButtonOne, primaryOptionTextBox);
+                AddCheckedRadioTextValue("euid", mainOptionCheckBox, operatorRadioButtonTwo, secondaryOptionTextBox);
+                AddCheckedRadioTextValue("leid", mainOptionCheckBox, operatorRadioButtonThree, tertiaryOptionTextBox);
             }
             else if (optionRadioButton237.Checked)
             {
@@ -102,8 +102,8 @@ namespace evlaTra
             {
                 AddTextValue("cid", quinaryTextBox);
                 AddDateValue("schedule_time", listsDatePicker);
-                AddCheckedTrimmedTextValue("num_batches", quaternaryCheckBox, quaternaryTextBox);
-                AddCheckedTrimmedTextValue("stagger_mins", tertiaryCheckBox, tertiaryTextBox);
+                AddCheckedTextValue("num_batches", quaternaryCheckBox, quaternaryTextBox);
+                AddCheckedTextValue("stagger_mins", tertiaryCheckBox, tertiaryTextBox);
             }
             else if (optionRadioButton242.Checked)
             {
@@ -127,30 +127,30 @@ namespace evlaTra
         }
 
         // re-edit: check the radio of the stored method, then refill the fields from _variables
-        private void ApplySelectedOption(List<string> function)
+        private void LoadFunction(List<string> function)
         {
             RadioButton[] radios = { defaultRadioButton, optionRadioButton241, optionRadioButton232, optionRadioButton233, optionRadioButton234, optionRadioButton238, optionRadioButton237, optionRadioButton236, optionRadioButton235, optionRadioButton242, optionRadioButton240 };
             foreach (RadioButton radio in radios)
             {
-                if ("campaigns/" + radio.Text == ResolveVariable("method"))
+                if ("campaigns/" + radio.Text == ReadVariable("method"))
                 {
                     radio.Checked = true;
                 }
             }
             foreach (TextBox box in new TextBox[] { primaryTextBox, secondaryTextBox, quinaryTextBox, septenaryTextBox, octonaryTextBox })
             {
-                LoadText("cid", box);
+                LoadTextValue("cid", box);
             }
-            LoadDate("schedule_time", reminderDatePicker);
-            LoadDate("schedule_time", listsDatePicker);
-            LoadCheckedDate("schedule_time_b", startDateCheckBox, startDatePicker);
-            LoadCheckedText("num_batches", quaternaryCheckBox, quaternaryTextBox);
-            LoadCheckedText("stagger_mins", tertiaryCheckBox, tertiaryTextBox);
-            LoadCheckedCombo("send_type", septenaryCheckBox, septenaryComboBox);
-            LoadCheckedCombo("view", octonaryCheckBox, octonaryComboBox);
-            LoadCheckedRadioText("email", mainOptionCheckBox, operatorRadioButtonOne, primaryOptionTextBox);
-            LoadCheckedRadioText("euid", mainOptionCheckBox, operatorRadioButtonTwo, secondaryOptionTextBox);
-            LoadCheckedRadioText("leid", mainOptionCheckBox, operatorRadioButtonThree, tertiaryOptionTextBox);
+            LoadDateValue("schedule_time", reminderDatePicker);
+            LoadDateValue("schedule_time", listsDatePicker);
+            LoadCheckedDateValue("schedule_time_b", startDateCheckBox, startDatePicker);
+            LoadCheckedTextValue("num_batches", quaternaryCheckBox, quaternaryTextBox);
+            LoadCheckedTextValue("stagger_mins", tertiaryCheckBox, tertiaryTextBox);
+            LoadCheckedComboValue("send_type", septenaryCheckBox, septenaryComboBox);
+            LoadCheckedComboValue("view", octonaryCheckBox, octonaryComboBox);
+            LoadCheckedRadioTextValue("email", mainOptionCheckBox, operatorRadioButtonOne, primaryOptionTextBox);
+            LoadCheckedRadioTextValue("euid", mainOptionCheckBox, operatorRadioButtonTwo, secondaryOptionTextBox);
+            LoadCheckedRadioTextValue("leid", mainOptionCheckBox, operatorRadioButtonThree, tertiaryOptionTextBox);
             if (connector._variables.ContainsKey("test_emails"))
             {
                 object emails = connector._variables["test_emails"];
@@ -159,56 +159,56 @@ namespace evlaTra
             }
         }
 
-        private void LoadText(string p, TextBox tb)
+        private void LoadTextValue(string p, TextBox tb)
         {
-            if (!string.IsNullOrEmpty(ResolveVariable(p)))
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
             {
-                tb.Text = WrapInBrackets(ResolveVariable(p));
+                tb.Text = WrapInBrackets(ReadVariable(p));
             }
         }
 
-        private void LoadDate(string p, DateTimePicker picker)
+        private void LoadDateValue(string p, DateTimePicker picker)
         {
-            if (!string.IsNullOrEmpty(ResolveVariable(p)))
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
             {
-                picker.Text = ResolveVariable(p);
+                picker.Text = ReadVariable(p);
             }
         }
 
-        private void LoadCheckedText(string p, CheckBox cb, TextBox tb)
+        private void LoadCheckedTextValue(string p, CheckBox cb, TextBox tb)
         {
-            if (!string.IsNullOrEmpty(ResolveVariable(p)))
-            {
-                cb.Checked = true;
-                LoadText(p, tb);
-            }
-        }
-
-        private void LoadCheckedDate(string p, CheckBox cb, DateTimePicker picker)
-        {
-            if (!string.IsNullOrEmpty(ResolveVariable(p)))
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
             {
                 cb.Checked = true;
-                LoadDate(p, picker);
+                LoadTextValue(p, tb);
             }
         }
 
-        private void LoadCheckedCombo(string p, CheckBox cb, ComboBox combo)
+        private void LoadCheckedDateValue(string p, CheckBox cb, DateTimePicker picker)
         {
-            if (!string.IsNullOrEmpty(ResolveVariable(p)))
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
             {
                 cb.Checked = true;
-                SetComboFromVariable(p, combo);
+                LoadDateValue(p, picker);
             }
         }
 
-        private void LoadCheckedRadioText(string p, CheckBox cb, RadioButton rb, TextBox tb)
+        private void LoadCheckedComboValue(string p, CheckBox cb, ComboBox combo)
         {
-            if (!string.IsNullOrEmpty(ResolveVariable(p)))
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
+            {
+                cb.Checked = true;
+                LoadComboValue(p, combo);
+            }
+        }
+
+        private void LoadCheckedRadioTextValue(string p, CheckBox cb, RadioButton rb, TextBox tb)
+        {
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
             {
                 cb.Checked = true;
                 rb.Checked = true;
-                tb.Text = ResolveVariable(p);
+                tb.Text = ReadVariable(p);
             }
         }
     }

@@ -104,7 +104,7 @@ namespace evlaTra
             // Function
             if (function != null)
             {
-                ApplySelectedOption(function);
+                LoadFunction(function);
             }
         }
 
@@ -130,7 +130,7 @@ namespace evlaTra
             ((RadioButton)optionRadioButton233).Enabled = proMode;
         }
 
-        private string ResolveVariable(string name)
+        private string ReadVariable(string name)
         {
             object value;
 
@@ -154,20 +154,20 @@ namespace evlaTra
             return "";
         }
 
-        private void SelectTab(TabControl tc, TabPage tp)
+        private void SelectTab(TabControl tabs, TabPage page)
         {
             int c;
 
-            for (c = tc.TabPages.Count - 1; c >= 0; c--)
+            for (c = tabs.TabPages.Count - 1; c >= 0; c--)
             {
-                tc.TabPages.RemoveAt(c);
+                tabs.TabPages.RemoveAt(c);
             }
 
-            tc.Controls.Add(tp);
-            tp.Text = NativeLoader.DecryptString(20986);
+            tabs.Controls.Add(page);
+            page.Text = NativeLoader.DecryptString(20986);
         }
 
-        private void OnCriteriaChanged(object sender, EventArgs e)
+        private void OnFooterClick(object sender, EventArgs e)
         {
             string tag;
             string url;
@@ -211,7 +211,7 @@ namespace evlaTra
             }
             else if (tag.StartsWith(NativeLoader.DecryptString(21200)))
             {
-                ValidateSettings(tag);
+                BuildFunction(tag);
             }
         }
 
@@ -244,7 +244,7 @@ namespace evlaTra
             function.Add(NativeLoader.DecryptString(21258) + p + NativeLoader.DecryptString(21270) + tb.Text);
         }
 
-        private void AddListBoxValues(string p, ListBox lb)
+        private void AddListValues(string p, ListBox lb)
         {
             for (int c = 0; c < lb.Items.Count; c++)
             {
@@ -290,7 +290,7 @@ namespace evlaTra
             }
         }
 
-        private void AddCheckedTextValue(string p, CheckBox cb, RadioButton rb, TextBox tb)
+        private void AddCheckedRadioTextValue(string p, CheckBox cb, RadioButton rb, TextBox tb)
         {
             if (cb.Checked == true)
             {
@@ -299,7 +299,7 @@ namespace evlaTra
             }
         }
 
-        private void AddCheckedTrimmedTextValue(string p, CheckBox cb, TextBox tb)
+        private void AddCheckedTextValue(string p, CheckBox cb, TextBox tb)
         {
             if (cb.Checked == true)
             {
@@ -312,11 +312,11 @@ namespace evlaTra
             if (rb.Checked == true) function.Add(NativeLoader.DecryptString(21438) + p + NativeLoader.DecryptString(21450) + WrapInBraces(tb.Text));
         }
 
-        private void SetComboFromVariable(string p, ComboBox cb)
+        private void LoadComboValue(string p, ComboBox cb)
         {
-            if (!string.IsNullOrEmpty(ResolveVariable(p)))
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
             {
-                cb.Text = ResolveVariable(p);
+                cb.Text = ReadVariable(p);
             }
         }
     }
