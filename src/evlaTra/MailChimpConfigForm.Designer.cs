@@ -20,77 +20,77 @@ namespace evlaTra
             Panel header = new Panel();
             Label title = new Label();
             Label description = new Label();
-            this.functionRadios = new RadioButton[] { this.countryField = new RadioButton(), this.interestField = new RadioButton(), this.groupField = new RadioButton(), this.logoUrl = new RadioButton(), this.footerText = new RadioButton(), this.previewText = new RadioButton(), this.fromNameField = new RadioButton(), this.radioMode8 = new RadioButton(), this.radioMode9 = new RadioButton(), this.pageField = new RadioButton(), this.countryName = new RadioButton(), this.postalCode = new RadioButton(), this.cityName = new RadioButton(), this.addressLine = new RadioButton(), this.companyName = new RadioButton(), this.radioOption7 = new RadioButton(), this.fromName = new RadioButton(), this.audienceId = new RadioButton() };
-            this.languageField = new TabControl();
+            this.functionRadios = new RadioButton[] { this.abuseRadio = new RadioButton(), this.adviceRadio = new RadioButton(), this.bounceMessageRadio = new RadioButton(), this.bounceMessagesRadio = new RadioButton(), this.clickDetailRadio = new RadioButton(), this.clicksRadio = new RadioButton(), this.domainPerformanceRadio = new RadioButton(), this.ecommOrdersRadio = new RadioButton(), this.eepurlRadio = new RadioButton(), this.geoOpensRadio = new RadioButton(), this.googleAnalyticsRadio = new RadioButton(), this.memberActivityRadio = new RadioButton(), this.notOpenedRadio = new RadioButton(), this.openedRadio = new RadioButton(), this.sentToRadio = new RadioButton(), this.shareRadio = new RadioButton(), this.summaryRadio = new RadioButton(), this.unsubscribesRadio = new RadioButton() };
+            this.parametersTabControl = new TabControl();
             this.summaryPage = new TabPage();
-            this.apiKeyLabel = new Label();
-            this.apiKeyBox = new TextBox();
+            this.summaryLabel = new Label();
+            this.summaryCidTextBox = new TextBox();
             this.sincePage = new TabPage();
             this.sinceLabel = new Label();
-            this.createdField = new TextBox();
-            this.checkFieldTwo = new CheckBox();
-            this.nameFieldBox = new TextBox();
-            this.checkFieldOne = new CheckBox();
-            this.emailFieldBox = new TextBox();
-            this.categoryField = new CheckBox();
-            this.dateFilterPicker = new DateTimePicker();
+            this.sinceCidTextBox = new TextBox();
+            this.sinceStartCheckBox = new CheckBox();
+            this.sinceStartTextBox = new TextBox();
+            this.sinceLimitCheckBox = new CheckBox();
+            this.sinceLimitTextBox = new TextBox();
+            this.sinceCheckBox = new CheckBox();
+            this.sinceDatePicker = new DateTimePicker();
             this.emailPage = new TabPage();
             this.emailLabel = new Label();
-            this.introText = new TextBox();
-            this.markdownRadio = new RadioButton();
-            this.markdownText = new TextBox();
-            this.gradientField = new RadioButton();
-            this.plainText = new TextBox();
-            this.htmlRadio = new RadioButton();
-            this.htmlText = new TextBox();
-            this.finishPage = new TabPage();
-            this.errorLabelTwo = new Label();
-            this.bccText = new TextBox();
-            this.bodyField = new TextBox();
-            this.checkFieldEight = new CheckBox();
-            this.fontField = new TextBox();
-            this.brandBox = new CheckBox();
-            this.brandText = new TextBox();
-            this.checkComboFour = new CheckBox();
-            this.buttonField = new ComboBox();
-            this.checkComboThree = new CheckBox();
-            this.comboFour = new ComboBox();
+            this.emailCidTextBox = new TextBox();
+            this.emailRadio = new RadioButton();
+            this.emailTextBox = new TextBox();
+            this.euidRadio = new RadioButton();
+            this.euidTextBox = new TextBox();
+            this.leidRadio = new RadioButton();
+            this.leidTextBox = new TextBox();
+            this.clickDetailPage = new TabPage();
+            this.clickDetailLabel = new Label();
+            this.clickDetailCidTextBox = new TextBox();
+            this.tidTextBox = new TextBox();
+            this.clickDetailStartCheckBox = new CheckBox();
+            this.clickDetailStartTextBox = new TextBox();
+            this.clickDetailLimitCheckBox = new CheckBox();
+            this.clickDetailLimitTextBox = new TextBox();
+            this.clickDetailSortFieldCheckBox = new CheckBox();
+            this.clickDetailSortFieldComboBox = new ComboBox();
+            this.clickDetailSortDirCheckBox = new CheckBox();
+            this.clickDetailSortDirComboBox = new ComboBox();
             this.pagingPage = new TabPage();
             this.pagingLabel = new Label();
-            this.nameText = new TextBox();
-            this.checkBoxPrimary = new CheckBox();
-            this.addressField = new TextBox();
-            this.checkBoxSecondary = new CheckBox();
-            this.doubleOptInText = new TextBox();
-            this.privateField = new TabPage();
-            this.tileField = new Label();
-            this.batchField = new TextBox();
-            this.checkFieldSix = new CheckBox();
-            this.fieldOneBox = new TextBox();
-            this.checkFieldFive = new CheckBox();
-            this.fieldTwoBox = new TextBox();
-            this.checkComboTwo = new CheckBox();
-            this.comboThree = new ComboBox();
-            this.audienceCheck = new CheckBox();
-            this.audienceCombo = new ComboBox();
-            this.credentialsPage = new TabPage();
-            this.cardField = new Label();
-            this.bodyText = new TextBox();
-            this.checkFieldFour = new CheckBox();
-            this.fromText = new TextBox();
-            this.checkFieldThree = new CheckBox();
-            this.archivedField = new TextBox();
-            this.checkComboOne = new CheckBox();
-            this.checkField = new ComboBox();
-            this.anchorField = new TabPage();
-            this.mappingLabel = new Label();
-            this.filterModeField = new TextBox();
-            this.checkExtraThree = new CheckBox();
-            this.extraBox1 = new TextBox();
-            this.checkExtraTwo = new CheckBox();
-            this.alignField = new TextBox();
-            this.checkExtraOne = new CheckBox();
-            this.dockField = new TextBox();
+            this.pagingCidTextBox = new TextBox();
+            this.pagingStartCheckBox = new CheckBox();
+            this.pagingStartTextBox = new TextBox();
+            this.pagingLimitCheckBox = new CheckBox();
+            this.pagingLimitTextBox = new TextBox();
+            this.openedPage = new TabPage();
+            this.openedLabel = new Label();
+            this.openedCidTextBox = new TextBox();
+            this.openedStartCheckBox = new CheckBox();
+            this.openedStartTextBox = new TextBox();
+            this.openedLimitCheckBox = new CheckBox();
+            this.openedLimitTextBox = new TextBox();
+            this.openedSortFieldCheckBox = new CheckBox();
+            this.openedSortFieldComboBox = new ComboBox();
+            this.openedSortDirCheckBox = new CheckBox();
+            this.openedSortDirComboBox = new ComboBox();
+            this.sentToPage = new TabPage();
+            this.sentToLabel = new Label();
+            this.sentToCidTextBox = new TextBox();
+            this.sentToStartCheckBox = new CheckBox();
+            this.sentToStartTextBox = new TextBox();
+            this.sentToLimitCheckBox = new CheckBox();
+            this.sentToLimitTextBox = new TextBox();
+            this.sentToStatusCheckBox = new CheckBox();
+            this.sentToStatusComboBox = new ComboBox();
+            this.sharePage = new TabPage();
+            this.shareLabel = new Label();
+            this.shareCidTextBox = new TextBox();
+            this.toEmailCheckBox = new CheckBox();
+            this.toEmailTextBox = new TextBox();
+            this.themeIdCheckBox = new CheckBox();
+            this.themeIdTextBox = new TextBox();
+            this.cssUrlCheckBox = new CheckBox();
+            this.cssUrlTextBox = new TextBox();
             this.SuspendLayout();
             // 
             // header
@@ -105,131 +105,131 @@ namespace evlaTra
             // 
             // function radios: Text = report name
             // 
-            MailChimpSettingsForm.Place(this, this.countryField, "countryField", "abuse", 30, 65, 0);
-            this.countryField.CheckedChanged += new EventHandler(this.ShowAbusePage);
-            MailChimpSettingsForm.Place(this, this.interestField, "interestField", "advice", 30, 89, 0);
-            this.interestField.CheckedChanged += new EventHandler(this.ShowAdvicePage);
-            MailChimpSettingsForm.Place(this, this.groupField, "groupField", "bounce-message", 30, 113, 0);
-            this.groupField.CheckedChanged += new EventHandler(this.ShowBounceMessagePage);
-            MailChimpSettingsForm.Place(this, this.logoUrl, "logoUrl", "bounce-messages", 30, 137, 0);
-            this.logoUrl.CheckedChanged += new EventHandler(this.ShowBounceMessagesPage);
-            MailChimpSettingsForm.Place(this, this.footerText, "footerText", "click-detail", 30, 161, 0);
-            this.footerText.CheckedChanged += new EventHandler(this.ShowClickDetailPage);
-            MailChimpSettingsForm.Place(this, this.previewText, "previewText", "clicks", 30, 185, 0);
-            this.previewText.CheckedChanged += new EventHandler(this.ShowClicksPage);
-            MailChimpSettingsForm.Place(this, this.fromNameField, "fromNameField", "domain-performance", 280, 65, 0);
-            this.fromNameField.CheckedChanged += new EventHandler(this.ShowDomainPerformancePage);
-            MailChimpSettingsForm.Place(this, this.radioMode8, "radioMode8", "ecomm-orders", 280, 89, 0);
-            this.radioMode8.CheckedChanged += new EventHandler(this.ShowEcommOrdersPage);
-            MailChimpSettingsForm.Place(this, this.radioMode9, "radioMode9", "eepurl", 280, 113, 0);
-            this.radioMode9.CheckedChanged += new EventHandler(this.ShowEepurlPage);
-            MailChimpSettingsForm.Place(this, this.pageField, "pageField", "geo-opens", 280, 137, 0);
-            this.pageField.CheckedChanged += new EventHandler(this.ShowGeoOpensPage);
-            MailChimpSettingsForm.Place(this, this.countryName, "countryName", "google-analytics", 280, 161, 0);
-            this.countryName.CheckedChanged += new EventHandler(this.ShowGoogleAnalyticsPage);
-            MailChimpSettingsForm.Place(this, this.postalCode, "postalCode", "member-activity", 280, 185, 0);
-            this.postalCode.CheckedChanged += new EventHandler(this.ShowMemberActivityPage);
-            MailChimpSettingsForm.Place(this, this.cityName, "cityName", "not-opened", 530, 65, 0);
-            this.cityName.CheckedChanged += new EventHandler(this.ShowNotOpenedPage);
-            MailChimpSettingsForm.Place(this, this.addressLine, "addressLine", "opened", 530, 89, 0);
-            this.addressLine.CheckedChanged += new EventHandler(this.ShowOpenedPage);
-            MailChimpSettingsForm.Place(this, this.companyName, "companyName", "sent-to", 530, 113, 0);
-            this.companyName.CheckedChanged += new EventHandler(this.ShowSentToPage);
-            MailChimpSettingsForm.Place(this, this.radioOption7, "radioOption7", "share", 530, 137, 0);
-            this.radioOption7.CheckedChanged += new EventHandler(this.ShowSharePage);
-            MailChimpSettingsForm.Place(this, this.fromName, "fromName", "summary", 530, 161, 0);
-            this.fromName.CheckedChanged += new EventHandler(this.ShowSummaryPage);
-            MailChimpSettingsForm.Place(this, this.audienceId, "audienceId", "unsubscribes", 530, 185, 0);
-            this.audienceId.CheckedChanged += new EventHandler(this.ShowUnsubscribesPage);
+            MailChimpSettingsForm.Place(this, this.abuseRadio, "abuseRadio", "abuse", 30, 65, 0);
+            this.abuseRadio.CheckedChanged += new EventHandler(this.ShowAbusePage);
+            MailChimpSettingsForm.Place(this, this.adviceRadio, "adviceRadio", "advice", 30, 89, 0);
+            this.adviceRadio.CheckedChanged += new EventHandler(this.ShowAdvicePage);
+            MailChimpSettingsForm.Place(this, this.bounceMessageRadio, "bounceMessageRadio", "bounce-message", 30, 113, 0);
+            this.bounceMessageRadio.CheckedChanged += new EventHandler(this.ShowBounceMessagePage);
+            MailChimpSettingsForm.Place(this, this.bounceMessagesRadio, "bounceMessagesRadio", "bounce-messages", 30, 137, 0);
+            this.bounceMessagesRadio.CheckedChanged += new EventHandler(this.ShowBounceMessagesPage);
+            MailChimpSettingsForm.Place(this, this.clickDetailRadio, "clickDetailRadio", "click-detail", 30, 161, 0);
+            this.clickDetailRadio.CheckedChanged += new EventHandler(this.ShowClickDetailPage);
+            MailChimpSettingsForm.Place(this, this.clicksRadio, "clicksRadio", "clicks", 30, 185, 0);
+            this.clicksRadio.CheckedChanged += new EventHandler(this.ShowClicksPage);
+            MailChimpSettingsForm.Place(this, this.domainPerformanceRadio, "domainPerformanceRadio", "domain-performance", 280, 65, 0);
+            this.domainPerformanceRadio.CheckedChanged += new EventHandler(this.ShowDomainPerformancePage);
+            MailChimpSettingsForm.Place(this, this.ecommOrdersRadio, "ecommOrdersRadio", "ecomm-orders", 280, 89, 0);
+            this.ecommOrdersRadio.CheckedChanged += new EventHandler(this.ShowEcommOrdersPage);
+            MailChimpSettingsForm.Place(this, this.eepurlRadio, "eepurlRadio", "eepurl", 280, 113, 0);
+            this.eepurlRadio.CheckedChanged += new EventHandler(this.ShowEepurlPage);
+            MailChimpSettingsForm.Place(this, this.geoOpensRadio, "geoOpensRadio", "geo-opens", 280, 137, 0);
+            this.geoOpensRadio.CheckedChanged += new EventHandler(this.ShowGeoOpensPage);
+            MailChimpSettingsForm.Place(this, this.googleAnalyticsRadio, "googleAnalyticsRadio", "google-analytics", 280, 161, 0);
+            this.googleAnalyticsRadio.CheckedChanged += new EventHandler(this.ShowGoogleAnalyticsPage);
+            MailChimpSettingsForm.Place(this, this.memberActivityRadio, "memberActivityRadio", "member-activity", 280, 185, 0);
+            this.memberActivityRadio.CheckedChanged += new EventHandler(this.ShowMemberActivityPage);
+            MailChimpSettingsForm.Place(this, this.notOpenedRadio, "notOpenedRadio", "not-opened", 530, 65, 0);
+            this.notOpenedRadio.CheckedChanged += new EventHandler(this.ShowNotOpenedPage);
+            MailChimpSettingsForm.Place(this, this.openedRadio, "openedRadio", "opened", 530, 89, 0);
+            this.openedRadio.CheckedChanged += new EventHandler(this.ShowOpenedPage);
+            MailChimpSettingsForm.Place(this, this.sentToRadio, "sentToRadio", "sent-to", 530, 113, 0);
+            this.sentToRadio.CheckedChanged += new EventHandler(this.ShowSentToPage);
+            MailChimpSettingsForm.Place(this, this.shareRadio, "shareRadio", "share", 530, 137, 0);
+            this.shareRadio.CheckedChanged += new EventHandler(this.ShowSharePage);
+            MailChimpSettingsForm.Place(this, this.summaryRadio, "summaryRadio", "summary", 530, 161, 0);
+            this.summaryRadio.CheckedChanged += new EventHandler(this.ShowSummaryPage);
+            MailChimpSettingsForm.Place(this, this.unsubscribesRadio, "unsubscribesRadio", "unsubscribes", 530, 185, 0);
+            this.unsubscribesRadio.CheckedChanged += new EventHandler(this.ShowUnsubscribesPage);
             // 
-            // languageField: one page per parameter set
+            // parametersTabControl: one page per parameter set
             // 
-            this.languageField.Location = new System.Drawing.Point(12, 215);
-            this.languageField.Name = "languageField";
-            this.languageField.Size = new System.Drawing.Size(760, 245);
-            this.languageField.Controls.Add(this.summaryPage);
+            this.parametersTabControl.Location = new System.Drawing.Point(12, 215);
+            this.parametersTabControl.Name = "parametersTabControl";
+            this.parametersTabControl.Size = new System.Drawing.Size(760, 245);
+            this.parametersTabControl.Controls.Add(this.summaryPage);
             this.summaryPage.Name = "summaryPage";
-            AddCidRow(this.summaryPage, this.apiKeyBox, "apiKeyBox", this.apiKeyLabel);
-            this.languageField.Controls.Add(this.sincePage);
+            AddCidRow(this.summaryPage, this.summaryCidTextBox, "summaryCidTextBox", this.summaryLabel);
+            this.parametersTabControl.Controls.Add(this.sincePage);
             this.sincePage.Name = "sincePage";
-            AddCidRow(this.sincePage, this.createdField, "createdField", this.sinceLabel);
-            MailChimpSettingsForm.Place(this.sincePage, this.checkFieldTwo, "checkFieldTwo", "start", 15, 44, 0);
-            MailChimpSettingsForm.Place(this.sincePage, this.nameFieldBox, "nameFieldBox", "", 140, 42, 200);
-            MailChimpSettingsForm.Place(this.sincePage, this.checkFieldOne, "checkFieldOne", "limit", 15, 71, 0);
-            MailChimpSettingsForm.Place(this.sincePage, this.emailFieldBox, "emailFieldBox", "", 140, 69, 200);
-            MailChimpSettingsForm.Place(this.sincePage, this.categoryField, "categoryField", "since", 15, 98, 0);
-            MailChimpSettingsForm.Place(this.sincePage, this.dateFilterPicker, "dateFilterPicker", "", 140, 96, 200);
-            this.languageField.Controls.Add(this.emailPage);
+            AddCidRow(this.sincePage, this.sinceCidTextBox, "sinceCidTextBox", this.sinceLabel);
+            MailChimpSettingsForm.Place(this.sincePage, this.sinceStartCheckBox, "sinceStartCheckBox", "start", 15, 44, 0);
+            MailChimpSettingsForm.Place(this.sincePage, this.sinceStartTextBox, "sinceStartTextBox", "", 140, 42, 200);
+            MailChimpSettingsForm.Place(this.sincePage, this.sinceLimitCheckBox, "sinceLimitCheckBox", "limit", 15, 71, 0);
+            MailChimpSettingsForm.Place(this.sincePage, this.sinceLimitTextBox, "sinceLimitTextBox", "", 140, 69, 200);
+            MailChimpSettingsForm.Place(this.sincePage, this.sinceCheckBox, "sinceCheckBox", "since", 15, 98, 0);
+            MailChimpSettingsForm.Place(this.sincePage, this.sinceDatePicker, "sinceDatePicker", "", 140, 96, 200);
+            this.parametersTabControl.Controls.Add(this.emailPage);
             this.emailPage.Name = "emailPage";
-            AddCidRow(this.emailPage, this.introText, "introText", this.emailLabel);
-            MailChimpSettingsForm.Place(this.emailPage, this.markdownRadio, "markdownRadio", "email", 15, 44, 0);
-            MailChimpSettingsForm.Place(this.emailPage, this.markdownText, "markdownText", "", 140, 42, 200);
-            MailChimpSettingsForm.Place(this.emailPage, this.gradientField, "gradientField", "euid", 15, 71, 0);
-            MailChimpSettingsForm.Place(this.emailPage, this.plainText, "plainText", "", 140, 69, 200);
-            MailChimpSettingsForm.Place(this.emailPage, this.htmlRadio, "htmlRadio", "leid", 15, 98, 0);
-            MailChimpSettingsForm.Place(this.emailPage, this.htmlText, "htmlText", "", 140, 96, 200);
-            this.languageField.Controls.Add(this.finishPage);
-            this.finishPage.Name = "finishPage";
-            AddCidRow(this.finishPage, this.bccText, "bccText", this.errorLabelTwo);
-            MailChimpSettingsForm.Place(this.finishPage, new Label(), "bodyFieldCaption", "tid", 15, 45, 0);
-            MailChimpSettingsForm.Place(this.finishPage, this.bodyField, "bodyField", "", 140, 42, 200);
-            MailChimpSettingsForm.Place(this.finishPage, this.checkFieldEight, "checkFieldEight", "start", 15, 71, 0);
-            MailChimpSettingsForm.Place(this.finishPage, this.fontField, "fontField", "", 140, 69, 200);
-            MailChimpSettingsForm.Place(this.finishPage, this.brandBox, "brandBox", "limit", 15, 98, 0);
-            MailChimpSettingsForm.Place(this.finishPage, this.brandText, "brandText", "", 140, 96, 200);
-            MailChimpSettingsForm.Place(this.finishPage, this.checkComboFour, "checkComboFour", "sort_field", 15, 125, 0);
-            MailChimpSettingsForm.Place(this.finishPage, this.buttonField, "buttonField", "", 140, 123, 200);
-            MailChimpSettingsForm.Place(this.finishPage, this.checkComboThree, "checkComboThree", "sort_dir", 15, 152, 0);
-            MailChimpSettingsForm.Place(this.finishPage, this.comboFour, "comboFour", "", 140, 150, 200);
-            this.languageField.Controls.Add(this.pagingPage);
+            AddCidRow(this.emailPage, this.emailCidTextBox, "emailCidTextBox", this.emailLabel);
+            MailChimpSettingsForm.Place(this.emailPage, this.emailRadio, "emailRadio", "email", 15, 44, 0);
+            MailChimpSettingsForm.Place(this.emailPage, this.emailTextBox, "emailTextBox", "", 140, 42, 200);
+            MailChimpSettingsForm.Place(this.emailPage, this.euidRadio, "euidRadio", "euid", 15, 71, 0);
+            MailChimpSettingsForm.Place(this.emailPage, this.euidTextBox, "euidTextBox", "", 140, 69, 200);
+            MailChimpSettingsForm.Place(this.emailPage, this.leidRadio, "leidRadio", "leid", 15, 98, 0);
+            MailChimpSettingsForm.Place(this.emailPage, this.leidTextBox, "leidTextBox", "", 140, 96, 200);
+            this.parametersTabControl.Controls.Add(this.clickDetailPage);
+            this.clickDetailPage.Name = "clickDetailPage";
+            AddCidRow(this.clickDetailPage, this.clickDetailCidTextBox, "clickDetailCidTextBox", this.clickDetailLabel);
+            MailChimpSettingsForm.Place(this.clickDetailPage, new Label(), "bodyFieldCaption", "tid", 15, 45, 0);
+            MailChimpSettingsForm.Place(this.clickDetailPage, this.tidTextBox, "tidTextBox", "", 140, 42, 200);
+            MailChimpSettingsForm.Place(this.clickDetailPage, this.clickDetailStartCheckBox, "clickDetailStartCheckBox", "start", 15, 71, 0);
+            MailChimpSettingsForm.Place(this.clickDetailPage, this.clickDetailStartTextBox, "clickDetailStartTextBox", "", 140, 69, 200);
+            MailChimpSettingsForm.Place(this.clickDetailPage, this.clickDetailLimitCheckBox, "clickDetailLimitCheckBox", "limit", 15, 98, 0);
+            MailChimpSettingsForm.Place(this.clickDetailPage, this.clickDetailLimitTextBox, "clickDetailLimitTextBox", "", 140, 96, 200);
+            MailChimpSettingsForm.Place(this.clickDetailPage, this.clickDetailSortFieldCheckBox, "clickDetailSortFieldCheckBox", "sort_field", 15, 125, 0);
+            MailChimpSettingsForm.Place(this.clickDetailPage, this.clickDetailSortFieldComboBox, "clickDetailSortFieldComboBox", "", 140, 123, 200);
+            MailChimpSettingsForm.Place(this.clickDetailPage, this.clickDetailSortDirCheckBox, "clickDetailSortDirCheckBox", "sort_dir", 15, 152, 0);
+            MailChimpSettingsForm.Place(this.clickDetailPage, this.clickDetailSortDirComboBox, "clickDetailSortDirComboBox", "", 140, 150, 200);
+            this.parametersTabControl.Controls.Add(this.pagingPage);
             this.pagingPage.Name = "pagingPage";
-            AddCidRow(this.pagingPage, this.nameText, "nameText", this.pagingLabel);
-            MailChimpSettingsForm.Place(this.pagingPage, this.checkBoxPrimary, "checkBoxPrimary", "start", 15, 44, 0);
-            MailChimpSettingsForm.Place(this.pagingPage, this.addressField, "addressField", "", 140, 42, 200);
-            MailChimpSettingsForm.Place(this.pagingPage, this.checkBoxSecondary, "checkBoxSecondary", "limit", 15, 71, 0);
-            MailChimpSettingsForm.Place(this.pagingPage, this.doubleOptInText, "doubleOptInText", "", 140, 69, 200);
-            this.languageField.Controls.Add(this.privateField);
-            this.privateField.Name = "privateField";
-            AddCidRow(this.privateField, this.batchField, "batchField", this.tileField);
-            MailChimpSettingsForm.Place(this.privateField, this.checkFieldSix, "checkFieldSix", "start", 15, 44, 0);
-            MailChimpSettingsForm.Place(this.privateField, this.fieldOneBox, "fieldOneBox", "", 140, 42, 200);
-            MailChimpSettingsForm.Place(this.privateField, this.checkFieldFive, "checkFieldFive", "limit", 15, 71, 0);
-            MailChimpSettingsForm.Place(this.privateField, this.fieldTwoBox, "fieldTwoBox", "", 140, 69, 200);
-            MailChimpSettingsForm.Place(this.privateField, this.checkComboTwo, "checkComboTwo", "sort_field", 15, 98, 0);
-            MailChimpSettingsForm.Place(this.privateField, this.comboThree, "comboThree", "", 140, 96, 200);
-            MailChimpSettingsForm.Place(this.privateField, this.audienceCheck, "audienceCheck", "sort_dir", 15, 125, 0);
-            MailChimpSettingsForm.Place(this.privateField, this.audienceCombo, "audienceCombo", "", 140, 123, 200);
-            this.languageField.Controls.Add(this.credentialsPage);
-            this.credentialsPage.Name = "credentialsPage";
-            AddCidRow(this.credentialsPage, this.bodyText, "bodyText", this.cardField);
-            MailChimpSettingsForm.Place(this.credentialsPage, this.checkFieldFour, "checkFieldFour", "start", 15, 44, 0);
-            MailChimpSettingsForm.Place(this.credentialsPage, this.fromText, "fromText", "", 140, 42, 200);
-            MailChimpSettingsForm.Place(this.credentialsPage, this.checkFieldThree, "checkFieldThree", "limit", 15, 71, 0);
-            MailChimpSettingsForm.Place(this.credentialsPage, this.archivedField, "archivedField", "", 140, 69, 200);
-            MailChimpSettingsForm.Place(this.credentialsPage, this.checkComboOne, "checkComboOne", "status", 15, 98, 0);
-            MailChimpSettingsForm.Place(this.credentialsPage, this.checkField, "checkField", "", 140, 96, 200);
-            this.languageField.Controls.Add(this.anchorField);
-            this.anchorField.Name = "anchorField";
-            AddCidRow(this.anchorField, this.filterModeField, "filterModeField", this.mappingLabel);
-            MailChimpSettingsForm.Place(this.anchorField, this.checkExtraThree, "checkExtraThree", "to_email", 15, 44, 0);
-            MailChimpSettingsForm.Place(this.anchorField, this.extraBox1, "extraBox1", "", 140, 42, 200);
-            MailChimpSettingsForm.Place(this.anchorField, this.checkExtraTwo, "checkExtraTwo", "theme_id", 15, 71, 0);
-            MailChimpSettingsForm.Place(this.anchorField, this.alignField, "alignField", "", 140, 69, 200);
-            MailChimpSettingsForm.Place(this.anchorField, this.checkExtraOne, "checkExtraOne", "css_url", 15, 98, 0);
-            MailChimpSettingsForm.Place(this.anchorField, this.dockField, "dockField", "", 140, 96, 200);
-            this.buttonField.Items.AddRange(new object[] { "clicked", "clicks" });
-            this.buttonField.Text = "clicked";
-            this.comboFour.Items.AddRange(new object[] { "DESC", "ASC" });
-            this.comboFour.Text = "DESC";
-            this.comboThree.Items.AddRange(new object[] { "opened", "opens" });
-            this.comboThree.Text = "opened";
-            this.audienceCombo.Items.AddRange(new object[] { "DESC", "ASC" });
-            this.audienceCombo.Text = "DESC";
-            this.checkField.Items.AddRange(new object[] { "sent", "hard", "soft" });
-            this.checkField.Text = "sent";
-            this.dateFilterPicker.Format = DateTimePickerFormat.Custom;
-            this.dateFilterPicker.CustomFormat = "yyyy-MM-dd HH:mm:ss";
-            this.markdownRadio.Checked = true;
+            AddCidRow(this.pagingPage, this.pagingCidTextBox, "pagingCidTextBox", this.pagingLabel);
+            MailChimpSettingsForm.Place(this.pagingPage, this.pagingStartCheckBox, "pagingStartCheckBox", "start", 15, 44, 0);
+            MailChimpSettingsForm.Place(this.pagingPage, this.pagingStartTextBox, "pagingStartTextBox", "", 140, 42, 200);
+            MailChimpSettingsForm.Place(this.pagingPage, this.pagingLimitCheckBox, "pagingLimitCheckBox", "limit", 15, 71, 0);
+            MailChimpSettingsForm.Place(this.pagingPage, this.pagingLimitTextBox, "pagingLimitTextBox", "", 140, 69, 200);
+            this.parametersTabControl.Controls.Add(this.openedPage);
+            this.openedPage.Name = "openedPage";
+            AddCidRow(this.openedPage, this.openedCidTextBox, "openedCidTextBox", this.openedLabel);
+            MailChimpSettingsForm.Place(this.openedPage, this.openedStartCheckBox, "openedStartCheckBox", "start", 15, 44, 0);
+            MailChimpSettingsForm.Place(this.openedPage, this.openedStartTextBox, "openedStartTextBox", "", 140, 42, 200);
+            MailChimpSettingsForm.Place(this.openedPage, this.openedLimitCheckBox, "openedLimitCheckBox", "limit", 15, 71, 0);
+            MailChimpSettingsForm.Place(this.openedPage, this.openedLimitTextBox, "openedLimitTextBox", "", 140, 69, 200);
+            MailChimpSettingsForm.Place(this.openedPage, this.openedSortFieldCheckBox, "openedSortFieldCheckBox", "sort_field", 15, 98, 0);
+            MailChimpSettingsForm.Place(this.openedPage, this.openedSortFieldComboBox, "openedSortFieldComboBox", "", 140, 96, 200);
+            MailChimpSettingsForm.Place(this.openedPage, this.openedSortDirCheckBox, "openedSortDirCheckBox", "sort_dir", 15, 125, 0);
+            MailChimpSettingsForm.Place(this.openedPage, this.openedSortDirComboBox, "openedSortDirComboBox", "", 140, 123, 200);
+            this.parametersTabControl.Controls.Add(this.sentToPage);
+            this.sentToPage.Name = "sentToPage";
+            AddCidRow(this.sentToPage, this.sentToCidTextBox, "sentToCidTextBox", this.sentToLabel);
+            MailChimpSettingsForm.Place(this.sentToPage, this.sentToStartCheckBox, "sentToStartCheckBox", "start", 15, 44, 0);
+            MailChimpSettingsForm.Place(this.sentToPage, this.sentToStartTextBox, "sentToStartTextBox", "", 140, 42, 200);
+            MailChimpSettingsForm.Place(this.sentToPage, this.sentToLimitCheckBox, "sentToLimitCheckBox", "limit", 15, 71, 0);
+            MailChimpSettingsForm.Place(this.sentToPage, this.sentToLimitTextBox, "sentToLimitTextBox", "", 140, 69, 200);
+            MailChimpSettingsForm.Place(this.sentToPage, this.sentToStatusCheckBox, "sentToStatusCheckBox", "status", 15, 98, 0);
+            MailChimpSettingsForm.Place(this.sentToPage, this.sentToStatusComboBox, "sentToStatusComboBox", "", 140, 96, 200);
+            this.parametersTabControl.Controls.Add(this.sharePage);
+            this.sharePage.Name = "sharePage";
+            AddCidRow(this.sharePage, this.shareCidTextBox, "shareCidTextBox", this.shareLabel);
+            MailChimpSettingsForm.Place(this.sharePage, this.toEmailCheckBox, "toEmailCheckBox", "to_email", 15, 44, 0);
+            MailChimpSettingsForm.Place(this.sharePage, this.toEmailTextBox, "toEmailTextBox", "", 140, 42, 200);
+            MailChimpSettingsForm.Place(this.sharePage, this.themeIdCheckBox, "themeIdCheckBox", "theme_id", 15, 71, 0);
+            MailChimpSettingsForm.Place(this.sharePage, this.themeIdTextBox, "themeIdTextBox", "", 140, 69, 200);
+            MailChimpSettingsForm.Place(this.sharePage, this.cssUrlCheckBox, "cssUrlCheckBox", "css_url", 15, 98, 0);
+            MailChimpSettingsForm.Place(this.sharePage, this.cssUrlTextBox, "cssUrlTextBox", "", 140, 96, 200);
+            this.clickDetailSortFieldComboBox.Items.AddRange(new object[] { "clicked", "clicks" });
+            this.clickDetailSortFieldComboBox.Text = "clicked";
+            this.clickDetailSortDirComboBox.Items.AddRange(new object[] { "DESC", "ASC" });
+            this.clickDetailSortDirComboBox.Text = "DESC";
+            this.openedSortFieldComboBox.Items.AddRange(new object[] { "opened", "opens" });
+            this.openedSortFieldComboBox.Text = "opened";
+            this.openedSortDirComboBox.Items.AddRange(new object[] { "DESC", "ASC" });
+            this.openedSortDirComboBox.Text = "DESC";
+            this.sentToStatusComboBox.Items.AddRange(new object[] { "sent", "hard", "soft" });
+            this.sentToStatusComboBox.Text = "sent";
+            this.sinceDatePicker.Format = DateTimePickerFormat.Custom;
+            this.sinceDatePicker.CustomFormat = "yyyy-MM-dd HH:mm:ss";
+            this.emailRadio.Checked = true;
             // 
             // footer: OnFooterClick dispatches on the button Name
             // 
@@ -242,7 +242,7 @@ namespace evlaTra
             // 
             this.AutoScaleMode = AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(784, 510);
-            this.Controls.Add(this.languageField);
+            this.Controls.Add(this.parametersTabControl);
             this.Controls.Add(header);
             this.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
@@ -285,127 +285,127 @@ namespace evlaTra
                     radio.Checked = true;
                 }
             }
-            LoadTextValue("cid", apiKeyBox);
-            LoadTextValue("cid", createdField);
-            LoadCheckedTextValue("start", checkFieldTwo, nameFieldBox);
-            LoadCheckedTextValue("limit", checkFieldOne, emailFieldBox);
-            LoadCheckedDateValue("since", categoryField, dateFilterPicker);
-            LoadTextValue("cid", introText);
-            LoadRadioTextValue("email", markdownRadio, markdownText);
-            LoadRadioTextValue("euid", gradientField, plainText);
-            LoadRadioTextValue("leid", htmlRadio, htmlText);
-            LoadTextValue("cid", bccText);
-            LoadTextValue("tid", bodyField);
-            LoadCheckedTextValue("start", checkFieldEight, fontField);
-            LoadCheckedTextValue("limit", brandBox, brandText);
-            LoadCheckedComboValue("sort_field", checkComboFour, buttonField);
-            LoadCheckedComboValue("sort_dir", checkComboThree, comboFour);
-            LoadTextValue("cid", nameText);
-            LoadCheckedTextValue("start", checkBoxPrimary, addressField);
-            LoadCheckedTextValue("limit", checkBoxSecondary, doubleOptInText);
-            LoadTextValue("cid", batchField);
-            LoadCheckedTextValue("start", checkFieldSix, fieldOneBox);
-            LoadCheckedTextValue("limit", checkFieldFive, fieldTwoBox);
-            LoadCheckedComboValue("sort_field", checkComboTwo, comboThree);
-            LoadCheckedComboValue("sort_dir", audienceCheck, audienceCombo);
-            LoadTextValue("cid", bodyText);
-            LoadCheckedTextValue("start", checkFieldFour, fromText);
-            LoadCheckedTextValue("limit", checkFieldThree, archivedField);
-            LoadCheckedComboValue("status", checkComboOne, checkField);
-            LoadTextValue("cid", filterModeField);
-            LoadCheckedTextValue("to_email", checkExtraThree, extraBox1);
-            LoadCheckedTextValue("theme_id", checkExtraTwo, alignField);
-            LoadCheckedTextValue("css_url", checkExtraOne, dockField);
+            LoadTextValue("cid", summaryCidTextBox);
+            LoadTextValue("cid", sinceCidTextBox);
+            LoadCheckedTextValue("start", sinceStartCheckBox, sinceStartTextBox);
+            LoadCheckedTextValue("limit", sinceLimitCheckBox, sinceLimitTextBox);
+            LoadCheckedDateValue("since", sinceCheckBox, sinceDatePicker);
+            LoadTextValue("cid", emailCidTextBox);
+            LoadRadioTextValue("email", emailRadio, emailTextBox);
+            LoadRadioTextValue("euid", euidRadio, euidTextBox);
+            LoadRadioTextValue("leid", leidRadio, leidTextBox);
+            LoadTextValue("cid", clickDetailCidTextBox);
+            LoadTextValue("tid", tidTextBox);
+            LoadCheckedTextValue("start", clickDetailStartCheckBox, clickDetailStartTextBox);
+            LoadCheckedTextValue("limit", clickDetailLimitCheckBox, clickDetailLimitTextBox);
+            LoadCheckedComboValue("sort_field", clickDetailSortFieldCheckBox, clickDetailSortFieldComboBox);
+            LoadCheckedComboValue("sort_dir", clickDetailSortDirCheckBox, clickDetailSortDirComboBox);
+            LoadTextValue("cid", pagingCidTextBox);
+            LoadCheckedTextValue("start", pagingStartCheckBox, pagingStartTextBox);
+            LoadCheckedTextValue("limit", pagingLimitCheckBox, pagingLimitTextBox);
+            LoadTextValue("cid", openedCidTextBox);
+            LoadCheckedTextValue("start", openedStartCheckBox, openedStartTextBox);
+            LoadCheckedTextValue("limit", openedLimitCheckBox, openedLimitTextBox);
+            LoadCheckedComboValue("sort_field", openedSortFieldCheckBox, openedSortFieldComboBox);
+            LoadCheckedComboValue("sort_dir", openedSortDirCheckBox, openedSortDirComboBox);
+            LoadTextValue("cid", sentToCidTextBox);
+            LoadCheckedTextValue("start", sentToStartCheckBox, sentToStartTextBox);
+            LoadCheckedTextValue("limit", sentToLimitCheckBox, sentToLimitTextBox);
+            LoadCheckedComboValue("status", sentToStatusCheckBox, sentToStatusComboBox);
+            LoadTextValue("cid", shareCidTextBox);
+            LoadCheckedTextValue("to_email", toEmailCheckBox, toEmailTextBox);
+            LoadCheckedTextValue("theme_id", themeIdCheckBox, themeIdTextBox);
+            LoadCheckedTextValue("css_url", cssUrlCheckBox, cssUrlTextBox);
         }
 
         private void ShowAbusePage(object sender, EventArgs e)
         {
             statusText = "abuse";
-            SelectTab(languageField, sincePage);
+            SelectTab(parametersTabControl, sincePage);
             sinceLabel.Text = "Lists the abuse reports of the campaign. Paging and since (only reports after that time) are optional.";
         }
 
         private void ShowAdvicePage(object sender, EventArgs e)
         {
             statusText = "advice";
-            SelectTab(languageField, summaryPage);
-            apiKeyLabel.Text = "Returns the advice MailChimp gives on the campaign's performance.";
+            SelectTab(parametersTabControl, summaryPage);
+            summaryLabel.Text = "Returns the advice MailChimp gives on the campaign's performance.";
         }
 
         private void ShowBounceMessagePage(object sender, EventArgs e)
         {
             statusText = "bounce-message";
-            SelectTab(languageField, emailPage);
+            SelectTab(parametersTabControl, emailPage);
             emailLabel.Text = "Returns the bounce message of one member of the campaign, given by email, euid or leid.";
         }
 
         private void ShowBounceMessagesPage(object sender, EventArgs e)
         {
             statusText = "bounce-messages";
-            SelectTab(languageField, sincePage);
+            SelectTab(parametersTabControl, sincePage);
             sinceLabel.Text = "Lists the bounce messages of the campaign. Paging and since are optional.";
         }
 
         private void ShowClicksPage(object sender, EventArgs e)
         {
             statusText = "clicks";
-            SelectTab(languageField, summaryPage);
-            apiKeyLabel.Text = "Lists the tracked URLs of the campaign with their click counts.";
+            SelectTab(parametersTabControl, summaryPage);
+            summaryLabel.Text = "Lists the tracked URLs of the campaign with their click counts.";
         }
 
         private void ShowDomainPerformancePage(object sender, EventArgs e)
         {
             statusText = "domain-performance";
-            SelectTab(languageField, summaryPage);
-            apiKeyLabel.Text = "Returns the opens, clicks and bounces of the campaign per email domain.";
+            SelectTab(parametersTabControl, summaryPage);
+            summaryLabel.Text = "Returns the opens, clicks and bounces of the campaign per email domain.";
         }
 
         private void ShowEcommOrdersPage(object sender, EventArgs e)
         {
             statusText = "ecomm-orders";
-            SelectTab(languageField, sincePage);
+            SelectTab(parametersTabControl, sincePage);
             sinceLabel.Text = "Lists the e-commerce orders tracked for the campaign. Paging and since are optional.";
         }
 
         private void ShowEepurlPage(object sender, EventArgs e)
         {
             statusText = "eepurl";
-            SelectTab(languageField, summaryPage);
-            apiKeyLabel.Text = "Returns the eepurl short link of the campaign and its social statistics.";
+            SelectTab(parametersTabControl, summaryPage);
+            summaryLabel.Text = "Returns the eepurl short link of the campaign and its social statistics.";
         }
 
         private void ShowGeoOpensPage(object sender, EventArgs e)
         {
             statusText = "geo-opens";
-            SelectTab(languageField, summaryPage);
-            apiKeyLabel.Text = "Returns the opens of the campaign per country.";
+            SelectTab(parametersTabControl, summaryPage);
+            summaryLabel.Text = "Returns the opens of the campaign per country.";
         }
 
         private void ShowGoogleAnalyticsPage(object sender, EventArgs e)
         {
             statusText = "google-analytics";
-            SelectTab(languageField, summaryPage);
-            apiKeyLabel.Text = "Returns the Google Analytics data of the campaign.";
+            SelectTab(parametersTabControl, summaryPage);
+            summaryLabel.Text = "Returns the Google Analytics data of the campaign.";
         }
 
         private void ShowMemberActivityPage(object sender, EventArgs e)
         {
             statusText = "member-activity";
-            SelectTab(languageField, emailPage);
+            SelectTab(parametersTabControl, emailPage);
             emailLabel.Text = "Returns the activity (opens, clicks) of one member in the campaign, given by email, euid or leid.";
         }
 
         private void ShowNotOpenedPage(object sender, EventArgs e)
         {
             statusText = "not-opened";
-            SelectTab(languageField, pagingPage);
+            SelectTab(parametersTabControl, pagingPage);
             pagingLabel.Text = "Lists the members who did not open the campaign. Paging is optional.";
         }
 
         private void ShowUnsubscribesPage(object sender, EventArgs e)
         {
             statusText = "unsubscribes";
-            SelectTab(languageField, pagingPage);
+            SelectTab(parametersTabControl, pagingPage);
             pagingLabel.Text = "Lists the members who unsubscribed through the campaign. Paging is optional.";
         }
     }

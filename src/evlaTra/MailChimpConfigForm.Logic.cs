@@ -66,129 +66,129 @@ namespace evlaTra
             function = new List<string>();
             function.Add(NativeLoader.DecryptString(6238) + statusText);
 
-            if (countryField.Checked)
+            if (abuseRadio.Checked)
             {
                 function.Add(NativeLoader.DecryptString(6284));
-                AddTextValue(NativeLoader.DecryptString(6336), createdField);
-                AddCheckedTextValue(NativeLoader.DecryptString(6346), checkFieldTwo, nameFieldBox);
-                AddCheckedTextValue(NativeLoader.DecryptString(6360), checkFieldOne, emailFieldBox);
-                AddCheckedDateValue(NativeLoader.DecryptString(6374), categoryField, dateFilterPicker);
+                AddTextValue(NativeLoader.DecryptString(6336), sinceCidTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(6346), sinceStartCheckBox, sinceStartTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(6360), sinceLimitCheckBox, sinceLimitTextBox);
+                AddCheckedDateValue(NativeLoader.DecryptString(6374), sinceCheckBox, sinceDatePicker);
             }
-            else if (interestField.Checked)
+            else if (adviceRadio.Checked)
             {
                 function.Add(NativeLoader.DecryptString(6388));
-                AddTextValue(NativeLoader.DecryptString(6442), apiKeyBox);
+                AddTextValue(NativeLoader.DecryptString(6442), summaryCidTextBox);
             }
-            else if (groupField.Checked)
+            else if (bounceMessageRadio.Checked)
             {
                 function.Add(NativeLoader.DecryptString(6452));
-                AddTextValue(NativeLoader.DecryptString(6522), introText);
-                AddRadioTextValue(NativeLoader.DecryptString(6532), markdownRadio, markdownText);
-                AddRadioTextValue(NativeLoader.DecryptString(6546), gradientField, plainText);
-                AddRadioTextValue(NativeLoader.DecryptString(6558), htmlRadio, htmlText);
+                AddTextValue(NativeLoader.DecryptString(6522), emailCidTextBox);
+                AddRadioTextValue(NativeLoader.DecryptString(6532), emailRadio, emailTextBox);
+                AddRadioTextValue(NativeLoader.DecryptString(6546), euidRadio, euidTextBox);
+                AddRadioTextValue(NativeLoader.DecryptString(6558), leidRadio, leidTextBox);
             }
-            else if (logoUrl.Checked)
+            else if (bounceMessagesRadio.Checked)
             {
                 function.Add(NativeLoader.DecryptString(6570));
-                AddTextValue(NativeLoader.DecryptString(6642), createdField);
-                AddCheckedTextValue(NativeLoader.DecryptString(6652), checkFieldTwo, nameFieldBox);
-                AddCheckedTextValue(NativeLoader.DecryptString(6666), checkFieldOne, emailFieldBox);
-                AddCheckedDateValue(NativeLoader.DecryptString(6680), categoryField, dateFilterPicker);
+                AddTextValue(NativeLoader.DecryptString(6642), sinceCidTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(6652), sinceStartCheckBox, sinceStartTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(6666), sinceLimitCheckBox, sinceLimitTextBox);
+                AddCheckedDateValue(NativeLoader.DecryptString(6680), sinceCheckBox, sinceDatePicker);
             }
-            else if (footerText.Checked)
+            else if (clickDetailRadio.Checked)
             {
                 function.Add(NativeLoader.DecryptString(6694));
-                AddTextValue(NativeLoader.DecryptString(6760), bccText);
-                AddCheckedTextValue(NativeLoader.DecryptString(6770), checkFieldEight, fontField);
-                AddCheckedTextValue(NativeLoader.DecryptString(6784), brandBox, brandText);
-                AddCheckedComboValue(NativeLoader.DecryptString(6798), checkComboFour, buttonField);
-                AddCheckedComboValue(NativeLoader.DecryptString(6822), checkComboThree, comboFour);
-                AddTextValue(NativeLoader.DecryptString(6842), bodyField);
+                AddTextValue(NativeLoader.DecryptString(6760), clickDetailCidTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(6770), clickDetailStartCheckBox, clickDetailStartTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(6784), clickDetailLimitCheckBox, clickDetailLimitTextBox);
+                AddCheckedComboValue(NativeLoader.DecryptString(6798), clickDetailSortFieldCheckBox, clickDetailSortFieldComboBox);
+                AddCheckedComboValue(NativeLoader.DecryptString(6822), clickDetailSortDirCheckBox, clickDetailSortDirComboBox);
+                AddTextValue(NativeLoader.DecryptString(6842), tidTextBox);
             }
-            else if (previewText.Checked)
+            else if (clicksRadio.Checked)
             {
                 function.Add(NativeLoader.DecryptString(6852));
-                AddTextValue(NativeLoader.DecryptString(6906), apiKeyBox);
+                AddTextValue(NativeLoader.DecryptString(6906), summaryCidTextBox);
             }
-            else if (fromNameField.Checked)
+            else if (domainPerformanceRadio.Checked)
             {
                 function.Add(NativeLoader.DecryptString(6916));
-                AddTextValue(NativeLoader.DecryptString(6994), apiKeyBox);
+                AddTextValue(NativeLoader.DecryptString(6994), summaryCidTextBox);
             }
-            else if (radioMode8.Checked)
+            else if (ecommOrdersRadio.Checked)
             {
                 function.Add(NativeLoader.DecryptString(7004));
-                AddTextValue(NativeLoader.DecryptString(7070), createdField);
-                AddCheckedTextValue(NativeLoader.DecryptString(7080), checkFieldTwo, nameFieldBox);
-                AddCheckedTextValue(NativeLoader.DecryptString(7094), checkFieldOne, emailFieldBox);
-                AddCheckedDateValue(NativeLoader.DecryptString(7108), categoryField, dateFilterPicker);
+                AddTextValue(NativeLoader.DecryptString(7070), sinceCidTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(7080), sinceStartCheckBox, sinceStartTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(7094), sinceLimitCheckBox, sinceLimitTextBox);
+                AddCheckedDateValue(NativeLoader.DecryptString(7108), sinceCheckBox, sinceDatePicker);
             }
-            else if (radioMode9.Checked)
+            else if (eepurlRadio.Checked)
             {
                 function.Add(NativeLoader.DecryptString(7122));
-                AddTextValue(NativeLoader.DecryptString(7176), apiKeyBox);
+                AddTextValue(NativeLoader.DecryptString(7176), summaryCidTextBox);
             }
-            else if (pageField.Checked)
+            else if (geoOpensRadio.Checked)
             {
                 function.Add(NativeLoader.DecryptString(7186));
-                AddTextValue(NativeLoader.DecryptString(7246), apiKeyBox);
+                AddTextValue(NativeLoader.DecryptString(7246), summaryCidTextBox);
             }
-            else if (countryName.Checked)
+            else if (googleAnalyticsRadio.Checked)
             {
                 function.Add(NativeLoader.DecryptString(7256));
-                AddTextValue(NativeLoader.DecryptString(7330), apiKeyBox);
+                AddTextValue(NativeLoader.DecryptString(7330), summaryCidTextBox);
             }
-            else if (postalCode.Checked)
+            else if (memberActivityRadio.Checked)
             {
                 function.Add(NativeLoader.DecryptString(7340));
-                AddTextValue(NativeLoader.DecryptString(7412), introText);
-                AddRadioTextValue(NativeLoader.DecryptString(7422), markdownRadio, markdownText);
-                AddRadioTextValue(NativeLoader.DecryptString(7436), gradientField, plainText);
-                AddRadioTextValue(NativeLoader.DecryptString(7448), htmlRadio, htmlText);
+                AddTextValue(NativeLoader.DecryptString(7412), emailCidTextBox);
+                AddRadioTextValue(NativeLoader.DecryptString(7422), emailRadio, emailTextBox);
+                AddRadioTextValue(NativeLoader.DecryptString(7436), euidRadio, euidTextBox);
+                AddRadioTextValue(NativeLoader.DecryptString(7448), leidRadio, leidTextBox);
             }
-            else if (cityName.Checked)
+            else if (notOpenedRadio.Checked)
             {
                 function.Add(NativeLoader.DecryptString(7460));
-                AddTextValue(NativeLoader.DecryptString(7522), nameText);
-                AddCheckedTextValue(NativeLoader.DecryptString(7532), checkBoxPrimary, addressField);
-                AddCheckedTextValue(NativeLoader.DecryptString(7546), checkBoxSecondary, doubleOptInText);
+                AddTextValue(NativeLoader.DecryptString(7522), pagingCidTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(7532), pagingStartCheckBox, pagingStartTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(7546), pagingLimitCheckBox, pagingLimitTextBox);
             }
-            else if (addressLine.Checked)
+            else if (openedRadio.Checked)
             {
                 function.Add(NativeLoader.DecryptString(7560));
-                AddTextValue(NativeLoader.DecryptString(7614), batchField);
-                AddCheckedTextValue(NativeLoader.DecryptString(7624), checkFieldSix, fieldOneBox);
-                AddCheckedTextValue(NativeLoader.DecryptString(7638), checkFieldFive, fieldTwoBox);
-                AddCheckedComboValue(NativeLoader.DecryptString(7652), checkComboTwo, comboThree);
-                AddCheckedComboValue(NativeLoader.DecryptString(7676), audienceCheck, audienceCombo);
+                AddTextValue(NativeLoader.DecryptString(7614), openedCidTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(7624), openedStartCheckBox, openedStartTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(7638), openedLimitCheckBox, openedLimitTextBox);
+                AddCheckedComboValue(NativeLoader.DecryptString(7652), openedSortFieldCheckBox, openedSortFieldComboBox);
+                AddCheckedComboValue(NativeLoader.DecryptString(7676), openedSortDirCheckBox, openedSortDirComboBox);
             }
-            else if (companyName.Checked)
+            else if (sentToRadio.Checked)
             {
                 function.Add(NativeLoader.DecryptString(7696));
-                AddTextValue(NativeLoader.DecryptString(7752), bodyText);
-                AddCheckedTextValue(NativeLoader.DecryptString(7762), checkFieldFour, fromText);
-                AddCheckedTextValue(NativeLoader.DecryptString(7776), checkFieldThree, archivedField);
-                AddCheckedComboValue(NativeLoader.DecryptString(7790), checkComboOne, checkField);
+                AddTextValue(NativeLoader.DecryptString(7752), sentToCidTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(7762), sentToStartCheckBox, sentToStartTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(7776), sentToLimitCheckBox, sentToLimitTextBox);
+                AddCheckedComboValue(NativeLoader.DecryptString(7790), sentToStatusCheckBox, sentToStatusComboBox);
             }
-            else if (radioOption7.Checked)
+            else if (shareRadio.Checked)
             {
                 function.Add(NativeLoader.DecryptString(7806));
-                AddTextValue(NativeLoader.DecryptString(7858), filterModeField);
-                AddCheckedTextValue(NativeLoader.DecryptString(7868), checkExtraThree, extraBox1);
-                AddCheckedTextValue(NativeLoader.DecryptString(7888), checkExtraTwo, alignField);
-                AddCheckedTextValue(NativeLoader.DecryptString(7908), checkExtraOne, dockField);
+                AddTextValue(NativeLoader.DecryptString(7858), shareCidTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(7868), toEmailCheckBox, toEmailTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(7888), themeIdCheckBox, themeIdTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(7908), cssUrlCheckBox, cssUrlTextBox);
             }
-            else if (fromName.Checked)
+            else if (summaryRadio.Checked)
             {
                 function.Add(NativeLoader.DecryptString(7926));
-                AddTextValue(NativeLoader.DecryptString(7982), apiKeyBox);
+                AddTextValue(NativeLoader.DecryptString(7982), summaryCidTextBox);
             }
-            else if (audienceId.Checked)
+            else if (unsubscribesRadio.Checked)
             {
                 function.Add(NativeLoader.DecryptString(7992));
-                AddTextValue(NativeLoader.DecryptString(8058), nameText);
-                AddCheckedTextValue(NativeLoader.DecryptString(8068), checkBoxPrimary, addressField);
-                AddCheckedTextValue(NativeLoader.DecryptString(8082), checkBoxSecondary, doubleOptInText);
+                AddTextValue(NativeLoader.DecryptString(8058), pagingCidTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(8068), pagingStartCheckBox, pagingStartTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(8082), pagingLimitCheckBox, pagingLimitTextBox);
             }
 
             function.Add(NativeLoader.DecryptString(8096));

@@ -52,12 +52,12 @@ namespace evlaTra.Tests
             var c = stub.NewConnector();
             List<string> lines = Wizard<FunctionForm, MailChimpConfigForm>(c.RunWizardCampaigns, "cTags", StubFixture.MainAccount, "btnSubscriberAction_Click", form =>
             {
-                Get<RadioButton>(form, "addressLine").Checked = true;
-                Get<TextBox>(form, "batchField").Text = StubFixture.SentCampaignId;
-                Get<CheckBox>(form, "checkComboTwo").Checked = true;
-                Get<ComboBox>(form, "comboThree").Text = "opens";
-                Get<CheckBox>(form, "audienceCheck").Checked = true;
-                Get<ComboBox>(form, "audienceCombo").Text = "DESC";
+                Get<RadioButton>(form, "openedRadio").Checked = true;
+                Get<TextBox>(form, "openedCidTextBox").Text = StubFixture.SentCampaignId;
+                Get<CheckBox>(form, "openedSortFieldCheckBox").Checked = true;
+                Get<ComboBox>(form, "openedSortFieldComboBox").Text = "opens";
+                Get<CheckBox>(form, "openedSortDirCheckBox").Checked = true;
+                Get<ComboBox>(form, "openedSortDirComboBox").Text = "DESC";
                 FinishConfig(form);
             });
             Assert.Equal(new[] { "' MailChimp: reports/opened", "set account=" + StubFixture.MainAccount, "set method=reports/opened",
@@ -126,10 +126,10 @@ namespace evlaTra.Tests
                 "set uses_segment=false", "set start=1", "run RunFunctionCampaigns" }, list);
             using (var form = new MailChimpConfigForm(c, null))
             {
-                Get<RadioButton>(form, "groupField").Checked = true;
-                Get<TextBox>(form, "introText").Text = StubFixture.SentCampaignId;
-                Get<RadioButton>(form, "gradientField").Checked = true;
-                Get<TextBox>(form, "plainText").Text = "e1a0000001";
+                Get<RadioButton>(form, "bounceMessageRadio").Checked = true;
+                Get<TextBox>(form, "emailCidTextBox").Text = StubFixture.SentCampaignId;
+                Get<RadioButton>(form, "euidRadio").Checked = true;
+                Get<TextBox>(form, "euidTextBox").Text = "e1a0000001";
                 report = FinishConfig(form);
             }
             using (var form = new ConnectorSettingsForm(c, null))
