@@ -20,13 +20,13 @@ namespace evlaTra {
             this.defaultRadioButton = new global::System.Windows.Forms.RadioButton();
             this.tabControl = new global::System.Windows.Forms.TabControl();
             this.summaryPage = new global::System.Windows.Forms.TabPage();
-            this.criteriaListBox = new global::System.Windows.Forms.Button();
-            this.apiKeyTextBox = new global::System.Windows.Forms.Label();
+            this.summaryPickerButton = new global::System.Windows.Forms.Button();
+            this.summaryDescriptionLabel = new global::System.Windows.Forms.Label();
             this.primaryTextBox = new global::System.Windows.Forms.TextBox();
             this.summaryMarkerLabel = new global::System.Windows.Forms.Label();
             this.connectionPage = new global::System.Windows.Forms.TabPage();
-            this.criteriaLabelOne = new global::System.Windows.Forms.Button();
-            this.listIdTextBox = new global::System.Windows.Forms.Label();
+            this.schedulePickerButton = new global::System.Windows.Forms.Button();
+            this.scheduleDescriptionLabel = new global::System.Windows.Forms.Label();
             this.startDateCheckBox = new global::System.Windows.Forms.CheckBox();
             this.connectionCaptionLabel = new global::System.Windows.Forms.Label();
             this.startDatePicker = new global::System.Windows.Forms.DateTimePicker();
@@ -36,8 +36,8 @@ namespace evlaTra {
             this.secondaryTextBox = new global::System.Windows.Forms.TextBox();
             this.connectionMarkerLabel = new global::System.Windows.Forms.Label();
             this.listsPage = new global::System.Windows.Forms.TabPage();
-            this.criteriaLabelTwo = new global::System.Windows.Forms.Button();
-            this.serverTextBox = new global::System.Windows.Forms.Label();
+            this.scheduleBatchPickerButton = new global::System.Windows.Forms.Button();
+            this.scheduleBatchDescriptionLabel = new global::System.Windows.Forms.Label();
             this.tertiaryCheckBox = new global::System.Windows.Forms.CheckBox();
             this.quaternaryCheckBox = new global::System.Windows.Forms.CheckBox();
             this.listsCaptionLabel = new global::System.Windows.Forms.Label();
@@ -50,8 +50,8 @@ namespace evlaTra {
             this.quinaryTextBox = new global::System.Windows.Forms.TextBox();
             this.listsMarkerLabel = new global::System.Windows.Forms.Label();
             this.syncPage = new global::System.Windows.Forms.TabPage();
-            this.criteriaLabelThree = new global::System.Windows.Forms.Button();
-            this.folderTextBox = new global::System.Windows.Forms.Label();
+            this.sendTestPickerButton = new global::System.Windows.Forms.Button();
+            this.sendTestDescriptionLabel = new global::System.Windows.Forms.Label();
             this.septenaryCheckBox = new global::System.Windows.Forms.CheckBox();
             this.senaryCheckBox = new global::System.Windows.Forms.CheckBox();
             this.septenaryComboBox = new global::System.Windows.Forms.ComboBox();
@@ -60,7 +60,7 @@ namespace evlaTra {
             this.septenaryTextBox = new global::System.Windows.Forms.TextBox();
             this.syncMarkerLabel = new global::System.Windows.Forms.Label();
             this.mappingPage = new global::System.Windows.Forms.TabPage();
-            this.criteriaLabelFour = new global::System.Windows.Forms.Button();
+            this.contentPickerButton = new global::System.Windows.Forms.Button();
             this.textBoxGroupBox = new global::System.Windows.Forms.GroupBox();
             this.operatorRadioButtonOne = new global::System.Windows.Forms.RadioButton();
             this.operatorRadioButtonTwo = new global::System.Windows.Forms.RadioButton();
@@ -68,20 +68,20 @@ namespace evlaTra {
             this.operatorRadioButtonThree = new global::System.Windows.Forms.RadioButton();
             this.secondaryOptionTextBox = new global::System.Windows.Forms.TextBox();
             this.primaryOptionTextBox = new global::System.Windows.Forms.TextBox();
-            this.emailTextBox = new global::System.Windows.Forms.Label();
+            this.contentDescriptionLabel = new global::System.Windows.Forms.Label();
             this.mainOptionCheckBox = new global::System.Windows.Forms.CheckBox();
             this.octonaryCheckBox = new global::System.Windows.Forms.CheckBox();
             this.octonaryComboBox = new global::System.Windows.Forms.ComboBox();
             this.octonaryTextBox = new global::System.Windows.Forms.TextBox();
             this.mappingMarkerLabel = new global::System.Windows.Forms.Label();
             this.abortDialogButton = new global::System.Windows.Forms.Button();
-            this.criteriaTextBox = new global::System.Windows.Forms.Panel();
-            this.criteriaComboBox = new global::System.Windows.Forms.Label();
-            this.criteriaDateTimePicker = new global::System.Windows.Forms.Label();
-            this.footerButtonOne = new global::System.Windows.Forms.Button();
-            this.footerButtonTwo = new global::System.Windows.Forms.Button();
+            this.headerPanel = new global::System.Windows.Forms.Panel();
+            this.headerDescriptionLabel = new global::System.Windows.Forms.Label();
+            this.headerLabel = new global::System.Windows.Forms.Label();
+            this.helpButton = new global::System.Windows.Forms.Button();
+            this.finishButton = new global::System.Windows.Forms.Button();
             this.cancelDialogButton = new global::System.Windows.Forms.Button();
-            this.criteriaCheckBox = new global::System.Windows.Forms.Label();
+            this.hintLabel = new global::System.Windows.Forms.Label();
             this.mainTabControl.SuspendLayout();
             this.optionsPage.SuspendLayout();
             this.tabControl.SuspendLayout();
@@ -91,7 +91,7 @@ namespace evlaTra {
             this.syncPage.SuspendLayout();
             this.mappingPage.SuspendLayout();
             this.textBoxGroupBox.SuspendLayout();
-            this.criteriaTextBox.SuspendLayout();
+            this.headerPanel.SuspendLayout();
             this.SuspendLayout();
             // 
             // mainTabControl
@@ -121,11 +121,11 @@ namespace evlaTra {
             this.optionsPage.Controls.Add(this.defaultRadioButton);
             this.optionsPage.Controls.Add(this.tabControl);
             this.optionsPage.Controls.Add(this.abortDialogButton);
-            this.optionsPage.Controls.Add(this.criteriaTextBox);
-            this.optionsPage.Controls.Add(this.footerButtonOne);
-            this.optionsPage.Controls.Add(this.footerButtonTwo);
+            this.optionsPage.Controls.Add(this.headerPanel);
+            this.optionsPage.Controls.Add(this.helpButton);
+            this.optionsPage.Controls.Add(this.finishButton);
             this.optionsPage.Controls.Add(this.cancelDialogButton);
-            this.optionsPage.Controls.Add(this.criteriaCheckBox);
+            this.optionsPage.Controls.Add(this.hintLabel);
             this.optionsPage.Location = new global::System.Drawing.Point(4, 4);
             this.optionsPage.Name = global::Localization.NativeLoader.DecryptString(25574);
             this.optionsPage.Padding = new global::System.Windows.Forms.Padding(3);
@@ -294,8 +294,8 @@ namespace evlaTra {
             // 
             // summaryPage
             // 
-            this.summaryPage.Controls.Add(this.criteriaListBox);
-            this.summaryPage.Controls.Add(this.apiKeyTextBox);
+            this.summaryPage.Controls.Add(this.summaryPickerButton);
+            this.summaryPage.Controls.Add(this.summaryDescriptionLabel);
             this.summaryPage.Controls.Add(this.primaryTextBox);
             this.summaryPage.Controls.Add(this.summaryMarkerLabel);
             this.summaryPage.ForeColor = global::System.Drawing.Color.Black;
@@ -307,31 +307,31 @@ namespace evlaTra {
             this.summaryPage.Text = global::Localization.NativeLoader.DecryptString(26222);
             this.summaryPage.UseVisualStyleBackColor = true;
             // 
-            // criteriaListBox
+            // summaryPickerButton
             // 
-            this.criteriaListBox.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
-            this.criteriaListBox.ForeColor = global::System.Drawing.Color.White;
-            this.criteriaListBox.Image = global::evlaTra.Properties.Resources.FieldPicker;
-            this.criteriaListBox.Location = new global::System.Drawing.Point(241, 15);
-            this.criteriaListBox.Name = global::Localization.NativeLoader.DecryptString(26228);
-            this.criteriaListBox.Size = new global::System.Drawing.Size(21, 21);
-            this.criteriaListBox.TabIndex = 231;
-            this.criteriaListBox.Tag = global::Localization.NativeLoader.DecryptString(26246);
-            this.criteriaListBox.Text = global::Localization.NativeLoader.DecryptString(26268);
-            this.criteriaListBox.UseVisualStyleBackColor = true;
-            this.criteriaListBox.Click += OnPickerClick;
+            this.summaryPickerButton.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
+            this.summaryPickerButton.ForeColor = global::System.Drawing.Color.White;
+            this.summaryPickerButton.Image = global::evlaTra.Properties.Resources.FieldPicker;
+            this.summaryPickerButton.Location = new global::System.Drawing.Point(241, 15);
+            this.summaryPickerButton.Name = global::Localization.NativeLoader.DecryptString(26228);
+            this.summaryPickerButton.Size = new global::System.Drawing.Size(21, 21);
+            this.summaryPickerButton.TabIndex = 231;
+            this.summaryPickerButton.Tag = global::Localization.NativeLoader.DecryptString(26246);
+            this.summaryPickerButton.Text = global::Localization.NativeLoader.DecryptString(26268);
+            this.summaryPickerButton.UseVisualStyleBackColor = true;
+            this.summaryPickerButton.Click += OnPickerClick;
             // 
-            // apiKeyTextBox
+            // summaryDescriptionLabel
             // 
-            this.apiKeyTextBox.BackColor = global::System.Drawing.Color.White;
-            this.apiKeyTextBox.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(26286), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.apiKeyTextBox.ForeColor = global::System.Drawing.Color.DimGray;
-            this.apiKeyTextBox.Location = new global::System.Drawing.Point(399, 15);
-            this.apiKeyTextBox.Margin = new global::System.Windows.Forms.Padding(12);
-            this.apiKeyTextBox.Name = global::Localization.NativeLoader.DecryptString(26330);
-            this.apiKeyTextBox.Size = new global::System.Drawing.Size(300, 171);
-            this.apiKeyTextBox.TabIndex = 228;
-            this.apiKeyTextBox.Text = global::Localization.NativeLoader.DecryptString(26352);
+            this.summaryDescriptionLabel.BackColor = global::System.Drawing.Color.White;
+            this.summaryDescriptionLabel.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(26286), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.summaryDescriptionLabel.ForeColor = global::System.Drawing.Color.DimGray;
+            this.summaryDescriptionLabel.Location = new global::System.Drawing.Point(399, 15);
+            this.summaryDescriptionLabel.Margin = new global::System.Windows.Forms.Padding(12);
+            this.summaryDescriptionLabel.Name = global::Localization.NativeLoader.DecryptString(26330);
+            this.summaryDescriptionLabel.Size = new global::System.Drawing.Size(300, 171);
+            this.summaryDescriptionLabel.TabIndex = 228;
+            this.summaryDescriptionLabel.Text = global::Localization.NativeLoader.DecryptString(26352);
             // 
             // primaryTextBox
             // 
@@ -352,8 +352,8 @@ namespace evlaTra {
             // 
             // connectionPage
             // 
-            this.connectionPage.Controls.Add(this.criteriaLabelOne);
-            this.connectionPage.Controls.Add(this.listIdTextBox);
+            this.connectionPage.Controls.Add(this.schedulePickerButton);
+            this.connectionPage.Controls.Add(this.scheduleDescriptionLabel);
             this.connectionPage.Controls.Add(this.startDateCheckBox);
             this.connectionPage.Controls.Add(this.connectionCaptionLabel);
             this.connectionPage.Controls.Add(this.startDatePicker);
@@ -370,31 +370,31 @@ namespace evlaTra {
             this.connectionPage.Text = global::Localization.NativeLoader.DecryptString(26428);
             this.connectionPage.UseVisualStyleBackColor = true;
             // 
-            // criteriaLabelOne
+            // schedulePickerButton
             // 
-            this.criteriaLabelOne.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
-            this.criteriaLabelOne.ForeColor = global::System.Drawing.Color.White;
-            this.criteriaLabelOne.Image = global::evlaTra.Properties.Resources.FieldPicker;
-            this.criteriaLabelOne.Location = new global::System.Drawing.Point(316, 16);
-            this.criteriaLabelOne.Name = global::Localization.NativeLoader.DecryptString(26434);
-            this.criteriaLabelOne.Size = new global::System.Drawing.Size(21, 21);
-            this.criteriaLabelOne.TabIndex = 258;
-            this.criteriaLabelOne.Tag = global::Localization.NativeLoader.DecryptString(26452);
-            this.criteriaLabelOne.Text = global::Localization.NativeLoader.DecryptString(26474);
-            this.criteriaLabelOne.UseVisualStyleBackColor = true;
-            this.criteriaLabelOne.Click += OnPickerClick;
+            this.schedulePickerButton.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
+            this.schedulePickerButton.ForeColor = global::System.Drawing.Color.White;
+            this.schedulePickerButton.Image = global::evlaTra.Properties.Resources.FieldPicker;
+            this.schedulePickerButton.Location = new global::System.Drawing.Point(316, 16);
+            this.schedulePickerButton.Name = global::Localization.NativeLoader.DecryptString(26434);
+            this.schedulePickerButton.Size = new global::System.Drawing.Size(21, 21);
+            this.schedulePickerButton.TabIndex = 258;
+            this.schedulePickerButton.Tag = global::Localization.NativeLoader.DecryptString(26452);
+            this.schedulePickerButton.Text = global::Localization.NativeLoader.DecryptString(26474);
+            this.schedulePickerButton.UseVisualStyleBackColor = true;
+            this.schedulePickerButton.Click += OnPickerClick;
             // 
-            // listIdTextBox
+            // scheduleDescriptionLabel
             // 
-            this.listIdTextBox.BackColor = global::System.Drawing.Color.White;
-            this.listIdTextBox.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(26492), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.listIdTextBox.ForeColor = global::System.Drawing.Color.DimGray;
-            this.listIdTextBox.Location = new global::System.Drawing.Point(399, 15);
-            this.listIdTextBox.Margin = new global::System.Windows.Forms.Padding(12);
-            this.listIdTextBox.Name = global::Localization.NativeLoader.DecryptString(26536);
-            this.listIdTextBox.Size = new global::System.Drawing.Size(300, 171);
-            this.listIdTextBox.TabIndex = 257;
-            this.listIdTextBox.Text = global::Localization.NativeLoader.DecryptString(26558);
+            this.scheduleDescriptionLabel.BackColor = global::System.Drawing.Color.White;
+            this.scheduleDescriptionLabel.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(26492), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.scheduleDescriptionLabel.ForeColor = global::System.Drawing.Color.DimGray;
+            this.scheduleDescriptionLabel.Location = new global::System.Drawing.Point(399, 15);
+            this.scheduleDescriptionLabel.Margin = new global::System.Windows.Forms.Padding(12);
+            this.scheduleDescriptionLabel.Name = global::Localization.NativeLoader.DecryptString(26536);
+            this.scheduleDescriptionLabel.Size = new global::System.Drawing.Size(300, 171);
+            this.scheduleDescriptionLabel.TabIndex = 257;
+            this.scheduleDescriptionLabel.Text = global::Localization.NativeLoader.DecryptString(26558);
             // 
             // startDateCheckBox
             // 
@@ -476,8 +476,8 @@ namespace evlaTra {
             // 
             // listsPage
             // 
-            this.listsPage.Controls.Add(this.criteriaLabelTwo);
-            this.listsPage.Controls.Add(this.serverTextBox);
+            this.listsPage.Controls.Add(this.scheduleBatchPickerButton);
+            this.listsPage.Controls.Add(this.scheduleBatchDescriptionLabel);
             this.listsPage.Controls.Add(this.tertiaryCheckBox);
             this.listsPage.Controls.Add(this.quaternaryCheckBox);
             this.listsPage.Controls.Add(this.listsCaptionLabel);
@@ -497,31 +497,31 @@ namespace evlaTra {
             this.listsPage.Text = global::Localization.NativeLoader.DecryptString(26960);
             this.listsPage.UseVisualStyleBackColor = true;
             // 
-            // criteriaLabelTwo
+            // scheduleBatchPickerButton
             // 
-            this.criteriaLabelTwo.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
-            this.criteriaLabelTwo.ForeColor = global::System.Drawing.Color.White;
-            this.criteriaLabelTwo.Image = global::evlaTra.Properties.Resources.FieldPicker;
-            this.criteriaLabelTwo.Location = new global::System.Drawing.Point(300, 16);
-            this.criteriaLabelTwo.Name = global::Localization.NativeLoader.DecryptString(26966);
-            this.criteriaLabelTwo.Size = new global::System.Drawing.Size(21, 21);
-            this.criteriaLabelTwo.TabIndex = 257;
-            this.criteriaLabelTwo.Tag = global::Localization.NativeLoader.DecryptString(26984);
-            this.criteriaLabelTwo.Text = global::Localization.NativeLoader.DecryptString(27006);
-            this.criteriaLabelTwo.UseVisualStyleBackColor = true;
-            this.criteriaLabelTwo.Click += OnPickerClick;
+            this.scheduleBatchPickerButton.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
+            this.scheduleBatchPickerButton.ForeColor = global::System.Drawing.Color.White;
+            this.scheduleBatchPickerButton.Image = global::evlaTra.Properties.Resources.FieldPicker;
+            this.scheduleBatchPickerButton.Location = new global::System.Drawing.Point(300, 16);
+            this.scheduleBatchPickerButton.Name = global::Localization.NativeLoader.DecryptString(26966);
+            this.scheduleBatchPickerButton.Size = new global::System.Drawing.Size(21, 21);
+            this.scheduleBatchPickerButton.TabIndex = 257;
+            this.scheduleBatchPickerButton.Tag = global::Localization.NativeLoader.DecryptString(26984);
+            this.scheduleBatchPickerButton.Text = global::Localization.NativeLoader.DecryptString(27006);
+            this.scheduleBatchPickerButton.UseVisualStyleBackColor = true;
+            this.scheduleBatchPickerButton.Click += OnPickerClick;
             // 
-            // serverTextBox
+            // scheduleBatchDescriptionLabel
             // 
-            this.serverTextBox.BackColor = global::System.Drawing.Color.White;
-            this.serverTextBox.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(27024), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.serverTextBox.ForeColor = global::System.Drawing.Color.DimGray;
-            this.serverTextBox.Location = new global::System.Drawing.Point(399, 15);
-            this.serverTextBox.Margin = new global::System.Windows.Forms.Padding(12);
-            this.serverTextBox.Name = global::Localization.NativeLoader.DecryptString(27068);
-            this.serverTextBox.Size = new global::System.Drawing.Size(300, 171);
-            this.serverTextBox.TabIndex = 256;
-            this.serverTextBox.Text = global::Localization.NativeLoader.DecryptString(27090);
+            this.scheduleBatchDescriptionLabel.BackColor = global::System.Drawing.Color.White;
+            this.scheduleBatchDescriptionLabel.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(27024), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.scheduleBatchDescriptionLabel.ForeColor = global::System.Drawing.Color.DimGray;
+            this.scheduleBatchDescriptionLabel.Location = new global::System.Drawing.Point(399, 15);
+            this.scheduleBatchDescriptionLabel.Margin = new global::System.Windows.Forms.Padding(12);
+            this.scheduleBatchDescriptionLabel.Name = global::Localization.NativeLoader.DecryptString(27068);
+            this.scheduleBatchDescriptionLabel.Size = new global::System.Drawing.Size(300, 171);
+            this.scheduleBatchDescriptionLabel.TabIndex = 256;
+            this.scheduleBatchDescriptionLabel.Text = global::Localization.NativeLoader.DecryptString(27090);
             // 
             // tertiaryCheckBox
             // 
@@ -630,8 +630,8 @@ namespace evlaTra {
             // 
             // syncPage
             // 
-            this.syncPage.Controls.Add(this.criteriaLabelThree);
-            this.syncPage.Controls.Add(this.folderTextBox);
+            this.syncPage.Controls.Add(this.sendTestPickerButton);
+            this.syncPage.Controls.Add(this.sendTestDescriptionLabel);
             this.syncPage.Controls.Add(this.septenaryCheckBox);
             this.syncPage.Controls.Add(this.senaryCheckBox);
             this.syncPage.Controls.Add(this.septenaryComboBox);
@@ -647,31 +647,31 @@ namespace evlaTra {
             this.syncPage.Text = global::Localization.NativeLoader.DecryptString(27528);
             this.syncPage.UseVisualStyleBackColor = true;
             // 
-            // criteriaLabelThree
+            // sendTestPickerButton
             // 
-            this.criteriaLabelThree.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
-            this.criteriaLabelThree.ForeColor = global::System.Drawing.Color.White;
-            this.criteriaLabelThree.Image = global::evlaTra.Properties.Resources.FieldPicker;
-            this.criteriaLabelThree.Location = new global::System.Drawing.Point(288, 16);
-            this.criteriaLabelThree.Name = global::Localization.NativeLoader.DecryptString(27534);
-            this.criteriaLabelThree.Size = new global::System.Drawing.Size(21, 21);
-            this.criteriaLabelThree.TabIndex = 255;
-            this.criteriaLabelThree.Tag = global::Localization.NativeLoader.DecryptString(27552);
-            this.criteriaLabelThree.Text = global::Localization.NativeLoader.DecryptString(27574);
-            this.criteriaLabelThree.UseVisualStyleBackColor = true;
-            this.criteriaLabelThree.Click += OnPickerClick;
+            this.sendTestPickerButton.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
+            this.sendTestPickerButton.ForeColor = global::System.Drawing.Color.White;
+            this.sendTestPickerButton.Image = global::evlaTra.Properties.Resources.FieldPicker;
+            this.sendTestPickerButton.Location = new global::System.Drawing.Point(288, 16);
+            this.sendTestPickerButton.Name = global::Localization.NativeLoader.DecryptString(27534);
+            this.sendTestPickerButton.Size = new global::System.Drawing.Size(21, 21);
+            this.sendTestPickerButton.TabIndex = 255;
+            this.sendTestPickerButton.Tag = global::Localization.NativeLoader.DecryptString(27552);
+            this.sendTestPickerButton.Text = global::Localization.NativeLoader.DecryptString(27574);
+            this.sendTestPickerButton.UseVisualStyleBackColor = true;
+            this.sendTestPickerButton.Click += OnPickerClick;
             // 
-            // folderTextBox
+            // sendTestDescriptionLabel
             // 
-            this.folderTextBox.BackColor = global::System.Drawing.Color.White;
-            this.folderTextBox.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(27592), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.folderTextBox.ForeColor = global::System.Drawing.Color.DimGray;
-            this.folderTextBox.Location = new global::System.Drawing.Point(399, 15);
-            this.folderTextBox.Margin = new global::System.Windows.Forms.Padding(12);
-            this.folderTextBox.Name = global::Localization.NativeLoader.DecryptString(27636);
-            this.folderTextBox.Size = new global::System.Drawing.Size(300, 171);
-            this.folderTextBox.TabIndex = 254;
-            this.folderTextBox.Text = global::Localization.NativeLoader.DecryptString(27658);
+            this.sendTestDescriptionLabel.BackColor = global::System.Drawing.Color.White;
+            this.sendTestDescriptionLabel.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(27592), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.sendTestDescriptionLabel.ForeColor = global::System.Drawing.Color.DimGray;
+            this.sendTestDescriptionLabel.Location = new global::System.Drawing.Point(399, 15);
+            this.sendTestDescriptionLabel.Margin = new global::System.Windows.Forms.Padding(12);
+            this.sendTestDescriptionLabel.Name = global::Localization.NativeLoader.DecryptString(27636);
+            this.sendTestDescriptionLabel.Size = new global::System.Drawing.Size(300, 171);
+            this.sendTestDescriptionLabel.TabIndex = 254;
+            this.sendTestDescriptionLabel.Text = global::Localization.NativeLoader.DecryptString(27658);
             // 
             // septenaryCheckBox
             // 
@@ -744,9 +744,9 @@ namespace evlaTra {
             // 
             // mappingPage
             // 
-            this.mappingPage.Controls.Add(this.criteriaLabelFour);
+            this.mappingPage.Controls.Add(this.contentPickerButton);
             this.mappingPage.Controls.Add(this.textBoxGroupBox);
-            this.mappingPage.Controls.Add(this.emailTextBox);
+            this.mappingPage.Controls.Add(this.contentDescriptionLabel);
             this.mappingPage.Controls.Add(this.mainOptionCheckBox);
             this.mappingPage.Controls.Add(this.octonaryCheckBox);
             this.mappingPage.Controls.Add(this.octonaryComboBox);
@@ -760,19 +760,19 @@ namespace evlaTra {
             this.mappingPage.Text = global::Localization.NativeLoader.DecryptString(27952);
             this.mappingPage.UseVisualStyleBackColor = true;
             // 
-            // criteriaLabelFour
+            // contentPickerButton
             // 
-            this.criteriaLabelFour.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
-            this.criteriaLabelFour.ForeColor = global::System.Drawing.Color.White;
-            this.criteriaLabelFour.Image = global::evlaTra.Properties.Resources.FieldPicker;
-            this.criteriaLabelFour.Location = new global::System.Drawing.Point(322, 15);
-            this.criteriaLabelFour.Name = global::Localization.NativeLoader.DecryptString(27958);
-            this.criteriaLabelFour.Size = new global::System.Drawing.Size(21, 21);
-            this.criteriaLabelFour.TabIndex = 261;
-            this.criteriaLabelFour.Tag = global::Localization.NativeLoader.DecryptString(27976);
-            this.criteriaLabelFour.Text = global::Localization.NativeLoader.DecryptString(27998);
-            this.criteriaLabelFour.UseVisualStyleBackColor = true;
-            this.criteriaLabelFour.Click += OnPickerClick;
+            this.contentPickerButton.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
+            this.contentPickerButton.ForeColor = global::System.Drawing.Color.White;
+            this.contentPickerButton.Image = global::evlaTra.Properties.Resources.FieldPicker;
+            this.contentPickerButton.Location = new global::System.Drawing.Point(322, 15);
+            this.contentPickerButton.Name = global::Localization.NativeLoader.DecryptString(27958);
+            this.contentPickerButton.Size = new global::System.Drawing.Size(21, 21);
+            this.contentPickerButton.TabIndex = 261;
+            this.contentPickerButton.Tag = global::Localization.NativeLoader.DecryptString(27976);
+            this.contentPickerButton.Text = global::Localization.NativeLoader.DecryptString(27998);
+            this.contentPickerButton.UseVisualStyleBackColor = true;
+            this.contentPickerButton.Click += OnPickerClick;
             // 
             // textBoxGroupBox
             // 
@@ -844,17 +844,17 @@ namespace evlaTra {
             this.primaryOptionTextBox.Size = new global::System.Drawing.Size(160, 21);
             this.primaryOptionTextBox.TabIndex = 256;
             // 
-            // emailTextBox
+            // contentDescriptionLabel
             // 
-            this.emailTextBox.BackColor = global::System.Drawing.Color.White;
-            this.emailTextBox.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(28232), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.emailTextBox.ForeColor = global::System.Drawing.Color.DimGray;
-            this.emailTextBox.Location = new global::System.Drawing.Point(399, 15);
-            this.emailTextBox.Margin = new global::System.Windows.Forms.Padding(12);
-            this.emailTextBox.Name = global::Localization.NativeLoader.DecryptString(28276);
-            this.emailTextBox.Size = new global::System.Drawing.Size(300, 171);
-            this.emailTextBox.TabIndex = 259;
-            this.emailTextBox.Text = global::Localization.NativeLoader.DecryptString(28298);
+            this.contentDescriptionLabel.BackColor = global::System.Drawing.Color.White;
+            this.contentDescriptionLabel.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(28232), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.contentDescriptionLabel.ForeColor = global::System.Drawing.Color.DimGray;
+            this.contentDescriptionLabel.Location = new global::System.Drawing.Point(399, 15);
+            this.contentDescriptionLabel.Margin = new global::System.Windows.Forms.Padding(12);
+            this.contentDescriptionLabel.Name = global::Localization.NativeLoader.DecryptString(28276);
+            this.contentDescriptionLabel.Size = new global::System.Drawing.Size(300, 171);
+            this.contentDescriptionLabel.TabIndex = 259;
+            this.contentDescriptionLabel.Text = global::Localization.NativeLoader.DecryptString(28298);
             // 
             // mainOptionCheckBox
             // 
@@ -922,70 +922,70 @@ namespace evlaTra {
             this.abortDialogButton.UseVisualStyleBackColor = true;
             this.abortDialogButton.Click += OnFooterClick;
             // 
-            // criteriaTextBox
+            // headerPanel
             // 
-            this.criteriaTextBox.BackColor = global::System.Drawing.Color.FromArgb(192, 255, 192);
-            this.criteriaTextBox.Controls.Add(this.criteriaComboBox);
-            this.criteriaTextBox.Controls.Add(this.criteriaDateTimePicker);
-            this.criteriaTextBox.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.criteriaTextBox.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(28610), 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.criteriaTextBox.Location = new global::System.Drawing.Point(3, 3);
-            this.criteriaTextBox.Margin = new global::System.Windows.Forms.Padding(0);
-            this.criteriaTextBox.Name = global::Localization.NativeLoader.DecryptString(28654);
-            this.criteriaTextBox.Padding = new global::System.Windows.Forms.Padding(10);
-            this.criteriaTextBox.Size = new global::System.Drawing.Size(770, 55);
-            this.criteriaTextBox.TabIndex = 113;
+            this.headerPanel.BackColor = global::System.Drawing.Color.FromArgb(192, 255, 192);
+            this.headerPanel.Controls.Add(this.headerDescriptionLabel);
+            this.headerPanel.Controls.Add(this.headerLabel);
+            this.headerPanel.Dock = global::System.Windows.Forms.DockStyle.Top;
+            this.headerPanel.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(28610), 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headerPanel.Location = new global::System.Drawing.Point(3, 3);
+            this.headerPanel.Margin = new global::System.Windows.Forms.Padding(0);
+            this.headerPanel.Name = global::Localization.NativeLoader.DecryptString(28654);
+            this.headerPanel.Padding = new global::System.Windows.Forms.Padding(10);
+            this.headerPanel.Size = new global::System.Drawing.Size(770, 55);
+            this.headerPanel.TabIndex = 113;
             // 
-            // criteriaComboBox
+            // headerDescriptionLabel
             // 
-            this.criteriaComboBox.BackColor = global::System.Drawing.Color.White;
-            this.criteriaComboBox.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(28670), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.criteriaComboBox.ForeColor = global::System.Drawing.Color.Black;
-            this.criteriaComboBox.Location = new global::System.Drawing.Point(146, 10);
-            this.criteriaComboBox.Margin = new global::System.Windows.Forms.Padding(0);
-            this.criteriaComboBox.Name = global::Localization.NativeLoader.DecryptString(28714);
-            this.criteriaComboBox.Size = new global::System.Drawing.Size(602, 34);
-            this.criteriaComboBox.TabIndex = 101;
-            this.criteriaComboBox.Text = global::Localization.NativeLoader.DecryptString(28730);
+            this.headerDescriptionLabel.BackColor = global::System.Drawing.Color.White;
+            this.headerDescriptionLabel.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(28670), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headerDescriptionLabel.ForeColor = global::System.Drawing.Color.Black;
+            this.headerDescriptionLabel.Location = new global::System.Drawing.Point(146, 10);
+            this.headerDescriptionLabel.Margin = new global::System.Windows.Forms.Padding(0);
+            this.headerDescriptionLabel.Name = global::Localization.NativeLoader.DecryptString(28714);
+            this.headerDescriptionLabel.Size = new global::System.Drawing.Size(602, 34);
+            this.headerDescriptionLabel.TabIndex = 101;
+            this.headerDescriptionLabel.Text = global::Localization.NativeLoader.DecryptString(28730);
             // 
-            // criteriaDateTimePicker
+            // headerLabel
             // 
-            this.criteriaDateTimePicker.BackColor = global::System.Drawing.Color.White;
-            this.criteriaDateTimePicker.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(28926), 9.75F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.criteriaDateTimePicker.ForeColor = global::System.Drawing.Color.Black;
-            this.criteriaDateTimePicker.Location = new global::System.Drawing.Point(1, 1);
-            this.criteriaDateTimePicker.Margin = new global::System.Windows.Forms.Padding(10);
-            this.criteriaDateTimePicker.Name = global::Localization.NativeLoader.DecryptString(28970);
-            this.criteriaDateTimePicker.Size = new global::System.Drawing.Size(135, 53);
-            this.criteriaDateTimePicker.TabIndex = 99;
-            this.criteriaDateTimePicker.Text = global::Localization.NativeLoader.DecryptString(28986);
-            this.criteriaDateTimePicker.TextAlign = global::System.Drawing.ContentAlignment.MiddleCenter;
+            this.headerLabel.BackColor = global::System.Drawing.Color.White;
+            this.headerLabel.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(28926), 9.75F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headerLabel.ForeColor = global::System.Drawing.Color.Black;
+            this.headerLabel.Location = new global::System.Drawing.Point(1, 1);
+            this.headerLabel.Margin = new global::System.Windows.Forms.Padding(10);
+            this.headerLabel.Name = global::Localization.NativeLoader.DecryptString(28970);
+            this.headerLabel.Size = new global::System.Drawing.Size(135, 53);
+            this.headerLabel.TabIndex = 99;
+            this.headerLabel.Text = global::Localization.NativeLoader.DecryptString(28986);
+            this.headerLabel.TextAlign = global::System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // footerButtonOne
+            // helpButton
             // 
-            this.footerButtonOne.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(29020), 9.75F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.footerButtonOne.ForeColor = global::System.Drawing.Color.Black;
-            this.footerButtonOne.Location = new global::System.Drawing.Point(8, 487);
-            this.footerButtonOne.Name = global::Localization.NativeLoader.DecryptString(29064);
-            this.footerButtonOne.Size = new global::System.Drawing.Size(75, 23);
-            this.footerButtonOne.TabIndex = 112;
-            this.footerButtonOne.Tag = global::Localization.NativeLoader.DecryptString(29082);
-            this.footerButtonOne.Text = global::Localization.NativeLoader.DecryptString(29096);
-            this.footerButtonOne.UseVisualStyleBackColor = true;
-            this.footerButtonOne.Click += OnFooterClick;
+            this.helpButton.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(29020), 9.75F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.helpButton.ForeColor = global::System.Drawing.Color.Black;
+            this.helpButton.Location = new global::System.Drawing.Point(8, 487);
+            this.helpButton.Name = global::Localization.NativeLoader.DecryptString(29064);
+            this.helpButton.Size = new global::System.Drawing.Size(75, 23);
+            this.helpButton.TabIndex = 112;
+            this.helpButton.Tag = global::Localization.NativeLoader.DecryptString(29082);
+            this.helpButton.Text = global::Localization.NativeLoader.DecryptString(29096);
+            this.helpButton.UseVisualStyleBackColor = true;
+            this.helpButton.Click += OnFooterClick;
             // 
-            // footerButtonTwo
+            // finishButton
             // 
-            this.footerButtonTwo.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(29108), 9.75F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.footerButtonTwo.ForeColor = global::System.Drawing.Color.Black;
-            this.footerButtonTwo.Location = new global::System.Drawing.Point(693, 487);
-            this.footerButtonTwo.Name = global::Localization.NativeLoader.DecryptString(29152);
-            this.footerButtonTwo.Size = new global::System.Drawing.Size(75, 23);
-            this.footerButtonTwo.TabIndex = 110;
-            this.footerButtonTwo.Tag = global::Localization.NativeLoader.DecryptString(29170);
-            this.footerButtonTwo.Text = global::Localization.NativeLoader.DecryptString(29188);
-            this.footerButtonTwo.UseVisualStyleBackColor = true;
-            this.footerButtonTwo.Click += OnFooterClick;
+            this.finishButton.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(29108), 9.75F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.finishButton.ForeColor = global::System.Drawing.Color.Black;
+            this.finishButton.Location = new global::System.Drawing.Point(693, 487);
+            this.finishButton.Name = global::Localization.NativeLoader.DecryptString(29152);
+            this.finishButton.Size = new global::System.Drawing.Size(75, 23);
+            this.finishButton.TabIndex = 110;
+            this.finishButton.Tag = global::Localization.NativeLoader.DecryptString(29170);
+            this.finishButton.Text = global::Localization.NativeLoader.DecryptString(29188);
+            this.finishButton.UseVisualStyleBackColor = true;
+            this.finishButton.Click += OnFooterClick;
             // 
             // cancelDialogButton
             // 
@@ -1001,17 +1001,17 @@ namespace evlaTra {
             this.cancelDialogButton.UseVisualStyleBackColor = true;
             this.cancelDialogButton.Click += OnFooterClick;
             // 
-            // criteriaCheckBox
+            // hintLabel
             // 
-            this.criteriaCheckBox.BackColor = global::System.Drawing.Color.White;
-            this.criteriaCheckBox.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(29298), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.criteriaCheckBox.ForeColor = global::System.Drawing.Color.DimGray;
-            this.criteriaCheckBox.Location = new global::System.Drawing.Point(25, 68);
-            this.criteriaCheckBox.Margin = new global::System.Windows.Forms.Padding(20, 10, 20, 0);
-            this.criteriaCheckBox.Name = global::Localization.NativeLoader.DecryptString(29342);
-            this.criteriaCheckBox.Size = new global::System.Drawing.Size(731, 34);
-            this.criteriaCheckBox.TabIndex = 114;
-            this.criteriaCheckBox.Text = global::Localization.NativeLoader.DecryptString(29358);
+            this.hintLabel.BackColor = global::System.Drawing.Color.White;
+            this.hintLabel.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(29298), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.hintLabel.ForeColor = global::System.Drawing.Color.DimGray;
+            this.hintLabel.Location = new global::System.Drawing.Point(25, 68);
+            this.hintLabel.Margin = new global::System.Windows.Forms.Padding(20, 10, 20, 0);
+            this.hintLabel.Name = global::Localization.NativeLoader.DecryptString(29342);
+            this.hintLabel.Size = new global::System.Drawing.Size(731, 34);
+            this.hintLabel.TabIndex = 114;
+            this.hintLabel.Text = global::Localization.NativeLoader.DecryptString(29358);
             // 
             // ConnectorSettingsForm
             // 
@@ -1040,7 +1040,7 @@ namespace evlaTra {
             this.mappingPage.PerformLayout();
             this.textBoxGroupBox.ResumeLayout(false);
             this.textBoxGroupBox.PerformLayout();
-            this.criteriaTextBox.ResumeLayout(false);
+            this.headerPanel.ResumeLayout(false);
             this.ResumeLayout(false);
         }
     }

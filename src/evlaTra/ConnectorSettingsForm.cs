@@ -14,12 +14,12 @@ namespace evlaTra
         private bool isProMode;
         private TabControl mainTabControl;
         private TabPage optionsPage;
-        private Panel criteriaTextBox;
-        private Label criteriaDateTimePicker;
-        private Button footerButtonTwo;
+        private Panel headerPanel;
+        private Label headerLabel;
+        private Button finishButton;
         private Button cancelDialogButton;
-        private Button footerButtonOne;
-        private Label criteriaCheckBox;
+        private Button helpButton;
+        private Label hintLabel;
         private Button abortDialogButton;
         private TabControl tabControl;
         private TabPage summaryPage;
@@ -77,18 +77,18 @@ namespace evlaTra
         private RadioButton optionRadioButton233;
         private RadioButton optionRadioButton232;
         private RadioButton defaultRadioButton;
-        private Label apiKeyTextBox;
-        private Label listIdTextBox;
-        private Label serverTextBox;
-        private Label folderTextBox;
-        private Label emailTextBox;
+        private Label summaryDescriptionLabel;
+        private Label scheduleDescriptionLabel;
+        private Label scheduleBatchDescriptionLabel;
+        private Label sendTestDescriptionLabel;
+        private Label contentDescriptionLabel;
         private Label connectionCaptionLabel;
-        private Label criteriaComboBox;
-        private Button criteriaListBox;
-        private Button criteriaLabelOne;
-        private Button criteriaLabelTwo;
-        private Button criteriaLabelThree;
-        private Button criteriaLabelFour;
+        private Label headerDescriptionLabel;
+        private Button summaryPickerButton;
+        private Button schedulePickerButton;
+        private Button scheduleBatchPickerButton;
+        private Button sendTestPickerButton;
+        private Button contentPickerButton;
 
         internal ConnectorSettingsForm(evlaTra connector, List<string> function)
         {

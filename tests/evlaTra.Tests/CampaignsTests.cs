@@ -32,7 +32,7 @@ namespace evlaTra.Tests
 
         static List<string> FinishConnector(ConnectorSettingsForm form)
         {
-            return Finish(form, "OnFooterClick", Get<Button>(form, "footerButtonTwo"));
+            return Finish(form, "OnFooterClick", Get<Button>(form, "finishButton"));
         }
 
         // the runner shows a MessageBox on errors: close it instead of hanging the run (the result is then null)
