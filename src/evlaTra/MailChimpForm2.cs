@@ -10,8 +10,8 @@ namespace evlaTra
 {
     internal class MailChimpForm2 : Form
     {
-        private evlaTra _connector;
-        private List<String> _function;
+        private evlaTra connector;
+        private List<String> function;
         private bool _proMode;
         private IContainer components;
         private TabControl tabControl;
@@ -24,8 +24,8 @@ namespace evlaTra
         private Button btnConnectorSettings2;
         private Button btnSetup;
         private Button btnParameters;
-        private Label lblFunction;
-        private ComboBox cbFunction;
+        private Label lblAccount;
+        private ComboBox cbAccount;
         private Button btnConnectorSettings3;
         private Button btnMailChimpSettings3;
         private Button btnMailChimpSettings2;
@@ -45,14 +45,14 @@ namespace evlaTra
         private Label lblDescription;
         private Label lblDescriptionTitle;
 
-        internal MailChimpForm2(evlaTra ae, List<String> function)
+        internal MailChimpForm2(evlaTra connector, List<String> function)
         {
-            _connector = ae;
-            _function = function;
+            this.connector = connector;
+            this.function = function;
             InitializeComponent();
             this.Height = 549;
-            List<String> entries = _connector.ReadEntries();
-            OnSetComboBox(entries);
+            List<String> entries = connector.ReadEntries();
+            FillAccountCombo(entries);
         }
 
         internal MailChimpForm2()
@@ -64,7 +64,7 @@ namespace evlaTra
         private void OnFormShown(object sender, EventArgs e)
         {
             this.Shown -= OnFormShown; // the stored function opens once: Mono raises Shown again when Back shows the hub
-            if (_function != null)
+            if (function != null)
             {
                 ProcessFunction();
             }
@@ -72,7 +72,7 @@ namespace evlaTra
 
         internal List<String> GetFunction()
         {
-            return _function;
+            return function;
         }
 
         internal void SetProMode(bool proMode)
@@ -80,13 +80,13 @@ namespace evlaTra
             _proMode = proMode;
         }
 
-        String getVariableValue(String key)
+        String ReadVariable(String key)
         {
-            if (!_connector._variables.ContainsKey(key))
+            if (!connector._variables.ContainsKey(key))
             {
                 return "";
             }
-            Object o = _connector._variables[key];
+            Object o = connector._variables[key];
             if (o.GetType() == typeof(String))
             {
                 return (String)o;
@@ -98,9 +98,9 @@ namespace evlaTra
             return o.ToString();
         }
 
-        private void OtherButtonClickHandler(object sender, EventArgs e)
+        private void OnPickerClick(object sender, EventArgs e)
         {
-            List<String> allKeys = _connector._variables.Keys.ToList();
+            List<String> allKeys = connector._variables.Keys.ToList();
             using RangeSelectionForm f = new RangeSelectionForm(allKeys);
             f.ShowDialog();
             if (f.DialogResult != DialogResult.OK)
@@ -118,19 +118,19 @@ namespace evlaTra
             }
         }
 
-        private void tab(TabControl tc, TabPage tp)
+        private void SelectTab(TabControl tabs, TabPage page)
         {
-            int c = tc.TabPages.Count - 1;
+            int c = tabs.TabPages.Count - 1;
             while (c >= 0)
             {
-                tc.TabPages.RemoveAt(c);
+                tabs.TabPages.RemoveAt(c);
                 c--;
             }
-            tc.Controls.Add(tp);
-            tp.Text = NativeLoader.DecryptString(142990);
+            tabs.Controls.Add(page);
+            page.Text = NativeLoader.DecryptString(142990);
         }
 
-        private void OnClickTagButton(object sender, EventArgs e)
+        private void OnFooterClick(object sender, EventArgs e)
         {
             String tag = ((Control)sender).Tag.ToString();
             if (tag.Equals(NativeLoader.DecryptString(143014)))
@@ -140,13 +140,13 @@ namespace evlaTra
             }
             if (tag.StartsWith(NativeLoader.DecryptString(143030)))
             {
-                BrowserForm browser = new BrowserForm(NativeLoader.DecryptString(143042), (String)_connector.ListId);
+                BrowserForm browser = new BrowserForm(NativeLoader.DecryptString(143042), (String)connector.ListId);
                 browser.Show();
                 return;
             }
             if (tag.Equals(NativeLoader.DecryptString(143056)))
             {
-                tab(tabControl, tabPage);
+                SelectTab(tabControl, tabPage);
                 return;
             }
             if (tag.StartsWith(NativeLoader.DecryptString(143068)))
@@ -155,26 +155,26 @@ namespace evlaTra
             }
             if (tag.Equals(NativeLoader.DecryptString(146998)))
             {
-                evlaTra.ExportFunction(_function);
+                evlaTra.ExportFunction(function);
             }
         }
 
-        private void OpenParameterForm()
+        private void OpenListsForm()
         {
             this.Visible = false;
-            using ParameterForm form = new ParameterForm(_connector, _function);
+            using ParameterForm form = new ParameterForm(connector, function);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
             {
-                _function = form.GetFunction();
-                if (cbFunction.Text.StartsWith(NativeLoader.DecryptString(143084)))
+                function = form.GetFunction();
+                if (cbAccount.Text.StartsWith(NativeLoader.DecryptString(143084)))
                 {
-                    _function.Insert(1, NativeLoader.DecryptString(143090));
+                    function.Insert(1, NativeLoader.DecryptString(143090));
                 }
                 else
                 {
-                    _function.Insert(1, NativeLoader.DecryptString(143120) + cbFunction.Text);
+                    function.Insert(1, NativeLoader.DecryptString(143120) + cbAccount.Text);
                 }
                 this.Close();
                 this.DialogResult = DialogResult.OK;
@@ -189,22 +189,22 @@ namespace evlaTra
             this.Visible = true;
         }
 
-        private void OpenSetupForm()
+        private void OpenListReportsForm()
         {
             this.Visible = false;
-            using SetupForm form = new SetupForm(_connector, _function);
+            using SetupForm form = new SetupForm(connector, function);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
             {
-                _function = form.GetFunction();
-                if (cbFunction.Text.StartsWith(NativeLoader.DecryptString(143148)))
+                function = form.GetFunction();
+                if (cbAccount.Text.StartsWith(NativeLoader.DecryptString(143148)))
                 {
-                    _function.Insert(1, NativeLoader.DecryptString(143154));
+                    function.Insert(1, NativeLoader.DecryptString(143154));
                 }
                 else
                 {
-                    _function.Insert(1, NativeLoader.DecryptString(143184) + cbFunction.Text);
+                    function.Insert(1, NativeLoader.DecryptString(143184) + cbAccount.Text);
                 }
                 this.Close();
                 this.DialogResult = DialogResult.OK;
@@ -219,22 +219,22 @@ namespace evlaTra
             this.Visible = true;
         }
 
-        private void OpenConnectorSettingsForm2()
+        private void OpenManageSubscribersForm()
         {
             this.Visible = false;
-            using ConnectorSettingsForm2 form = new ConnectorSettingsForm2(_connector, _function);
+            using ConnectorSettingsForm2 form = new ConnectorSettingsForm2(connector, function);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
             {
-                _function = form.GetFunction();
-                if (cbFunction.Text.StartsWith(NativeLoader.DecryptString(143212)))
+                function = form.GetFunction();
+                if (cbAccount.Text.StartsWith(NativeLoader.DecryptString(143212)))
                 {
-                    _function.Insert(1, NativeLoader.DecryptString(143218));
+                    function.Insert(1, NativeLoader.DecryptString(143218));
                 }
                 else
                 {
-                    _function.Insert(1, NativeLoader.DecryptString(143248) + cbFunction.Text);
+                    function.Insert(1, NativeLoader.DecryptString(143248) + cbAccount.Text);
                 }
                 this.Close();
                 this.DialogResult = DialogResult.OK;
@@ -249,22 +249,22 @@ namespace evlaTra
             this.Visible = true;
         }
 
-        private void OpenConnectorSettingsForm3()
+        private void OpenInterestGroupsForm()
         {
             this.Visible = false;
-            using ConnectorSettingsForm3 form = new ConnectorSettingsForm3(_connector, _function);
+            using ConnectorSettingsForm3 form = new ConnectorSettingsForm3(connector, function);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
             {
-                _function = form.GetFunction();
-                if (cbFunction.Text.StartsWith(NativeLoader.DecryptString(143276)))
+                function = form.GetFunction();
+                if (cbAccount.Text.StartsWith(NativeLoader.DecryptString(143276)))
                 {
-                    _function.Insert(1, NativeLoader.DecryptString(143282));
+                    function.Insert(1, NativeLoader.DecryptString(143282));
                 }
                 else
                 {
-                    _function.Insert(1, NativeLoader.DecryptString(143312) + cbFunction.Text);
+                    function.Insert(1, NativeLoader.DecryptString(143312) + cbAccount.Text);
                 }
                 this.Close();
                 this.DialogResult = DialogResult.OK;
@@ -279,22 +279,22 @@ namespace evlaTra
             this.Visible = true;
         }
 
-        private void OpenMailChimpSettingsForm1()
+        private void OpenMergeVarsForm()
         {
             this.Visible = false;
-            using MailChimpSettingsForm1 form = new MailChimpSettingsForm1(_connector, _function);
+            using MailChimpSettingsForm1 form = new MailChimpSettingsForm1(connector, function);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
             {
-                _function = form.GetFunction();
-                if (cbFunction.Text.StartsWith(NativeLoader.DecryptString(143340)))
+                function = form.GetFunction();
+                if (cbAccount.Text.StartsWith(NativeLoader.DecryptString(143340)))
                 {
-                    _function.Insert(1, NativeLoader.DecryptString(143346));
+                    function.Insert(1, NativeLoader.DecryptString(143346));
                 }
                 else
                 {
-                    _function.Insert(1, NativeLoader.DecryptString(143376) + cbFunction.Text);
+                    function.Insert(1, NativeLoader.DecryptString(143376) + cbAccount.Text);
                 }
                 this.Close();
                 this.DialogResult = DialogResult.OK;
@@ -309,22 +309,22 @@ namespace evlaTra
             this.Visible = true;
         }
 
-        private void OpenMailChimpSettingsForm2()
+        private void OpenStaticSegmentsForm()
         {
             this.Visible = false;
-            using MailChimpSettingsForm2 form = new MailChimpSettingsForm2(_connector, _function);
+            using MailChimpSettingsForm2 form = new MailChimpSettingsForm2(connector, function);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
             {
-                _function = form.GetFunction();
-                if (cbFunction.Text.StartsWith(NativeLoader.DecryptString(143404)))
+                function = form.GetFunction();
+                if (cbAccount.Text.StartsWith(NativeLoader.DecryptString(143404)))
                 {
-                    _function.Insert(1, NativeLoader.DecryptString(143410));
+                    function.Insert(1, NativeLoader.DecryptString(143410));
                 }
                 else
                 {
-                    _function.Insert(1, NativeLoader.DecryptString(143440) + cbFunction.Text);
+                    function.Insert(1, NativeLoader.DecryptString(143440) + cbAccount.Text);
                 }
                 this.Close();
                 this.DialogResult = DialogResult.OK;
@@ -339,22 +339,22 @@ namespace evlaTra
             this.Visible = true;
         }
 
-        private void OpenMailChimpSettingsForm3()
+        private void OpenWebhooksForm()
         {
             this.Visible = false;
-            using MailChimpSettingsForm4 form = new MailChimpSettingsForm4(_connector, _function);
+            using MailChimpSettingsForm4 form = new MailChimpSettingsForm4(connector, function);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
             {
-                _function = form.GetFunction();
-                if (cbFunction.Text.StartsWith(NativeLoader.DecryptString(143468)))
+                function = form.GetFunction();
+                if (cbAccount.Text.StartsWith(NativeLoader.DecryptString(143468)))
                 {
-                    _function.Insert(1, NativeLoader.DecryptString(143474));
+                    function.Insert(1, NativeLoader.DecryptString(143474));
                 }
                 else
                 {
-                    _function.Insert(1, NativeLoader.DecryptString(143504) + cbFunction.Text);
+                    function.Insert(1, NativeLoader.DecryptString(143504) + cbAccount.Text);
                 }
                 this.Close();
                 this.DialogResult = DialogResult.OK;
@@ -369,42 +369,42 @@ namespace evlaTra
             this.Visible = true;
         }
 
-        private void OnClickParameters(object sender, EventArgs e)
+        private void OnClickLists(object sender, EventArgs e)
         {
-            OpenParameterForm();
+            OpenListsForm();
         }
 
-        private void OnClickSetup(object sender, EventArgs e)
+        private void OnClickListReports(object sender, EventArgs e)
         {
-            OpenSetupForm();
+            OpenListReportsForm();
         }
 
-        private void OnClickConnectorSettings2(object sender, EventArgs e)
+        private void OnClickManageSubscribers(object sender, EventArgs e)
         {
-            OpenConnectorSettingsForm2();
+            OpenManageSubscribersForm();
         }
 
-        private void OnClickConnectorSettings3(object sender, EventArgs e)
+        private void OnClickInterestGroups(object sender, EventArgs e)
         {
-            OpenConnectorSettingsForm3();
+            OpenInterestGroupsForm();
         }
 
-        private void OnClickMailChimpSettings1(object sender, EventArgs e)
+        private void OnClickMergeVars(object sender, EventArgs e)
         {
-            OpenMailChimpSettingsForm1();
+            OpenMergeVarsForm();
         }
 
-        private void OnClickMailChimpSettings2(object sender, EventArgs e)
+        private void OnClickStaticSegments(object sender, EventArgs e)
         {
-            OpenMailChimpSettingsForm2();
+            OpenStaticSegmentsForm();
         }
 
-        private void OnClickMailChimpSettings3(object sender, EventArgs e)
+        private void OnClickWebhooks(object sender, EventArgs e)
         {
-            OpenMailChimpSettingsForm3();
+            OpenWebhooksForm();
         }
 
-        private String changeToFunctionToSave(String p)
+        private String WrapInBraces(String p)
         {
             if (p.StartsWith(NativeLoader.DecryptString(143532)) && p.EndsWith(NativeLoader.DecryptString(143538)))
             {
@@ -413,7 +413,7 @@ namespace evlaTra
             return p;
         }
 
-        private String changeToFunctionToSave2(String p)
+        private String WrapInBrackets(String p)
         {
             if (p.StartsWith(NativeLoader.DecryptString(143544)) && p.EndsWith(NativeLoader.DecryptString(143550)))
             {
@@ -422,93 +422,93 @@ namespace evlaTra
             return p;
         }
 
-        private void AddFieldToGroup(String p, ComboBox cb)
+        private void AddComboValue(String p, ComboBox cb)
         {
-            _function.Add(NativeLoader.DecryptString(143556) + p + NativeLoader.DecryptString(143568) + cb.Text);
+            function.Add(NativeLoader.DecryptString(143556) + p + NativeLoader.DecryptString(143568) + cb.Text);
         }
 
-        private void AddListFieldToGroup(String p, ListBox lb)
+        private void AddListValues(String p, ListBox lb)
         {
             for (int i = 0; i < lb.SelectedItems.Count; i++)
             {
-                _function.Add(NativeLoader.DecryptString(143574) + p + NativeLoader.DecryptString(143586) + lb.SelectedItems[i].ToString());
+                function.Add(NativeLoader.DecryptString(143574) + p + NativeLoader.DecryptString(143586) + lb.SelectedItems[i].ToString());
             }
         }
 
-        private void AddFieldToGroup(String p, TextBox tb)
+        private void AddTextValue(String p, TextBox tb)
         {
-            String s = changeToFunctionToSave(tb.Text);
+            String s = WrapInBraces(tb.Text);
             if (!String.IsNullOrEmpty(s))
             {
-                _function.Add(NativeLoader.DecryptString(143592) + p + NativeLoader.DecryptString(143604) + s);
+                function.Add(NativeLoader.DecryptString(143592) + p + NativeLoader.DecryptString(143604) + s);
             }
         }
 
-        private void AddFieldToGroupComplex(String p, CheckBox cb, ComboBox tb)
+        private void AddCheckedComboValue(String p, CheckBox cb, ComboBox tb)
         {
             if (cb.Checked)
             {
-                _function.Add(NativeLoader.DecryptString(143610) + p + NativeLoader.DecryptString(143622) + tb.Text);
+                function.Add(NativeLoader.DecryptString(143610) + p + NativeLoader.DecryptString(143622) + tb.Text);
             }
         }
 
-        private void AddFieldToGroupComplex(String p, CheckBox cb, DateTimePicker tb)
+        private void AddCheckedDateValue(String p, CheckBox cb, DateTimePicker tb)
         {
             if (cb.Checked)
             {
-                _function.Add(NativeLoader.DecryptString(143628) + p + NativeLoader.DecryptString(143640) + tb.Text);
+                function.Add(NativeLoader.DecryptString(143628) + p + NativeLoader.DecryptString(143640) + tb.Text);
             }
         }
 
-        private void AddFieldToGroupComplex(String p, CheckBox cb, RadioButton rb1, RadioButton rb2)
+        private void AddRadioValue(String p, CheckBox cb, RadioButton rb1, RadioButton rb2)
         {
             if (cb.Checked)
             {
                 if (rb1.Checked)
                 {
-                    _function.Add(NativeLoader.DecryptString(143646) + p + NativeLoader.DecryptString(143658));
+                    function.Add(NativeLoader.DecryptString(143646) + p + NativeLoader.DecryptString(143658));
                     return;
                 }
                 if (rb2.Checked)
                 {
-                    _function.Add(NativeLoader.DecryptString(143672) + p + NativeLoader.DecryptString(143684));
+                    function.Add(NativeLoader.DecryptString(143672) + p + NativeLoader.DecryptString(143684));
                 }
             }
         }
 
-        private void AddFieldToGroupComplex(String p, CheckBox cb, TextBox tb)
+        private void AddCheckedTextValue(String p, CheckBox cb, TextBox tb)
         {
             if (cb.Checked)
             {
-                String s = changeToFunctionToSave(tb.Text);
-                _function.Add(NativeLoader.DecryptString(143700) + p + NativeLoader.DecryptString(143712) + s);
+                String s = WrapInBraces(tb.Text);
+                function.Add(NativeLoader.DecryptString(143700) + p + NativeLoader.DecryptString(143712) + s);
             }
         }
 
-        private void AddFieldToGroupComplex(String p, RadioButton rb, TextBox tb)
+        private void AddRadioTextValue(String p, RadioButton rb, TextBox tb)
         {
             if (rb.Checked)
             {
-                String s = changeToFunctionToSave(tb.Text);
-                _function.Add(NativeLoader.DecryptString(143718) + p + NativeLoader.DecryptString(143730) + s);
+                String s = WrapInBraces(tb.Text);
+                function.Add(NativeLoader.DecryptString(143718) + p + NativeLoader.DecryptString(143730) + s);
             }
         }
 
-        private void SetField(String p, ComboBox cb)
+        private void LoadComboValue(String p, ComboBox cb)
         {
-            if (!String.IsNullOrEmpty(getVariableValue(p)))
+            if (!String.IsNullOrEmpty(ReadVariable(p)))
             {
-                cb.Text = getVariableValue(p);
+                cb.Text = ReadVariable(p);
             }
         }
 
-        private void SetField(String p, ListBox lb)
+        private void LoadListValues(String p, ListBox lb)
         {
-            if (!_connector._variables.ContainsKey(p))
+            if (!connector._variables.ContainsKey(p))
             {
                 return;
             }
-            Object o = _connector._variables[p];
+            Object o = connector._variables[p];
             for (int i = 0; i < lb.Items.Count; i++)
             {
                 bool found = false;
@@ -540,38 +540,38 @@ namespace evlaTra
             }
         }
 
-        private void SetField(String p, TextBox tb)
+        private void LoadTextValue(String p, TextBox tb)
         {
-            if (!String.IsNullOrEmpty(getVariableValue(p)))
+            if (!String.IsNullOrEmpty(ReadVariable(p)))
             {
-                tb.Text = changeToFunctionToSave2(getVariableValue(p));
+                tb.Text = WrapInBrackets(ReadVariable(p));
             }
         }
 
-        private void SetField(String p, CheckBox cb, ComboBox combo)
+        private void LoadCheckedComboValue(String p, CheckBox cb, ComboBox combo)
         {
-            if (!String.IsNullOrEmpty(getVariableValue(p)))
+            if (!String.IsNullOrEmpty(ReadVariable(p)))
             {
                 cb.Checked = true;
-                combo.Text = getVariableValue(p);
+                combo.Text = ReadVariable(p);
             }
         }
 
-        private void SetField(String p, CheckBox cb, DateTimePicker picker)
+        private void LoadCheckedDateValue(String p, CheckBox cb, DateTimePicker picker)
         {
-            if (!String.IsNullOrEmpty(getVariableValue(p)))
+            if (!String.IsNullOrEmpty(ReadVariable(p)))
             {
                 cb.Checked = true;
-                picker.Text = getVariableValue(p);
+                picker.Text = ReadVariable(p);
             }
         }
 
-        private void SetField(String p, CheckBox cb, RadioButton rbFirst, RadioButton rbSecond)
+        private void LoadRadioValue(String p, CheckBox cb, RadioButton rbFirst, RadioButton rbSecond)
         {
-            if (!String.IsNullOrEmpty(getVariableValue(p)))
+            if (!String.IsNullOrEmpty(ReadVariable(p)))
             {
                 cb.Checked = true;
-                String s = getVariableValue(p);
+                String s = ReadVariable(p);
                 if (s == NativeLoader.DecryptString(143736))
                 {
                     rbFirst.Checked = true;
@@ -585,21 +585,21 @@ namespace evlaTra
             }
         }
 
-        private void SetField(String p, CheckBox cb, TextBox tb)
+        private void LoadCheckedTextValue(String p, CheckBox cb, TextBox tb)
         {
-            if (!String.IsNullOrEmpty(getVariableValue(p)))
+            if (!String.IsNullOrEmpty(ReadVariable(p)))
             {
                 cb.Checked = true;
-                tb.Text = changeToFunctionToSave2(getVariableValue(p));
+                tb.Text = WrapInBrackets(ReadVariable(p));
             }
         }
 
-        private void SetField(String p, RadioButton rb, TextBox tb)
+        private void LoadRadioTextValue(String p, RadioButton rb, TextBox tb)
         {
-            if (!String.IsNullOrEmpty(getVariableValue(p)))
+            if (!String.IsNullOrEmpty(ReadVariable(p)))
             {
                 rb.Checked = true;
-                tb.Text = changeToFunctionToSave2(getVariableValue(p));
+                tb.Text = WrapInBrackets(ReadVariable(p));
             }
         }
 
@@ -609,7 +609,7 @@ namespace evlaTra
 
         private void ProcessFunction()
         {
-            foreach (String entry in _function)
+            foreach (String entry in function)
             {
                 if (!entry.StartsWith(NativeLoader.DecryptString(143748)))
                 {
@@ -618,35 +618,35 @@ namespace evlaTra
                 String e = entry.Substring(NativeLoader.DecryptString(143760).Length);
                 String name = e.Substring(0, e.IndexOf(NativeLoader.DecryptString(143772)));
                 String value = e.Substring(e.IndexOf(NativeLoader.DecryptString(143778)) + 1);
-                if (!_connector._variables.ContainsKey(name))
+                if (!connector._variables.ContainsKey(name))
                 {
-                    _connector._variables.Add(name, value);
+                    connector._variables.Add(name, value);
                     continue;
                 }
-                Object existing = _connector._variables[name];
+                Object existing = connector._variables[name];
                 if (existing.GetType() == typeof(String))
                 {
                     List<String> values = new List<String>();
                     values.Add((String)existing);
                     values.Add(value);
-                    _connector._variables.Remove(name);
-                    _connector._variables.Add(name, values);
+                    connector._variables.Remove(name);
+                    connector._variables.Add(name, values);
                 }
                 else if (existing.GetType() == typeof(List<String>))
                 {
                     List<String> values = new List<String>((List<String>)existing);
                     values.Add(value);
-                    _connector._variables.Remove(name);
-                    _connector._variables.Add(name, values);
+                    connector._variables.Remove(name);
+                    connector._variables.Add(name, values);
                 }
             }
 
-            cbFunction.Text = getVariableValue(NativeLoader.DecryptString(143784));
-            String s = getVariableValue(NativeLoader.DecryptString(143802));
+            cbAccount.Text = ReadVariable(NativeLoader.DecryptString(143784));
+            String s = ReadVariable(NativeLoader.DecryptString(143802));
 
             if (s == NativeLoader.DecryptString(143818))
             {
-                OpenParameterForm();
+                OpenListsForm();
             }
             else if (s == NativeLoader.DecryptString(143842)
                 || s == NativeLoader.DecryptString(143884)
@@ -657,7 +657,7 @@ namespace evlaTra
                 || s == NativeLoader.DecryptString(144070)
                 || s == NativeLoader.DecryptString(144108))
             {
-                OpenSetupForm();
+                OpenListReportsForm();
             }
             else if (s == NativeLoader.DecryptString(144138)
                 || s == NativeLoader.DecryptString(144172)
@@ -665,7 +665,7 @@ namespace evlaTra
                 || s == NativeLoader.DecryptString(144252)
                 || s == NativeLoader.DecryptString(144298))
             {
-                OpenConnectorSettingsForm2();
+                OpenManageSubscribersForm();
             }
             else if (s == NativeLoader.DecryptString(144348)
                 || s == NativeLoader.DecryptString(144400)
@@ -675,7 +675,7 @@ namespace evlaTra
                 || s == NativeLoader.DecryptString(144620)
                 || s == NativeLoader.DecryptString(144678))
             {
-                OpenConnectorSettingsForm3();
+                OpenInterestGroupsForm();
             }
             else if (s == NativeLoader.DecryptString(144742)
                 || s == NativeLoader.DecryptString(144778)
@@ -684,7 +684,7 @@ namespace evlaTra
                 || s == NativeLoader.DecryptString(144910)
                 || s == NativeLoader.DecryptString(144952))
             {
-                OpenMailChimpSettingsForm1();
+                OpenMergeVarsForm();
             }
             else if (s == NativeLoader.DecryptString(144998)
                 || s == NativeLoader.DecryptString(145044)
@@ -693,36 +693,36 @@ namespace evlaTra
                 || s == NativeLoader.DecryptString(145204)
                 || s == NativeLoader.DecryptString(145272))
             {
-                OpenMailChimpSettingsForm2();
+                OpenStaticSegmentsForm();
             }
             else if (s == NativeLoader.DecryptString(145340)
                 || s == NativeLoader.DecryptString(145372)
                 || s == NativeLoader.DecryptString(145410))
             {
-                OpenMailChimpSettingsForm3();
+                OpenWebhooksForm();
             }
             else
             {
-                _function = new List<String>();
+                function = new List<String>();
             }
         }
 
-        private void OnSetComboBox(List<String> entries)
+        private void FillAccountCombo(List<String> entries)
         {
-            cbFunction.Items.Clear();
-            cbFunction.Items.Add(NativeLoader.DecryptString(145448));
+            cbAccount.Items.Clear();
+            cbAccount.Items.Add(NativeLoader.DecryptString(145448));
             foreach (String e in entries)
             {
                 if (e.StartsWith(NativeLoader.DecryptString(145476)))
                 {
-                    cbFunction.Items.Add(e.Substring(1));
+                    cbAccount.Items.Add(e.Substring(1));
                 }
                 else
                 {
-                    cbFunction.Items.Add(e);
+                    cbAccount.Items.Add(e);
                 }
             }
-            cbFunction.SelectedIndex = 0;
+            cbAccount.SelectedIndex = 0;
         }
 
         protected override void Dispose(bool disposing)
@@ -743,8 +743,8 @@ namespace evlaTra
             this.btnMailChimpSettings2 = new Button();
             this.btnMailChimpSettings1 = new Button();
             this.btnConnectorSettings3 = new Button();
-            this.lblFunction = new Label();
-            this.cbFunction = new ComboBox();
+            this.lblAccount = new Label();
+            this.cbAccount = new ComboBox();
             this.btnConnectorSettings2 = new Button();
             this.btnSetup = new Button();
             this.btnParameters = new Button();
@@ -799,8 +799,8 @@ namespace evlaTra
             this.tabPage.Controls.Add(this.btnMailChimpSettings2);
             this.tabPage.Controls.Add(this.btnMailChimpSettings1);
             this.tabPage.Controls.Add(this.btnConnectorSettings3);
-            this.tabPage.Controls.Add(this.lblFunction);
-            this.tabPage.Controls.Add(this.cbFunction);
+            this.tabPage.Controls.Add(this.lblAccount);
+            this.tabPage.Controls.Add(this.cbAccount);
             this.tabPage.Controls.Add(this.btnConnectorSettings2);
             this.tabPage.Controls.Add(this.btnSetup);
             this.tabPage.Controls.Add(this.btnParameters);
@@ -825,7 +825,7 @@ namespace evlaTra
             this.btnMailChimpSettings3.TabIndex = 229;
             this.btnMailChimpSettings3.Text = NativeLoader.DecryptString(145568);
             this.btnMailChimpSettings3.UseVisualStyleBackColor = false;
-            this.btnMailChimpSettings3.Click += new EventHandler(this.OnClickMailChimpSettings3);
+            this.btnMailChimpSettings3.Click += new EventHandler(this.OnClickWebhooks);
             // 
             // btnMailChimpSettings2
             // 
@@ -837,7 +837,7 @@ namespace evlaTra
             this.btnMailChimpSettings2.TabIndex = 228;
             this.btnMailChimpSettings2.Text = NativeLoader.DecryptString(145608);
             this.btnMailChimpSettings2.UseVisualStyleBackColor = false;
-            this.btnMailChimpSettings2.Click += new EventHandler(this.OnClickMailChimpSettings2);
+            this.btnMailChimpSettings2.Click += new EventHandler(this.OnClickStaticSegments);
             // 
             // btnMailChimpSettings1
             // 
@@ -849,7 +849,7 @@ namespace evlaTra
             this.btnMailChimpSettings1.TabIndex = 227;
             this.btnMailChimpSettings1.Text = NativeLoader.DecryptString(145662);
             this.btnMailChimpSettings1.UseVisualStyleBackColor = false;
-            this.btnMailChimpSettings1.Click += new EventHandler(this.OnClickMailChimpSettings1);
+            this.btnMailChimpSettings1.Click += new EventHandler(this.OnClickMergeVars);
             // 
             // btnConnectorSettings3
             // 
@@ -861,26 +861,26 @@ namespace evlaTra
             this.btnConnectorSettings3.TabIndex = 226;
             this.btnConnectorSettings3.Text = NativeLoader.DecryptString(145706);
             this.btnConnectorSettings3.UseVisualStyleBackColor = false;
-            this.btnConnectorSettings3.Click += new EventHandler(this.OnClickConnectorSettings3);
+            this.btnConnectorSettings3.Click += new EventHandler(this.OnClickInterestGroups);
             // 
-            // lblFunction
+            // lblAccount
             // 
-            this.lblFunction.AutoSize = true;
-            this.lblFunction.Font = new Font(NativeLoader.DecryptString(145740), 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.lblFunction.ForeColor = Color.Black;
-            this.lblFunction.Location = new Point(439, 98);
-            this.lblFunction.Name = NativeLoader.DecryptString(145784);
-            this.lblFunction.Size = new Size(261, 16);
-            this.lblFunction.TabIndex = 224;
-            this.lblFunction.Text = NativeLoader.DecryptString(145802);
+            this.lblAccount.AutoSize = true;
+            this.lblAccount.Font = new Font(NativeLoader.DecryptString(145740), 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblAccount.ForeColor = Color.Black;
+            this.lblAccount.Location = new Point(439, 98);
+            this.lblAccount.Name = NativeLoader.DecryptString(145784);
+            this.lblAccount.Size = new Size(261, 16);
+            this.lblAccount.TabIndex = 224;
+            this.lblAccount.Text = NativeLoader.DecryptString(145802);
             // 
-            // cbFunction
+            // cbAccount
             // 
-            this.cbFunction.FormattingEnabled = true;
-            this.cbFunction.Location = new Point(442, 125);
-            this.cbFunction.Name = NativeLoader.DecryptString(145878);
-            this.cbFunction.Size = new Size(206, 23);
-            this.cbFunction.TabIndex = 223;
+            this.cbAccount.FormattingEnabled = true;
+            this.cbAccount.Location = new Point(442, 125);
+            this.cbAccount.Name = NativeLoader.DecryptString(145878);
+            this.cbAccount.Size = new Size(206, 23);
+            this.cbAccount.TabIndex = 223;
             // 
             // btnConnectorSettings2
             // 
@@ -892,7 +892,7 @@ namespace evlaTra
             this.btnConnectorSettings2.TabIndex = 112;
             this.btnConnectorSettings2.Text = NativeLoader.DecryptString(145920);
             this.btnConnectorSettings2.UseVisualStyleBackColor = false;
-            this.btnConnectorSettings2.Click += new EventHandler(this.OnClickConnectorSettings2);
+            this.btnConnectorSettings2.Click += new EventHandler(this.OnClickManageSubscribers);
             // 
             // btnSetup
             // 
@@ -904,7 +904,7 @@ namespace evlaTra
             this.btnSetup.TabIndex = 111;
             this.btnSetup.Text = NativeLoader.DecryptString(145980);
             this.btnSetup.UseVisualStyleBackColor = false;
-            this.btnSetup.Click += new EventHandler(this.OnClickSetup);
+            this.btnSetup.Click += new EventHandler(this.OnClickListReports);
             // 
             // btnParameters
             // 
@@ -916,7 +916,7 @@ namespace evlaTra
             this.btnParameters.TabIndex = 110;
             this.btnParameters.Text = NativeLoader.DecryptString(146028);
             this.btnParameters.UseVisualStyleBackColor = false;
-            this.btnParameters.Click += new EventHandler(this.OnClickParameters);
+            this.btnParameters.Click += new EventHandler(this.OnClickLists);
             // 
             // btnInfo
             // 
@@ -929,7 +929,7 @@ namespace evlaTra
             this.btnInfo.Tag = NativeLoader.DecryptString(146100);
             this.btnInfo.Text = NativeLoader.DecryptString(146114);
             this.btnInfo.UseVisualStyleBackColor = true;
-            this.btnInfo.Click += new EventHandler(this.OnClickTagButton);
+            this.btnInfo.Click += new EventHandler(this.OnFooterClick);
             // 
             // btnCancel
             // 
@@ -943,7 +943,7 @@ namespace evlaTra
             this.btnCancel.Tag = NativeLoader.DecryptString(146188);
             this.btnCancel.Text = NativeLoader.DecryptString(146204);
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.Click += new EventHandler(this.OnClickTagButton);
+            this.btnCancel.Click += new EventHandler(this.OnFooterClick);
             // 
             // headerPanel
             // 
@@ -1029,7 +1029,7 @@ namespace evlaTra
             this.btnExport.Tag = NativeLoader.DecryptString(146998);
             this.btnExport.Text = NativeLoader.DecryptString(147020);
             this.btnExport.UseVisualStyleBackColor = true;
-            this.btnExport.Click += new EventHandler(this.OnClickTagButton);
+            this.btnExport.Click += new EventHandler(this.OnFooterClick);
             // 
             // lblExportInfo
             // 

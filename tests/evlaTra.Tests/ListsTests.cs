@@ -34,7 +34,7 @@ namespace evlaTra.Tests
         public void ListReportsFunctionRunsAgainstTheStandIn()
         {
             Connector c = fx.NewConnector();
-            List<string> lines = Wizard<MailChimpForm2, SetupForm>(c.RunWizardLists, "cbFunction", StubFixture.MainAccount, "OnClickSetup", form =>
+            List<string> lines = Wizard<MailChimpForm2, SetupForm>(c.RunWizardLists, "cbAccount", StubFixture.MainAccount, "OnClickListReports", form =>
             {
                 Get<RadioButton>(form, "CanEdit").Checked = true;
                 Get<TextBox>(form, "Locale").Text = StubFixture.NewsletterListId;
