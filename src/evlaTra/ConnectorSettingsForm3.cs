@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 using System.Linq;
 using System.Windows.Forms;
 using Localization;
@@ -88,7 +87,6 @@ namespace evlaTra
         object ExtraThreeTextBox;
         object ExtraFourTextBox;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal ConnectorSettingsForm3(evlaTra owner, List<string> parameterList)
         {
             currentSection = "";
@@ -103,7 +101,6 @@ namespace evlaTra
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal ConnectorSettingsForm3()
         {
             currentSection = "";
@@ -111,13 +108,11 @@ namespace evlaTra
             Close();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal List<string> GetFunction()
         {
             return parameters;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SetProMode(bool enabled)
         {
             proModeEnabled = enabled;
@@ -129,7 +124,6 @@ namespace evlaTra
             ((Control)ProModeOffRadio).Visible = enabled;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         string ResolveVariable(string name)
         {
             if (!((evlaTra)connector)._variables.ContainsKey(name))
@@ -148,7 +142,6 @@ namespace evlaTra
             return value.ToString();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         void OnVariablePickerClick(object sender, EventArgs e)
         {
             List<string> variableNames = ((evlaTra)connector)._variables.Keys.ToList();
@@ -168,7 +161,6 @@ namespace evlaTra
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         void ResetTabs(TabControl tc, TabPage tp)
         {
             for (int index = tc.TabPages.Count - 1; index >= 0; index--)
@@ -179,7 +171,6 @@ namespace evlaTra
             tp.Text = NativeLoader.DecryptString(90648);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         void OnSaveClick(object sender, EventArgs e)
         {
             string name = ((Control)sender).Name;
@@ -209,7 +200,6 @@ namespace evlaTra
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         string UnwrapBraces(string value)
         {
             if (value.StartsWith(NativeLoader.DecryptString(90748)) && value.EndsWith(NativeLoader.DecryptString(90754)))
@@ -219,7 +209,6 @@ namespace evlaTra
             return value;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         string UnwrapBrackets(string value)
         {
             if (value.StartsWith(NativeLoader.DecryptString(90760)) && value.EndsWith(NativeLoader.DecryptString(90766)))
@@ -229,13 +218,11 @@ namespace evlaTra
             return value;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         void AddComboValue(string name, ComboBox cb)
         {
             parameters.Add(NativeLoader.DecryptString(90772) + name + NativeLoader.DecryptString(90784) + cb.Text);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         void AddListItems(string name, ListBox lb)
         {
             for (int index = 0; index < lb.SelectedItems.Count; index++)
@@ -244,7 +231,6 @@ namespace evlaTra
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         void AddTextValue(string name, TextBox tb)
         {
             string value = UnwrapBraces(tb.Text);
@@ -255,7 +241,6 @@ namespace evlaTra
             parameters.Add(NativeLoader.DecryptString(90808) + name + NativeLoader.DecryptString(90820) + value);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         void AddCheckedComboValue(string name, CheckBox cb, ComboBox tb)
         {
             if (cb.Checked)
@@ -264,7 +249,6 @@ namespace evlaTra
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         void AddCheckedDateValue(string name, CheckBox cb, DateTimePicker tb)
         {
             if (cb.Checked)
@@ -273,7 +257,6 @@ namespace evlaTra
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         void AddRadioValue(string name, CheckBox cb, RadioButton rb1, RadioButton rb2)
         {
             if (!cb.Checked)
@@ -291,7 +274,6 @@ namespace evlaTra
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         void AddCheckedTextValue(string name, CheckBox cb, TextBox tb)
         {
             if (!cb.Checked)
@@ -302,7 +284,6 @@ namespace evlaTra
             parameters.Add(NativeLoader.DecryptString(90916) + name + NativeLoader.DecryptString(90928) + value);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         void AddRadioTextValue(string name, RadioButton rb, TextBox tb)
         {
             if (!rb.Checked)
@@ -313,7 +294,6 @@ namespace evlaTra
             parameters.Add(NativeLoader.DecryptString(90934) + name + NativeLoader.DecryptString(90946) + value);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         void SetComboFromVariable(string name, ComboBox cb)
         {
             if (!string.IsNullOrEmpty(ResolveVariable(name)))
@@ -322,7 +302,6 @@ namespace evlaTra
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         void LoadListBoxSelection(string name, ListBox lb)
         {
             if (!((evlaTra)connector)._variables.ContainsKey(name))
@@ -361,7 +340,6 @@ namespace evlaTra
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         void LoadTextBoxFromVariable(string name, TextBox textBox)
         {
             if (!string.IsNullOrEmpty(ResolveVariable(name)))

@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace evlaTra
 {
 	internal partial class MailChimpSettingsForm2 : Form
 	{
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void LoadSettings()
 		{
 			string page = GetVariable(Localization.NativeLoader.DecryptString(112394));
@@ -87,67 +85,56 @@ namespace evlaTra
 				errorList = new List<string>();
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowInfoTab(object sender, EventArgs e)
 		{
 			tab((TabControl)mainTabs, (TabPage)tabInfo);
 			apiKey = Localization.NativeLoader.DecryptString(113292);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowFieldsTab(object sender, EventArgs e)
 		{
 			tab((TabControl)mainTabs, (TabPage)tabFields);
 			apiKey = Localization.NativeLoader.DecryptString(113312);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowTemplatesTab(object sender, EventArgs e)
 		{
 			tab((TabControl)mainTabs, (TabPage)tabTemplates);
 			apiKey = Localization.NativeLoader.DecryptString(113338);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowSegmentsTab(object sender, EventArgs e)
 		{
 			tab((TabControl)mainTabs, (TabPage)tabSegments);
 			apiKey = Localization.NativeLoader.DecryptString(113364);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowStartTab(object sender, EventArgs e)
 		{
 			tab((TabControl)mainTabs, (TabPage)tabStart);
 			apiKey = Localization.NativeLoader.DecryptString(113396);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowAuthTab(object sender, EventArgs e)
 		{
 			tab((TabControl)mainTabs, (TabPage)tabAuth);
 			apiKey = Localization.NativeLoader.DecryptString(113430);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowListsTab(object sender, EventArgs e)
 		{
 			tab((TabControl)mainTabs, (TabPage)tabLists);
 			apiKey = Localization.NativeLoader.DecryptString(113470);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowListsDetailTab(object sender, EventArgs e)
 		{
 			tab((TabControl)mainTabs, (TabPage)tabLists);
 			apiKey = Localization.NativeLoader.DecryptString(113510);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowSyncTab(object sender, EventArgs e)
 		{
 			tab((TabControl)mainTabs, (TabPage)tabSync);
 			apiKey = Localization.NativeLoader.DecryptString(113554);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowSyncDetailTab(object sender, EventArgs e)
 		{
 			tab((TabControl)mainTabs, (TabPage)tabSync);
 			apiKey = Localization.NativeLoader.DecryptString(113610);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void PickValueOnClick(object sender, EventArgs e)
 		{
 			using ListPickerForm2 picker = new ListPickerForm2((evlaTra)owner);
@@ -168,7 +155,6 @@ namespace evlaTra
 				Controls.Find(target, true)[0].Text = value;
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && components != null)

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using System.Runtime.CompilerServices;
 using Localization;
 
 namespace evlaTra
@@ -10,7 +9,6 @@ namespace evlaTra
     partial class MailChimpSettingsForm2 : Form
     {
         /* functions */
-        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal MailChimpSettingsForm2(evlaTra ae, List<string> settings)
         {
             this.apiKey = "";
@@ -25,7 +23,6 @@ namespace evlaTra
             }
         }
 
-        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal MailChimpSettingsForm2()
         {
             this.apiKey = "";
@@ -33,13 +30,11 @@ namespace evlaTra
             this.Hide();
         }
 
-        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal List<string> GetFunction()
         {
             return this.errorList;
         }
 
-        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal void SetProMode(Boolean enabled)
         {
             ((Control)this.panelIntro).Enabled = enabled;
@@ -53,7 +48,6 @@ namespace evlaTra
             this.proMode = enabled;
         }
 
-        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private String GetVariable(String name)
         {
             Object o;
@@ -79,7 +73,6 @@ namespace evlaTra
             }
         }
 
-        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void OnVariableButtonClick(Object sender, EventArgs e)
         {
             List<String> keys = ((evlaTra)owner)._variables.Keys.ToList<String>();
@@ -101,7 +94,6 @@ namespace evlaTra
             }
         }
 
-        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void tab(TabControl tc, TabPage tp)
         {
             int i;
@@ -113,7 +105,6 @@ namespace evlaTra
             tp.Text = NativeLoader.DecryptString(110890);
         }
 
-        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void OnFieldButtonClick(Object sender, EventArgs e)
         {
             String url;
@@ -144,7 +135,6 @@ namespace evlaTra
             }
         }
 
-        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private String WrapInBraces(String p)
         {
             if (p.StartsWith("[") && p.EndsWith("]"))
@@ -157,7 +147,6 @@ namespace evlaTra
             }
         }
 
-        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private String WrapInBrackets(String p)
         {
             if (p.StartsWith("{") && p.EndsWith("}"))
@@ -170,13 +159,11 @@ namespace evlaTra
             }
         }
 
-        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void AddComboField(String p, ComboBox cb)
         {
             errorList.Add("set " + p + "=" + cb.Text);
         }
 
-        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void AddListBoxItems(String p, ListBox lb)
         {
             int i;
@@ -186,7 +173,6 @@ namespace evlaTra
             }
         }
 
-        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void AddTextField(String p, TextBox tb)
         {
             String s = WrapInBraces(tb.Text);
@@ -196,7 +182,6 @@ namespace evlaTra
             }
         }
 
-        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void AddCheckedComboField(String p, CheckBox cb, ComboBox tb)
         {
             if (cb.Checked)
@@ -205,7 +190,6 @@ namespace evlaTra
             }
         }
 
-        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void AddCheckedDateField(String p, CheckBox cb, DateTimePicker tb)
         {
             if (cb.Checked)
@@ -214,7 +198,6 @@ namespace evlaTra
             }
         }
 
-        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void AddRadioChoiceField(String p, CheckBox cb, RadioButton rb1, RadioButton rb2)
         {
             if (cb.Checked)
@@ -230,7 +213,6 @@ namespace evlaTra
             }
         }
 
-        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void AddCheckedTextField(String p, CheckBox cb, TextBox tb)
         {
             String s;
@@ -241,7 +223,6 @@ namespace evlaTra
             }
         }
 
-        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void AddRadioTextField(String p, RadioButton rb, TextBox tb)
         {
             String s;
@@ -252,7 +233,6 @@ namespace evlaTra
             }
         }
 
-        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void SetComboFromVariable(String p, ComboBox cb)
         {
             if (!String.IsNullOrEmpty(GetVariable(p)))
@@ -261,7 +241,6 @@ namespace evlaTra
             }
         }
 
-        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void SelectListBoxItems(String p, ListBox lb)
         {
             int i;

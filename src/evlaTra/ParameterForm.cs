@@ -45,7 +45,6 @@ namespace evlaTra {
 		private System.Windows.Forms.RadioButton rightRadioButton ;
 		private System.Windows.Forms.RadioButton leftRadioButton ;
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal ParameterForm(evlaTra ae , System.Collections.Generic.List<string> functions)
 		{
 			connector =ae;parameters =functions;
@@ -54,26 +53,22 @@ namespace evlaTra {
 			if (functions !=(System.Collections.Generic.List<string>)null){LoadParameters();}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal ParameterForm()
 		{
 			InitializeComponent();
 			this.Close();
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal System.Collections.Generic.List<string> GetFunction()
 		{
 			return parameters;
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal void SetProMode(bool mode)
 		{
 			proMode =mode;
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private string GetVariable(string key)
 		{
 			object value ;
@@ -84,7 +79,6 @@ namespace evlaTra {
 			return value .ToString();
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void SelectRange_Click(object sender ,  System.EventArgs e)
 		{
 			System.Collections.Generic.List<string> keys ;
@@ -104,7 +98,6 @@ namespace evlaTra {
 			rangeForm .Dispose();
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void Button_Click(object sender ,  System.EventArgs e)
 		{
 			string tag ;
@@ -127,7 +120,6 @@ namespace evlaTra {
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private string WrapInBraces(string key)
 		{
 			if (key .StartsWith(Localization.NativeLoader.DecryptString(133498))&&key .EndsWith(Localization.NativeLoader.DecryptString(133504))){
@@ -136,7 +128,6 @@ namespace evlaTra {
 			return key ;
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private string WrapInBrackets(string key)
 		{
 			if (key .StartsWith(Localization.NativeLoader.DecryptString(133510))&&key .EndsWith(Localization.NativeLoader.DecryptString(133516))){
@@ -145,13 +136,11 @@ namespace evlaTra {
 			return key ;
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void AddComboValue(string key , System.Windows.Forms.ComboBox cb)
 		{
 			parameters .Add((Localization.NativeLoader.DecryptString(133522)+key +Localization.NativeLoader.DecryptString(133534)+(string)cb .Text ));
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void AddListValues(string key , System.Windows.Forms.ListBox lb)
 		{
 			int index ;
@@ -160,7 +149,6 @@ namespace evlaTra {
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void AddTextValue(string key , System.Windows.Forms.TextBox tb)
 		{
 			string text ;
@@ -170,7 +158,6 @@ namespace evlaTra {
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void AddCheckedComboValue(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.ComboBox tb)
 		{
 			if (cb .Checked ==true){
@@ -178,7 +165,6 @@ namespace evlaTra {
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void AddCheckedDateValue(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.DateTimePicker tb)
 		{
 			if (cb .Checked ==true){
@@ -186,7 +172,6 @@ namespace evlaTra {
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void AddCheckedChoice(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.RadioButton rb1 , System.Windows.Forms.RadioButton rb2)
 		{
 			if (cb .Checked ==true){
@@ -199,7 +184,6 @@ namespace evlaTra {
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void AddCheckedTextValue(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.TextBox tb)
 		{
 			string text ;
@@ -209,7 +193,6 @@ namespace evlaTra {
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void AddRadioTextValue(string key , System.Windows.Forms.RadioButton rb , System.Windows.Forms.TextBox tb)
 		{
 			string text ;
@@ -219,7 +202,6 @@ namespace evlaTra {
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void LoadComboValue(string key , System.Windows.Forms.ComboBox cb)
 		{
 			if (System.String .IsNullOrEmpty (GetVariable(key ))!=true){
@@ -227,7 +209,6 @@ namespace evlaTra {
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void LoadListValues(string key , System.Windows.Forms.ListBox lb)
 		{
 			object value ;
@@ -259,7 +240,6 @@ namespace evlaTra {
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void LoadTextValue(string key , System.Windows.Forms.TextBox tb)
 		{
 			if (System.String .IsNullOrEmpty (GetVariable(key ))!=true){
@@ -267,7 +247,6 @@ namespace evlaTra {
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void LoadCheckedComboValue(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.ComboBox tb)
 		{
 			if (System.String .IsNullOrEmpty (GetVariable(key ))==false)
@@ -277,7 +256,6 @@ namespace evlaTra {
 			 }
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void LoadCheckedDateValue(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.DateTimePicker tb)
 		{
 			if (System.String .IsNullOrEmpty (GetVariable(key ))==false)
@@ -287,7 +265,6 @@ namespace evlaTra {
 			 }
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void LoadCheckedChoice(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.RadioButton rb1 , System.Windows.Forms.RadioButton rb2)
 		{
 			string value ;
@@ -304,7 +281,6 @@ namespace evlaTra {
 			 }
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void LoadCheckedTextValue(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.TextBox tb)
 		{
 			if (System.String .IsNullOrEmpty (GetVariable(key ))==false)
@@ -314,7 +290,6 @@ namespace evlaTra {
 			 }
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void LoadRadioTextValue(string key , System.Windows.Forms.RadioButton rb , System.Windows.Forms.TextBox tb)
 		{
 			if (System.String .IsNullOrEmpty (GetVariable(key ))==false)
@@ -324,7 +299,6 @@ namespace evlaTra {
 			 }
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void BuildParameters(string tag)
 		{
 			parameters =new System.Collections.Generic.List<string>();
@@ -375,7 +349,6 @@ namespace evlaTra {
 			this.DialogResult =System.Windows.Forms. DialogResult .OK;
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void LoadParameters()
 		{
 			string marker ;
@@ -441,7 +414,6 @@ namespace evlaTra {
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && components !=null){
@@ -450,7 +422,6 @@ namespace evlaTra {
 			base . Dispose (disposing);
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void InitializeComponent()
 		{
 			tabControl =new System.Windows.Forms.TabControl();
