@@ -1,7 +1,7 @@
 namespace evlaTra {
 	internal class ParameterForm: System.Windows.Forms.Form {
-		private object connector ;
-		private System.Collections.Generic.List<string> parameters ;
+		private evlaTra connector ;
+		private System.Collections.Generic.List<string> function ;
 		private bool proMode ;
 		private System.ComponentModel.IContainer components =null;
 		private System.Windows.Forms.TabControl tabControl ;
@@ -45,12 +45,12 @@ namespace evlaTra {
 		private System.Windows.Forms.RadioButton rightRadioButton ;
 		private System.Windows.Forms.RadioButton leftRadioButton ;
 
-		internal ParameterForm(evlaTra ae , System.Collections.Generic.List<string> functions)
+		internal ParameterForm(evlaTra connector , System.Collections.Generic.List<string> function)
 		{
-			connector =ae;parameters =functions;
+			this.connector =connector;this.function =function;
 			InitializeComponent();
 			this.Height =549;
-			if (functions !=(System.Collections.Generic.List<string>)null){LoadParameters();}
+			if (function !=null){LoadFunction();}
 		}
 
 		internal ParameterForm()
@@ -61,7 +61,7 @@ namespace evlaTra {
 
 		internal System.Collections.Generic.List<string> GetFunction()
 		{
-			return parameters;
+			return function;
 		}
 
 		internal void SetProMode(bool mode)
@@ -69,22 +69,22 @@ namespace evlaTra {
 			proMode =mode;
 		}
 
-		private string GetVariable(string key)
+		private string ReadVariable(string key)
 		{
 			object value ;
-			if (!((evlaTra)connector )._variables .ContainsKey(key )){ return ""; }
-			value =((evlaTra)connector )._variables [key];
+			if (!connector ._variables .ContainsKey(key )){ return ""; }
+			value =connector ._variables [key];
 			if (value .GetType()==typeof(string)){ return (string)value; }
 			else if (value .GetType()==typeof(System.Collections.Generic.List<string>)){ return ((System.Collections.Generic.List<string>)value )[0]; }
 			return value .ToString();
 		}
 
-		private void SelectRange_Click(object sender ,  System.EventArgs e)
+		private void OnPickerClick(object sender ,  System.EventArgs e)
 		{
 			System.Collections.Generic.List<string> keys ;
 			RangeSelectionForm rangeForm ;
 			string range ;
-			keys =System.Linq.Enumerable.ToList<string>((System.Collections.Generic.IEnumerable<string>)((evlaTra)connector )._variables .Keys );
+			keys =System.Linq.Enumerable.ToList<string>((System.Collections.Generic.IEnumerable<string>)connector ._variables .Keys );
 			rangeForm =new RangeSelectionForm(keys );
 			rangeForm .ShowDialog();
 			if (rangeForm .DialogResult ==System.Windows.Forms. DialogResult .OK){
@@ -98,7 +98,7 @@ namespace evlaTra {
 			rangeForm .Dispose();
 		}
 
-		private void Button_Click(object sender ,  System.EventArgs e)
+		private void OnFooterClick(object sender ,  System.EventArgs e)
 		{
 			string tag ;
 			BrowserForm browser ;
@@ -108,7 +108,7 @@ namespace evlaTra {
 				return ;
 			}
 			if (tag .StartsWith(Localization.NativeLoader.DecryptString(133434))){
-				browser =new BrowserForm(Localization.NativeLoader.DecryptString(133446) ,(string)((evlaTra)connector ).ListId );
+				browser =new BrowserForm(Localization.NativeLoader.DecryptString(133446) ,(string)connector .ListId );
 				browser .Show();
 				return ;
 			}
@@ -116,7 +116,7 @@ namespace evlaTra {
 				return ;
 			}
 			if (tag .StartsWith(Localization.NativeLoader.DecryptString(133482))){
-				BuildParameters(tag );
+				BuildFunction(tag );
 			}
 		}
 
@@ -138,14 +138,14 @@ namespace evlaTra {
 
 		private void AddComboValue(string key , System.Windows.Forms.ComboBox cb)
 		{
-			parameters .Add((Localization.NativeLoader.DecryptString(133522)+key +Localization.NativeLoader.DecryptString(133534)+(string)cb .Text ));
+			function .Add((Localization.NativeLoader.DecryptString(133522)+key +Localization.NativeLoader.DecryptString(133534)+(string)cb .Text ));
 		}
 
 		private void AddListValues(string key , System.Windows.Forms.ListBox lb)
 		{
 			int index ;
 			for (index =0;index <lb .SelectedItems .Count ;index ++){
-				parameters .Add((Localization.NativeLoader.DecryptString(133540)+key +Localization.NativeLoader.DecryptString(133552)+lb .SelectedItems [index].ToString()));
+				function .Add((Localization.NativeLoader.DecryptString(133540)+key +Localization.NativeLoader.DecryptString(133552)+lb .SelectedItems [index].ToString()));
 			}
 		}
 
@@ -154,32 +154,32 @@ namespace evlaTra {
 			string text ;
 			text =WrapInBraces ((string)tb .Text );
 			if (System.String .IsNullOrEmpty (text )==false){
-				parameters .Add((Localization.NativeLoader.DecryptString(133558)+key +Localization.NativeLoader.DecryptString(133570)+text ));
+				function .Add((Localization.NativeLoader.DecryptString(133558)+key +Localization.NativeLoader.DecryptString(133570)+text ));
 			}
 		}
 
 		private void AddCheckedComboValue(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.ComboBox tb)
 		{
 			if (cb .Checked ==true){
-				parameters .Add((Localization.NativeLoader.DecryptString(133576)+key +Localization.NativeLoader.DecryptString(133588)+(string)tb .Text ));
+				function .Add((Localization.NativeLoader.DecryptString(133576)+key +Localization.NativeLoader.DecryptString(133588)+(string)tb .Text ));
 			}
 		}
 
 		private void AddCheckedDateValue(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.DateTimePicker tb)
 		{
 			if (cb .Checked ==true){
-				parameters .Add((Localization.NativeLoader.DecryptString(133594)+key +Localization.NativeLoader.DecryptString(133606)+(string)tb .Text ));
+				function .Add((Localization.NativeLoader.DecryptString(133594)+key +Localization.NativeLoader.DecryptString(133606)+(string)tb .Text ));
 			}
 		}
 
-		private void AddCheckedChoice(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.RadioButton rb1 , System.Windows.Forms.RadioButton rb2)
+		private void AddRadioValue(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.RadioButton rb1 , System.Windows.Forms.RadioButton rb2)
 		{
 			if (cb .Checked ==true){
 				if (rb1 .Checked ==true){
-					parameters .Add((Localization.NativeLoader.DecryptString(133612)+key +Localization.NativeLoader.DecryptString(133624)));
+					function .Add((Localization.NativeLoader.DecryptString(133612)+key +Localization.NativeLoader.DecryptString(133624)));
 				}
 				else if (rb2 .Checked ==true){
-					parameters .Add((Localization.NativeLoader.DecryptString(133638)+key +Localization.NativeLoader.DecryptString(133650)));
+					function .Add((Localization.NativeLoader.DecryptString(133638)+key +Localization.NativeLoader.DecryptString(133650)));
 				}
 			}
 		}
@@ -189,7 +189,7 @@ namespace evlaTra {
 			string text ;
 			if (cb .Checked ==true){
 				text =WrapInBraces ((string)tb .Text );
-				parameters .Add((Localization.NativeLoader.DecryptString(133666)+key +Localization.NativeLoader.DecryptString(133678)+text ));
+				function .Add((Localization.NativeLoader.DecryptString(133666)+key +Localization.NativeLoader.DecryptString(133678)+text ));
 			}
 		}
 
@@ -198,14 +198,14 @@ namespace evlaTra {
 			string text ;
 			if (rb .Checked ==true){
 				text =WrapInBraces ((string)tb .Text );
-				parameters .Add((Localization.NativeLoader.DecryptString(133684)+key +Localization.NativeLoader.DecryptString(133696)+text ));
+				function .Add((Localization.NativeLoader.DecryptString(133684)+key +Localization.NativeLoader.DecryptString(133696)+text ));
 			}
 		}
 
 		private void LoadComboValue(string key , System.Windows.Forms.ComboBox cb)
 		{
-			if (System.String .IsNullOrEmpty (GetVariable(key ))!=true){
-				cb .Text =GetVariable(key );
+			if (System.String .IsNullOrEmpty (ReadVariable(key ))!=true){
+				cb .Text =ReadVariable(key );
 			}
 		}
 
@@ -214,8 +214,8 @@ namespace evlaTra {
 			object value ;
 			int index ;
 			bool found ;
-			if (((evlaTra)connector )._variables .ContainsKey(key )){
-				value =((evlaTra)connector )._variables [key ];
+			if (connector ._variables .ContainsKey(key )){
+				value =connector ._variables [key ];
 				for (index =0;index <lb .Items .Count ;index ++){
 					found =false;
 					if (value .GetType()==typeof(string)){
@@ -242,36 +242,36 @@ namespace evlaTra {
 
 		private void LoadTextValue(string key , System.Windows.Forms.TextBox tb)
 		{
-			if (System.String .IsNullOrEmpty (GetVariable(key ))!=true){
-				tb .Text =WrapInBrackets (GetVariable(key ));
+			if (System.String .IsNullOrEmpty (ReadVariable(key ))!=true){
+				tb .Text =WrapInBrackets (ReadVariable(key ));
 			}
 		}
 
 		private void LoadCheckedComboValue(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.ComboBox tb)
 		{
-			if (System.String .IsNullOrEmpty (GetVariable(key ))==false)
+			if (System.String .IsNullOrEmpty (ReadVariable(key ))==false)
 			 {
 				cb .Checked =true;
-				tb .Text =GetVariable(key );
+				tb .Text =ReadVariable(key );
 			 }
 		}
 
 		private void LoadCheckedDateValue(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.DateTimePicker tb)
 		{
-			if (System.String .IsNullOrEmpty (GetVariable(key ))==false)
+			if (System.String .IsNullOrEmpty (ReadVariable(key ))==false)
 			 {
 				cb .Checked =true;
-				tb .Text =GetVariable(key );
+				tb .Text =ReadVariable(key );
 			 }
 		}
 
-		private void LoadCheckedChoice(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.RadioButton rb1 , System.Windows.Forms.RadioButton rb2)
+		private void LoadRadioValue(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.RadioButton rb1 , System.Windows.Forms.RadioButton rb2)
 		{
 			string value ;
-			if (System.String .IsNullOrEmpty (GetVariable(key ))==false)
+			if (System.String .IsNullOrEmpty (ReadVariable(key ))==false)
 			 {
 				cb .Checked =true;
-				value =GetVariable(key );
+				value =ReadVariable(key );
 				if (value ==Localization.NativeLoader.DecryptString(133702)){
 					rb1 .Checked =true;
 				}
@@ -283,112 +283,112 @@ namespace evlaTra {
 
 		private void LoadCheckedTextValue(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.TextBox tb)
 		{
-			if (System.String .IsNullOrEmpty (GetVariable(key ))==false)
+			if (System.String .IsNullOrEmpty (ReadVariable(key ))==false)
 			 {
 				cb .Checked =true;
-				tb .Text =WrapInBrackets (GetVariable(key ));
+				tb .Text =WrapInBrackets (ReadVariable(key ));
 			 }
 		}
 
 		private void LoadRadioTextValue(string key , System.Windows.Forms.RadioButton rb , System.Windows.Forms.TextBox tb)
 		{
-			if (System.String .IsNullOrEmpty (GetVariable(key ))==false)
+			if (System.String .IsNullOrEmpty (ReadVariable(key ))==false)
 			 {
 				rb .Checked =true;
-				tb .Text =WrapInBrackets (GetVariable(key ));
+				tb .Text =WrapInBrackets (ReadVariable(key ));
 			 }
 		}
 
-		private void BuildParameters(string tag)
+		private void BuildFunction(string tag)
 		{
-			parameters =new System.Collections.Generic.List<string>();
-			parameters .Add(Localization.NativeLoader.DecryptString(133714));
-			parameters .Add(Localization.NativeLoader.DecryptString(133764));
+			function =new System.Collections.Generic.List<string>();
+			function .Add(Localization.NativeLoader.DecryptString(133714));
+			function .Add(Localization.NativeLoader.DecryptString(133764));
 			if (leftCheckBox1 .Checked ==true){
-				parameters .Add((Localization.NativeLoader.DecryptString(133810)+(string)leftTextBox1 .Text ));
+				function .Add((Localization.NativeLoader.DecryptString(133810)+(string)leftTextBox1 .Text ));
 			}
 			if (leftCheckBox2 .Checked ==true){
-				parameters .Add((Localization.NativeLoader.DecryptString(133838)+(string)leftTextBox2 .Text ));
+				function .Add((Localization.NativeLoader.DecryptString(133838)+(string)leftTextBox2 .Text ));
 			}
 			if (leftCheckBox3 .Checked ==true){
-				parameters .Add((Localization.NativeLoader.DecryptString(133870)+(string)leftTextBox3 .Text ));
+				function .Add((Localization.NativeLoader.DecryptString(133870)+(string)leftTextBox3 .Text ));
 			}
 			if (leftCheckBox4 .Checked ==true){
-				parameters .Add((Localization.NativeLoader.DecryptString(133902)+(string)leftTextBox4 .Text ));
+				function .Add((Localization.NativeLoader.DecryptString(133902)+(string)leftTextBox4 .Text ));
 			}
 			if (leftCheckBox5 .Checked ==true){
-				parameters .Add((Localization.NativeLoader.DecryptString(133936)+(string)leftTextBox5 .Text ));
+				function .Add((Localization.NativeLoader.DecryptString(133936)+(string)leftTextBox5 .Text ));
 			}
 			if (leftCheckBox6 .Checked ==true){
-				parameters .Add((Localization.NativeLoader.DecryptString(133974)+(string)leftDatePicker1 .Text ));
+				function .Add((Localization.NativeLoader.DecryptString(133974)+(string)leftDatePicker1 .Text ));
 			}
 			if (leftCheckBox7 .Checked ==true){
-				parameters .Add((Localization.NativeLoader.DecryptString(134016)+(string)leftDatePicker2 .Text ));
+				function .Add((Localization.NativeLoader.DecryptString(134016)+(string)leftDatePicker2 .Text ));
 			}
 			if (leftCheckBox8 .Checked ==true){
 				if (leftRadioButton .Checked ==true){
-					parameters .Add(Localization.NativeLoader.DecryptString(134056));
+					function .Add(Localization.NativeLoader.DecryptString(134056));
 				}
 				else {
-					parameters .Add(Localization.NativeLoader.DecryptString(134088));
+					function .Add(Localization.NativeLoader.DecryptString(134088));
 				}
 			}
 			if (rightCheckBox1 .Checked ==true){
-				parameters .Add((Localization.NativeLoader.DecryptString(134122)+(string)rightTextBox1 .Text ));
+				function .Add((Localization.NativeLoader.DecryptString(134122)+(string)rightTextBox1 .Text ));
 			}
 			if (rightCheckBox2 .Checked ==true){
-				parameters .Add((Localization.NativeLoader.DecryptString(134146)+(string)rightTextBox2 .Text ));
+				function .Add((Localization.NativeLoader.DecryptString(134146)+(string)rightTextBox2 .Text ));
 			}
 			if (rightCheckBox3 .Checked ==true){
-				parameters .Add((Localization.NativeLoader.DecryptString(134170)+(string)rightComboBox1 .Text ));
+				function .Add((Localization.NativeLoader.DecryptString(134170)+(string)rightComboBox1 .Text ));
 			}
 			if (rightCheckBox4 .Checked ==true){
-				parameters .Add((Localization.NativeLoader.DecryptString(134204)+(string)rightComboBox2 .Text ));
+				function .Add((Localization.NativeLoader.DecryptString(134204)+(string)rightComboBox2 .Text ));
 			}
-			parameters .Add(Localization.NativeLoader.DecryptString(134234));
+			function .Add(Localization.NativeLoader.DecryptString(134234));
 			this.DialogResult =System.Windows.Forms. DialogResult .OK;
 		}
 
-		private void LoadParameters()
+		private void LoadFunction()
 		{
 			string marker ;
 			string choice ;
-			marker =GetVariable(Localization.NativeLoader.DecryptString(134278));
+			marker =ReadVariable(Localization.NativeLoader.DecryptString(134278));
 			if (marker !=Localization.NativeLoader.DecryptString(134294)){
-				parameters =new System.Collections.Generic.List<string>();
+				function =new System.Collections.Generic.List<string>();
 				return ;
 			}
-			if (!System.String .IsNullOrEmpty (GetVariable(Localization.NativeLoader.DecryptString(134318)))){
+			if (!System.String .IsNullOrEmpty (ReadVariable(Localization.NativeLoader.DecryptString(134318)))){
 				leftCheckBox1 .Checked =true;
-				leftTextBox1 .Text =GetVariable(Localization.NativeLoader.DecryptString(134336));
+				leftTextBox1 .Text =ReadVariable(Localization.NativeLoader.DecryptString(134336));
 			}
-			if (!System.String .IsNullOrEmpty (GetVariable(Localization.NativeLoader.DecryptString(134354)))){
+			if (!System.String .IsNullOrEmpty (ReadVariable(Localization.NativeLoader.DecryptString(134354)))){
 				leftCheckBox2 .Checked =true;
-				leftTextBox2 .Text =GetVariable(Localization.NativeLoader.DecryptString(134376));
+				leftTextBox2 .Text =ReadVariable(Localization.NativeLoader.DecryptString(134376));
 			}
-			if (!System.String .IsNullOrEmpty (GetVariable(Localization.NativeLoader.DecryptString(134398)))){
+			if (!System.String .IsNullOrEmpty (ReadVariable(Localization.NativeLoader.DecryptString(134398)))){
 				leftCheckBox3 .Checked =true;
-				leftTextBox3 .Text =GetVariable(Localization.NativeLoader.DecryptString(134420));
+				leftTextBox3 .Text =ReadVariable(Localization.NativeLoader.DecryptString(134420));
 			}
-			if (!System.String .IsNullOrEmpty (GetVariable(Localization.NativeLoader.DecryptString(134442)))){
+			if (!System.String .IsNullOrEmpty (ReadVariable(Localization.NativeLoader.DecryptString(134442)))){
 				leftCheckBox4 .Checked =true;
-				leftTextBox4 .Text =GetVariable(Localization.NativeLoader.DecryptString(134466));
+				leftTextBox4 .Text =ReadVariable(Localization.NativeLoader.DecryptString(134466));
 			}
-			if (!System.String .IsNullOrEmpty (GetVariable(Localization.NativeLoader.DecryptString(134490)))){
+			if (!System.String .IsNullOrEmpty (ReadVariable(Localization.NativeLoader.DecryptString(134490)))){
 				leftCheckBox5 .Checked =true;
-				leftTextBox5 .Text =GetVariable(Localization.NativeLoader.DecryptString(134518));
+				leftTextBox5 .Text =ReadVariable(Localization.NativeLoader.DecryptString(134518));
 			}
-			if (!System.String .IsNullOrEmpty (GetVariable(Localization.NativeLoader.DecryptString(134546)))){
+			if (!System.String .IsNullOrEmpty (ReadVariable(Localization.NativeLoader.DecryptString(134546)))){
 				leftCheckBox6 .Checked =true;
-				leftDatePicker1 .Text =GetVariable(Localization.NativeLoader.DecryptString(134578));
+				leftDatePicker1 .Text =ReadVariable(Localization.NativeLoader.DecryptString(134578));
 			}
-			if (!System.String .IsNullOrEmpty (GetVariable(Localization.NativeLoader.DecryptString(134610)))){
+			if (!System.String .IsNullOrEmpty (ReadVariable(Localization.NativeLoader.DecryptString(134610)))){
 				leftCheckBox7 .Checked =true;
-				leftDatePicker2 .Text =GetVariable(Localization.NativeLoader.DecryptString(134640));
+				leftDatePicker2 .Text =ReadVariable(Localization.NativeLoader.DecryptString(134640));
 			}
-			if (!System.String .IsNullOrEmpty (GetVariable(Localization.NativeLoader.DecryptString(134670)))){
+			if (!System.String .IsNullOrEmpty (ReadVariable(Localization.NativeLoader.DecryptString(134670)))){
 				leftCheckBox8 .Checked =true;
-				choice =GetVariable(Localization.NativeLoader.DecryptString(134684));
+				choice =ReadVariable(Localization.NativeLoader.DecryptString(134684));
 				if (choice ==Localization.NativeLoader.DecryptString(134698)){
 					leftRadioButton .Checked =true;
 				}
@@ -396,21 +396,21 @@ namespace evlaTra {
 					rightRadioButton .Checked =true;
 				}
 			}
-			if (!System.String .IsNullOrEmpty (GetVariable(Localization.NativeLoader.DecryptString(134710)))){
+			if (!System.String .IsNullOrEmpty (ReadVariable(Localization.NativeLoader.DecryptString(134710)))){
 				rightCheckBox1 .Checked =true;
-				rightTextBox1 .Text =GetVariable(Localization.NativeLoader.DecryptString(134724));
+				rightTextBox1 .Text =ReadVariable(Localization.NativeLoader.DecryptString(134724));
 			}
-			if (!System.String .IsNullOrEmpty (GetVariable(Localization.NativeLoader.DecryptString(134738)))){
+			if (!System.String .IsNullOrEmpty (ReadVariable(Localization.NativeLoader.DecryptString(134738)))){
 				rightCheckBox2 .Checked =true;
-				rightTextBox2 .Text =GetVariable(Localization.NativeLoader.DecryptString(134752));
+				rightTextBox2 .Text =ReadVariable(Localization.NativeLoader.DecryptString(134752));
 			}
-			if (!System.String .IsNullOrEmpty (GetVariable(Localization.NativeLoader.DecryptString(134766)))){
+			if (!System.String .IsNullOrEmpty (ReadVariable(Localization.NativeLoader.DecryptString(134766)))){
 				rightCheckBox3 .Checked =true;
-				rightComboBox1 .Text =GetVariable(Localization.NativeLoader.DecryptString(134790));
+				rightComboBox1 .Text =ReadVariable(Localization.NativeLoader.DecryptString(134790));
 			}
-			if (!System.String .IsNullOrEmpty (GetVariable(Localization.NativeLoader.DecryptString(134814)))){
+			if (!System.String .IsNullOrEmpty (ReadVariable(Localization.NativeLoader.DecryptString(134814)))){
 				rightCheckBox4 .Checked =true;
-				rightComboBox2 .Text =GetVariable(Localization.NativeLoader.DecryptString(134834));
+				rightComboBox2 .Text =ReadVariable(Localization.NativeLoader.DecryptString(134834));
 			}
 		}
 
@@ -726,7 +726,7 @@ namespace evlaTra {
 			abortButton .Tag =Localization.NativeLoader.DecryptString(136528);
 			abortButton .Text =Localization.NativeLoader.DecryptString(136540);
 			abortButton .UseVisualStyleBackColor =false;
-			abortButton .Click +=new System.EventHandler(Button_Click);
+			abortButton .Click +=new System.EventHandler(OnFooterClick);
 			browseButton .BackColor =System.Drawing.Color .Transparent;
 			browseButton .Font =new System.Drawing.Font(Localization.NativeLoader.DecryptString(136556), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			browseButton .ForeColor =System.Drawing.Color .Black;
@@ -737,7 +737,7 @@ namespace evlaTra {
 			browseButton .Tag =Localization.NativeLoader.DecryptString(136618);
 			browseButton .Text =Localization.NativeLoader.DecryptString(136632);
 			browseButton .UseVisualStyleBackColor =false;
-			browseButton .Click +=new System.EventHandler(Button_Click);
+			browseButton .Click +=new System.EventHandler(OnFooterClick);
 			leftCheckBox1 .AutoSize =true;
 			leftCheckBox1 .ForeColor =System.Drawing.Color .Black;
 			leftCheckBox1 .Location =new System.Drawing.Point(60, 129);
@@ -799,7 +799,7 @@ namespace evlaTra {
 			okButton .Tag =Localization.NativeLoader.DecryptString(137602);
 			okButton .Text =Localization.NativeLoader.DecryptString(137620);
 			okButton .UseVisualStyleBackColor =false;
-			okButton .Click +=new System.EventHandler(Button_Click);
+			okButton .Click +=new System.EventHandler(OnFooterClick);
 			cancelButton .BackColor =System.Drawing.Color .Transparent;
 			cancelButton .DialogResult =System.Windows.Forms. DialogResult .Cancel;
 			cancelButton .Font =new System.Drawing.Font(Localization.NativeLoader.DecryptString(137636), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -811,7 +811,7 @@ namespace evlaTra {
 			cancelButton .Tag =Localization.NativeLoader.DecryptString(137698);
 			cancelButton .Text =Localization.NativeLoader.DecryptString(137714);
 			cancelButton .UseVisualStyleBackColor =false;
-			cancelButton .Click +=new System.EventHandler(Button_Click);
+			cancelButton .Click +=new System.EventHandler(OnFooterClick);
 			this.AutoScaleMode =System.Windows.Forms. AutoScaleMode .None;
 			this.ClientSize =new System.Drawing.Size(784, 558);
 			this.Controls .Add(tabControl );

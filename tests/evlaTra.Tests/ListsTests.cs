@@ -166,7 +166,7 @@ namespace evlaTra.Tests
                     Get<TextBox>(form, "leftTextBox2").Text, Get<RadioButton>(form, "leftRadioButton").Checked,
                     Get<TextBox>(form, "rightTextBox2").Text, Get<ComboBox>(form, "rightComboBox1").Text
                 };
-                Call(form, "Button_Click", Get<Button>(form, "okButton"), EventArgs.Empty);
+                Call(form, "OnFooterClick", Get<Button>(form, "okButton"), EventArgs.Empty);
             });
             Assert.Equal(new object[] { "Customers", true, "10", "web" }, shown);
             Assert.Equal(lists, rebuilt);
