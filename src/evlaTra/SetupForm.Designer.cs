@@ -186,7 +186,7 @@ namespace evlaTra
 			this.mappingControl72.Tag = NativeLoader.DecryptString(128520);
 			this.mappingControl72.Text = NativeLoader.DecryptString(128542);
 			this.mappingControl72.UseVisualStyleBackColor = true;
-			this.mappingControl72.Click += new EventHandler(OnActionClicked);
+			this.mappingControl72.Click += new EventHandler(OnListPickerClick);
 			// 
 			// StatusLabel
 			// 
@@ -206,7 +206,7 @@ namespace evlaTra
 			this.FirstName.Name = "FirstName";
 			this.FirstName.Size = new Size(160, 21);
 			this.FirstName.TabIndex = 227;
-			this.FirstName.DoubleClick += new EventHandler(OnVariableButtonClick);
+			this.FirstName.DoubleClick += new EventHandler(OnRangePickerClick);
 			// 
 			// mappingControl08
 			// 
@@ -244,7 +244,7 @@ namespace evlaTra
 			this.mappingControl73.Tag = NativeLoader.DecryptString(128996);
 			this.mappingControl73.Text = NativeLoader.DecryptString(129016);
 			this.mappingControl73.UseVisualStyleBackColor = true;
-			this.mappingControl73.Click += new EventHandler(OnActionClicked);
+			this.mappingControl73.Click += new EventHandler(OnListPickerClick);
 			// 
 			// mappingControl10
 			// 
@@ -275,7 +275,7 @@ namespace evlaTra
 			this.Title.Name = "Title";
 			this.Title.Size = new Size(160, 21);
 			this.Title.TabIndex = 225;
-			this.Title.DoubleClick += new EventHandler(OnVariableButtonClick);
+			this.Title.DoubleClick += new EventHandler(OnRangePickerClick);
 			// 
 			// generalTabPage
 			// 
@@ -312,7 +312,7 @@ namespace evlaTra
 			this.mappingControl74.Tag = NativeLoader.DecryptString(129336);
 			this.mappingControl74.Text = NativeLoader.DecryptString(129358);
 			this.mappingControl74.UseVisualStyleBackColor = true;
-			this.mappingControl74.Click += new EventHandler(OnActionClicked);
+			this.mappingControl74.Click += new EventHandler(OnListPickerClick);
 			// 
 			// mappingControl14
 			// 
@@ -374,7 +374,7 @@ namespace evlaTra
 			this.Company.Name = "Company";
 			this.Company.Size = new Size(160, 21);
 			this.Company.TabIndex = 239;
-			this.Company.DoubleClick += new EventHandler(OnVariableButtonClick);
+			this.Company.DoubleClick += new EventHandler(OnRangePickerClick);
 			this.Company.Text = NativeLoader.DecryptString(129794);
 			// 
 			// Phone
@@ -383,7 +383,7 @@ namespace evlaTra
 			this.Phone.Name = "Phone";
 			this.Phone.Size = new Size(160, 21);
 			this.Phone.TabIndex = 238;
-			this.Phone.DoubleClick += new EventHandler(OnVariableButtonClick);
+			this.Phone.DoubleClick += new EventHandler(OnRangePickerClick);
 			this.Phone.Text = NativeLoader.DecryptString(129826);
 			// 
 			// AllowRetry
@@ -425,7 +425,7 @@ namespace evlaTra
 			this.Address.Name = "Address";
 			this.Address.Size = new Size(160, 21);
 			this.Address.TabIndex = 234;
-			this.Address.DoubleClick += new EventHandler(OnVariableButtonClick);
+			this.Address.DoubleClick += new EventHandler(OnRangePickerClick);
 			// 
 			// mappingControl25
 			// 
@@ -472,7 +472,7 @@ namespace evlaTra
 			this.mappingControl75.Tag = NativeLoader.DecryptString(130038);
 			this.mappingControl75.Text = NativeLoader.DecryptString(130060);
 			this.mappingControl75.UseVisualStyleBackColor = true;
-			this.mappingControl75.Click += new EventHandler(OnActionClicked);
+			this.mappingControl75.Click += new EventHandler(OnListPickerClick);
 			// 
 			// mappingControl27
 			// 
@@ -560,7 +560,7 @@ namespace evlaTra
 			this.ZipCode.Name = "ZipCode";
 			this.ZipCode.Size = new Size(160, 21);
 			this.ZipCode.TabIndex = 258;
-			this.ZipCode.DoubleClick += new EventHandler(OnVariableButtonClick);
+			this.ZipCode.DoubleClick += new EventHandler(OnRangePickerClick);
 			// 
 			// Country
 			// 
@@ -568,7 +568,7 @@ namespace evlaTra
 			this.Country.Name = "Country";
 			this.Country.Size = new Size(160, 21);
 			this.Country.TabIndex = 257;
-			this.Country.DoubleClick += new EventHandler(OnVariableButtonClick);
+			this.Country.DoubleClick += new EventHandler(OnRangePickerClick);
 			// 
 			// City
 			// 
@@ -576,7 +576,7 @@ namespace evlaTra
 			this.City.Name = "City";
 			this.City.Size = new Size(160, 21);
 			this.City.TabIndex = 256;
-			this.City.DoubleClick += new EventHandler(OnVariableButtonClick);
+			this.City.DoubleClick += new EventHandler(OnRangePickerClick);
 			// 
 			// Street
 			// 
@@ -584,7 +584,7 @@ namespace evlaTra
 			this.Street.Name = "Street";
 			this.Street.Size = new Size(160, 21);
 			this.Street.TabIndex = 255;
-			this.Street.DoubleClick += new EventHandler(OnVariableButtonClick);
+			this.Street.DoubleClick += new EventHandler(OnRangePickerClick);
 			// 
 			// mappingControl38
 			// 
@@ -636,7 +636,7 @@ namespace evlaTra
 			this.mappingControl76.Tag = NativeLoader.DecryptString(130768);
 			this.mappingControl76.Text = NativeLoader.DecryptString(130790);
 			this.mappingControl76.UseVisualStyleBackColor = true;
-			this.mappingControl76.Click += new EventHandler(OnActionClicked);
+			this.mappingControl76.Click += new EventHandler(OnListPickerClick);
 			// 
 			// IsVerified
 			// 
@@ -676,7 +676,7 @@ namespace evlaTra
 			this.Website.Name = "Website";
 			this.Website.Size = new Size(160, 21);
 			this.Website.TabIndex = 269;
-			this.Website.DoubleClick += new EventHandler(OnVariableButtonClick);
+			this.Website.DoubleClick += new EventHandler(OnRangePickerClick);
 			// 
 			// mappingControl44
 			// 
@@ -762,7 +762,7 @@ namespace evlaTra
 			this.Language.Name = "Language";
 			this.Language.Size = new Size(160, 21);
 			this.Language.TabIndex = 257;
-			this.Language.DoubleClick += new EventHandler(OnVariableButtonClick);
+			this.Language.DoubleClick += new EventHandler(OnRangePickerClick);
 			this.Language.Text = NativeLoader.DecryptString(131490);
 			// 
 			// Timezone
@@ -771,7 +771,7 @@ namespace evlaTra
 			this.Timezone.Name = "Timezone";
 			this.Timezone.Size = new Size(160, 21);
 			this.Timezone.TabIndex = 256;
-			this.Timezone.DoubleClick += new EventHandler(OnVariableButtonClick);
+			this.Timezone.DoubleClick += new EventHandler(OnRangePickerClick);
 			this.Timezone.Text = NativeLoader.DecryptString(131520);
 			// 
 			// IsEnabledAll
@@ -802,7 +802,7 @@ namespace evlaTra
 			this.Locale.Name = "Locale";
 			this.Locale.Size = new Size(160, 21);
 			this.Locale.TabIndex = 253;
-			this.Locale.DoubleClick += new EventHandler(OnVariableButtonClick);
+			this.Locale.DoubleClick += new EventHandler(OnRangePickerClick);
 			// 
 			// mappingControl56
 			// 
@@ -824,7 +824,7 @@ namespace evlaTra
 			this.CanEdit.TabIndex = 251;
 			this.CanEdit.Text = "members";
 			this.CanEdit.UseVisualStyleBackColor = true;
-			this.CanEdit.CheckedChanged += new EventHandler(ShowReportTab);
+			this.CanEdit.CheckedChanged += new EventHandler(ShowMembersTab);
 			// 
 			// CanDelete
 			// 
@@ -836,7 +836,7 @@ namespace evlaTra
 			this.CanDelete.TabIndex = 250;
 			this.CanDelete.Text = "member-info";
 			this.CanDelete.UseVisualStyleBackColor = true;
-			this.CanDelete.CheckedChanged += new EventHandler(ShowSendTabFromMenu);
+			this.CanDelete.CheckedChanged += new EventHandler(ShowMemberInfoTab);
 			// 
 			// CanView
 			// 
@@ -848,7 +848,7 @@ namespace evlaTra
 			this.CanView.TabIndex = 249;
 			this.CanView.Text = "member-activity";
 			this.CanView.UseVisualStyleBackColor = true;
-			this.CanView.CheckedChanged += new EventHandler(ShowSendTab);
+			this.CanView.CheckedChanged += new EventHandler(ShowMemberActivityTab);
 			// 
 			// CanExport
 			// 
@@ -860,7 +860,7 @@ namespace evlaTra
 			this.CanExport.TabIndex = 248;
 			this.CanExport.Text = "locations";
 			this.CanExport.UseVisualStyleBackColor = true;
-			this.CanExport.CheckedChanged += new EventHandler(ShowListsTabFromButton);
+			this.CanExport.CheckedChanged += new EventHandler(ShowLocationsTab);
 			// 
 			// CanSend
 			// 
@@ -872,7 +872,7 @@ namespace evlaTra
 			this.CanSend.TabIndex = 247;
 			this.CanSend.Text = "growth-history";
 			this.CanSend.UseVisualStyleBackColor = true;
-			this.CanSend.CheckedChanged += new EventHandler(ShowSettingsTab);
+			this.CanSend.CheckedChanged += new EventHandler(ShowGrowthHistoryTab);
 			// 
 			// CanSubscribe
 			// 
@@ -884,7 +884,7 @@ namespace evlaTra
 			this.CanSubscribe.TabIndex = 246;
 			this.CanSubscribe.Text = "clients";
 			this.CanSubscribe.UseVisualStyleBackColor = true;
-			this.CanSubscribe.CheckedChanged += new EventHandler(ShowListsTabFromMenu);
+			this.CanSubscribe.CheckedChanged += new EventHandler(ShowClientsTab);
 			// 
 			// CanImport
 			// 
@@ -896,7 +896,7 @@ namespace evlaTra
 			this.CanImport.TabIndex = 245;
 			this.CanImport.Text = "activity";
 			this.CanImport.UseVisualStyleBackColor = true;
-			this.CanImport.CheckedChanged += new EventHandler(ShowListsTab);
+			this.CanImport.CheckedChanged += new EventHandler(ShowActivityTab);
 			// 
 			// CanArchive
 			// 
@@ -908,7 +908,7 @@ namespace evlaTra
 			this.CanArchive.TabIndex = 244;
 			this.CanArchive.Text = "abuse-reports";
 			this.CanArchive.UseVisualStyleBackColor = true;
-			this.CanArchive.CheckedChanged += new EventHandler(ShowGeneralTab);
+			this.CanArchive.CheckedChanged += new EventHandler(ShowAbuseReportsTab);
 			// 
 			// mappingControl64
 			// 
@@ -922,7 +922,7 @@ namespace evlaTra
 			this.mappingControl64.Tag = NativeLoader.DecryptString(132138);
 			this.mappingControl64.Text = NativeLoader.DecryptString(132150);
 			this.mappingControl64.UseVisualStyleBackColor = true;
-			this.mappingControl64.Click += new EventHandler(OnSaveClick);
+			this.mappingControl64.Click += new EventHandler(OnFooterClick);
 			// 
 			// mappingControl65
 			// 
@@ -986,7 +986,7 @@ namespace evlaTra
 			this.mappingControl69.Tag = NativeLoader.DecryptString(133084);
 			this.mappingControl69.Text = NativeLoader.DecryptString(133098);
 			this.mappingControl69.UseVisualStyleBackColor = true;
-			this.mappingControl69.Click += new EventHandler(OnSaveClick);
+			this.mappingControl69.Click += new EventHandler(OnFooterClick);
 			// 
 			// mappingControl70
 			// 
@@ -999,7 +999,7 @@ namespace evlaTra
 			this.mappingControl70.Tag = NativeLoader.DecryptString(133172);
 			this.mappingControl70.Text = NativeLoader.DecryptString(133190);
 			this.mappingControl70.UseVisualStyleBackColor = true;
-			this.mappingControl70.Click += new EventHandler(OnSaveClick);
+			this.mappingControl70.Click += new EventHandler(OnFooterClick);
 			// 
 			// mappingControl71
 			// 
@@ -1013,7 +1013,7 @@ namespace evlaTra
 			this.mappingControl71.Tag = NativeLoader.DecryptString(133268);
 			this.mappingControl71.Text = NativeLoader.DecryptString(133284);
 			this.mappingControl71.UseVisualStyleBackColor = true;
-			this.mappingControl71.Click += new EventHandler(OnSaveClick);
+			this.mappingControl71.Click += new EventHandler(OnFooterClick);
 			// 
 			// IntegrationSetup
 			// 

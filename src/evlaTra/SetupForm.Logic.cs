@@ -6,17 +6,17 @@ namespace evlaTra
 {
     partial class SetupForm : Form
     {
-        void RunSetupFlow()
+        void LoadFunction()
         {
-            string method = ResolveVariable("method");
+            string method = ReadVariable("method");
 
             if (method == "lists/abuse-reports")
             {
                 CanArchive.Checked = true;
-                LoadTextBox("id", Address);
-                LoadCheckedText("start", ShowAdvanced, Phone);
-                LoadCheckedText("limit", EnableSync, Company);
-                LoadCheckedDate("since", AllowRetry, Email);
+                LoadTextValue("id", Address);
+                LoadCheckedTextValue("start", ShowAdvanced, Phone);
+                LoadCheckedTextValue("limit", EnableSync, Company);
+                LoadCheckedDateValue("since", AllowRetry, Email);
             }
             else if (method == "lists/activity" || method == "lists/clients" || method == "lists/locations")
             {
@@ -27,12 +27,12 @@ namespace evlaTra
                 else
                     CanExport.Checked = true;
 
-                LoadTextBox("id", FirstName);
+                LoadTextValue("id", FirstName);
             }
             else if (method == "lists/growth-history")
             {
                 CanSend.Checked = true;
-                LoadCheckedText("id", UseApiKey, Title);
+                LoadCheckedTextValue("id", UseApiKey, Title);
             }
             else if (method == "lists/member-activity" || method == "lists/member-info")
             {
@@ -41,45 +41,45 @@ namespace evlaTra
                 else
                     CanDelete.Checked = true;
 
-                LoadTextBox("id", Street);
-                LoadRadioText("email", HasList, City);
-                LoadRadioText("euid", IsAuthorized, Country);
-                LoadRadioText("leid", IsConnected, ZipCode);
+                LoadTextValue("id", Street);
+                LoadRadioTextValue("email", HasList, City);
+                LoadRadioTextValue("euid", IsAuthorized, Country);
+                LoadRadioTextValue("leid", IsConnected, ZipCode);
             }
             else if (method == "lists/members")
             {
                 CanEdit.Checked = true;
-                LoadTextBox("id", Locale);
-                LoadCheckedCombo("status", IsVerified, Region);
-                LoadCheckedText("start", IsEnabledSegment, Timezone);
-                LoadCheckedText("limit", IsEnabledAll, Language);
-                LoadCheckedCombo("sort_field", ShowWarning, ListName);
-                LoadCheckedCombo("sort_dir", ShowHelp, DefaultList);
-                LoadCheckedText("segment", IsOptedIn, Website);
+                LoadTextValue("id", Locale);
+                LoadCheckedComboValue("status", IsVerified, Region);
+                LoadCheckedTextValue("start", IsEnabledSegment, Timezone);
+                LoadCheckedTextValue("limit", IsEnabledAll, Language);
+                LoadCheckedComboValue("sort_field", ShowWarning, ListName);
+                LoadCheckedComboValue("sort_dir", ShowHelp, DefaultList);
+                LoadCheckedTextValue("segment", IsOptedIn, Website);
             }
             else
             {
-                Messages = new List<string>();
+                function = new List<string>();
             }
         }
 
-        void LoadCheckedText(string p, CheckBox checkBox, TextBox textBox)
+        void LoadCheckedTextValue(string p, CheckBox checkBox, TextBox textBox)
         {
-            if (!string.IsNullOrEmpty(ResolveVariable(p)))
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
                 checkBox.Checked = true;
 
-            LoadTextBox(p, textBox);
+            LoadTextValue(p, textBox);
         }
 
-        void LoadRadioText(string p, RadioButton radioButton, TextBox textBox)
+        void LoadRadioTextValue(string p, RadioButton radioButton, TextBox textBox)
         {
-            if (!string.IsNullOrEmpty(ResolveVariable(p)))
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
                 radioButton.Checked = true;
 
-            LoadTextBox(p, textBox);
+            LoadTextValue(p, textBox);
         }
 
-        void OnSaveClick(object sender, EventArgs e)
+        void OnFooterClick(object sender, EventArgs e)
         {
             string tag = ((Control)sender).Tag.ToString();
 
@@ -93,10 +93,10 @@ namespace evlaTra
             {
                 string page = "lists";
 
-                if (!string.IsNullOrEmpty((string)ListId))
-                    page = "lists/" + ListId;
+                if (!string.IsNullOrEmpty(selectedMethod))
+                    page = "lists/" + selectedMethod;
 
-                new BrowserForm(page, ((evlaTra)connector).ListId).Show();
+                new BrowserForm(page, connector.ListId).Show();
                 return;
             }
 
@@ -109,54 +109,54 @@ namespace evlaTra
 
         void BuildFunction()
         {
-            Messages = new List<string>();
-            Messages.Add("' MailChimp: lists/" + ListId);
+            function = new List<string>();
+            function.Add("' MailChimp: lists/" + selectedMethod);
 
             if (CanArchive.Checked)
             {
-                Messages.Add("set method=lists/abuse-reports");
-                AddTextLine("id", Address);
-                AddCheckedTextLine("start", ShowAdvanced, Phone);
-                AddCheckedTextLine("limit", EnableSync, Company);
-                AddCheckedDateLine("since", AllowRetry, Email);
+                function.Add("set method=lists/abuse-reports");
+                AddTextValue("id", Address);
+                AddCheckedTextValue("start", ShowAdvanced, Phone);
+                AddCheckedTextValue("limit", EnableSync, Company);
+                AddCheckedDateValue("since", AllowRetry, Email);
             }
             else if (CanImport.Checked || CanSubscribe.Checked || CanExport.Checked)
             {
-                Messages.Add("set method=lists/" + ListId);
-                AddTextLine("id", FirstName);
+                function.Add("set method=lists/" + selectedMethod);
+                AddTextValue("id", FirstName);
             }
             else if (CanSend.Checked)
             {
-                Messages.Add("set method=lists/growth-history");
-                AddCheckedTextLine("id", UseApiKey, Title);
+                function.Add("set method=lists/growth-history");
+                AddCheckedTextValue("id", UseApiKey, Title);
             }
             else if (CanView.Checked || CanDelete.Checked)
             {
-                Messages.Add("set method=lists/" + ListId);
-                AddTextLine("id", Street);
-                AddRadioTextLine("email", HasList, City);
-                AddRadioTextLine("euid", IsAuthorized, Country);
-                AddRadioTextLine("leid", IsConnected, ZipCode);
+                function.Add("set method=lists/" + selectedMethod);
+                AddTextValue("id", Street);
+                AddRadioTextValue("email", HasList, City);
+                AddRadioTextValue("euid", IsAuthorized, Country);
+                AddRadioTextValue("leid", IsConnected, ZipCode);
             }
             else if (CanEdit.Checked)
             {
-                Messages.Add("set method=lists/members");
-                AddTextLine("id", Locale);
-                AddCheckedComboLine("status", IsVerified, Region);
-                AddCheckedTextLine("start", IsEnabledSegment, Timezone);
-                AddCheckedTextLine("limit", IsEnabledAll, Language);
-                AddCheckedComboLine("sort_field", ShowWarning, ListName);
-                AddCheckedComboLine("sort_dir", ShowHelp, DefaultList);
-                AddCheckedTextLine("segment", IsOptedIn, Website);
+                function.Add("set method=lists/members");
+                AddTextValue("id", Locale);
+                AddCheckedComboValue("status", IsVerified, Region);
+                AddCheckedTextValue("start", IsEnabledSegment, Timezone);
+                AddCheckedTextValue("limit", IsEnabledAll, Language);
+                AddCheckedComboValue("sort_field", ShowWarning, ListName);
+                AddCheckedComboValue("sort_dir", ShowHelp, DefaultList);
+                AddCheckedTextValue("segment", IsOptedIn, Website);
             }
 
-            Messages.Add("run RunFunctionLists");
+            function.Add("run RunFunctionLists");
             DialogResult = DialogResult.OK;
         }
 
-        void OnActionClicked(object sender, EventArgs e)
+        void OnListPickerClick(object sender, EventArgs e)
         {
-            using ListPickerForm2 picker = new ListPickerForm2((evlaTra)connector);
+            using ListPickerForm2 picker = new ListPickerForm2(connector);
 
             if (picker.ShowDialog() != DialogResult.OK)
                 return;
@@ -172,46 +172,46 @@ namespace evlaTra
             if (!((RadioButton)sender).Checked)
                 return;
 
-            tab(mappingControl04, page);
-            ListId = section;
+            SelectTab(mappingControl04, page);
+            selectedMethod = section;
         }
 
-        void ShowGeneralTab(object sender, EventArgs e)
+        void ShowAbuseReportsTab(object sender, EventArgs e)
         {
             ShowSection(sender, generalTabPage, "abuse-reports");
         }
 
-        void ShowListsTab(object sender, EventArgs e)
+        void ShowActivityTab(object sender, EventArgs e)
         {
             ShowSection(sender, listsTabPage, "activity");
         }
 
-        void ShowListsTabFromMenu(object sender, EventArgs e)
+        void ShowClientsTab(object sender, EventArgs e)
         {
             ShowSection(sender, listsTabPage, "clients");
         }
 
-        void ShowSettingsTab(object sender, EventArgs e)
+        void ShowGrowthHistoryTab(object sender, EventArgs e)
         {
             ShowSection(sender, mappingControl09, "growth-history");
         }
 
-        void ShowListsTabFromButton(object sender, EventArgs e)
+        void ShowLocationsTab(object sender, EventArgs e)
         {
             ShowSection(sender, listsTabPage, "locations");
         }
 
-        void ShowSendTab(object sender, EventArgs e)
+        void ShowMemberActivityTab(object sender, EventArgs e)
         {
             ShowSection(sender, ErrorLabel, "member-activity");
         }
 
-        void ShowSendTabFromMenu(object sender, EventArgs e)
+        void ShowMemberInfoTab(object sender, EventArgs e)
         {
             ShowSection(sender, ErrorLabel, "member-info");
         }
 
-        void ShowReportTab(object sender, EventArgs e)
+        void ShowMembersTab(object sender, EventArgs e)
         {
             ShowSection(sender, mappingControl39, "members");
         }

@@ -9,41 +9,41 @@ namespace evlaTra
 {
     partial class SetupForm : Form
     {
-        object connector;
+        evlaTra connector;
 
-        List<string> Messages;
+        List<string> function;
 
-        object ListId;
+        string selectedMethod;
 
         bool proMode;
 
 
-        internal SetupForm(evlaTra ae, List<string> messages)
+        internal SetupForm(evlaTra connector, List<string> function)
         {
-            ListId = "";
+            selectedMethod = "";
 
-            connector = ae;
-            Messages = messages;
+            this.connector = connector;
+            this.function = function;
 
             InitializeComponent();
             Height = 549;
 
-            ((RadioButton)CanArchive).Checked = true;
+            CanArchive.Checked = true;
 
-            if (messages != null)
-                RunSetupFlow();
+            if (function != null)
+                LoadFunction();
         }
 
         internal SetupForm()
         {
-            ListId = "";
+            selectedMethod = "";
 
             InitializeComponent();
         }
 
         internal List<string> GetFunction()
         {
-            return Messages;
+            return function;
         }
 
         internal void SetProMode(bool enabled)
@@ -51,13 +51,13 @@ namespace evlaTra
             proMode = enabled;
         }
 
-        string ResolveVariable(string name)
+        string ReadVariable(string name)
         {
             object value = default(string);
 
-            if (((evlaTra)connector)._variables.ContainsKey(name))
+            if (connector._variables.ContainsKey(name))
             {
-                value = ((evlaTra)connector)._variables[name];
+                value = connector._variables[name];
 
                 if (value.GetType() == typeof(List<string>))
                     return ((List<string>)value)[0];
@@ -70,7 +70,7 @@ namespace evlaTra
             return "";
         }
 
-        void OnVariableButtonClick(object sender, EventArgs e)
+        void OnRangePickerClick(object sender, EventArgs e)
         {
             var keys = default(List<string>);
 
@@ -78,7 +78,7 @@ namespace evlaTra
 
             string text;
 
-            keys = ((evlaTra)connector)._variables.Keys.ToList();
+            keys = connector._variables.Keys.ToList();
 
             form = new RangeSelectionForm(keys);
 
@@ -93,17 +93,17 @@ namespace evlaTra
             form.Dispose();
         }
 
-        void tab(TabControl tc, TabPage tp)
+        void SelectTab(TabControl tabs, TabPage page)
         {
-            for (int i = tc.TabPages.Count - 1; i >= 0; i--)
-                tc.TabPages.RemoveAt(i);
+            for (int i = tabs.TabPages.Count - 1; i >= 0; i--)
+                tabs.TabPages.RemoveAt(i);
 
-            tc.Controls.Add(tp);
+            tabs.Controls.Add(page);
 
-            tp.Text = NativeLoader.DecryptString(124744);
+            page.Text = NativeLoader.DecryptString(124744);
         }
 
-        string EnsureBraces(string p)
+        string WrapInBraces(string p)
         {
             if (p.StartsWith(NativeLoader.DecryptString(124844)) && p.EndsWith(NativeLoader.DecryptString(124850)))
                 return '{' + p.Substring(1, p.Length - 2) + '}';
@@ -111,7 +111,7 @@ namespace evlaTra
             return p;
         }
 
-        string EnsureBrackets(string p)
+        string WrapInBrackets(string p)
         {
             if (p.StartsWith(NativeLoader.DecryptString(124856)) && p.EndsWith(NativeLoader.DecryptString(124862)))
                 return '[' + p.Substring(1, p.Length - 2) + ']';
@@ -119,90 +119,90 @@ namespace evlaTra
             return p;
         }
 
-        void AddComboLine(string p, ComboBox cb)
+        void AddComboValue(string p, ComboBox cb)
         {
-            Messages.Add(NativeLoader.DecryptString(124868) + p
+            function.Add(NativeLoader.DecryptString(124868) + p
                                    + NativeLoader.DecryptString(124880) + cb.Text);
         }
 
-        void AddListBoxLines(string p, ListBox lb)
+        void AddListValues(string p, ListBox lb)
         {
             for (int i = 0; i < lb.SelectedItems.Count; i++)
-                Messages.Add(NativeLoader.DecryptString(124886) + p
+                function.Add(NativeLoader.DecryptString(124886) + p
                                    + NativeLoader.DecryptString(124898) + lb.SelectedItems[i].ToString());
         }
 
-        void AddTextLine(string p, TextBox tb)
+        void AddTextValue(string p, TextBox tb)
         {
             string value;
 
-            if ("" != (value = EnsureBraces((string)tb.Text)))
-                Messages.Add(NativeLoader.DecryptString(124904) + p
+            if ("" != (value = WrapInBraces(tb.Text)))
+                function.Add(NativeLoader.DecryptString(124904) + p
                               + NativeLoader.DecryptString(124916) + value);
         }
 
-        void AddCheckedComboLine(string p, CheckBox cb, ComboBox tb)
+        void AddCheckedComboValue(string p, CheckBox cb, ComboBox tb)
         {
             if (cb.Checked)
-                Messages.Add(NativeLoader.DecryptString(124922) + p
+                function.Add(NativeLoader.DecryptString(124922) + p
                                      + NativeLoader.DecryptString(124934) + tb.Text);
         }
 
-        void AddCheckedDateLine(string p, CheckBox cb, DateTimePicker tb)
+        void AddCheckedDateValue(string p, CheckBox cb, DateTimePicker tb)
         {
             if (cb.Checked)
-                Messages.Add(NativeLoader.DecryptString(124940) + p
+                function.Add(NativeLoader.DecryptString(124940) + p
                                      + NativeLoader.DecryptString(124952) + tb.Text);
         }
 
-        void AddRadioLine(string p, CheckBox cb, RadioButton rb1, RadioButton rb2)
+        void AddRadioValue(string p, CheckBox cb, RadioButton rb1, RadioButton rb2)
         {
             if (cb.Checked)
             {
                 if (rb1.Checked)
-                    Messages.Add(NativeLoader.DecryptString(124958) + p
+                    function.Add(NativeLoader.DecryptString(124958) + p
                                       + NativeLoader.DecryptString(124970));
                 else if (rb2.Checked)
-                    Messages.Add(NativeLoader.DecryptString(124984) + p
+                    function.Add(NativeLoader.DecryptString(124984) + p
                                       + NativeLoader.DecryptString(124996));
             }
         }
 
-        void AddCheckedTextLine(string p, CheckBox cb, TextBox tb)
+        void AddCheckedTextValue(string p, CheckBox cb, TextBox tb)
         {
             string value;
 
 
             if (cb.Checked)
             {
-                value = EnsureBraces((string)tb.Text);
+                value = WrapInBraces(tb.Text);
 
-                Messages.Add(NativeLoader.DecryptString(125012) + p
+                function.Add(NativeLoader.DecryptString(125012) + p
                                       + NativeLoader.DecryptString(125024) + value);
             }
         }
 
-        void AddRadioTextLine(string p, RadioButton rb, TextBox tb)
+        void AddRadioTextValue(string p, RadioButton rb, TextBox tb)
         {
             string value;
 
 
             if (rb.Checked)
             {
-                value = EnsureBraces((string)tb.Text);
+                value = WrapInBraces(tb.Text);
 
-                Messages.Add(NativeLoader.DecryptString(125030) + p
+                function.Add(NativeLoader.DecryptString(125030) + p
                                       + NativeLoader.DecryptString(125042) + value);
             }
         }
 
-        void LoadComboBox(string p, ComboBox cb)
+        void LoadComboValue(string p, ComboBox cb)
         {
-            if (!string.IsNullOrEmpty(ResolveVariable(p)))
-                ((Control)cb).Text = ResolveVariable(p);
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
+                cb.Text = ReadVariable(p);
         }
 
-        void SelectMatchingItems(string p, ListBox lb)
+        void LoadListValues(string p, ListBox lb)
         {
             var value = default(object);
 
@@ -210,9 +210,9 @@ namespace evlaTra
 
             bool matched;
 
-            if (((evlaTra)connector)._variables.ContainsKey(p))
+            if (connector._variables.ContainsKey(p))
             {
-                value = ((evlaTra)connector)._variables[p];
+                value = connector._variables[p];
 
                 for (index = 0; index < lb.Items.Count; index++)
                 {
@@ -238,31 +238,31 @@ namespace evlaTra
             }
         }
 
-        void LoadTextBox(string p, TextBox textBox)
+        void LoadTextValue(string p, TextBox textBox)
         {
-            if (!string.IsNullOrEmpty(ResolveVariable(p)))
-                ((Control)textBox).Text = EnsureBrackets(ResolveVariable(p));
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
+                textBox.Text = WrapInBrackets(ReadVariable(p));
         }
 
-        void LoadCheckedCombo(string p, CheckBox checkBox
+        void LoadCheckedComboValue(string p, CheckBox checkBox
                                 , ComboBox comboBox)
         {
-            if (!string.IsNullOrEmpty(ResolveVariable(p)))
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
             {
                 checkBox.Checked = true;
 
-                ((Control)comboBox).Text = ResolveVariable(p);
+                comboBox.Text = ReadVariable(p);
             }
         }
 
-        void LoadCheckedDate(string p, CheckBox checkBox
+        void LoadCheckedDateValue(string p, CheckBox checkBox
                              , DateTimePicker datePicker)
         {
-            if (!string.IsNullOrEmpty(ResolveVariable(p)))
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
             {
                 checkBox.Checked = true;
 
-                ((Control)datePicker).Text = ResolveVariable(p);
+                datePicker.Text = ReadVariable(p);
             }
         }
     }

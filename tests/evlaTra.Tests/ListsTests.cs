@@ -43,7 +43,7 @@ namespace evlaTra.Tests
                 Get<TextBox>(form, "Language").Text = "2";
                 Get<CheckBox>(form, "ShowWarning").Checked = true;
                 Get<CheckBox>(form, "ShowHelp").Checked = true;
-                Finish(form, "OnSaveClick", Get<Button>(form, "mappingControl70"));
+                Finish(form, "OnFooterClick", Get<Button>(form, "mappingControl70"));
             });
             Assert.Equal(new[]
             {
@@ -148,7 +148,7 @@ namespace evlaTra.Tests
                     Get<RadioButton>(form, "CanDelete").Checked, Get<TextBox>(form, "Street").Text,
                     Get<RadioButton>(form, "IsAuthorized").Checked, Get<TextBox>(form, "Country").Text
                 };
-                Call(form, "OnSaveClick", Get<Button>(form, "mappingControl70"), EventArgs.Empty);
+                Call(form, "OnFooterClick", Get<Button>(form, "mappingControl70"), EventArgs.Empty);
             });
             Assert.Equal(new object[] { true, StubFixture.NewsletterListId, true, "[Ids]" }, shown);
             Assert.Equal(reports, rebuilt);
