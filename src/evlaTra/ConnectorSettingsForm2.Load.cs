@@ -7,30 +7,29 @@ namespace evlaTra
     internal partial class ConnectorSettingsForm2 : Form
     {
         /*
-         * RestoreListBoxSelection
+         * LoadListValues
          * 
          * This method iterates through the ListBox that is passed-in
          * and attempts to find the variable content in the current
-         * list of variables that have been defined in the call flow.  If the 
+         * variables of the connector (the stored function's set lines).  If the 
          * variable content is found, the corresponding ListBox entry
-         * is highlighted.  This is a piece of the messy business of 
-         * synchronizing the current state of a dialog with a new version
-         * of the dialog from an iteration of the call flow.
+         * is highlighted.  This is how a reopened dialog shows the list box
+         * entries of the stored function again.
          * 
-         * variableName = the variable content
+         * variableName = the name of the variable
          * listBox = the ListBox that we are iterating through
          */
-        void RestoreListBoxSelection(string variableName, ListBox listBox)
+        void LoadListValues(string variableName, ListBox listBox)
         {
             object content;
             int index;
             bool found = false;
 
-            if (!((evlaTra)_307)._variables.ContainsKey(variableName))
+            if (!connector._variables.ContainsKey(variableName))
             {
                 return;
             }
-            content = ((evlaTra)_307)._variables[variableName];
+            content = connector._variables[variableName];
 
             for (index = 0; index < listBox.Items.Count; index++)
             {
@@ -66,154 +65,154 @@ namespace evlaTra
 
         /*
          * 
-         * RestoreTextBox
+         * LoadTextValue
          * 
          * This method is used when restoring the state of the 
          * dialog.  This ensures that the current state of 
          * previously-entered dialog data is accurately and
          * consistently preserved during reloads of the dialog.
          * 
-         * variableName = The variable content that is being retained
+         * variableName = The name of the variable whose content is restored
          * textBox = The TextBox that was associated with the content
          * 
          * 
          */
-        void RestoreTextBox(string variableName, TextBox textBox)
+        void LoadTextValue(string variableName, TextBox textBox)
         {
-            if (!string.IsNullOrEmpty(ResolveValue(variableName)))
+            if (!string.IsNullOrEmpty(ReadVariable(variableName)))
             {
-                textBox.Text = WrapWithBrackets(ResolveValue(variableName));
+                textBox.Text = WrapInBrackets(ReadVariable(variableName));
             }
         }
 
         /*
          * 
-         * RestoreComboBox
+         * LoadCheckedComboValue
          * 
          * This method is used when restoring the state of the 
          * dialog.  This ensures that the current state of 
          * previously-entered dialog data is accurately and
          * consistently preserved during reloads of the dialog.
          * 
-         * variableName = The variable content that is being retained
+         * variableName = The name of the variable whose content is restored
          * checkBox = The CheckBox that needs to be checked before the content is restored
          * comboBox = The ComboBox that was associated with the content
          * 
          * 
          */
-        void RestoreComboBox(string variableName, CheckBox checkBox, ComboBox comboBox)
+        void LoadCheckedComboValue(string variableName, CheckBox checkBox, ComboBox comboBox)
         {
-            if (!string.IsNullOrEmpty(ResolveValue(variableName)))
+            if (!string.IsNullOrEmpty(ReadVariable(variableName)))
             {
                 checkBox.Checked = true;
-                comboBox.Text = ResolveValue(variableName);
+                comboBox.Text = ReadVariable(variableName);
             }
         }
 
         /*
          * 
-         * RestoreDateTimePicker
+         * LoadCheckedDateValue
          * 
          * This method is used when restoring the state of the 
          * dialog.  This ensures that the current state of 
          * previously-entered dialog data is accurately and
          * consistently preserved during reloads of the dialog.
          * 
-         * variableName = The variable content that is being retained
+         * variableName = The name of the variable whose content is restored
          * checkBox = The CheckBox that needs to be checked before the content is restored
          * dateTimePicker = The DateTimePicker that was associated with the content
          * 
          * 
          */
-        void RestoreDateTimePicker(string variableName, CheckBox checkBox, DateTimePicker dateTimePicker)
+        void LoadCheckedDateValue(string variableName, CheckBox checkBox, DateTimePicker dateTimePicker)
         {
-            if (!string.IsNullOrEmpty(ResolveValue(variableName)))
+            if (!string.IsNullOrEmpty(ReadVariable(variableName)))
             {
                 checkBox.Checked = true;
-                dateTimePicker.Text = ResolveValue(variableName);
+                dateTimePicker.Text = ReadVariable(variableName);
             }
         }
 
         /*
          * 
-         * RestoreRadioChoice
+         * LoadRadioValue
          * 
          * This method is used when restoring the state of the 
          * dialog.  This ensures that the current state of 
          * previously-entered dialog data is accurately and
          * consistently preserved during reloads of the dialog.
          * 
-         * variableName = The variable content that is being retained
+         * variableName = The name of the variable whose content is restored
          * checkBox = The CheckBox that needs to be checked before the content is restored
-         * variableIdRadio = When this RadioButton is set, we're going after the variable ID
-         * otherRadio = This RadioButton is set for any other content
+         * trueRadio = This RadioButton is set when the content is "true"
+         * falseRadio = This RadioButton is set for any other content
          * 
          * 
          */
-        void RestoreRadioChoice(string variableName, CheckBox checkBox, RadioButton variableIdRadio, RadioButton otherRadio)
+        void LoadRadioValue(string variableName, CheckBox checkBox, RadioButton trueRadio, RadioButton falseRadio)
         {
             string content;
 
-            if (!string.IsNullOrEmpty(ResolveValue(variableName)))
+            if (!string.IsNullOrEmpty(ReadVariable(variableName)))
             {
                 checkBox.Checked = true;
-                content = ResolveValue(variableName);
+                content = ReadVariable(variableName);
                 if (content == "true")
                 {
-                    variableIdRadio.Checked = true;
+                    trueRadio.Checked = true;
                 }
                 else
                 {
-                    otherRadio.Checked = true;
+                    falseRadio.Checked = true;
                 }
             }
         }
 
         /*
          * 
-         * RestoreCheckedTextBox
+         * LoadCheckedTextValue
          * 
          * This method is used when restoring the state of the 
          * dialog.  This ensures that the current state of 
          * previously-entered dialog data is accurately and
          * consistently preserved during reloads of the dialog.
          * 
-         * variableName = The variable content that is being retained
+         * variableName = The name of the variable whose content is restored
          * checkBox = The CheckBox that needs to be checked before the content is restored
          * textBox = The TextBox that is associated with this content
          * 
          * 
          */
-        void RestoreCheckedTextBox(string variableName, CheckBox checkBox, TextBox textBox)
+        void LoadCheckedTextValue(string variableName, CheckBox checkBox, TextBox textBox)
         {
-            if (!string.IsNullOrEmpty(ResolveValue(variableName)))
+            if (!string.IsNullOrEmpty(ReadVariable(variableName)))
             {
                 checkBox.Checked = true;
-                textBox.Text = WrapWithBrackets(ResolveValue(variableName));
+                textBox.Text = WrapInBrackets(ReadVariable(variableName));
             }
         }
 
         /*
          * 
-         * RestoreRadioTextBox
+         * LoadRadioTextValue
          * 
          * This method is used when restoring the state of the 
          * dialog.  This ensures that the current state of 
          * previously-entered dialog data is accurately and
          * consistently preserved during reloads of the dialog.
          * 
-         * variableName = The variable content that is being retained
+         * variableName = The name of the variable whose content is restored
          * radioButton = The RadioButton that needs to be checked before the content is restored
          * textBox = The TextBox that is associated with this content
          * 
          * 
          */
-        void RestoreRadioTextBox(string variableName, RadioButton radioButton, TextBox textBox)
+        void LoadRadioTextValue(string variableName, RadioButton radioButton, TextBox textBox)
         {
-            if (!string.IsNullOrEmpty(ResolveValue(variableName)))
+            if (!string.IsNullOrEmpty(ReadVariable(variableName)))
             {
                 radioButton.Checked = true;
-                textBox.Text = WrapWithBrackets(ResolveValue(variableName));
+                textBox.Text = WrapInBrackets(ReadVariable(variableName));
             }
         }
 

@@ -6,13 +6,13 @@ namespace evlaTra
 {
     internal partial class ConnectorSettingsForm2 : Form
     {
-        object _307;
+        evlaTra connector;
         internal ParameterBook book;
 
-        internal ConnectorSettingsForm2(evlaTra owner, List<string> function)
+        internal ConnectorSettingsForm2(evlaTra connector, List<string> function)
         {
-            _307 = owner;
-            book = new ParameterBook(this, owner, function, "Manage Subscribers");
+            this.connector = connector;
+            book = new ParameterBook(this, connector, function, "Manage Subscribers");
             InitializeComponent();
             Height = 549;
             ParameterPage page = book.StoredPage();
@@ -32,12 +32,12 @@ namespace evlaTra
             book.SetProMode(enabled);
         }
 
-        string ResolveValue(string variableName)
+        string ReadVariable(string variableName)
         {
             return book.Value(variableName);
         }
 
-        string WrapWithBrackets(string value)
+        string WrapInBrackets(string value)
         {
             return ParameterPage.ToShown(value);
         }
@@ -46,23 +46,23 @@ namespace evlaTra
         {
             if (field.Input == null)
             {
-                RestoreRadioChoice(field.Key, field.Check, field.Yes, field.No);
+                LoadRadioValue(field.Key, field.Check, field.Yes, field.No);
             }
             else if (field.Option != null)
             {
-                RestoreRadioTextBox(field.Key, field.Option, (TextBox)field.Input);
+                LoadRadioTextValue(field.Key, field.Option, (TextBox)field.Input);
             }
             else if (field.Check != null)
             {
-                RestoreComboBox(field.Key, field.Check, (ComboBox)field.Input);
+                LoadCheckedComboValue(field.Key, field.Check, (ComboBox)field.Input);
             }
             else if (field.Prefix.Length > 0)
             {
-                field.Read(ResolveValue(field.Key));
+                field.Read(ReadVariable(field.Key));
             }
             else
             {
-                RestoreTextBox(field.Key, (TextBox)field.Input);
+                LoadTextValue(field.Key, (TextBox)field.Input);
             }
         }
     }
