@@ -34,7 +34,7 @@ namespace evlaTra
 
         string ReadVariable(string variableName)
         {
-            return book.Value(variableName);
+            return book.ReadVariable(variableName);
         }
 
         string WrapInBrackets(string value)

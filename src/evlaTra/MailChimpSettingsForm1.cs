@@ -6,7 +6,7 @@ namespace evlaTra
     // Lists wizard, Merge Vars: merge-vars; pro: merge-var-add, -update, -del, -reset, -set.
     internal class MailChimpSettingsForm1 : ParameterBookForm
     {
-        internal MailChimpSettingsForm1(evlaTra owner, List<string> function) : base(owner, function, "Merge Vars")
+        internal MailChimpSettingsForm1(evlaTra connector, List<string> function) : base(connector, function, "Merge Vars")
         {
         }
 

@@ -5,7 +5,7 @@ namespace evlaTra
     // Lists wizard, Webhooks: webhooks; pro: webhook-add, webhook-del.
     internal class MailChimpSettingsForm4 : ParameterBookForm
     {
-        internal MailChimpSettingsForm4(evlaTra owner, List<string> function) : base(owner, function, "Webhooks")
+        internal MailChimpSettingsForm4(evlaTra connector, List<string> function) : base(connector, function, "Webhooks")
         {
         }
 

@@ -281,7 +281,7 @@ namespace evlaTra
 
         internal ParameterPage AddPage(string name, bool pro)
         {
-            ParameterPage page = new ParameterPage(name, OnRangeClick, OnListClick);
+            ParameterPage page = new ParameterPage(name, OnRangePickerClick, OnListPickerClick);
             page.Method = "lists/" + name;
             page.Pro = pro;
             page.Radio = AddRadio(radios, name, (sender, e) => ShowPage(page));
@@ -304,7 +304,7 @@ namespace evlaTra
             }
         }
 
-        internal string Value(string key)
+        internal string ReadVariable(string key)
         {
             object value;
             if (!connector._variables.TryGetValue(key, out value))
@@ -318,7 +318,7 @@ namespace evlaTra
         // Re-edit: the page of the stored method, or null (the first page stays selected).
         internal ParameterPage StoredPage()
         {
-            ParameterPage page = Function == null ? null : Pages.Find(p => p.Method == Value("method"));
+            ParameterPage page = Function == null ? null : Pages.Find(p => p.Method == ReadVariable("method"));
             if (page != null)
             {
                 page.Radio.Checked = true;
@@ -331,7 +331,7 @@ namespace evlaTra
             ParameterPage page = StoredPage();
             if (page != null)
             {
-                page.Fields.ForEach(field => field.Read(Value(field.Key)));
+                page.Fields.ForEach(field => field.Read(ReadVariable(field.Key)));
             }
         }
 
@@ -355,7 +355,7 @@ namespace evlaTra
             }
         }
 
-        void OnListClick(object sender, EventArgs e)
+        void OnListPickerClick(object sender, EventArgs e)
         {
             using ListPickerForm2 picker = new ListPickerForm2(connector);
             if (picker.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(picker.SelectedId()))
@@ -364,7 +364,7 @@ namespace evlaTra
             }
         }
 
-        void OnRangeClick(object sender, EventArgs e)
+        void OnRangePickerClick(object sender, EventArgs e)
         {
             using RangeSelectionForm picker = new RangeSelectionForm(connector._variables.Keys.ToList());
             if (picker.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(picker.SelectedRange()))
@@ -382,9 +382,9 @@ namespace evlaTra
     {
         internal readonly ParameterBook book;
 
-        protected ParameterBookForm(evlaTra owner, List<string> function, string title)
+        protected ParameterBookForm(evlaTra connector, List<string> function, string title)
         {
-            book = new ParameterBook(this, owner, function, title);
+            book = new ParameterBook(this, connector, function, title);
             SuspendLayout();
             AddPages(book);
             book.Pages[0].Radio.Checked = true;
