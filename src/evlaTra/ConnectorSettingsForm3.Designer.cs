@@ -5,71 +5,71 @@ namespace evlaTra
 {
     internal partial class ConnectorSettingsForm3 : Form
     {
-        // The code reads its controls through object fields; each gets the type the code casts it to.
+        // The function radios and a parameter page per function (interest-group-add and -del share the group page).
         private void InitializeComponent()
         {
             GroupBox radios;
             CheckBox check;
             RadioButton yes, no;
             SuspendLayout();
-            PhoneTextBox = ParameterBook.Frame(this, "Interest Groups", out radios);
-            TitleLabel = ParameterBook.AddRadio(radios, "interest-groupings", OnGroupsTabClick);
-            ProModeRadio = ParameterBook.AddRadio(radios, "interest-group-add", OnGeneralTabClick);
-            ProModeBodyRadio = ParameterBook.AddRadio(radios, "interest-group-del", OnGeneralDetailsTabClick);
-            ProModeSettingsPanel = ParameterBook.AddRadio(radios, "interest-group-update", OnListTabClick);
-            ProModeHeaderRadio = ParameterBook.AddRadio(radios, "interest-grouping-add", OnSignupTabClick);
-            ProModeFooterRadio = ParameterBook.AddRadio(radios, "interest-grouping-del", OnMergeTabClick);
-            ProModeOffRadio = ParameterBook.AddRadio(radios, "interest-grouping-update", OnAdvancedTabClick);
+            tabs = ParameterBook.Frame(this, "Interest Groups", out radios);
+            groupingsRadio = ParameterBook.AddRadio(radios, "interest-groupings", OnGroupingsClick);
+            groupAddRadio = ParameterBook.AddRadio(radios, "interest-group-add", OnGroupAddClick);
+            groupDelRadio = ParameterBook.AddRadio(radios, "interest-group-del", OnGroupDelClick);
+            groupUpdateRadio = ParameterBook.AddRadio(radios, "interest-group-update", OnGroupUpdateClick);
+            groupingAddRadio = ParameterBook.AddRadio(radios, "interest-grouping-add", OnGroupingAddClick);
+            groupingDelRadio = ParameterBook.AddRadio(radios, "interest-grouping-del", OnGroupingDelClick);
+            groupingUpdateRadio = ParameterBook.AddRadio(radios, "interest-grouping-update", OnGroupingUpdateClick);
 
             ParameterPage page = NewPage("group");
-            BirthdayPicker = page.Page;
-            JobTitleTextBox = page.ListId("id");
-            LanguageComboBox = page.Text("group_name");
-            SubscribeCheckBox = page.CheckedText("grouping_id", out check);
-            SourceTextBox = check;
+            groupTabPage = page.Page;
+            groupListIdTextBox = page.ListId("id");
+            groupNameTextBox = page.Text("group_name");
+            groupGroupingIdTextBox = page.CheckedText("grouping_id", out check);
+            groupGroupingIdCheckBox = check;
 
             page = NewPage("groupUpdate");
-            AnniversaryPicker = page.Page;
-            GroupComboBox = page.ListId("id");
-            BrowseButton = page.Text("old_name");
-            TestButton = page.Text("new_name");
-            SaveButton = page.CheckedText("grouping_id", out check);
-            VariableListBox = check;
+            groupUpdateTabPage = page.Page;
+            groupUpdateListIdTextBox = page.ListId("id");
+            oldNameTextBox = page.Text("old_name");
+            newNameTextBox = page.Text("new_name");
+            groupUpdateGroupingIdTextBox = page.CheckedText("grouping_id", out check);
+            groupUpdateGroupingIdCheckBox = check;
 
             page = NewPage("groupings");
-            SubjectTextBox = page.Page;
-            TimeoutTextBox = page.ListId("id");
-            RetryCountTextBox = page.Choice("counts", out yes, out no);
-            HintLabel = yes;
-            ErrorLabel = no;
+            groupingsTabPage = page.Page;
+            groupingsListIdTextBox = page.ListId("id");
+            countsCheckBox = page.Choice("counts", out yes, out no);
+            countsTrueRadio = yes;
+            countsFalseRadio = no;
 
             page = NewPage("groupingAdd");
-            SegmentComboBox = page.Page;
-            ListIdTextBox = page.ListId("id");
-            MoveDownButton = page.Text("name");
+            groupingAddTabPage = page.Page;
+            groupingAddListIdTextBox = page.ListId("id");
+            groupingNameTextBox = page.Text("name");
             ComboBox type = page.Combo("type", "checkboxes", "hidden", "dropdown", "radio");
             type.SelectedIndex = 0;
-            FieldListBox = type;
-            AddMappingButton = page.Text("groups");
+            groupingTypeComboBox = type;
+            groupsTextBox = page.Text("groups");
 
             page = NewPage("groupingDel");
-            StartDatePicker = page.Page;
-            OptInCheckBox = page.Text("grouping_id");
+            groupingDelTabPage = page.Page;
+            groupingDelIdTextBox = page.Text("grouping_id");
 
             page = NewPage("groupingUpdate");
-            ReplyToTextBox = page.Page;
-            SegmentTabPage = page.Text("grouping_id");
-            ContactTabPage = page.Text("name");
-            GeneralTabPage = page.Text("value");
+            groupingUpdateTabPage = page.Page;
+            groupingUpdateIdTextBox = page.Text("grouping_id");
+            groupingUpdateNameTextBox = page.Text("name");
+            groupingUpdateValueTextBox = page.Text("value");
 
-            ParameterBook.AddFooter(this, OnSaveClick);
+            ParameterBook.AddFooter(this, OnFooterClick);
             ResumeLayout(false);
         }
 
         // Text boxes take a sheet reference on double-click, list id buttons open the list picker.
         ParameterPage NewPage(string name)
         {
-            return new ParameterPage(name, OnVariablePickerClick, OnSaveButtonClick);
+            return new ParameterPage(name, OnRangePickerClick, OnListPickerClick);
         }
     }
 }

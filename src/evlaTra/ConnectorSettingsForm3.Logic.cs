@@ -6,32 +6,32 @@ namespace evlaTra
 {
 	internal partial class ConnectorSettingsForm3 : Form
 	{
-		private void LoadComboBoxSetting(string p, CheckBox checkBox, ComboBox comboBox)
+		private void LoadCheckedComboValue(string p, CheckBox checkBox, ComboBox comboBox)
 		{
-			if (!string.IsNullOrEmpty(ResolveVariable(p)))
+			if (!string.IsNullOrEmpty(ReadVariable(p)))
 			{
 				checkBox.Checked = true;
-				comboBox.Text = ResolveVariable(p);
+				comboBox.Text = ReadVariable(p);
 			}
 		}
 
-		private void LoadDateSetting(string p, CheckBox checkBox, DateTimePicker datePicker)
+		private void LoadCheckedDateValue(string p, CheckBox checkBox, DateTimePicker datePicker)
 		{
-			if (!string.IsNullOrEmpty(ResolveVariable(p)))
+			if (!string.IsNullOrEmpty(ReadVariable(p)))
 			{
 				checkBox.Checked = true;
-				datePicker.Text = ResolveVariable(p);
+				datePicker.Text = ReadVariable(p);
 			}
 		}
 
-		private void LoadRadioSetting(string p, CheckBox checkBox, RadioButton firstRadio, RadioButton secondRadio)
+		private void LoadRadioValue(string p, CheckBox checkBox, RadioButton firstRadio, RadioButton secondRadio)
 		{
-			if (string.IsNullOrEmpty(ResolveVariable(p)))
+			if (string.IsNullOrEmpty(ReadVariable(p)))
 			{
 				return;
 			}
 			checkBox.Checked = true;
-			string a = ResolveVariable(p);
+			string a = ReadVariable(p);
 			if (a == Localization.NativeLoader.DecryptString(90952))
 			{
 				firstRadio.Checked = true;
@@ -42,182 +42,182 @@ namespace evlaTra
 			}
 		}
 
-		private void LoadTextSetting(string p, CheckBox checkBox, TextBox textBox)
+		private void LoadCheckedTextValue(string p, CheckBox checkBox, TextBox textBox)
 		{
-			if (!string.IsNullOrEmpty(ResolveVariable(p)))
+			if (!string.IsNullOrEmpty(ReadVariable(p)))
 			{
 				checkBox.Checked = true;
-				textBox.Text = UnwrapBrackets(ResolveVariable(p));
+				textBox.Text = WrapInBrackets(ReadVariable(p));
 			}
 		}
 
-		private void LoadRadioTextSetting(string p, RadioButton radioButton, TextBox textBox)
+		private void LoadRadioTextValue(string p, RadioButton radioButton, TextBox textBox)
 		{
-			if (!string.IsNullOrEmpty(ResolveVariable(p)))
+			if (!string.IsNullOrEmpty(ReadVariable(p)))
 			{
 				radioButton.Checked = true;
-				textBox.Text = UnwrapBrackets(ResolveVariable(p));
+				textBox.Text = WrapInBrackets(ReadVariable(p));
 			}
 		}
 
-		private void ValidateSettings(string tag)
+		private void BuildFunction(string tag)
 		{
-			parameters = new List<string>();
-			parameters.Add(Localization.NativeLoader.DecryptString(90964) + currentSection);
-			if (((RadioButton)ProModeRadio).Checked)
+			function = new List<string>();
+			function.Add(Localization.NativeLoader.DecryptString(90964) + selectedMethod);
+			if (groupAddRadio.Checked)
 			{
-				parameters.Add(Localization.NativeLoader.DecryptString(91006));
-				AddTextValue(Localization.NativeLoader.DecryptString(91080), (TextBox)JobTitleTextBox);
-				AddTextValue(Localization.NativeLoader.DecryptString(91088), (TextBox)LanguageComboBox);
-				AddCheckedTextValue(Localization.NativeLoader.DecryptString(91112), (CheckBox)SourceTextBox, (TextBox)SubscribeCheckBox);
+				function.Add(Localization.NativeLoader.DecryptString(91006));
+				AddTextValue(Localization.NativeLoader.DecryptString(91080), groupListIdTextBox);
+				AddTextValue(Localization.NativeLoader.DecryptString(91088), groupNameTextBox);
+				AddCheckedTextValue(Localization.NativeLoader.DecryptString(91112), groupGroupingIdCheckBox, groupGroupingIdTextBox);
 			}
-			else if (((RadioButton)ProModeBodyRadio).Checked)
+			else if (groupDelRadio.Checked)
 			{
-				parameters.Add(Localization.NativeLoader.DecryptString(91138));
-				AddTextValue(Localization.NativeLoader.DecryptString(91212), (TextBox)JobTitleTextBox);
-				AddTextValue(Localization.NativeLoader.DecryptString(91220), (TextBox)LanguageComboBox);
-				AddCheckedTextValue(Localization.NativeLoader.DecryptString(91244), (CheckBox)SourceTextBox, (TextBox)SubscribeCheckBox);
+				function.Add(Localization.NativeLoader.DecryptString(91138));
+				AddTextValue(Localization.NativeLoader.DecryptString(91212), groupListIdTextBox);
+				AddTextValue(Localization.NativeLoader.DecryptString(91220), groupNameTextBox);
+				AddCheckedTextValue(Localization.NativeLoader.DecryptString(91244), groupGroupingIdCheckBox, groupGroupingIdTextBox);
 			}
-			else if (((RadioButton)ProModeSettingsPanel).Checked)
+			else if (groupUpdateRadio.Checked)
 			{
-				parameters.Add(Localization.NativeLoader.DecryptString(91270));
-				AddTextValue(Localization.NativeLoader.DecryptString(91350), (TextBox)GroupComboBox);
-				AddTextValue(Localization.NativeLoader.DecryptString(91358), (TextBox)BrowseButton);
-				AddTextValue(Localization.NativeLoader.DecryptString(91378), (TextBox)TestButton);
-				AddCheckedTextValue(Localization.NativeLoader.DecryptString(91398), (CheckBox)VariableListBox, (TextBox)SaveButton);
+				function.Add(Localization.NativeLoader.DecryptString(91270));
+				AddTextValue(Localization.NativeLoader.DecryptString(91350), groupUpdateListIdTextBox);
+				AddTextValue(Localization.NativeLoader.DecryptString(91358), oldNameTextBox);
+				AddTextValue(Localization.NativeLoader.DecryptString(91378), newNameTextBox);
+				AddCheckedTextValue(Localization.NativeLoader.DecryptString(91398), groupUpdateGroupingIdCheckBox, groupUpdateGroupingIdTextBox);
 			}
-			else if (((RadioButton)TitleLabel).Checked)
+			else if (groupingsRadio.Checked)
 			{
-				parameters.Add(Localization.NativeLoader.DecryptString(91424));
-				AddTextValue(Localization.NativeLoader.DecryptString(91498), (TextBox)TimeoutTextBox);
-				AddRadioValue(Localization.NativeLoader.DecryptString(91506), (CheckBox)RetryCountTextBox, (RadioButton)HintLabel, (RadioButton)ErrorLabel);
+				function.Add(Localization.NativeLoader.DecryptString(91424));
+				AddTextValue(Localization.NativeLoader.DecryptString(91498), groupingsListIdTextBox);
+				AddRadioValue(Localization.NativeLoader.DecryptString(91506), countsCheckBox, countsTrueRadio, countsFalseRadio);
 			}
-			else if (((RadioButton)ProModeHeaderRadio).Checked)
+			else if (groupingAddRadio.Checked)
 			{
-				parameters.Add(Localization.NativeLoader.DecryptString(91522));
-				AddTextValue(Localization.NativeLoader.DecryptString(91602), (TextBox)ListIdTextBox);
-				AddTextValue(Localization.NativeLoader.DecryptString(91610), (TextBox)MoveDownButton);
-				AddComboValue(Localization.NativeLoader.DecryptString(91622), (ComboBox)FieldListBox);
-				AddTextValue(Localization.NativeLoader.DecryptString(91634), (TextBox)AddMappingButton);
+				function.Add(Localization.NativeLoader.DecryptString(91522));
+				AddTextValue(Localization.NativeLoader.DecryptString(91602), groupingAddListIdTextBox);
+				AddTextValue(Localization.NativeLoader.DecryptString(91610), groupingNameTextBox);
+				AddComboValue(Localization.NativeLoader.DecryptString(91622), groupingTypeComboBox);
+				AddTextValue(Localization.NativeLoader.DecryptString(91634), groupsTextBox);
 			}
-			else if (((RadioButton)ProModeFooterRadio).Checked)
+			else if (groupingDelRadio.Checked)
 			{
-				parameters.Add(Localization.NativeLoader.DecryptString(91650));
-				AddTextValue(Localization.NativeLoader.DecryptString(91730), (TextBox)OptInCheckBox);
+				function.Add(Localization.NativeLoader.DecryptString(91650));
+				AddTextValue(Localization.NativeLoader.DecryptString(91730), groupingDelIdTextBox);
 			}
-			else if (((RadioButton)ProModeOffRadio).Checked)
+			else if (groupingUpdateRadio.Checked)
 			{
-				parameters.Add(Localization.NativeLoader.DecryptString(91756));
-				AddTextValue(Localization.NativeLoader.DecryptString(91842), (TextBox)SegmentTabPage);
-				AddTextValue(Localization.NativeLoader.DecryptString(91868), (TextBox)ContactTabPage);
-				AddTextValue(Localization.NativeLoader.DecryptString(91880), (TextBox)GeneralTabPage);
+				function.Add(Localization.NativeLoader.DecryptString(91756));
+				AddTextValue(Localization.NativeLoader.DecryptString(91842), groupingUpdateIdTextBox);
+				AddTextValue(Localization.NativeLoader.DecryptString(91868), groupingUpdateNameTextBox);
+				AddTextValue(Localization.NativeLoader.DecryptString(91880), groupingUpdateValueTextBox);
 			}
-			parameters.Add(Localization.NativeLoader.DecryptString(91894));
+			function.Add(Localization.NativeLoader.DecryptString(91894));
 			DialogResult = DialogResult.OK;
 		}
 
-		private void ShowValidationErrors()
+		private void LoadFunction()
 		{
-			string a = ResolveVariable(Localization.NativeLoader.DecryptString(91938));
+			string a = ReadVariable(Localization.NativeLoader.DecryptString(91938));
 			if (a == Localization.NativeLoader.DecryptString(91954))
 			{
-				((RadioButton)ProModeRadio).Checked = true;
-				LoadTextBoxFromVariable(Localization.NativeLoader.DecryptString(92006), (TextBox)JobTitleTextBox);
-				LoadTextBoxFromVariable(Localization.NativeLoader.DecryptString(92014), (TextBox)LanguageComboBox);
-				LoadTextSetting(Localization.NativeLoader.DecryptString(92038), (CheckBox)SourceTextBox, (TextBox)SubscribeCheckBox);
+				groupAddRadio.Checked = true;
+				LoadTextValue(Localization.NativeLoader.DecryptString(92006), groupListIdTextBox);
+				LoadTextValue(Localization.NativeLoader.DecryptString(92014), groupNameTextBox);
+				LoadCheckedTextValue(Localization.NativeLoader.DecryptString(92038), groupGroupingIdCheckBox, groupGroupingIdTextBox);
 			}
 			else if (a == Localization.NativeLoader.DecryptString(92064))
 			{
-				((RadioButton)ProModeBodyRadio).Checked = true;
-				LoadTextBoxFromVariable(Localization.NativeLoader.DecryptString(92116), (TextBox)JobTitleTextBox);
-				LoadTextBoxFromVariable(Localization.NativeLoader.DecryptString(92124), (TextBox)LanguageComboBox);
-				LoadTextSetting(Localization.NativeLoader.DecryptString(92148), (CheckBox)SourceTextBox, (TextBox)SubscribeCheckBox);
+				groupDelRadio.Checked = true;
+				LoadTextValue(Localization.NativeLoader.DecryptString(92116), groupListIdTextBox);
+				LoadTextValue(Localization.NativeLoader.DecryptString(92124), groupNameTextBox);
+				LoadCheckedTextValue(Localization.NativeLoader.DecryptString(92148), groupGroupingIdCheckBox, groupGroupingIdTextBox);
 			}
 			else if (a == Localization.NativeLoader.DecryptString(92174))
 			{
-				((RadioButton)ProModeSettingsPanel).Checked = true;
-				LoadTextBoxFromVariable(Localization.NativeLoader.DecryptString(92232), (TextBox)GroupComboBox);
-				LoadTextBoxFromVariable(Localization.NativeLoader.DecryptString(92240), (TextBox)BrowseButton);
-				LoadTextBoxFromVariable(Localization.NativeLoader.DecryptString(92260), (TextBox)TestButton);
-				LoadTextSetting(Localization.NativeLoader.DecryptString(92280), (CheckBox)VariableListBox, (TextBox)SaveButton);
+				groupUpdateRadio.Checked = true;
+				LoadTextValue(Localization.NativeLoader.DecryptString(92232), groupUpdateListIdTextBox);
+				LoadTextValue(Localization.NativeLoader.DecryptString(92240), oldNameTextBox);
+				LoadTextValue(Localization.NativeLoader.DecryptString(92260), newNameTextBox);
+				LoadCheckedTextValue(Localization.NativeLoader.DecryptString(92280), groupUpdateGroupingIdCheckBox, groupUpdateGroupingIdTextBox);
 			}
 			else if (a == Localization.NativeLoader.DecryptString(92306))
 			{
-				((RadioButton)TitleLabel).Checked = true;
-				LoadTextBoxFromVariable(Localization.NativeLoader.DecryptString(92358), (TextBox)TimeoutTextBox);
-				LoadRadioSetting(Localization.NativeLoader.DecryptString(92366), (CheckBox)RetryCountTextBox, (RadioButton)HintLabel, (RadioButton)ErrorLabel);
+				groupingsRadio.Checked = true;
+				LoadTextValue(Localization.NativeLoader.DecryptString(92358), groupingsListIdTextBox);
+				LoadRadioValue(Localization.NativeLoader.DecryptString(92366), countsCheckBox, countsTrueRadio, countsFalseRadio);
 			}
 			else if (a == Localization.NativeLoader.DecryptString(92382))
 			{
-				((RadioButton)ProModeHeaderRadio).Checked = true;
-				LoadTextBoxFromVariable(Localization.NativeLoader.DecryptString(92440), (TextBox)ListIdTextBox);
-				LoadTextBoxFromVariable(Localization.NativeLoader.DecryptString(92448), (TextBox)MoveDownButton);
-				SetComboFromVariable(Localization.NativeLoader.DecryptString(92460), (ComboBox)FieldListBox);
-				LoadTextBoxFromVariable(Localization.NativeLoader.DecryptString(92472), (TextBox)AddMappingButton);
+				groupingAddRadio.Checked = true;
+				LoadTextValue(Localization.NativeLoader.DecryptString(92440), groupingAddListIdTextBox);
+				LoadTextValue(Localization.NativeLoader.DecryptString(92448), groupingNameTextBox);
+				LoadComboValue(Localization.NativeLoader.DecryptString(92460), groupingTypeComboBox);
+				LoadTextValue(Localization.NativeLoader.DecryptString(92472), groupsTextBox);
 			}
 			else if (a == Localization.NativeLoader.DecryptString(92488))
 			{
-				((RadioButton)ProModeFooterRadio).Checked = true;
-				LoadTextBoxFromVariable(Localization.NativeLoader.DecryptString(92546), (TextBox)OptInCheckBox);
+				groupingDelRadio.Checked = true;
+				LoadTextValue(Localization.NativeLoader.DecryptString(92546), groupingDelIdTextBox);
 			}
 			else if (a == Localization.NativeLoader.DecryptString(92572))
 			{
-				((RadioButton)ProModeOffRadio).Checked = true;
-				LoadTextBoxFromVariable(Localization.NativeLoader.DecryptString(92636), (TextBox)SegmentTabPage);
-				LoadTextBoxFromVariable(Localization.NativeLoader.DecryptString(92662), (TextBox)ContactTabPage);
-				LoadTextBoxFromVariable(Localization.NativeLoader.DecryptString(92674), (TextBox)GeneralTabPage);
+				groupingUpdateRadio.Checked = true;
+				LoadTextValue(Localization.NativeLoader.DecryptString(92636), groupingUpdateIdTextBox);
+				LoadTextValue(Localization.NativeLoader.DecryptString(92662), groupingUpdateNameTextBox);
+				LoadTextValue(Localization.NativeLoader.DecryptString(92674), groupingUpdateValueTextBox);
 			}
 			else
 			{
-				parameters = new List<string>();
+				function = new List<string>();
 			}
 		}
 
-		private void OnGeneralTabClick(object sender, EventArgs e)
+		private void OnGroupAddClick(object sender, EventArgs e)
 		{
-			ResetTabs((TabControl)PhoneTextBox, (TabPage)BirthdayPicker);
-			currentSection = Localization.NativeLoader.DecryptString(92688);
+			SelectTab(tabs, groupTabPage);
+			selectedMethod = Localization.NativeLoader.DecryptString(92688);
 		}
 
-		private void OnGeneralDetailsTabClick(object sender, EventArgs e)
+		private void OnGroupDelClick(object sender, EventArgs e)
 		{
-			ResetTabs((TabControl)PhoneTextBox, (TabPage)BirthdayPicker);
-			currentSection = Localization.NativeLoader.DecryptString(92728);
+			SelectTab(tabs, groupTabPage);
+			selectedMethod = Localization.NativeLoader.DecryptString(92728);
 		}
 
-		private void OnListTabClick(object sender, EventArgs e)
+		private void OnGroupUpdateClick(object sender, EventArgs e)
 		{
-			ResetTabs((TabControl)PhoneTextBox, (TabPage)AnniversaryPicker);
-			currentSection = Localization.NativeLoader.DecryptString(92768);
+			SelectTab(tabs, groupUpdateTabPage);
+			selectedMethod = Localization.NativeLoader.DecryptString(92768);
 		}
 
-		private void OnGroupsTabClick(object sender, EventArgs e)
+		private void OnGroupingsClick(object sender, EventArgs e)
 		{
-			ResetTabs((TabControl)PhoneTextBox, (TabPage)SubjectTextBox);
-			currentSection = Localization.NativeLoader.DecryptString(92814);
+			SelectTab(tabs, groupingsTabPage);
+			selectedMethod = Localization.NativeLoader.DecryptString(92814);
 		}
 
-		private void OnSignupTabClick(object sender, EventArgs e)
+		private void OnGroupingAddClick(object sender, EventArgs e)
 		{
-			ResetTabs((TabControl)PhoneTextBox, (TabPage)SegmentComboBox);
-			currentSection = Localization.NativeLoader.DecryptString(92854);
+			SelectTab(tabs, groupingAddTabPage);
+			selectedMethod = Localization.NativeLoader.DecryptString(92854);
 		}
 
-		private void OnMergeTabClick(object sender, EventArgs e)
+		private void OnGroupingDelClick(object sender, EventArgs e)
 		{
-			ResetTabs((TabControl)PhoneTextBox, (TabPage)StartDatePicker);
-			currentSection = Localization.NativeLoader.DecryptString(92900);
+			SelectTab(tabs, groupingDelTabPage);
+			selectedMethod = Localization.NativeLoader.DecryptString(92900);
 		}
 
-		private void OnAdvancedTabClick(object sender, EventArgs e)
+		private void OnGroupingUpdateClick(object sender, EventArgs e)
 		{
-			ResetTabs((TabControl)PhoneTextBox, (TabPage)ReplyToTextBox);
-			currentSection = Localization.NativeLoader.DecryptString(92946);
+			SelectTab(tabs, groupingUpdateTabPage);
+			selectedMethod = Localization.NativeLoader.DecryptString(92946);
 		}
 
-		private void OnSaveButtonClick(object sender, EventArgs e)
+		private void OnListPickerClick(object sender, EventArgs e)
 		{
-			using ListPickerForm2 picker = new ListPickerForm2((evlaTra)connector);
+			using ListPickerForm2 picker = new ListPickerForm2(connector);
 			picker.LoadLists();
 			if (picker.ShowDialog() != DialogResult.OK)
 			{

@@ -8,129 +8,90 @@ namespace evlaTra
 {
     internal partial class ConnectorSettingsForm3 : Form
     {
-        object connector;
-        private List<string> parameters;
-        private object currentSection;
+        evlaTra connector;
+        private List<string> function;
+        private string selectedMethod;
         private bool proModeEnabled;
-        object ProModeLabel;
-        object ListNameLabel;
-        object EmailTextBox;
-        object MergeTagComboBox;
-        object FirstNameTextBox;
-        object LastNameTextBox;
-        object AddressTextBox;
-        object CityTextBox;
-        object StateComboBox;
-        object ZipTextBox;
-        object CountryComboBox;
-        object PhoneTextBox;
-        object BirthdayPicker;
-        object SubscribeCheckBox;
-        object TagsTextBox;
-        object InterestsComboBox;
-        object LanguageComboBox;
-        object SourceTextBox;
-        object CompanyTextBox;
-        object JobTitleTextBox;
-        object WebsiteTextBox;
-        object AnniversaryPicker;
-        object NotesTextBox;
-        object GroupComboBox;
-        object SegmentComboBox;
-        object LocationTextBox;
-        object ListIdTextBox;
-        object CampaignTextBox;
-        object StartDatePicker;
-        object EndDatePicker;
-        object OptInCheckBox;
-        object DoubleOptInCheckBox;
-        object ReplyToTextBox;
-        object FromNameTextBox;
-        object SubjectTextBox;
-        object ProModeOffRadio;
-        object ProModeFooterRadio;
-        object ProModeHeaderRadio;
-        object ProModeSettingsPanel;
-        object ProModeBodyRadio;
-        object ProModeRadio;
-        object TitleLabel;
-        object ApiKeyTextBox;
-        object ServerPrefixTextBox;
-        object TestButton;
-        object SaveButton;
-        object CancelButton;
-        object HelpLinkLabel;
-        object BrowseButton;
-        object VariableListBox;
-        object FieldListBox;
-        object MappingListBox;
-        object AddMappingButton;
-        object RemoveMappingButton;
-        object MoveUpButton;
-        object MoveDownButton;
-        object MappingTabControl;
-        object GeneralTabPage;
-        object AdvancedTabPage;
-        object ContactTabPage;
-        object TagsTabPage;
-        object SegmentTabPage;
-        object ReportTabPage;
-        object StatusLabel;
-        object ErrorLabel;
-        object HintLabel;
-        object RetryCountTextBox;
-        object TimeoutTextBox;
-        object BatchSizeTextBox;
-        object ConfirmCheckBox;
-        object ExtraOneTextBox;
-        object ExtraTwoTextBox;
-        object ExtraThreeTextBox;
-        object ExtraFourTextBox;
+        TabControl tabs;
+        TabPage groupTabPage;
+        TextBox groupGroupingIdTextBox;
+        TextBox groupNameTextBox;
+        CheckBox groupGroupingIdCheckBox;
+        TextBox groupListIdTextBox;
+        TabPage groupUpdateTabPage;
+        TextBox groupUpdateListIdTextBox;
+        TabPage groupingAddTabPage;
+        TextBox groupingAddListIdTextBox;
+        TabPage groupingDelTabPage;
+        TextBox groupingDelIdTextBox;
+        TabPage groupingUpdateTabPage;
+        TabPage groupingsTabPage;
+        RadioButton groupingUpdateRadio;
+        RadioButton groupingDelRadio;
+        RadioButton groupingAddRadio;
+        RadioButton groupUpdateRadio;
+        RadioButton groupDelRadio;
+        RadioButton groupAddRadio;
+        RadioButton groupingsRadio;
+        TextBox newNameTextBox;
+        TextBox groupUpdateGroupingIdTextBox;
+        TextBox oldNameTextBox;
+        CheckBox groupUpdateGroupingIdCheckBox;
+        ComboBox groupingTypeComboBox;
+        TextBox groupsTextBox;
+        TextBox groupingNameTextBox;
+        TextBox groupingUpdateValueTextBox;
+        TextBox groupingUpdateNameTextBox;
+        TextBox groupingUpdateIdTextBox;
+        RadioButton countsFalseRadio;
+        RadioButton countsTrueRadio;
+        CheckBox countsCheckBox;
+        TextBox groupingsListIdTextBox;
 
-        internal ConnectorSettingsForm3(evlaTra owner, List<string> parameterList)
+        internal ConnectorSettingsForm3(evlaTra connector, List<string> function)
         {
-            currentSection = "";
-            connector = owner;
-            parameters = parameterList;
+            selectedMethod = "";
+            this.connector = connector;
+            this.function = function;
             InitializeComponent();
             Height = 549;
-            ((RadioButton)TitleLabel).Checked = true;
-            if (parameterList != null)
+            groupingsRadio.Checked = true;
+            if (function != null)
             {
-                ShowValidationErrors();
+                LoadFunction();
             }
         }
 
         internal ConnectorSettingsForm3()
         {
-            currentSection = "";
+            selectedMethod = "";
             InitializeComponent();
             Close();
         }
 
         internal List<string> GetFunction()
         {
-            return parameters;
+            return function;
         }
 
         internal void SetProMode(bool enabled)
         {
             proModeEnabled = enabled;
-            ((Control)ProModeRadio).Visible = enabled;
-            ((Control)ProModeBodyRadio).Visible = enabled;
-            ((Control)ProModeSettingsPanel).Visible = enabled;
-            ((Control)ProModeHeaderRadio).Visible = enabled;
-            ((Control)ProModeFooterRadio).Visible = enabled;
-            ((Control)ProModeOffRadio).Visible = enabled;
+            ((Control)groupAddRadio).Visible = enabled;
+            ((Control)groupDelRadio).Visible = enabled;
+            ((Control)groupUpdateRadio).Visible = enabled;
+            ((Control)groupingAddRadio).Visible = enabled;
+            ((Control)groupingDelRadio).Visible = enabled;
+            ((Control)groupingUpdateRadio).Visible = enabled;
         }
 
-        string ResolveVariable(string name)
+        string ReadVariable(string name)
         {
-            if (!((evlaTra)connector)._variables.ContainsKey(name))
+            if (!connector._variables.ContainsKey(name))
             {
                 return "";
             }
-            object value = ((evlaTra)connector)._variables[name];
+            object value = connector._variables[name];
             if (value.GetType() == typeof(string))
             {
                 return (string)value;
@@ -142,9 +103,9 @@ namespace evlaTra
             return value.ToString();
         }
 
-        void OnVariablePickerClick(object sender, EventArgs e)
+        void OnRangePickerClick(object sender, EventArgs e)
         {
-            List<string> variableNames = ((evlaTra)connector)._variables.Keys.ToList();
+            List<string> variableNames = connector._variables.Keys.ToList();
             using RangeSelectionForm picker = new RangeSelectionForm(variableNames);
             if (picker.ShowDialog() != DialogResult.OK)
             {
@@ -161,17 +122,17 @@ namespace evlaTra
             }
         }
 
-        void ResetTabs(TabControl tc, TabPage tp)
+        void SelectTab(TabControl tabs, TabPage page)
         {
-            for (int index = tc.TabPages.Count - 1; index >= 0; index--)
+            for (int index = tabs.TabPages.Count - 1; index >= 0; index--)
             {
-                tc.TabPages.RemoveAt(index);
+                tabs.TabPages.RemoveAt(index);
             }
-            tc.TabPages.Add(tp);
-            tp.Text = NativeLoader.DecryptString(90648);
+            tabs.TabPages.Add(page);
+            page.Text = NativeLoader.DecryptString(90648);
         }
 
-        void OnSaveClick(object sender, EventArgs e)
+        void OnFooterClick(object sender, EventArgs e)
         {
             string name = ((Control)sender).Name;
             if (name == NativeLoader.DecryptString(90672))
@@ -182,11 +143,11 @@ namespace evlaTra
             if (name.StartsWith(NativeLoader.DecryptString(90688)))
             {
                 string url = NativeLoader.DecryptString(90700);
-                if (!string.IsNullOrEmpty((string)currentSection))
+                if (!string.IsNullOrEmpty(selectedMethod))
                 {
-                    url = url + NativeLoader.DecryptString(90714) + currentSection;
+                    url = url + NativeLoader.DecryptString(90714) + selectedMethod;
                 }
-                BrowserForm browser = new BrowserForm(url, (string)((evlaTra)connector).ListId);
+                BrowserForm browser = new BrowserForm(url, connector.ListId);
                 browser.Show();
                 return;
             }
@@ -196,11 +157,11 @@ namespace evlaTra
             }
             if (name.StartsWith(NativeLoader.DecryptString(90732)))
             {
-                ValidateSettings(name);
+                BuildFunction(name);
             }
         }
 
-        string UnwrapBraces(string value)
+        string WrapInBraces(string value)
         {
             if (value.StartsWith(NativeLoader.DecryptString(90748)) && value.EndsWith(NativeLoader.DecryptString(90754)))
             {
@@ -209,7 +170,7 @@ namespace evlaTra
             return value;
         }
 
-        string UnwrapBrackets(string value)
+        string WrapInBrackets(string value)
         {
             if (value.StartsWith(NativeLoader.DecryptString(90760)) && value.EndsWith(NativeLoader.DecryptString(90766)))
             {
@@ -220,32 +181,32 @@ namespace evlaTra
 
         void AddComboValue(string name, ComboBox cb)
         {
-            parameters.Add(NativeLoader.DecryptString(90772) + name + NativeLoader.DecryptString(90784) + cb.Text);
+            function.Add(NativeLoader.DecryptString(90772) + name + NativeLoader.DecryptString(90784) + cb.Text);
         }
 
-        void AddListItems(string name, ListBox lb)
+        void AddListValues(string name, ListBox lb)
         {
             for (int index = 0; index < lb.SelectedItems.Count; index++)
             {
-                parameters.Add(NativeLoader.DecryptString(90790) + name + NativeLoader.DecryptString(90802) + lb.SelectedItems[index].ToString());
+                function.Add(NativeLoader.DecryptString(90790) + name + NativeLoader.DecryptString(90802) + lb.SelectedItems[index].ToString());
             }
         }
 
         void AddTextValue(string name, TextBox tb)
         {
-            string value = UnwrapBraces(tb.Text);
+            string value = WrapInBraces(tb.Text);
             if (string.IsNullOrEmpty(value))
             {
                 return;
             }
-            parameters.Add(NativeLoader.DecryptString(90808) + name + NativeLoader.DecryptString(90820) + value);
+            function.Add(NativeLoader.DecryptString(90808) + name + NativeLoader.DecryptString(90820) + value);
         }
 
         void AddCheckedComboValue(string name, CheckBox cb, ComboBox tb)
         {
             if (cb.Checked)
             {
-                parameters.Add(NativeLoader.DecryptString(90826) + name + NativeLoader.DecryptString(90838) + tb.Text);
+                function.Add(NativeLoader.DecryptString(90826) + name + NativeLoader.DecryptString(90838) + tb.Text);
             }
         }
 
@@ -253,7 +214,7 @@ namespace evlaTra
         {
             if (cb.Checked)
             {
-                parameters.Add(NativeLoader.DecryptString(90844) + name + NativeLoader.DecryptString(90856) + tb.Text);
+                function.Add(NativeLoader.DecryptString(90844) + name + NativeLoader.DecryptString(90856) + tb.Text);
             }
         }
 
@@ -265,12 +226,12 @@ namespace evlaTra
             }
             if (rb1.Checked)
             {
-                parameters.Add(NativeLoader.DecryptString(90862) + name + NativeLoader.DecryptString(90874));
+                function.Add(NativeLoader.DecryptString(90862) + name + NativeLoader.DecryptString(90874));
                 return;
             }
             if (rb2.Checked)
             {
-                parameters.Add(NativeLoader.DecryptString(90888) + name + NativeLoader.DecryptString(90900));
+                function.Add(NativeLoader.DecryptString(90888) + name + NativeLoader.DecryptString(90900));
             }
         }
 
@@ -280,8 +241,8 @@ namespace evlaTra
             {
                 return;
             }
-            string value = UnwrapBraces(tb.Text);
-            parameters.Add(NativeLoader.DecryptString(90916) + name + NativeLoader.DecryptString(90928) + value);
+            string value = WrapInBraces(tb.Text);
+            function.Add(NativeLoader.DecryptString(90916) + name + NativeLoader.DecryptString(90928) + value);
         }
 
         void AddRadioTextValue(string name, RadioButton rb, TextBox tb)
@@ -290,25 +251,25 @@ namespace evlaTra
             {
                 return;
             }
-            string value = UnwrapBraces(tb.Text);
-            parameters.Add(NativeLoader.DecryptString(90934) + name + NativeLoader.DecryptString(90946) + value);
+            string value = WrapInBraces(tb.Text);
+            function.Add(NativeLoader.DecryptString(90934) + name + NativeLoader.DecryptString(90946) + value);
         }
 
-        void SetComboFromVariable(string name, ComboBox cb)
+        void LoadComboValue(string name, ComboBox cb)
         {
-            if (!string.IsNullOrEmpty(ResolveVariable(name)))
+            if (!string.IsNullOrEmpty(ReadVariable(name)))
             {
-                cb.Text = ResolveVariable(name);
+                cb.Text = ReadVariable(name);
             }
         }
 
-        void LoadListBoxSelection(string name, ListBox lb)
+        void LoadListValues(string name, ListBox lb)
         {
-            if (!((evlaTra)connector)._variables.ContainsKey(name))
+            if (!connector._variables.ContainsKey(name))
             {
                 return;
             }
-            object value = ((evlaTra)connector)._variables[name];
+            object value = connector._variables[name];
             for (int index = 0; index < lb.Items.Count; index++)
             {
                 bool matched = false;
@@ -340,11 +301,11 @@ namespace evlaTra
             }
         }
 
-        void LoadTextBoxFromVariable(string name, TextBox textBox)
+        void LoadTextValue(string name, TextBox textBox)
         {
-            if (!string.IsNullOrEmpty(ResolveVariable(name)))
+            if (!string.IsNullOrEmpty(ReadVariable(name)))
             {
-                textBox.Text = UnwrapBrackets(ResolveVariable(name));
+                textBox.Text = WrapInBrackets(ReadVariable(name));
             }
         }
     }
