@@ -5,7 +5,7 @@ namespace evlaTra
 {
     internal partial class MailChimpSettingsForm2 : Form
     {
-        // The code reads its controls through object fields; each gets the type the code casts it to.
+        // The function radios and a parameter page per function (some functions share a page).
         private void InitializeComponent()
         {
             GroupBox radios;
@@ -13,84 +13,84 @@ namespace evlaTra
             TextBox box;
             SuspendLayout();
             mainTabs = ParameterBook.Frame(this, "Static Segments", out radios);
-            panelLists = ParameterBook.AddRadio(radios, "static-segments", ShowStartTab);
-            countrySetting = ParameterBook.AddRadio(radios, "static-segment-add", ShowAuthTab);
-            panelIntro = ParameterBook.AddRadio(radios, "static-segment-del", ShowListsTab);
-            languageSetting = ParameterBook.AddRadio(radios, "static-segment-reset", ShowListsDetailTab);
-            panelFields = ParameterBook.AddRadio(radios, "static-segment-members-add", ShowSyncTab);
-            panelSync = ParameterBook.AddRadio(radios, "static-segment-members-del", ShowSyncDetailTab);
-            pnlWelcome = ParameterBook.AddRadio(radios, "segments", ShowInfoTab);
-            pnlConfirm = ParameterBook.AddRadio(radios, "segment-add", ShowFieldsTab);
-            pnlFinish = ParameterBook.AddRadio(radios, "segment-update", ShowSegmentsTab);
-            pnlWait = ParameterBook.AddRadio(radios, "segment-del", ShowTemplatesTab);
+            staticSegmentsRadio = ParameterBook.AddRadio(radios, "static-segments", ShowStaticSegmentsTab);
+            staticSegmentAddRadio = ParameterBook.AddRadio(radios, "static-segment-add", ShowStaticSegmentAddTab);
+            staticSegmentDelRadio = ParameterBook.AddRadio(radios, "static-segment-del", ShowStaticSegmentDelTab);
+            staticSegmentResetRadio = ParameterBook.AddRadio(radios, "static-segment-reset", ShowStaticSegmentResetTab);
+            staticSegmentMembersAddRadio = ParameterBook.AddRadio(radios, "static-segment-members-add", ShowStaticSegmentMembersAddTab);
+            staticSegmentMembersDelRadio = ParameterBook.AddRadio(radios, "static-segment-members-del", ShowStaticSegmentMembersDelTab);
+            segmentsRadio = ParameterBook.AddRadio(radios, "segments", ShowSegmentsTab);
+            segmentAddRadio = ParameterBook.AddRadio(radios, "segment-add", ShowSegmentAddTab);
+            segmentUpdateRadio = ParameterBook.AddRadio(radios, "segment-update", ShowSegmentUpdateTab);
+            segmentDelRadio = ParameterBook.AddRadio(radios, "segment-del", ShowSegmentDelTab);
 
             ParameterPage page = NewPage("staticSegments");
-            tabStart = page.Page;
-            titleBox = page.ListId("id");
+            staticSegmentsTabPage = page.Page;
+            staticSegmentsIdBox = page.ListId("id");
 
             page = NewPage("staticSegmentAdd");
-            tabAuth = page.Page;
-            fromNameBox = page.ListId("id");
-            listIdBox = page.Text("name");
+            staticSegmentAddTabPage = page.Page;
+            staticSegmentAddIdBox = page.ListId("id");
+            staticSegmentNameBox = page.Text("name");
 
             page = NewPage("staticSegment");
-            tabLists = page.Page;
-            cityBox = page.ListId("id");
-            addressBox = page.Text("seg_id");
+            staticSegmentTabPage = page.Page;
+            staticSegmentIdBox = page.ListId("id");
+            staticSegmentSegIdBox = page.Text("seg_id");
 
             page = NewPage("staticSegmentMembers");
-            tabSync = page.Page;
-            companyBox = page.ListId("id");
-            replyToBox = page.Text("seg_id");
+            staticSegmentMembersTabPage = page.Page;
+            staticSegmentMembersIdBox = page.ListId("id");
+            staticSegmentMembersSegIdBox = page.Text("seg_id");
             RadioButton email = page.Option("email", out box);
             email.Checked = true;
-            exportOption = email;
-            exportBox = box;
-            doubleOptInOption = page.Option("euid", out box);
-            doubleOptInBox = box;
-            autoSubscribeOption = page.Option("leid", out box);
-            autoSubscribeBox = box;
+            emailOption = email;
+            emailBox = box;
+            euidOption = page.Option("euid", out box);
+            euidBox = box;
+            leidOption = page.Option("leid", out box);
+            leidBox = box;
 
             page = NewPage("segments");
-            tabInfo = page.Page;
-            nameBox = page.ListId("id");
-            cboMethod = page.Combo("type", "static", "saved");
+            segmentsTabPage = page.Page;
+            segmentsIdBox = page.ListId("id");
+            cboSegmentsType = page.Combo("type", "static", "saved");
 
             page = NewPage("segmentAdd");
-            tabFields = page.Page;
-            emailBox = page.ListId("id");
+            segmentAddTabPage = page.Page;
+            segmentAddIdBox = page.ListId("id");
             ComboBox type = page.Combo("type", "static", "saved");
             type.SelectedIndex = 0;
-            cboFormat = type;
-            descriptionBox = page.Text("name");
-            cboField = page.CheckedCombo("match", out check, "any", "all");
-            chkRequired = check;
-            limitBox = page.CheckedText("conditions", out check);
-            chkUseFilter = check;
+            cboSegmentAddType = type;
+            segmentAddNameBox = page.Text("name");
+            cboSegmentAddMatch = page.CheckedCombo("match", out check, "any", "all");
+            chkSegmentAddMatch = check;
+            segmentAddConditionsBox = page.CheckedText("conditions", out check);
+            chkSegmentAddConditions = check;
 
             page = NewPage("segmentUpdate");
-            tabSegments = page.Page;
-            genderBox = page.ListId("id");
-            txtRedirect = page.Text("seg_id");
-            ageBox = page.Text("name");
-            cboOrder = page.CheckedCombo("match", out check, "any", "all");
-            chkMultiSelect = check;
-            notesBox = page.CheckedText("conditions", out check);
-            chkSendCopy = check;
+            segmentUpdateTabPage = page.Page;
+            segmentUpdateIdBox = page.ListId("id");
+            segmentUpdateSegIdBox = page.Text("seg_id");
+            segmentUpdateNameBox = page.Text("name");
+            cboSegmentUpdateMatch = page.CheckedCombo("match", out check, "any", "all");
+            chkSegmentUpdateMatch = check;
+            segmentUpdateConditionsBox = page.CheckedText("conditions", out check);
+            chkSegmentUpdateConditions = check;
 
             page = NewPage("segmentDel");
-            tabTemplates = page.Page;
-            emailSettingBox = page.ListId("id");
-            phoneBox = page.Text("seg_id");
+            segmentDelTabPage = page.Page;
+            segmentDelIdBox = page.ListId("id");
+            segmentDelSegIdBox = page.Text("seg_id");
 
-            ParameterBook.AddFooter(this, OnFieldButtonClick);
+            ParameterBook.AddFooter(this, OnFooterClick);
             ResumeLayout(false);
         }
 
         // Text boxes take a sheet reference on double-click, list id buttons open the list picker.
         ParameterPage NewPage(string name)
         {
-            return new ParameterPage(name, OnVariableButtonClick, PickValueOnClick);
+            return new ParameterPage(name, OnRangePickerClick, OnListPickerClick);
         }
     }
 }

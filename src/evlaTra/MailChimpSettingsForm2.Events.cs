@@ -6,138 +6,138 @@ namespace evlaTra
 {
 	internal partial class MailChimpSettingsForm2 : Form
 	{
-		private void LoadSettings()
+		private void LoadFunction()
 		{
-			string page = GetVariable(Localization.NativeLoader.DecryptString(112394));
+			string page = ReadVariable(Localization.NativeLoader.DecryptString(112394));
 			if (page == Localization.NativeLoader.DecryptString(112410))
 			{
-				((RadioButton)panelLists).Checked = true;
-				SetTextFromVariable(Localization.NativeLoader.DecryptString(112456), (TextBox)titleBox);
+				staticSegmentsRadio.Checked = true;
+				LoadTextValue(Localization.NativeLoader.DecryptString(112456), staticSegmentsIdBox);
 			}
 			else if (page == Localization.NativeLoader.DecryptString(112464))
 			{
-				((RadioButton)countrySetting).Checked = true;
-				SetTextFromVariable(Localization.NativeLoader.DecryptString(112516), (TextBox)fromNameBox);
-				SetTextFromVariable(Localization.NativeLoader.DecryptString(112524), (TextBox)listIdBox);
+				staticSegmentAddRadio.Checked = true;
+				LoadTextValue(Localization.NativeLoader.DecryptString(112516), staticSegmentAddIdBox);
+				LoadTextValue(Localization.NativeLoader.DecryptString(112524), staticSegmentNameBox);
 			}
 			else if (page == Localization.NativeLoader.DecryptString(112536))
 			{
-				((RadioButton)panelIntro).Checked = true;
-				SetTextFromVariable(Localization.NativeLoader.DecryptString(112588), (TextBox)cityBox);
-				SetTextFromVariable(Localization.NativeLoader.DecryptString(112596), (TextBox)addressBox);
+				staticSegmentDelRadio.Checked = true;
+				LoadTextValue(Localization.NativeLoader.DecryptString(112588), staticSegmentIdBox);
+				LoadTextValue(Localization.NativeLoader.DecryptString(112596), staticSegmentSegIdBox);
 			}
 			else if (page == Localization.NativeLoader.DecryptString(112612))
 			{
-				((RadioButton)languageSetting).Checked = true;
-				SetTextFromVariable(Localization.NativeLoader.DecryptString(112668), (TextBox)cityBox);
-				SetTextFromVariable(Localization.NativeLoader.DecryptString(112676), (TextBox)addressBox);
+				staticSegmentResetRadio.Checked = true;
+				LoadTextValue(Localization.NativeLoader.DecryptString(112668), staticSegmentIdBox);
+				LoadTextValue(Localization.NativeLoader.DecryptString(112676), staticSegmentSegIdBox);
 			}
 			else if (page == Localization.NativeLoader.DecryptString(112692))
 			{
-				((RadioButton)panelFields).Checked = true;
-				SetTextFromVariable(Localization.NativeLoader.DecryptString(112760), (TextBox)companyBox);
-				SetTextFromVariable(Localization.NativeLoader.DecryptString(112768), (TextBox)replyToBox);
-				SetOptionFromVariable(Localization.NativeLoader.DecryptString(112784), (RadioButton)exportOption, (TextBox)exportBox);
-				SetOptionFromVariable(Localization.NativeLoader.DecryptString(112798), (RadioButton)doubleOptInOption, (TextBox)doubleOptInBox);
-				SetOptionFromVariable(Localization.NativeLoader.DecryptString(112810), (RadioButton)autoSubscribeOption, (TextBox)autoSubscribeBox);
+				staticSegmentMembersAddRadio.Checked = true;
+				LoadTextValue(Localization.NativeLoader.DecryptString(112760), staticSegmentMembersIdBox);
+				LoadTextValue(Localization.NativeLoader.DecryptString(112768), staticSegmentMembersSegIdBox);
+				LoadRadioTextValue(Localization.NativeLoader.DecryptString(112784), emailOption, emailBox);
+				LoadRadioTextValue(Localization.NativeLoader.DecryptString(112798), euidOption, euidBox);
+				LoadRadioTextValue(Localization.NativeLoader.DecryptString(112810), leidOption, leidBox);
 			}
 			else if (page == Localization.NativeLoader.DecryptString(112822))
 			{
-				((RadioButton)panelSync).Checked = true;
-				SetTextFromVariable(Localization.NativeLoader.DecryptString(112890), (TextBox)companyBox);
-				SetTextFromVariable(Localization.NativeLoader.DecryptString(112898), (TextBox)replyToBox);
-				SetOptionFromVariable(Localization.NativeLoader.DecryptString(112914), (RadioButton)exportOption, (TextBox)exportBox);
-				SetOptionFromVariable(Localization.NativeLoader.DecryptString(112928), (RadioButton)doubleOptInOption, (TextBox)doubleOptInBox);
-				SetOptionFromVariable(Localization.NativeLoader.DecryptString(112940), (RadioButton)autoSubscribeOption, (TextBox)autoSubscribeBox);
+				staticSegmentMembersDelRadio.Checked = true;
+				LoadTextValue(Localization.NativeLoader.DecryptString(112890), staticSegmentMembersIdBox);
+				LoadTextValue(Localization.NativeLoader.DecryptString(112898), staticSegmentMembersSegIdBox);
+				LoadRadioTextValue(Localization.NativeLoader.DecryptString(112914), emailOption, emailBox);
+				LoadRadioTextValue(Localization.NativeLoader.DecryptString(112928), euidOption, euidBox);
+				LoadRadioTextValue(Localization.NativeLoader.DecryptString(112940), leidOption, leidBox);
 			}
 			else if (page == Localization.NativeLoader.DecryptString(112952))
 			{
-				((RadioButton)pnlWelcome).Checked = true;
-				SetTextFromVariable(Localization.NativeLoader.DecryptString(112984), (TextBox)nameBox);
-				SetComboFromVariable(Localization.NativeLoader.DecryptString(112992), (ComboBox)cboMethod);
+				segmentsRadio.Checked = true;
+				LoadTextValue(Localization.NativeLoader.DecryptString(112984), segmentsIdBox);
+				LoadComboValue(Localization.NativeLoader.DecryptString(112992), cboSegmentsType);
 			}
 			else if (page == Localization.NativeLoader.DecryptString(113004))
 			{
-				((RadioButton)pnlConfirm).Checked = true;
-				SetTextFromVariable(Localization.NativeLoader.DecryptString(113042), (TextBox)emailBox);
-				SetComboFromVariable(Localization.NativeLoader.DecryptString(113050), (ComboBox)cboFormat);
-				SetTextFromVariable(Localization.NativeLoader.DecryptString(113062), (TextBox)descriptionBox);
-				SetCheckComboFromVariable(Localization.NativeLoader.DecryptString(113074), (CheckBox)chkRequired, (ComboBox)cboField);
-				SetCheckTextFromVariable(Localization.NativeLoader.DecryptString(113088), (CheckBox)chkUseFilter, (TextBox)limitBox);
+				segmentAddRadio.Checked = true;
+				LoadTextValue(Localization.NativeLoader.DecryptString(113042), segmentAddIdBox);
+				LoadComboValue(Localization.NativeLoader.DecryptString(113050), cboSegmentAddType);
+				LoadTextValue(Localization.NativeLoader.DecryptString(113062), segmentAddNameBox);
+				LoadCheckedComboValue(Localization.NativeLoader.DecryptString(113074), chkSegmentAddMatch, cboSegmentAddMatch);
+				LoadCheckedTextValue(Localization.NativeLoader.DecryptString(113088), chkSegmentAddConditions, segmentAddConditionsBox);
 			}
 			else if (page == Localization.NativeLoader.DecryptString(113112))
 			{
-				((RadioButton)pnlFinish).Checked = true;
-				SetTextFromVariable(Localization.NativeLoader.DecryptString(113156), (TextBox)genderBox);
-				SetTextFromVariable(Localization.NativeLoader.DecryptString(113164), (TextBox)txtRedirect);
-				SetTextFromVariable(Localization.NativeLoader.DecryptString(113180), (TextBox)ageBox);
-				SetCheckComboFromVariable(Localization.NativeLoader.DecryptString(113192), (CheckBox)chkMultiSelect, (ComboBox)cboOrder);
-				SetCheckTextFromVariable(Localization.NativeLoader.DecryptString(113206), (CheckBox)chkSendCopy, (TextBox)notesBox);
+				segmentUpdateRadio.Checked = true;
+				LoadTextValue(Localization.NativeLoader.DecryptString(113156), segmentUpdateIdBox);
+				LoadTextValue(Localization.NativeLoader.DecryptString(113164), segmentUpdateSegIdBox);
+				LoadTextValue(Localization.NativeLoader.DecryptString(113180), segmentUpdateNameBox);
+				LoadCheckedComboValue(Localization.NativeLoader.DecryptString(113192), chkSegmentUpdateMatch, cboSegmentUpdateMatch);
+				LoadCheckedTextValue(Localization.NativeLoader.DecryptString(113206), chkSegmentUpdateConditions, segmentUpdateConditionsBox);
 			}
 			else if (page == Localization.NativeLoader.DecryptString(113230))
 			{
-				((RadioButton)pnlWait).Checked = true;
-				SetTextFromVariable(Localization.NativeLoader.DecryptString(113268), (TextBox)emailSettingBox);
-				SetTextFromVariable(Localization.NativeLoader.DecryptString(113276), (TextBox)phoneBox);
+				segmentDelRadio.Checked = true;
+				LoadTextValue(Localization.NativeLoader.DecryptString(113268), segmentDelIdBox);
+				LoadTextValue(Localization.NativeLoader.DecryptString(113276), segmentDelSegIdBox);
 			}
 			else
 			{
-				errorList = new List<string>();
+				function = new List<string>();
 			}
-		}
-		private void ShowInfoTab(object sender, EventArgs e)
-		{
-			tab((TabControl)mainTabs, (TabPage)tabInfo);
-			apiKey = Localization.NativeLoader.DecryptString(113292);
-		}
-		private void ShowFieldsTab(object sender, EventArgs e)
-		{
-			tab((TabControl)mainTabs, (TabPage)tabFields);
-			apiKey = Localization.NativeLoader.DecryptString(113312);
-		}
-		private void ShowTemplatesTab(object sender, EventArgs e)
-		{
-			tab((TabControl)mainTabs, (TabPage)tabTemplates);
-			apiKey = Localization.NativeLoader.DecryptString(113338);
 		}
 		private void ShowSegmentsTab(object sender, EventArgs e)
 		{
-			tab((TabControl)mainTabs, (TabPage)tabSegments);
-			apiKey = Localization.NativeLoader.DecryptString(113364);
+			SelectTab(mainTabs, segmentsTabPage);
+			selectedMethod = Localization.NativeLoader.DecryptString(113292);
 		}
-		private void ShowStartTab(object sender, EventArgs e)
+		private void ShowSegmentAddTab(object sender, EventArgs e)
 		{
-			tab((TabControl)mainTabs, (TabPage)tabStart);
-			apiKey = Localization.NativeLoader.DecryptString(113396);
+			SelectTab(mainTabs, segmentAddTabPage);
+			selectedMethod = Localization.NativeLoader.DecryptString(113312);
 		}
-		private void ShowAuthTab(object sender, EventArgs e)
+		private void ShowSegmentDelTab(object sender, EventArgs e)
 		{
-			tab((TabControl)mainTabs, (TabPage)tabAuth);
-			apiKey = Localization.NativeLoader.DecryptString(113430);
+			SelectTab(mainTabs, segmentDelTabPage);
+			selectedMethod = Localization.NativeLoader.DecryptString(113338);
 		}
-		private void ShowListsTab(object sender, EventArgs e)
+		private void ShowSegmentUpdateTab(object sender, EventArgs e)
 		{
-			tab((TabControl)mainTabs, (TabPage)tabLists);
-			apiKey = Localization.NativeLoader.DecryptString(113470);
+			SelectTab(mainTabs, segmentUpdateTabPage);
+			selectedMethod = Localization.NativeLoader.DecryptString(113364);
 		}
-		private void ShowListsDetailTab(object sender, EventArgs e)
+		private void ShowStaticSegmentsTab(object sender, EventArgs e)
 		{
-			tab((TabControl)mainTabs, (TabPage)tabLists);
-			apiKey = Localization.NativeLoader.DecryptString(113510);
+			SelectTab(mainTabs, staticSegmentsTabPage);
+			selectedMethod = Localization.NativeLoader.DecryptString(113396);
 		}
-		private void ShowSyncTab(object sender, EventArgs e)
+		private void ShowStaticSegmentAddTab(object sender, EventArgs e)
 		{
-			tab((TabControl)mainTabs, (TabPage)tabSync);
-			apiKey = Localization.NativeLoader.DecryptString(113554);
+			SelectTab(mainTabs, staticSegmentAddTabPage);
+			selectedMethod = Localization.NativeLoader.DecryptString(113430);
 		}
-		private void ShowSyncDetailTab(object sender, EventArgs e)
+		private void ShowStaticSegmentDelTab(object sender, EventArgs e)
 		{
-			tab((TabControl)mainTabs, (TabPage)tabSync);
-			apiKey = Localization.NativeLoader.DecryptString(113610);
+			SelectTab(mainTabs, staticSegmentTabPage);
+			selectedMethod = Localization.NativeLoader.DecryptString(113470);
 		}
-		private void PickValueOnClick(object sender, EventArgs e)
+		private void ShowStaticSegmentResetTab(object sender, EventArgs e)
 		{
-			using ListPickerForm2 picker = new ListPickerForm2((evlaTra)owner);
+			SelectTab(mainTabs, staticSegmentTabPage);
+			selectedMethod = Localization.NativeLoader.DecryptString(113510);
+		}
+		private void ShowStaticSegmentMembersAddTab(object sender, EventArgs e)
+		{
+			SelectTab(mainTabs, staticSegmentMembersTabPage);
+			selectedMethod = Localization.NativeLoader.DecryptString(113554);
+		}
+		private void ShowStaticSegmentMembersDelTab(object sender, EventArgs e)
+		{
+			SelectTab(mainTabs, staticSegmentMembersTabPage);
+			selectedMethod = Localization.NativeLoader.DecryptString(113610);
+		}
+		private void OnListPickerClick(object sender, EventArgs e)
+		{
+			using ListPickerForm2 picker = new ListPickerForm2(connector);
 			picker.ShowDialog();
 			if (picker.DialogResult != DialogResult.OK)
 			{

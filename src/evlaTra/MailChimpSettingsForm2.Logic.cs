@@ -6,48 +6,48 @@ namespace evlaTra
 	internal partial class MailChimpSettingsForm2 : Form
 	{
 		#region Methods
-		private void SetTextFromVariable(string name, TextBox textBox)
+		private void LoadTextValue(string name, TextBox textBox)
 		{
-			if (!string.IsNullOrEmpty(GetVariable(name)))
+			if (!string.IsNullOrEmpty(ReadVariable(name)))
 			{
-				textBox.Text = WrapInBrackets(GetVariable(name));
+				textBox.Text = WrapInBrackets(ReadVariable(name));
 			}
 		}
 		#endregion
 
 		#region Methods
-		private void SetCheckComboFromVariable(string name, CheckBox checkBox, ComboBox comboBox)
+		private void LoadCheckedComboValue(string name, CheckBox checkBox, ComboBox comboBox)
 		{
-			if (string.IsNullOrEmpty(GetVariable(name)))
+			if (string.IsNullOrEmpty(ReadVariable(name)))
 			{
 				return;
 			}
 			checkBox.Checked = true;
-			comboBox.Text = GetVariable(name);
+			comboBox.Text = ReadVariable(name);
 		}
 		#endregion
 
 		#region Methods
-		private void LoadCheckedDateField(string name, CheckBox checkBox, DateTimePicker picker)
+		private void LoadCheckedDateValue(string name, CheckBox checkBox, DateTimePicker picker)
 		{
-			if (string.IsNullOrEmpty(GetVariable(name)))
+			if (string.IsNullOrEmpty(ReadVariable(name)))
 			{
 				return;
 			}
 			checkBox.Checked = true;
-			picker.Text = GetVariable(name);
+			picker.Text = ReadVariable(name);
 		}
 		#endregion
 
 		#region Methods
-		private void LoadCheckedRadioChoice(string name, CheckBox checkBox, RadioButton firstOption, RadioButton secondOption)
+		private void LoadRadioValue(string name, CheckBox checkBox, RadioButton firstOption, RadioButton secondOption)
 		{
-			if (string.IsNullOrEmpty(GetVariable(name)))
+			if (string.IsNullOrEmpty(ReadVariable(name)))
 			{
 				return;
 			}
 			checkBox.Checked = true;
-			string value = GetVariable(name);
+			string value = ReadVariable(name);
 			if (value == Localization.NativeLoader.DecryptString(111194))
 			{
 				firstOption.Checked = true;
@@ -60,106 +60,106 @@ namespace evlaTra
 		#endregion
 
 		#region Methods
-		private void SetCheckTextFromVariable(string name, CheckBox checkBox, TextBox textBox)
+		private void LoadCheckedTextValue(string name, CheckBox checkBox, TextBox textBox)
 		{
-			if (string.IsNullOrEmpty(GetVariable(name)))
+			if (string.IsNullOrEmpty(ReadVariable(name)))
 			{
 				return;
 			}
 			checkBox.Checked = true;
-			textBox.Text = WrapInBrackets(GetVariable(name));
+			textBox.Text = WrapInBrackets(ReadVariable(name));
 		}
 		#endregion
 
 		#region Methods
-		private void SetOptionFromVariable(string name, RadioButton radioButton, TextBox textBox)
+		private void LoadRadioTextValue(string name, RadioButton radioButton, TextBox textBox)
 		{
-			if (string.IsNullOrEmpty(GetVariable(name)))
+			if (string.IsNullOrEmpty(ReadVariable(name)))
 			{
 				return;
 			}
 			radioButton.Checked = true;
-			textBox.Text = WrapInBrackets(GetVariable(name));
+			textBox.Text = WrapInBrackets(ReadVariable(name));
 		}
 		#endregion
 
 		#region Methods
-		private void CollectSettings(string tag)
+		private void BuildFunction(string tag)
 		{
-			errorList = new List<string>();
-			errorList.Add(Localization.NativeLoader.DecryptString(111206) + apiKey);
-			if (((RadioButton)panelLists).Checked)
+			function = new List<string>();
+			function.Add(Localization.NativeLoader.DecryptString(111206) + selectedMethod);
+			if (staticSegmentsRadio.Checked)
 			{
-				errorList.Add(Localization.NativeLoader.DecryptString(111248));
-				AddTextField(Localization.NativeLoader.DecryptString(111316), (TextBox)titleBox);
+				function.Add(Localization.NativeLoader.DecryptString(111248));
+				AddTextValue(Localization.NativeLoader.DecryptString(111316), staticSegmentsIdBox);
 			}
-			else if (((RadioButton)countrySetting).Checked)
+			else if (staticSegmentAddRadio.Checked)
 			{
-				errorList.Add(Localization.NativeLoader.DecryptString(111324));
-				AddTextField(Localization.NativeLoader.DecryptString(111398), (TextBox)fromNameBox);
-				AddTextField(Localization.NativeLoader.DecryptString(111406), (TextBox)listIdBox);
+				function.Add(Localization.NativeLoader.DecryptString(111324));
+				AddTextValue(Localization.NativeLoader.DecryptString(111398), staticSegmentAddIdBox);
+				AddTextValue(Localization.NativeLoader.DecryptString(111406), staticSegmentNameBox);
 			}
-			else if (((RadioButton)panelIntro).Checked)
+			else if (staticSegmentDelRadio.Checked)
 			{
-				errorList.Add(Localization.NativeLoader.DecryptString(111418));
-				AddTextField(Localization.NativeLoader.DecryptString(111492), (TextBox)cityBox);
-				AddTextField(Localization.NativeLoader.DecryptString(111500), (TextBox)addressBox);
+				function.Add(Localization.NativeLoader.DecryptString(111418));
+				AddTextValue(Localization.NativeLoader.DecryptString(111492), staticSegmentIdBox);
+				AddTextValue(Localization.NativeLoader.DecryptString(111500), staticSegmentSegIdBox);
 			}
-			else if (((RadioButton)languageSetting).Checked)
+			else if (staticSegmentResetRadio.Checked)
 			{
-				errorList.Add(Localization.NativeLoader.DecryptString(111516));
-				AddTextField(Localization.NativeLoader.DecryptString(111594), (TextBox)cityBox);
-				AddTextField(Localization.NativeLoader.DecryptString(111602), (TextBox)addressBox);
+				function.Add(Localization.NativeLoader.DecryptString(111516));
+				AddTextValue(Localization.NativeLoader.DecryptString(111594), staticSegmentIdBox);
+				AddTextValue(Localization.NativeLoader.DecryptString(111602), staticSegmentSegIdBox);
 			}
-			else if (((RadioButton)panelFields).Checked)
+			else if (staticSegmentMembersAddRadio.Checked)
 			{
-				errorList.Add(Localization.NativeLoader.DecryptString(111618));
-				AddTextField(Localization.NativeLoader.DecryptString(111708), (TextBox)companyBox);
-				AddTextField(Localization.NativeLoader.DecryptString(111716), (TextBox)replyToBox);
-				AddRadioTextField(Localization.NativeLoader.DecryptString(111732), (RadioButton)exportOption, (TextBox)exportBox);
-				AddRadioTextField(Localization.NativeLoader.DecryptString(111746), (RadioButton)doubleOptInOption, (TextBox)doubleOptInBox);
-				AddRadioTextField(Localization.NativeLoader.DecryptString(111758), (RadioButton)autoSubscribeOption, (TextBox)autoSubscribeBox);
+				function.Add(Localization.NativeLoader.DecryptString(111618));
+				AddTextValue(Localization.NativeLoader.DecryptString(111708), staticSegmentMembersIdBox);
+				AddTextValue(Localization.NativeLoader.DecryptString(111716), staticSegmentMembersSegIdBox);
+				AddRadioTextValue(Localization.NativeLoader.DecryptString(111732), emailOption, emailBox);
+				AddRadioTextValue(Localization.NativeLoader.DecryptString(111746), euidOption, euidBox);
+				AddRadioTextValue(Localization.NativeLoader.DecryptString(111758), leidOption, leidBox);
 			}
-			else if (((RadioButton)panelSync).Checked)
+			else if (staticSegmentMembersDelRadio.Checked)
 			{
-				errorList.Add(Localization.NativeLoader.DecryptString(111770));
-				AddTextField(Localization.NativeLoader.DecryptString(111860), (TextBox)companyBox);
-				AddTextField(Localization.NativeLoader.DecryptString(111868), (TextBox)replyToBox);
-				AddRadioTextField(Localization.NativeLoader.DecryptString(111884), (RadioButton)exportOption, (TextBox)exportBox);
-				AddRadioTextField(Localization.NativeLoader.DecryptString(111898), (RadioButton)doubleOptInOption, (TextBox)doubleOptInBox);
-				AddRadioTextField(Localization.NativeLoader.DecryptString(111910), (RadioButton)autoSubscribeOption, (TextBox)autoSubscribeBox);
+				function.Add(Localization.NativeLoader.DecryptString(111770));
+				AddTextValue(Localization.NativeLoader.DecryptString(111860), staticSegmentMembersIdBox);
+				AddTextValue(Localization.NativeLoader.DecryptString(111868), staticSegmentMembersSegIdBox);
+				AddRadioTextValue(Localization.NativeLoader.DecryptString(111884), emailOption, emailBox);
+				AddRadioTextValue(Localization.NativeLoader.DecryptString(111898), euidOption, euidBox);
+				AddRadioTextValue(Localization.NativeLoader.DecryptString(111910), leidOption, leidBox);
 			}
-			else if (((RadioButton)pnlWelcome).Checked)
+			else if (segmentsRadio.Checked)
 			{
-				errorList.Add(Localization.NativeLoader.DecryptString(111922));
-				AddTextField(Localization.NativeLoader.DecryptString(111976), (TextBox)nameBox);
-				AddComboField(Localization.NativeLoader.DecryptString(111984), (ComboBox)cboMethod);
+				function.Add(Localization.NativeLoader.DecryptString(111922));
+				AddTextValue(Localization.NativeLoader.DecryptString(111976), segmentsIdBox);
+				AddComboValue(Localization.NativeLoader.DecryptString(111984), cboSegmentsType);
 			}
-			else if (((RadioButton)pnlConfirm).Checked)
+			else if (segmentAddRadio.Checked)
 			{
-				errorList.Add(Localization.NativeLoader.DecryptString(111996));
-				AddTextField(Localization.NativeLoader.DecryptString(112056), (TextBox)emailBox);
-				AddComboField(Localization.NativeLoader.DecryptString(112064), (ComboBox)cboFormat);
-				AddTextField(Localization.NativeLoader.DecryptString(112076), (TextBox)descriptionBox);
-				AddCheckedComboField(Localization.NativeLoader.DecryptString(112088), (CheckBox)chkRequired, (ComboBox)cboField);
-				AddCheckedTextField(Localization.NativeLoader.DecryptString(112102), (CheckBox)chkUseFilter, (TextBox)limitBox);
+				function.Add(Localization.NativeLoader.DecryptString(111996));
+				AddTextValue(Localization.NativeLoader.DecryptString(112056), segmentAddIdBox);
+				AddComboValue(Localization.NativeLoader.DecryptString(112064), cboSegmentAddType);
+				AddTextValue(Localization.NativeLoader.DecryptString(112076), segmentAddNameBox);
+				AddCheckedComboValue(Localization.NativeLoader.DecryptString(112088), chkSegmentAddMatch, cboSegmentAddMatch);
+				AddCheckedTextValue(Localization.NativeLoader.DecryptString(112102), chkSegmentAddConditions, segmentAddConditionsBox);
 			}
-			else if (((RadioButton)pnlFinish).Checked)
+			else if (segmentUpdateRadio.Checked)
 			{
-				errorList.Add(Localization.NativeLoader.DecryptString(112126));
-				AddTextField(Localization.NativeLoader.DecryptString(112192), (TextBox)genderBox);
-				AddTextField(Localization.NativeLoader.DecryptString(112200), (TextBox)txtRedirect);
-				AddTextField(Localization.NativeLoader.DecryptString(112216), (TextBox)ageBox);
-				AddCheckedComboField(Localization.NativeLoader.DecryptString(112228), (CheckBox)chkMultiSelect, (ComboBox)cboOrder);
-				AddCheckedTextField(Localization.NativeLoader.DecryptString(112242), (CheckBox)chkSendCopy, (TextBox)notesBox);
+				function.Add(Localization.NativeLoader.DecryptString(112126));
+				AddTextValue(Localization.NativeLoader.DecryptString(112192), segmentUpdateIdBox);
+				AddTextValue(Localization.NativeLoader.DecryptString(112200), segmentUpdateSegIdBox);
+				AddTextValue(Localization.NativeLoader.DecryptString(112216), segmentUpdateNameBox);
+				AddCheckedComboValue(Localization.NativeLoader.DecryptString(112228), chkSegmentUpdateMatch, cboSegmentUpdateMatch);
+				AddCheckedTextValue(Localization.NativeLoader.DecryptString(112242), chkSegmentUpdateConditions, segmentUpdateConditionsBox);
 			}
-			else if (((RadioButton)pnlWait).Checked)
+			else if (segmentDelRadio.Checked)
 			{
-				errorList.Add(Localization.NativeLoader.DecryptString(112266));
-				AddTextField(Localization.NativeLoader.DecryptString(112326), (TextBox)emailSettingBox);
-				AddTextField(Localization.NativeLoader.DecryptString(112334), (TextBox)phoneBox);
+				function.Add(Localization.NativeLoader.DecryptString(112266));
+				AddTextValue(Localization.NativeLoader.DecryptString(112326), segmentDelIdBox);
+				AddTextValue(Localization.NativeLoader.DecryptString(112334), segmentDelSegIdBox);
 			}
-			errorList.Add(Localization.NativeLoader.DecryptString(112350));
+			function.Add(Localization.NativeLoader.DecryptString(112350));
 			DialogResult = DialogResult.OK;
 		}
 		#endregion

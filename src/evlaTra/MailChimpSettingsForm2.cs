@@ -9,51 +9,51 @@ namespace evlaTra
     partial class MailChimpSettingsForm2 : Form
     {
         /* functions */
-        internal MailChimpSettingsForm2(evlaTra ae, List<string> settings)
+        internal MailChimpSettingsForm2(evlaTra connector, List<string> function)
         {
-            this.apiKey = "";
-            owner = ae;
-            this.errorList = settings;
+            this.selectedMethod = "";
+            this.connector = connector;
+            this.function = function;
             this.InitializeComponent();
             this.Height = 549;
-            ((RadioButton)panelLists).Checked = true;
-            if (settings != null)
+            staticSegmentsRadio.Checked = true;
+            if (function != null)
             {
-                LoadSettings();
+                LoadFunction();
             }
         }
 
         internal MailChimpSettingsForm2()
         {
-            this.apiKey = "";
+            this.selectedMethod = "";
             this.InitializeComponent();
             this.Hide();
         }
 
         internal List<string> GetFunction()
         {
-            return this.errorList;
+            return this.function;
         }
 
         internal void SetProMode(Boolean enabled)
         {
-            ((Control)this.panelIntro).Enabled = enabled;
-            ((Control)this.countrySetting).Enabled = enabled;
-            ((Control)this.panelSync).Enabled = enabled;
-            ((Control)this.panelFields).Enabled = enabled;
-            ((Control)this.languageSetting).Enabled = enabled;
-            ((Control)this.pnlConfirm).Enabled = enabled;
-            ((Control)this.pnlWait).Enabled = enabled;
-            ((Control)this.pnlFinish).Enabled = enabled;
+            ((Control)this.staticSegmentDelRadio).Enabled = enabled;
+            ((Control)this.staticSegmentAddRadio).Enabled = enabled;
+            ((Control)this.staticSegmentMembersDelRadio).Enabled = enabled;
+            ((Control)this.staticSegmentMembersAddRadio).Enabled = enabled;
+            ((Control)this.staticSegmentResetRadio).Enabled = enabled;
+            ((Control)this.segmentAddRadio).Enabled = enabled;
+            ((Control)this.segmentDelRadio).Enabled = enabled;
+            ((Control)this.segmentUpdateRadio).Enabled = enabled;
             this.proMode = enabled;
         }
 
-        private String GetVariable(String name)
+        private String ReadVariable(String name)
         {
             Object o;
-            if (((evlaTra)owner)._variables.ContainsKey(name))
+            if (connector._variables.ContainsKey(name))
             {
-                o = ((evlaTra)owner)._variables[name];
+                o = connector._variables[name];
             }
             else
             {
@@ -73,9 +73,9 @@ namespace evlaTra
             }
         }
 
-        private void OnVariableButtonClick(Object sender, EventArgs e)
+        private void OnRangePickerClick(Object sender, EventArgs e)
         {
-            List<String> keys = ((evlaTra)owner)._variables.Keys.ToList<String>();
+            List<String> keys = connector._variables.Keys.ToList<String>();
             using RangeSelectionForm form = new RangeSelectionForm(keys);
             String value;
             form.ShowDialog();
@@ -94,18 +94,18 @@ namespace evlaTra
             }
         }
 
-        private void tab(TabControl tc, TabPage tp)
+        private void SelectTab(TabControl tabs, TabPage page)
         {
             int i;
-            for (i = tc.TabCount - 1; i >= 0; i--)
+            for (i = tabs.TabCount - 1; i >= 0; i--)
             {
-                tc.Controls.Remove(tc.Controls[i]);
+                tabs.Controls.Remove(tabs.Controls[i]);
             }
-            tc.Controls.Add(tp);
-            tp.Text = NativeLoader.DecryptString(110890);
+            tabs.Controls.Add(page);
+            page.Text = NativeLoader.DecryptString(110890);
         }
 
-        private void OnFieldButtonClick(Object sender, EventArgs e)
+        private void OnFooterClick(Object sender, EventArgs e)
         {
             String url;
             String fn;
@@ -118,11 +118,11 @@ namespace evlaTra
             else if (fn.StartsWith(NativeLoader.DecryptString(110930)))
             {
                 url = NativeLoader.DecryptString(110942);
-                if (!String.IsNullOrEmpty((String)apiKey))
+                if (!String.IsNullOrEmpty(selectedMethod))
                 {
-                    url = url + NativeLoader.DecryptString(110956) + apiKey;
+                    url = url + NativeLoader.DecryptString(110956) + selectedMethod;
                 }
-                browser = new BrowserForm(url, (String)((evlaTra)owner).ListId);
+                browser = new BrowserForm(url, connector.ListId);
                 browser.Show();
             }
             else if (fn.Contains(NativeLoader.DecryptString(110962)))
@@ -131,7 +131,7 @@ namespace evlaTra
             }
             else if (fn.StartsWith(NativeLoader.DecryptString(110974)))
             {
-                CollectSettings(fn);
+                BuildFunction(fn);
             }
         }
 
@@ -159,100 +159,100 @@ namespace evlaTra
             }
         }
 
-        private void AddComboField(String p, ComboBox cb)
+        private void AddComboValue(String p, ComboBox cb)
         {
-            errorList.Add("set " + p + "=" + cb.Text);
+            function.Add("set " + p + "=" + cb.Text);
         }
 
-        private void AddListBoxItems(String p, ListBox lb)
+        private void AddListValues(String p, ListBox lb)
         {
             int i;
             for (i = 0; i < lb.SelectedItems.Count; i++)
             {
-                errorList.Add("set " + p + NativeLoader.DecryptString(111044) + lb.SelectedItems[i].ToString());
+                function.Add("set " + p + NativeLoader.DecryptString(111044) + lb.SelectedItems[i].ToString());
             }
         }
 
-        private void AddTextField(String p, TextBox tb)
+        private void AddTextValue(String p, TextBox tb)
         {
             String s = WrapInBraces(tb.Text);
             if (!String.IsNullOrEmpty(s))
             {
-                errorList.Add("set " + p + "=" + s);
+                function.Add("set " + p + "=" + s);
             }
         }
 
-        private void AddCheckedComboField(String p, CheckBox cb, ComboBox tb)
+        private void AddCheckedComboValue(String p, CheckBox cb, ComboBox tb)
         {
             if (cb.Checked)
             {
-                errorList.Add("set " + p + "=" + tb.Text);
+                function.Add("set " + p + "=" + tb.Text);
             }
         }
 
-        private void AddCheckedDateField(String p, CheckBox cb, DateTimePicker tb)
+        private void AddCheckedDateValue(String p, CheckBox cb, DateTimePicker tb)
         {
             if (cb.Checked)
             {
-                errorList.Add("set " + p + "=" + tb.Text);
+                function.Add("set " + p + "=" + tb.Text);
             }
         }
 
-        private void AddRadioChoiceField(String p, CheckBox cb, RadioButton rb1, RadioButton rb2)
+        private void AddRadioValue(String p, CheckBox cb, RadioButton rb1, RadioButton rb2)
         {
             if (cb.Checked)
             {
                 if (rb1.Checked)
                 {
-                    errorList.Add("set " + p + "=true");
+                    function.Add("set " + p + "=true");
                 }
                 else if (rb2.Checked)
                 {
-                    errorList.Add("set " + p + "=false");
+                    function.Add("set " + p + "=false");
                 }
             }
         }
 
-        private void AddCheckedTextField(String p, CheckBox cb, TextBox tb)
+        private void AddCheckedTextValue(String p, CheckBox cb, TextBox tb)
         {
             String s;
             if (cb.Checked)
             {
                 s = WrapInBraces(tb.Text);
-                errorList.Add("set " + p + "=" + s);
+                function.Add("set " + p + "=" + s);
             }
         }
 
-        private void AddRadioTextField(String p, RadioButton rb, TextBox tb)
+        private void AddRadioTextValue(String p, RadioButton rb, TextBox tb)
         {
             String s;
             if (rb.Checked)
             {
                 s = WrapInBraces(tb.Text);
-                errorList.Add("set " + p + "=" + s);
+                function.Add("set " + p + "=" + s);
             }
         }
 
-        private void SetComboFromVariable(String p, ComboBox cb)
+        private void LoadComboValue(String p, ComboBox cb)
         {
-            if (!String.IsNullOrEmpty(GetVariable(p)))
+            if (!String.IsNullOrEmpty(ReadVariable(p)))
             {
-                cb.Text = GetVariable(p);
+                cb.Text = ReadVariable(p);
             }
         }
 
-        private void SelectListBoxItems(String p, ListBox lb)
+        private void LoadListValues(String p, ListBox lb)
         {
             int i;
             Boolean b;
-            if (((evlaTra)owner)._variables.ContainsKey(p))
+            if (connector._variables.ContainsKey(p))
             {
             }
             else
             {
                 return;
             }
-            Object o = ((evlaTra)owner)._variables[p];
+            Object o = connector._variables[p];
             for (i = 0; i < lb.Items.Count; i++)
             {
                 b = false;
@@ -287,112 +287,60 @@ namespace evlaTra
             }
         }
         /* fields */ 
-        object owner;
-        System.Collections.Generic.List<string> errorList;
-        object apiKey;
+        evlaTra connector;
+        System.Collections.Generic.List<string> function;
+        string selectedMethod;
         bool proMode;
         object components;
-        object control1;
-        object control2;
-        object mainTabs;
-        object tabStart;
-        object control3;
-        object titleBox;
-        object control4;
-        object tabAuth;
-        object control5;
-        object control6;
-        object listIdBox;
-        object control7;
-        object fromNameBox;
-        object tabSync;
-        object replyToBox;
-        object control8;
-        object control9;
-        object companyBox;
-        object control10;
-        object tabLists;
-        object addressBox;
-        object control11;
-        object cityBox;
-        object control12;
-        object control13;
-        object panelIntro;
-        object countrySetting;
-        object panelLists;
-        object panelSync;
-        object panelFields;
-        object control14;
-        object control15;
-        object control16;
-        object control17;
-        object languageSetting;
-        object control18;
-        object control19;
-        object control20;
-        object control21;
-        object control22;
-        object control23;
-        object control24;
-        object control25;
-        object autoSubscribeOption;
-        object doubleOptInOption;
-        object exportOption;
-        object autoSubscribeBox;
-        object doubleOptInBox;
-        object exportBox;
-        object control26;
-        object control27;
-        object control28;
-        object control29;
-        object control30;
-        object control31;
-        object pnlFinish;
-        object pnlWait;
-        object pnlConfirm;
-        object pnlWelcome;
-        object tabInfo;
-        object control32;
-        object tabFields;
-        object tabTemplates;
-        object tabSegments;
-        object cboMethod;
-        object control33;
-        object control34;
-        object control35;
-        object control36;
-        object nameBox;
-        object cboFormat;
-        object control37;
-        object control38;
-        object control39;
-        object emailBox;
-        object limitBox;
-        object chkUseFilter;
-        object cboField;
-        object chkRequired;
-        object descriptionBox;
-        object control40;
-        object control41;
-        object control42;
-        object control43;
-        object phoneBox;
-        object control44;
-        object control45;
-        object emailSettingBox;
-        object control46;
-        object notesBox;
-        object chkSendCopy;
-        object cboOrder;
-        object chkMultiSelect;
-        object ageBox;
-        object control47;
-        object control48;
-        object control49;
-        object genderBox;
-        object control50;
-        object control51;
-        object control52;
-        object txtRedirect;
+        TabControl mainTabs;
+        TabPage staticSegmentsTabPage;
+        TextBox staticSegmentsIdBox;
+        TabPage staticSegmentAddTabPage;
+        TextBox staticSegmentNameBox;
+        TextBox staticSegmentAddIdBox;
+        TabPage staticSegmentMembersTabPage;
+        TextBox staticSegmentMembersSegIdBox;
+        TextBox staticSegmentMembersIdBox;
+        TabPage staticSegmentTabPage;
+        TextBox staticSegmentSegIdBox;
+        TextBox staticSegmentIdBox;
+        RadioButton staticSegmentDelRadio;
+        RadioButton staticSegmentAddRadio;
+        RadioButton staticSegmentsRadio;
+        RadioButton staticSegmentMembersDelRadio;
+        RadioButton staticSegmentMembersAddRadio;
+        RadioButton staticSegmentResetRadio;
+        RadioButton leidOption;
+        RadioButton euidOption;
+        RadioButton emailOption;
+        TextBox leidBox;
+        TextBox euidBox;
+        TextBox emailBox;
+        RadioButton segmentUpdateRadio;
+        RadioButton segmentDelRadio;
+        RadioButton segmentAddRadio;
+        RadioButton segmentsRadio;
+        TabPage segmentsTabPage;
+        TabPage segmentAddTabPage;
+        TabPage segmentDelTabPage;
+        TabPage segmentUpdateTabPage;
+        ComboBox cboSegmentsType;
+        TextBox segmentsIdBox;
+        ComboBox cboSegmentAddType;
+        TextBox segmentAddIdBox;
+        TextBox segmentAddConditionsBox;
+        CheckBox chkSegmentAddConditions;
+        ComboBox cboSegmentAddMatch;
+        CheckBox chkSegmentAddMatch;
+        TextBox segmentAddNameBox;
+        TextBox segmentDelSegIdBox;
+        TextBox segmentDelIdBox;
+        TextBox segmentUpdateConditionsBox;
+        CheckBox chkSegmentUpdateConditions;
+        ComboBox cboSegmentUpdateMatch;
+        CheckBox chkSegmentUpdateMatch;
+        TextBox segmentUpdateNameBox;
+        TextBox segmentUpdateIdBox;
+        TextBox segmentUpdateSegIdBox;
     }
 }
