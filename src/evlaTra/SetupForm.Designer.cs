@@ -22,72 +22,72 @@ namespace evlaTra
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(SetupForm));
 			this.mappingControl02 = new TabControl();
 			this.mappingControl03 = new TabPage();
-			this.mappingControl04 = new TabControl();
+			this.methodTabControl = new TabControl();
 			this.listsTabPage = new TabPage();
 			this.mappingControl72 = new Button();
-			this.StatusLabel = new Label();
-			this.FirstName = new TextBox();
+			this.listDescriptionLabel = new Label();
+			this.listIdTextBox = new TextBox();
 			this.mappingControl08 = new Label();
-			this.mappingControl09 = new TabPage();
+			this.growthHistoryTabPage = new TabPage();
 			this.mappingControl73 = new Button();
 			this.mappingControl10 = new Label();
-			this.UseApiKey = new CheckBox();
-			this.Title = new TextBox();
-			this.generalTabPage = new TabPage();
+			this.growthHistoryIdCheckBox = new CheckBox();
+			this.growthHistoryIdTextBox = new TextBox();
+			this.abuseReportsTabPage = new TabPage();
 			this.mappingControl74 = new Button();
 			this.mappingControl14 = new Label();
 			this.mappingControl15 = new Label();
 			this.mappingControl16 = new Label();
-			this.Email = new DateTimePicker();
+			this.abuseReportsSinceDatePicker = new DateTimePicker();
 			this.mappingControl18 = new Label();
-			this.Company = new TextBox();
-			this.Phone = new TextBox();
-			this.AllowRetry = new CheckBox();
-			this.EnableSync = new CheckBox();
-			this.ShowAdvanced = new CheckBox();
-			this.Address = new TextBox();
+			this.abuseReportsLimitTextBox = new TextBox();
+			this.abuseReportsStartTextBox = new TextBox();
+			this.abuseReportsSinceCheckBox = new CheckBox();
+			this.abuseReportsLimitCheckBox = new CheckBox();
+			this.abuseReportsStartCheckBox = new CheckBox();
+			this.abuseReportsIdTextBox = new TextBox();
 			this.mappingControl25 = new Label();
-			this.ErrorLabel = new TabPage();
+			this.memberTabPage = new TabPage();
 			this.mappingControl75 = new Button();
 			this.mappingControl27 = new Label();
 			this.mappingControl28 = new Label();
 			this.mappingControl29 = new Label();
 			this.mappingControl30 = new Label();
-			this.IsConnected = new RadioButton();
-			this.IsAuthorized = new RadioButton();
-			this.HasList = new RadioButton();
-			this.ZipCode = new TextBox();
-			this.Country = new TextBox();
-			this.City = new TextBox();
-			this.Street = new TextBox();
+			this.memberLeidRadio = new RadioButton();
+			this.memberEuidRadio = new RadioButton();
+			this.memberEmailRadio = new RadioButton();
+			this.memberLeidTextBox = new TextBox();
+			this.memberEuidTextBox = new TextBox();
+			this.memberEmailTextBox = new TextBox();
+			this.memberIdTextBox = new TextBox();
 			this.mappingControl38 = new Label();
-			this.mappingControl39 = new TabPage();
+			this.membersTabPage = new TabPage();
 			this.mappingControl76 = new Button();
-			this.IsVerified = new CheckBox();
-			this.Region = new ComboBox();
-			this.IsOptedIn = new CheckBox();
-			this.Website = new TextBox();
+			this.membersStatusCheckBox = new CheckBox();
+			this.membersStatusComboBox = new ComboBox();
+			this.membersSegmentCheckBox = new CheckBox();
+			this.membersSegmentTextBox = new TextBox();
 			this.mappingControl44 = new Label();
 			this.mappingControl45 = new Label();
 			this.mappingControl46 = new Label();
-			this.ShowHelp = new CheckBox();
-			this.ShowWarning = new CheckBox();
-			this.DefaultList = new ComboBox();
-			this.ListName = new ComboBox();
-			this.Language = new TextBox();
-			this.Timezone = new TextBox();
-			this.IsEnabledAll = new CheckBox();
-			this.IsEnabledSegment = new CheckBox();
-			this.Locale = new TextBox();
+			this.membersSortDirCheckBox = new CheckBox();
+			this.membersSortFieldCheckBox = new CheckBox();
+			this.membersSortDirComboBox = new ComboBox();
+			this.membersSortFieldComboBox = new ComboBox();
+			this.membersLimitTextBox = new TextBox();
+			this.membersStartTextBox = new TextBox();
+			this.membersLimitCheckBox = new CheckBox();
+			this.membersStartCheckBox = new CheckBox();
+			this.membersIdTextBox = new TextBox();
 			this.mappingControl56 = new Label();
-			this.CanEdit = new RadioButton();
-			this.CanDelete = new RadioButton();
-			this.CanView = new RadioButton();
-			this.CanExport = new RadioButton();
-			this.CanSend = new RadioButton();
-			this.CanSubscribe = new RadioButton();
-			this.CanImport = new RadioButton();
-			this.CanArchive = new RadioButton();
+			this.membersRadio = new RadioButton();
+			this.memberInfoRadio = new RadioButton();
+			this.memberActivityRadio = new RadioButton();
+			this.locationsRadio = new RadioButton();
+			this.growthHistoryRadio = new RadioButton();
+			this.clientsRadio = new RadioButton();
+			this.activityRadio = new RadioButton();
+			this.abuseReportsRadio = new RadioButton();
 			this.mappingControl64 = new Button();
 			this.mappingControl65 = new Label();
 			this.mappingControl66 = new Panel();
@@ -98,12 +98,12 @@ namespace evlaTra
 			this.mappingControl71 = new Button();
 			this.mappingControl02.SuspendLayout();
 			this.mappingControl03.SuspendLayout();
-			this.mappingControl04.SuspendLayout();
+			this.methodTabControl.SuspendLayout();
 			this.listsTabPage.SuspendLayout();
-			this.mappingControl09.SuspendLayout();
-			this.generalTabPage.SuspendLayout();
-			this.ErrorLabel.SuspendLayout();
-			this.mappingControl39.SuspendLayout();
+			this.growthHistoryTabPage.SuspendLayout();
+			this.abuseReportsTabPage.SuspendLayout();
+			this.memberTabPage.SuspendLayout();
+			this.membersTabPage.SuspendLayout();
 			this.mappingControl66.SuspendLayout();
 			this.SuspendLayout();
 			// 
@@ -121,15 +121,15 @@ namespace evlaTra
 			// mappingControl03
 			// 
 			this.mappingControl03.BackColor = Color.Transparent;
-			this.mappingControl03.Controls.Add(this.mappingControl04);
-			this.mappingControl03.Controls.Add(this.CanEdit);
-			this.mappingControl03.Controls.Add(this.CanDelete);
-			this.mappingControl03.Controls.Add(this.CanView);
-			this.mappingControl03.Controls.Add(this.CanExport);
-			this.mappingControl03.Controls.Add(this.CanSend);
-			this.mappingControl03.Controls.Add(this.CanSubscribe);
-			this.mappingControl03.Controls.Add(this.CanImport);
-			this.mappingControl03.Controls.Add(this.CanArchive);
+			this.mappingControl03.Controls.Add(this.methodTabControl);
+			this.mappingControl03.Controls.Add(this.membersRadio);
+			this.mappingControl03.Controls.Add(this.memberInfoRadio);
+			this.mappingControl03.Controls.Add(this.memberActivityRadio);
+			this.mappingControl03.Controls.Add(this.locationsRadio);
+			this.mappingControl03.Controls.Add(this.growthHistoryRadio);
+			this.mappingControl03.Controls.Add(this.clientsRadio);
+			this.mappingControl03.Controls.Add(this.activityRadio);
+			this.mappingControl03.Controls.Add(this.abuseReportsRadio);
 			this.mappingControl03.Controls.Add(this.mappingControl64);
 			this.mappingControl03.Controls.Add(this.mappingControl65);
 			this.mappingControl03.Controls.Add(this.mappingControl66);
@@ -143,28 +143,28 @@ namespace evlaTra
 			this.mappingControl03.TabIndex = 101;
 			this.mappingControl03.Text = "Network";
 			// 
-			// mappingControl04
+			// methodTabControl
 			// 
-			this.mappingControl04.Alignment = TabAlignment.Bottom;
-			this.mappingControl04.Controls.Add(this.listsTabPage);
-			this.mappingControl04.Controls.Add(this.mappingControl09);
-			this.mappingControl04.Controls.Add(this.generalTabPage);
-			this.mappingControl04.Controls.Add(this.ErrorLabel);
-			this.mappingControl04.Controls.Add(this.mappingControl39);
-			this.mappingControl04.ItemSize = new Size(20, 20);
-			this.mappingControl04.Location = new Point(28, 215);
-			this.mappingControl04.Name = "mappingControl04";
-			this.mappingControl04.Padding = new Point(0, 0);
-			this.mappingControl04.SelectedIndex = 0;
-			this.mappingControl04.Size = new Size(723, 266);
-			this.mappingControl04.TabIndex = 252;
+			this.methodTabControl.Alignment = TabAlignment.Bottom;
+			this.methodTabControl.Controls.Add(this.listsTabPage);
+			this.methodTabControl.Controls.Add(this.growthHistoryTabPage);
+			this.methodTabControl.Controls.Add(this.abuseReportsTabPage);
+			this.methodTabControl.Controls.Add(this.memberTabPage);
+			this.methodTabControl.Controls.Add(this.membersTabPage);
+			this.methodTabControl.ItemSize = new Size(20, 20);
+			this.methodTabControl.Location = new Point(28, 215);
+			this.methodTabControl.Name = "methodTabControl";
+			this.methodTabControl.Padding = new Point(0, 0);
+			this.methodTabControl.SelectedIndex = 0;
+			this.methodTabControl.Size = new Size(723, 266);
+			this.methodTabControl.TabIndex = 252;
 			// 
 			// listsTabPage
 			// 
 			this.listsTabPage.BackColor = Color.Transparent;
 			this.listsTabPage.Controls.Add(this.mappingControl72);
-			this.listsTabPage.Controls.Add(this.StatusLabel);
-			this.listsTabPage.Controls.Add(this.FirstName);
+			this.listsTabPage.Controls.Add(this.listDescriptionLabel);
+			this.listsTabPage.Controls.Add(this.listIdTextBox);
 			this.listsTabPage.Controls.Add(this.mappingControl08);
 			this.listsTabPage.ForeColor = SystemColors.ControlText;
 			this.listsTabPage.Location = new Point(4, 4);
@@ -188,25 +188,25 @@ namespace evlaTra
 			this.mappingControl72.UseVisualStyleBackColor = true;
 			this.mappingControl72.Click += new EventHandler(OnListPickerClick);
 			// 
-			// StatusLabel
+			// listDescriptionLabel
 			// 
-			this.StatusLabel.BackColor = Color.Transparent;
-			this.StatusLabel.Font = new Font(NativeLoader.DecryptString(128560), 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.StatusLabel.ForeColor = SystemColors.GrayText;
-			this.StatusLabel.Location = new Point(398, 15);
-			this.StatusLabel.Margin = new Padding(12);
-			this.StatusLabel.Name = "StatusLabel";
-			this.StatusLabel.Size = new Size(300, 186);
-			this.StatusLabel.TabIndex = 229;
-			this.StatusLabel.Text = "Activity: subscribes, unsubscribes, opens and clicks of the list per day. Clients: the email clients of its members. Locations: the countries its members open from. The button picks the list id.";
+			this.listDescriptionLabel.BackColor = Color.Transparent;
+			this.listDescriptionLabel.Font = new Font(NativeLoader.DecryptString(128560), 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.listDescriptionLabel.ForeColor = SystemColors.GrayText;
+			this.listDescriptionLabel.Location = new Point(398, 15);
+			this.listDescriptionLabel.Margin = new Padding(12);
+			this.listDescriptionLabel.Name = "listDescriptionLabel";
+			this.listDescriptionLabel.Size = new Size(300, 186);
+			this.listDescriptionLabel.TabIndex = 229;
+			this.listDescriptionLabel.Text = "Activity: subscribes, unsubscribes, opens and clicks of the list per day. Clients: the email clients of its members. Locations: the countries its members open from. The button picks the list id.";
 			// 
-			// FirstName
+			// listIdTextBox
 			// 
-			this.FirstName.Location = new Point(80, 15);
-			this.FirstName.Name = "FirstName";
-			this.FirstName.Size = new Size(160, 21);
-			this.FirstName.TabIndex = 227;
-			this.FirstName.DoubleClick += new EventHandler(OnRangePickerClick);
+			this.listIdTextBox.Location = new Point(80, 15);
+			this.listIdTextBox.Name = "FirstName";
+			this.listIdTextBox.Size = new Size(160, 21);
+			this.listIdTextBox.TabIndex = 227;
+			this.listIdTextBox.DoubleClick += new EventHandler(OnRangePickerClick);
 			// 
 			// mappingControl08
 			// 
@@ -218,19 +218,19 @@ namespace evlaTra
 			this.mappingControl08.TabIndex = 226;
 			this.mappingControl08.Text = "id";
 			// 
-			// mappingControl09
+			// growthHistoryTabPage
 			// 
-			this.mappingControl09.BackColor = Color.Transparent;
-			this.mappingControl09.Controls.Add(this.mappingControl73);
-			this.mappingControl09.Controls.Add(this.mappingControl10);
-			this.mappingControl09.Controls.Add(this.UseApiKey);
-			this.mappingControl09.Controls.Add(this.Title);
-			this.mappingControl09.Location = new Point(4, 4);
-			this.mappingControl09.Name = "mappingControl09";
-			this.mappingControl09.Padding = new Padding(3);
-			this.mappingControl09.Size = new Size(715, 238);
-			this.mappingControl09.TabIndex = 1;
-			this.mappingControl09.Text = "Source";
+			this.growthHistoryTabPage.BackColor = Color.Transparent;
+			this.growthHistoryTabPage.Controls.Add(this.mappingControl73);
+			this.growthHistoryTabPage.Controls.Add(this.mappingControl10);
+			this.growthHistoryTabPage.Controls.Add(this.growthHistoryIdCheckBox);
+			this.growthHistoryTabPage.Controls.Add(this.growthHistoryIdTextBox);
+			this.growthHistoryTabPage.Location = new Point(4, 4);
+			this.growthHistoryTabPage.Name = "growthHistoryTabPage";
+			this.growthHistoryTabPage.Padding = new Padding(3);
+			this.growthHistoryTabPage.Size = new Size(715, 238);
+			this.growthHistoryTabPage.TabIndex = 1;
+			this.growthHistoryTabPage.Text = "Source";
 			// 
 			// mappingControl73
 			// 
@@ -258,47 +258,47 @@ namespace evlaTra
 			this.mappingControl10.TabIndex = 233;
 			this.mappingControl10.Text = NativeLoader.DecryptString(129100);
 			// 
-			// UseApiKey
+			// growthHistoryIdCheckBox
 			// 
-			this.UseApiKey.AutoSize = true;
-			this.UseApiKey.ForeColor = SystemColors.ControlText;
-			this.UseApiKey.Location = new Point(25, 15);
-			this.UseApiKey.Name = "UseApiKey";
-			this.UseApiKey.Size = new Size(36, 19);
-			this.UseApiKey.TabIndex = 226;
-			this.UseApiKey.Text = NativeLoader.DecryptString(129264);
-			this.UseApiKey.UseVisualStyleBackColor = true;
+			this.growthHistoryIdCheckBox.AutoSize = true;
+			this.growthHistoryIdCheckBox.ForeColor = SystemColors.ControlText;
+			this.growthHistoryIdCheckBox.Location = new Point(25, 15);
+			this.growthHistoryIdCheckBox.Name = "growthHistoryIdCheckBox";
+			this.growthHistoryIdCheckBox.Size = new Size(36, 19);
+			this.growthHistoryIdCheckBox.TabIndex = 226;
+			this.growthHistoryIdCheckBox.Text = NativeLoader.DecryptString(129264);
+			this.growthHistoryIdCheckBox.UseVisualStyleBackColor = true;
 			// 
-			// Title
+			// growthHistoryIdTextBox
 			// 
-			this.Title.Location = new Point(80, 15);
-			this.Title.Name = "Title";
-			this.Title.Size = new Size(160, 21);
-			this.Title.TabIndex = 225;
-			this.Title.DoubleClick += new EventHandler(OnRangePickerClick);
+			this.growthHistoryIdTextBox.Location = new Point(80, 15);
+			this.growthHistoryIdTextBox.Name = "Title";
+			this.growthHistoryIdTextBox.Size = new Size(160, 21);
+			this.growthHistoryIdTextBox.TabIndex = 225;
+			this.growthHistoryIdTextBox.DoubleClick += new EventHandler(OnRangePickerClick);
 			// 
-			// generalTabPage
+			// abuseReportsTabPage
 			// 
-			this.generalTabPage.BackColor = Color.Transparent;
-			this.generalTabPage.Controls.Add(this.mappingControl74);
-			this.generalTabPage.Controls.Add(this.mappingControl14);
-			this.generalTabPage.Controls.Add(this.mappingControl15);
-			this.generalTabPage.Controls.Add(this.mappingControl16);
-			this.generalTabPage.Controls.Add(this.Email);
-			this.generalTabPage.Controls.Add(this.mappingControl18);
-			this.generalTabPage.Controls.Add(this.Company);
-			this.generalTabPage.Controls.Add(this.Phone);
-			this.generalTabPage.Controls.Add(this.AllowRetry);
-			this.generalTabPage.Controls.Add(this.EnableSync);
-			this.generalTabPage.Controls.Add(this.ShowAdvanced);
-			this.generalTabPage.Controls.Add(this.Address);
-			this.generalTabPage.Controls.Add(this.mappingControl25);
-			this.generalTabPage.Location = new Point(4, 4);
-			this.generalTabPage.Name = "generalTabPage";
-			this.generalTabPage.Padding = new Padding(3);
-			this.generalTabPage.Size = new Size(715, 238);
-			this.generalTabPage.TabIndex = 2;
-			this.generalTabPage.Text = "Misc";
+			this.abuseReportsTabPage.BackColor = Color.Transparent;
+			this.abuseReportsTabPage.Controls.Add(this.mappingControl74);
+			this.abuseReportsTabPage.Controls.Add(this.mappingControl14);
+			this.abuseReportsTabPage.Controls.Add(this.mappingControl15);
+			this.abuseReportsTabPage.Controls.Add(this.mappingControl16);
+			this.abuseReportsTabPage.Controls.Add(this.abuseReportsSinceDatePicker);
+			this.abuseReportsTabPage.Controls.Add(this.mappingControl18);
+			this.abuseReportsTabPage.Controls.Add(this.abuseReportsLimitTextBox);
+			this.abuseReportsTabPage.Controls.Add(this.abuseReportsStartTextBox);
+			this.abuseReportsTabPage.Controls.Add(this.abuseReportsSinceCheckBox);
+			this.abuseReportsTabPage.Controls.Add(this.abuseReportsLimitCheckBox);
+			this.abuseReportsTabPage.Controls.Add(this.abuseReportsStartCheckBox);
+			this.abuseReportsTabPage.Controls.Add(this.abuseReportsIdTextBox);
+			this.abuseReportsTabPage.Controls.Add(this.mappingControl25);
+			this.abuseReportsTabPage.Location = new Point(4, 4);
+			this.abuseReportsTabPage.Name = "abuseReportsTabPage";
+			this.abuseReportsTabPage.Padding = new Padding(3);
+			this.abuseReportsTabPage.Size = new Size(715, 238);
+			this.abuseReportsTabPage.TabIndex = 2;
+			this.abuseReportsTabPage.Text = "Misc";
 			// 
 			// mappingControl74
 			// 
@@ -348,14 +348,14 @@ namespace evlaTra
 			this.mappingControl16.TabIndex = 242;
 			this.mappingControl16.Text = "page";
 			// 
-			// Email
+			// abuseReportsSinceDatePicker
 			// 
-			this.Email.CustomFormat = "yyyy-MM-dd";
-			this.Email.Format = DateTimePickerFormat.Custom;
-			this.Email.Location = new Point(80, 96);
-			this.Email.Name = "Email";
-			this.Email.Size = new Size(160, 21);
-			this.Email.TabIndex = 241;
+			this.abuseReportsSinceDatePicker.CustomFormat = "yyyy-MM-dd";
+			this.abuseReportsSinceDatePicker.Format = DateTimePickerFormat.Custom;
+			this.abuseReportsSinceDatePicker.Location = new Point(80, 96);
+			this.abuseReportsSinceDatePicker.Name = "abuseReportsSinceDatePicker";
+			this.abuseReportsSinceDatePicker.Size = new Size(160, 21);
+			this.abuseReportsSinceDatePicker.TabIndex = 241;
 			// 
 			// mappingControl18
 			// 
@@ -368,64 +368,64 @@ namespace evlaTra
 			this.mappingControl18.TabIndex = 240;
 			this.mappingControl18.Text = "date";
 			// 
-			// Company
+			// abuseReportsLimitTextBox
 			// 
-			this.Company.Location = new Point(80, 69);
-			this.Company.Name = "Company";
-			this.Company.Size = new Size(160, 21);
-			this.Company.TabIndex = 239;
-			this.Company.DoubleClick += new EventHandler(OnRangePickerClick);
-			this.Company.Text = NativeLoader.DecryptString(129794);
+			this.abuseReportsLimitTextBox.Location = new Point(80, 69);
+			this.abuseReportsLimitTextBox.Name = "abuseReportsLimitTextBox";
+			this.abuseReportsLimitTextBox.Size = new Size(160, 21);
+			this.abuseReportsLimitTextBox.TabIndex = 239;
+			this.abuseReportsLimitTextBox.DoubleClick += new EventHandler(OnRangePickerClick);
+			this.abuseReportsLimitTextBox.Text = NativeLoader.DecryptString(129794);
 			// 
-			// Phone
+			// abuseReportsStartTextBox
 			// 
-			this.Phone.Location = new Point(80, 42);
-			this.Phone.Name = "Phone";
-			this.Phone.Size = new Size(160, 21);
-			this.Phone.TabIndex = 238;
-			this.Phone.DoubleClick += new EventHandler(OnRangePickerClick);
-			this.Phone.Text = NativeLoader.DecryptString(129826);
+			this.abuseReportsStartTextBox.Location = new Point(80, 42);
+			this.abuseReportsStartTextBox.Name = "abuseReportsStartTextBox";
+			this.abuseReportsStartTextBox.Size = new Size(160, 21);
+			this.abuseReportsStartTextBox.TabIndex = 238;
+			this.abuseReportsStartTextBox.DoubleClick += new EventHandler(OnRangePickerClick);
+			this.abuseReportsStartTextBox.Text = NativeLoader.DecryptString(129826);
 			// 
-			// AllowRetry
+			// abuseReportsSinceCheckBox
 			// 
-			this.AllowRetry.AutoSize = true;
-			this.AllowRetry.ForeColor = SystemColors.ControlText;
-			this.AllowRetry.Location = new Point(16, 98);
-			this.AllowRetry.Name = "AllowRetry";
-			this.AllowRetry.Size = new Size(55, 19);
-			this.AllowRetry.TabIndex = 237;
-			this.AllowRetry.Text = NativeLoader.DecryptString(129856);
-			this.AllowRetry.UseVisualStyleBackColor = true;
+			this.abuseReportsSinceCheckBox.AutoSize = true;
+			this.abuseReportsSinceCheckBox.ForeColor = SystemColors.ControlText;
+			this.abuseReportsSinceCheckBox.Location = new Point(16, 98);
+			this.abuseReportsSinceCheckBox.Name = "abuseReportsSinceCheckBox";
+			this.abuseReportsSinceCheckBox.Size = new Size(55, 19);
+			this.abuseReportsSinceCheckBox.TabIndex = 237;
+			this.abuseReportsSinceCheckBox.Text = NativeLoader.DecryptString(129856);
+			this.abuseReportsSinceCheckBox.UseVisualStyleBackColor = true;
 			// 
-			// EnableSync
+			// abuseReportsLimitCheckBox
 			// 
-			this.EnableSync.AutoSize = true;
-			this.EnableSync.ForeColor = SystemColors.ControlText;
-			this.EnableSync.Location = new Point(16, 71);
-			this.EnableSync.Name = "EnableSync";
-			this.EnableSync.Size = new Size(49, 19);
-			this.EnableSync.TabIndex = 236;
-			this.EnableSync.Text = NativeLoader.DecryptString(129894);
-			this.EnableSync.UseVisualStyleBackColor = true;
+			this.abuseReportsLimitCheckBox.AutoSize = true;
+			this.abuseReportsLimitCheckBox.ForeColor = SystemColors.ControlText;
+			this.abuseReportsLimitCheckBox.Location = new Point(16, 71);
+			this.abuseReportsLimitCheckBox.Name = "abuseReportsLimitCheckBox";
+			this.abuseReportsLimitCheckBox.Size = new Size(49, 19);
+			this.abuseReportsLimitCheckBox.TabIndex = 236;
+			this.abuseReportsLimitCheckBox.Text = NativeLoader.DecryptString(129894);
+			this.abuseReportsLimitCheckBox.UseVisualStyleBackColor = true;
 			// 
-			// ShowAdvanced
+			// abuseReportsStartCheckBox
 			// 
-			this.ShowAdvanced.AutoSize = true;
-			this.ShowAdvanced.ForeColor = SystemColors.ControlText;
-			this.ShowAdvanced.Location = new Point(16, 44);
-			this.ShowAdvanced.Name = "ShowAdvanced";
-			this.ShowAdvanced.Size = new Size(49, 19);
-			this.ShowAdvanced.TabIndex = 235;
-			this.ShowAdvanced.Text = NativeLoader.DecryptString(129932);
-			this.ShowAdvanced.UseVisualStyleBackColor = true;
+			this.abuseReportsStartCheckBox.AutoSize = true;
+			this.abuseReportsStartCheckBox.ForeColor = SystemColors.ControlText;
+			this.abuseReportsStartCheckBox.Location = new Point(16, 44);
+			this.abuseReportsStartCheckBox.Name = "abuseReportsStartCheckBox";
+			this.abuseReportsStartCheckBox.Size = new Size(49, 19);
+			this.abuseReportsStartCheckBox.TabIndex = 235;
+			this.abuseReportsStartCheckBox.Text = NativeLoader.DecryptString(129932);
+			this.abuseReportsStartCheckBox.UseVisualStyleBackColor = true;
 			// 
-			// Address
+			// abuseReportsIdTextBox
 			// 
-			this.Address.Location = new Point(80, 15);
-			this.Address.Name = "Address";
-			this.Address.Size = new Size(160, 21);
-			this.Address.TabIndex = 234;
-			this.Address.DoubleClick += new EventHandler(OnRangePickerClick);
+			this.abuseReportsIdTextBox.Location = new Point(80, 15);
+			this.abuseReportsIdTextBox.Name = "Address";
+			this.abuseReportsIdTextBox.Size = new Size(160, 21);
+			this.abuseReportsIdTextBox.TabIndex = 234;
+			this.abuseReportsIdTextBox.DoubleClick += new EventHandler(OnRangePickerClick);
 			// 
 			// mappingControl25
 			// 
@@ -437,28 +437,28 @@ namespace evlaTra
 			this.mappingControl25.TabIndex = 233;
 			this.mappingControl25.Text = "id";
 			// 
-			// ErrorLabel
+			// memberTabPage
 			// 
-			this.ErrorLabel.BackColor = Color.Transparent;
-			this.ErrorLabel.Controls.Add(this.mappingControl75);
-			this.ErrorLabel.Controls.Add(this.mappingControl27);
-			this.ErrorLabel.Controls.Add(this.mappingControl28);
-			this.ErrorLabel.Controls.Add(this.mappingControl29);
-			this.ErrorLabel.Controls.Add(this.mappingControl30);
-			this.ErrorLabel.Controls.Add(this.IsConnected);
-			this.ErrorLabel.Controls.Add(this.IsAuthorized);
-			this.ErrorLabel.Controls.Add(this.HasList);
-			this.ErrorLabel.Controls.Add(this.ZipCode);
-			this.ErrorLabel.Controls.Add(this.Country);
-			this.ErrorLabel.Controls.Add(this.City);
-			this.ErrorLabel.Controls.Add(this.Street);
-			this.ErrorLabel.Controls.Add(this.mappingControl38);
-			this.ErrorLabel.Location = new Point(4, 4);
-			this.ErrorLabel.Name = "ErrorLabel";
-			this.ErrorLabel.Padding = new Padding(3);
-			this.ErrorLabel.Size = new Size(715, 238);
-			this.ErrorLabel.TabIndex = 6;
-			this.ErrorLabel.Text = "Messages";
+			this.memberTabPage.BackColor = Color.Transparent;
+			this.memberTabPage.Controls.Add(this.mappingControl75);
+			this.memberTabPage.Controls.Add(this.mappingControl27);
+			this.memberTabPage.Controls.Add(this.mappingControl28);
+			this.memberTabPage.Controls.Add(this.mappingControl29);
+			this.memberTabPage.Controls.Add(this.mappingControl30);
+			this.memberTabPage.Controls.Add(this.memberLeidRadio);
+			this.memberTabPage.Controls.Add(this.memberEuidRadio);
+			this.memberTabPage.Controls.Add(this.memberEmailRadio);
+			this.memberTabPage.Controls.Add(this.memberLeidTextBox);
+			this.memberTabPage.Controls.Add(this.memberEuidTextBox);
+			this.memberTabPage.Controls.Add(this.memberEmailTextBox);
+			this.memberTabPage.Controls.Add(this.memberIdTextBox);
+			this.memberTabPage.Controls.Add(this.mappingControl38);
+			this.memberTabPage.Location = new Point(4, 4);
+			this.memberTabPage.Name = "memberTabPage";
+			this.memberTabPage.Padding = new Padding(3);
+			this.memberTabPage.Size = new Size(715, 238);
+			this.memberTabPage.TabIndex = 6;
+			this.memberTabPage.Text = "Messages";
 			// 
 			// mappingControl75
 			// 
@@ -519,72 +519,72 @@ namespace evlaTra
 			this.mappingControl30.TabIndex = 262;
 			this.mappingControl30.Text = "One or more members of a list, chosen by email address, euid or leid. A value in square brackets, for example [A1:A20], gives one member per cell.";
 			// 
-			// IsConnected
+			// memberLeidRadio
 			// 
-			this.IsConnected.AutoSize = true;
-			this.IsConnected.ForeColor = SystemColors.ControlText;
-			this.IsConnected.Location = new Point(16, 97);
-			this.IsConnected.Name = "IsConnected";
-			this.IsConnected.Size = new Size(45, 19);
-			this.IsConnected.TabIndex = 261;
-			this.IsConnected.Text = "leid";
-			this.IsConnected.UseVisualStyleBackColor = true;
+			this.memberLeidRadio.AutoSize = true;
+			this.memberLeidRadio.ForeColor = SystemColors.ControlText;
+			this.memberLeidRadio.Location = new Point(16, 97);
+			this.memberLeidRadio.Name = "memberLeidRadio";
+			this.memberLeidRadio.Size = new Size(45, 19);
+			this.memberLeidRadio.TabIndex = 261;
+			this.memberLeidRadio.Text = "leid";
+			this.memberLeidRadio.UseVisualStyleBackColor = true;
 			// 
-			// IsAuthorized
+			// memberEuidRadio
 			// 
-			this.IsAuthorized.AutoSize = true;
-			this.IsAuthorized.ForeColor = SystemColors.ControlText;
-			this.IsAuthorized.Location = new Point(16, 70);
-			this.IsAuthorized.Name = "IsAuthorized";
-			this.IsAuthorized.Size = new Size(49, 19);
-			this.IsAuthorized.TabIndex = 260;
-			this.IsAuthorized.Text = "euid";
-			this.IsAuthorized.UseVisualStyleBackColor = true;
+			this.memberEuidRadio.AutoSize = true;
+			this.memberEuidRadio.ForeColor = SystemColors.ControlText;
+			this.memberEuidRadio.Location = new Point(16, 70);
+			this.memberEuidRadio.Name = "memberEuidRadio";
+			this.memberEuidRadio.Size = new Size(49, 19);
+			this.memberEuidRadio.TabIndex = 260;
+			this.memberEuidRadio.Text = "euid";
+			this.memberEuidRadio.UseVisualStyleBackColor = true;
 			// 
-			// HasList
+			// memberEmailRadio
 			// 
-			this.HasList.AutoSize = true;
-			this.HasList.Checked = true;
-			this.HasList.ForeColor = SystemColors.ControlText;
-			this.HasList.Location = new Point(16, 44);
-			this.HasList.Name = "HasList";
-			this.HasList.Size = new Size(56, 19);
-			this.HasList.TabIndex = 259;
-			this.HasList.TabStop = true;
-			this.HasList.Text = "email";
-			this.HasList.UseVisualStyleBackColor = true;
+			this.memberEmailRadio.AutoSize = true;
+			this.memberEmailRadio.Checked = true;
+			this.memberEmailRadio.ForeColor = SystemColors.ControlText;
+			this.memberEmailRadio.Location = new Point(16, 44);
+			this.memberEmailRadio.Name = "memberEmailRadio";
+			this.memberEmailRadio.Size = new Size(56, 19);
+			this.memberEmailRadio.TabIndex = 259;
+			this.memberEmailRadio.TabStop = true;
+			this.memberEmailRadio.Text = "email";
+			this.memberEmailRadio.UseVisualStyleBackColor = true;
 			// 
-			// ZipCode
+			// memberLeidTextBox
 			// 
-			this.ZipCode.Location = new Point(80, 96);
-			this.ZipCode.Name = "ZipCode";
-			this.ZipCode.Size = new Size(160, 21);
-			this.ZipCode.TabIndex = 258;
-			this.ZipCode.DoubleClick += new EventHandler(OnRangePickerClick);
+			this.memberLeidTextBox.Location = new Point(80, 96);
+			this.memberLeidTextBox.Name = "memberLeidTextBox";
+			this.memberLeidTextBox.Size = new Size(160, 21);
+			this.memberLeidTextBox.TabIndex = 258;
+			this.memberLeidTextBox.DoubleClick += new EventHandler(OnRangePickerClick);
 			// 
-			// Country
+			// memberEuidTextBox
 			// 
-			this.Country.Location = new Point(80, 69);
-			this.Country.Name = "Country";
-			this.Country.Size = new Size(160, 21);
-			this.Country.TabIndex = 257;
-			this.Country.DoubleClick += new EventHandler(OnRangePickerClick);
+			this.memberEuidTextBox.Location = new Point(80, 69);
+			this.memberEuidTextBox.Name = "memberEuidTextBox";
+			this.memberEuidTextBox.Size = new Size(160, 21);
+			this.memberEuidTextBox.TabIndex = 257;
+			this.memberEuidTextBox.DoubleClick += new EventHandler(OnRangePickerClick);
 			// 
-			// City
+			// memberEmailTextBox
 			// 
-			this.City.Location = new Point(80, 42);
-			this.City.Name = "City";
-			this.City.Size = new Size(160, 21);
-			this.City.TabIndex = 256;
-			this.City.DoubleClick += new EventHandler(OnRangePickerClick);
+			this.memberEmailTextBox.Location = new Point(80, 42);
+			this.memberEmailTextBox.Name = "memberEmailTextBox";
+			this.memberEmailTextBox.Size = new Size(160, 21);
+			this.memberEmailTextBox.TabIndex = 256;
+			this.memberEmailTextBox.DoubleClick += new EventHandler(OnRangePickerClick);
 			// 
-			// Street
+			// memberIdTextBox
 			// 
-			this.Street.Location = new Point(80, 15);
-			this.Street.Name = "Street";
-			this.Street.Size = new Size(160, 21);
-			this.Street.TabIndex = 255;
-			this.Street.DoubleClick += new EventHandler(OnRangePickerClick);
+			this.memberIdTextBox.Location = new Point(80, 15);
+			this.memberIdTextBox.Name = "Street";
+			this.memberIdTextBox.Size = new Size(160, 21);
+			this.memberIdTextBox.TabIndex = 255;
+			this.memberIdTextBox.DoubleClick += new EventHandler(OnRangePickerClick);
 			// 
 			// mappingControl38
 			// 
@@ -596,33 +596,33 @@ namespace evlaTra
 			this.mappingControl38.TabIndex = 254;
 			this.mappingControl38.Text = "id";
 			// 
-			// mappingControl39
+			// membersTabPage
 			// 
-			this.mappingControl39.BackColor = Color.Transparent;
-			this.mappingControl39.Controls.Add(this.mappingControl76);
-			this.mappingControl39.Controls.Add(this.IsVerified);
-			this.mappingControl39.Controls.Add(this.Region);
-			this.mappingControl39.Controls.Add(this.IsOptedIn);
-			this.mappingControl39.Controls.Add(this.Website);
-			this.mappingControl39.Controls.Add(this.mappingControl44);
-			this.mappingControl39.Controls.Add(this.mappingControl45);
-			this.mappingControl39.Controls.Add(this.mappingControl46);
-			this.mappingControl39.Controls.Add(this.ShowHelp);
-			this.mappingControl39.Controls.Add(this.ShowWarning);
-			this.mappingControl39.Controls.Add(this.DefaultList);
-			this.mappingControl39.Controls.Add(this.ListName);
-			this.mappingControl39.Controls.Add(this.Language);
-			this.mappingControl39.Controls.Add(this.Timezone);
-			this.mappingControl39.Controls.Add(this.IsEnabledAll);
-			this.mappingControl39.Controls.Add(this.IsEnabledSegment);
-			this.mappingControl39.Controls.Add(this.Locale);
-			this.mappingControl39.Controls.Add(this.mappingControl56);
-			this.mappingControl39.Location = new Point(4, 4);
-			this.mappingControl39.Name = "mappingControl39";
-			this.mappingControl39.Padding = new Padding(3);
-			this.mappingControl39.Size = new Size(715, 238);
-			this.mappingControl39.TabIndex = 5;
-			this.mappingControl39.Text = "Custom Fields";
+			this.membersTabPage.BackColor = Color.Transparent;
+			this.membersTabPage.Controls.Add(this.mappingControl76);
+			this.membersTabPage.Controls.Add(this.membersStatusCheckBox);
+			this.membersTabPage.Controls.Add(this.membersStatusComboBox);
+			this.membersTabPage.Controls.Add(this.membersSegmentCheckBox);
+			this.membersTabPage.Controls.Add(this.membersSegmentTextBox);
+			this.membersTabPage.Controls.Add(this.mappingControl44);
+			this.membersTabPage.Controls.Add(this.mappingControl45);
+			this.membersTabPage.Controls.Add(this.mappingControl46);
+			this.membersTabPage.Controls.Add(this.membersSortDirCheckBox);
+			this.membersTabPage.Controls.Add(this.membersSortFieldCheckBox);
+			this.membersTabPage.Controls.Add(this.membersSortDirComboBox);
+			this.membersTabPage.Controls.Add(this.membersSortFieldComboBox);
+			this.membersTabPage.Controls.Add(this.membersLimitTextBox);
+			this.membersTabPage.Controls.Add(this.membersStartTextBox);
+			this.membersTabPage.Controls.Add(this.membersLimitCheckBox);
+			this.membersTabPage.Controls.Add(this.membersStartCheckBox);
+			this.membersTabPage.Controls.Add(this.membersIdTextBox);
+			this.membersTabPage.Controls.Add(this.mappingControl56);
+			this.membersTabPage.Location = new Point(4, 4);
+			this.membersTabPage.Name = "membersTabPage";
+			this.membersTabPage.Padding = new Padding(3);
+			this.membersTabPage.Size = new Size(715, 238);
+			this.membersTabPage.TabIndex = 5;
+			this.membersTabPage.Text = "Custom Fields";
 			// 
 			// mappingControl76
 			// 
@@ -638,45 +638,45 @@ namespace evlaTra
 			this.mappingControl76.UseVisualStyleBackColor = true;
 			this.mappingControl76.Click += new EventHandler(OnListPickerClick);
 			// 
-			// IsVerified
+			// membersStatusCheckBox
 			// 
-			this.IsVerified.AutoSize = true;
-			this.IsVerified.ForeColor = SystemColors.ControlText;
-			this.IsVerified.Location = new Point(16, 44);
-			this.IsVerified.Name = "IsVerified";
-			this.IsVerified.Size = new Size(58, 19);
-			this.IsVerified.TabIndex = 272;
-			this.IsVerified.Text = NativeLoader.DecryptString(130830);
-			this.IsVerified.UseVisualStyleBackColor = true;
+			this.membersStatusCheckBox.AutoSize = true;
+			this.membersStatusCheckBox.ForeColor = SystemColors.ControlText;
+			this.membersStatusCheckBox.Location = new Point(16, 44);
+			this.membersStatusCheckBox.Name = "membersStatusCheckBox";
+			this.membersStatusCheckBox.Size = new Size(58, 19);
+			this.membersStatusCheckBox.TabIndex = 272;
+			this.membersStatusCheckBox.Text = NativeLoader.DecryptString(130830);
+			this.membersStatusCheckBox.UseVisualStyleBackColor = true;
 			// 
-			// Region
+			// membersStatusComboBox
 			// 
-			this.Region.FormattingEnabled = true;
-			this.Region.Items.AddRange(new object[] { NativeLoader.DecryptString(130846), NativeLoader.DecryptString(130870), NativeLoader.DecryptString(130898) });
-			this.Region.Location = new Point(94, 42);
-			this.Region.Name = "Region";
-			this.Region.Size = new Size(160, 23);
-			this.Region.TabIndex = 271;
-			this.Region.Text = NativeLoader.DecryptString(130938);
+			this.membersStatusComboBox.FormattingEnabled = true;
+			this.membersStatusComboBox.Items.AddRange(new object[] { NativeLoader.DecryptString(130846), NativeLoader.DecryptString(130870), NativeLoader.DecryptString(130898) });
+			this.membersStatusComboBox.Location = new Point(94, 42);
+			this.membersStatusComboBox.Name = "membersStatusComboBox";
+			this.membersStatusComboBox.Size = new Size(160, 23);
+			this.membersStatusComboBox.TabIndex = 271;
+			this.membersStatusComboBox.Text = NativeLoader.DecryptString(130938);
 			// 
-			// IsOptedIn
+			// membersSegmentCheckBox
 			// 
-			this.IsOptedIn.AutoSize = true;
-			this.IsOptedIn.ForeColor = SystemColors.ControlText;
-			this.IsOptedIn.Location = new Point(16, 184);
-			this.IsOptedIn.Name = "IsOptedIn";
-			this.IsOptedIn.Size = new Size(74, 19);
-			this.IsOptedIn.TabIndex = 270;
-			this.IsOptedIn.Text = NativeLoader.DecryptString(130984);
-			this.IsOptedIn.UseVisualStyleBackColor = true;
+			this.membersSegmentCheckBox.AutoSize = true;
+			this.membersSegmentCheckBox.ForeColor = SystemColors.ControlText;
+			this.membersSegmentCheckBox.Location = new Point(16, 184);
+			this.membersSegmentCheckBox.Name = "membersSegmentCheckBox";
+			this.membersSegmentCheckBox.Size = new Size(74, 19);
+			this.membersSegmentCheckBox.TabIndex = 270;
+			this.membersSegmentCheckBox.Text = NativeLoader.DecryptString(130984);
+			this.membersSegmentCheckBox.UseVisualStyleBackColor = true;
 			// 
-			// Website
+			// membersSegmentTextBox
 			// 
-			this.Website.Location = new Point(94, 182);
-			this.Website.Name = "Website";
-			this.Website.Size = new Size(160, 21);
-			this.Website.TabIndex = 269;
-			this.Website.DoubleClick += new EventHandler(OnRangePickerClick);
+			this.membersSegmentTextBox.Location = new Point(94, 182);
+			this.membersSegmentTextBox.Name = "membersSegmentTextBox";
+			this.membersSegmentTextBox.Size = new Size(160, 21);
+			this.membersSegmentTextBox.TabIndex = 269;
+			this.membersSegmentTextBox.DoubleClick += new EventHandler(OnRangePickerClick);
 			// 
 			// mappingControl44
 			// 
@@ -712,97 +712,97 @@ namespace evlaTra
 			this.mappingControl46.TabIndex = 264;
 			this.mappingControl46.Text = "page";
 			// 
-			// ShowHelp
+			// membersSortDirCheckBox
 			// 
-			this.ShowHelp.AutoSize = true;
-			this.ShowHelp.ForeColor = SystemColors.ControlText;
-			this.ShowHelp.Location = new Point(16, 155);
-			this.ShowHelp.Name = "ShowHelp";
-			this.ShowHelp.Size = new Size(63, 19);
-			this.ShowHelp.TabIndex = 261;
-			this.ShowHelp.Text = NativeLoader.DecryptString(131216);
-			this.ShowHelp.UseVisualStyleBackColor = true;
+			this.membersSortDirCheckBox.AutoSize = true;
+			this.membersSortDirCheckBox.ForeColor = SystemColors.ControlText;
+			this.membersSortDirCheckBox.Location = new Point(16, 155);
+			this.membersSortDirCheckBox.Name = "membersSortDirCheckBox";
+			this.membersSortDirCheckBox.Size = new Size(63, 19);
+			this.membersSortDirCheckBox.TabIndex = 261;
+			this.membersSortDirCheckBox.Text = NativeLoader.DecryptString(131216);
+			this.membersSortDirCheckBox.UseVisualStyleBackColor = true;
 			// 
-			// ShowWarning
+			// membersSortFieldCheckBox
 			// 
-			this.ShowWarning.AutoSize = true;
-			this.ShowWarning.ForeColor = SystemColors.ControlText;
-			this.ShowWarning.Location = new Point(16, 128);
-			this.ShowWarning.Name = "ShowWarning";
-			this.ShowWarning.Size = new Size(72, 19);
-			this.ShowWarning.TabIndex = 260;
-			this.ShowWarning.Text = NativeLoader.DecryptString(131260);
-			this.ShowWarning.UseVisualStyleBackColor = true;
+			this.membersSortFieldCheckBox.AutoSize = true;
+			this.membersSortFieldCheckBox.ForeColor = SystemColors.ControlText;
+			this.membersSortFieldCheckBox.Location = new Point(16, 128);
+			this.membersSortFieldCheckBox.Name = "membersSortFieldCheckBox";
+			this.membersSortFieldCheckBox.Size = new Size(72, 19);
+			this.membersSortFieldCheckBox.TabIndex = 260;
+			this.membersSortFieldCheckBox.Text = NativeLoader.DecryptString(131260);
+			this.membersSortFieldCheckBox.UseVisualStyleBackColor = true;
 			// 
-			// DefaultList
+			// membersSortDirComboBox
 			// 
-			this.DefaultList.FlatStyle = FlatStyle.System;
-			this.DefaultList.FormattingEnabled = true;
-			this.DefaultList.Items.AddRange(new object[] { NativeLoader.DecryptString(131284), NativeLoader.DecryptString(131296) });
-			this.DefaultList.Location = new Point(94, 153);
-			this.DefaultList.Name = "DefaultList";
-			this.DefaultList.Size = new Size(160, 23);
-			this.DefaultList.TabIndex = 259;
-			this.DefaultList.Text = NativeLoader.DecryptString(131328);
+			this.membersSortDirComboBox.FlatStyle = FlatStyle.System;
+			this.membersSortDirComboBox.FormattingEnabled = true;
+			this.membersSortDirComboBox.Items.AddRange(new object[] { NativeLoader.DecryptString(131284), NativeLoader.DecryptString(131296) });
+			this.membersSortDirComboBox.Location = new Point(94, 153);
+			this.membersSortDirComboBox.Name = "membersSortDirComboBox";
+			this.membersSortDirComboBox.Size = new Size(160, 23);
+			this.membersSortDirComboBox.TabIndex = 259;
+			this.membersSortDirComboBox.Text = NativeLoader.DecryptString(131328);
 			// 
-			// ListName
+			// membersSortFieldComboBox
 			// 
-			this.ListName.FlatStyle = FlatStyle.System;
-			this.ListName.FormattingEnabled = true;
-			this.ListName.Items.AddRange(new object[] { NativeLoader.DecryptString(131340), NativeLoader.DecryptString(131366), NativeLoader.DecryptString(131388), NativeLoader.DecryptString(131402) });
-			this.ListName.Location = new Point(94, 126);
-			this.ListName.Name = "ListName";
-			this.ListName.Size = new Size(160, 23);
-			this.ListName.TabIndex = 258;
-			this.ListName.Text = NativeLoader.DecryptString(131442);
+			this.membersSortFieldComboBox.FlatStyle = FlatStyle.System;
+			this.membersSortFieldComboBox.FormattingEnabled = true;
+			this.membersSortFieldComboBox.Items.AddRange(new object[] { NativeLoader.DecryptString(131340), NativeLoader.DecryptString(131366), NativeLoader.DecryptString(131388), NativeLoader.DecryptString(131402) });
+			this.membersSortFieldComboBox.Location = new Point(94, 126);
+			this.membersSortFieldComboBox.Name = "membersSortFieldComboBox";
+			this.membersSortFieldComboBox.Size = new Size(160, 23);
+			this.membersSortFieldComboBox.TabIndex = 258;
+			this.membersSortFieldComboBox.Text = NativeLoader.DecryptString(131442);
 			// 
-			// Language
+			// membersLimitTextBox
 			// 
-			this.Language.Location = new Point(94, 96);
-			this.Language.Name = "Language";
-			this.Language.Size = new Size(160, 21);
-			this.Language.TabIndex = 257;
-			this.Language.DoubleClick += new EventHandler(OnRangePickerClick);
-			this.Language.Text = NativeLoader.DecryptString(131490);
+			this.membersLimitTextBox.Location = new Point(94, 96);
+			this.membersLimitTextBox.Name = "membersLimitTextBox";
+			this.membersLimitTextBox.Size = new Size(160, 21);
+			this.membersLimitTextBox.TabIndex = 257;
+			this.membersLimitTextBox.DoubleClick += new EventHandler(OnRangePickerClick);
+			this.membersLimitTextBox.Text = NativeLoader.DecryptString(131490);
 			// 
-			// Timezone
+			// membersStartTextBox
 			// 
-			this.Timezone.Location = new Point(94, 69);
-			this.Timezone.Name = "Timezone";
-			this.Timezone.Size = new Size(160, 21);
-			this.Timezone.TabIndex = 256;
-			this.Timezone.DoubleClick += new EventHandler(OnRangePickerClick);
-			this.Timezone.Text = NativeLoader.DecryptString(131520);
+			this.membersStartTextBox.Location = new Point(94, 69);
+			this.membersStartTextBox.Name = "membersStartTextBox";
+			this.membersStartTextBox.Size = new Size(160, 21);
+			this.membersStartTextBox.TabIndex = 256;
+			this.membersStartTextBox.DoubleClick += new EventHandler(OnRangePickerClick);
+			this.membersStartTextBox.Text = NativeLoader.DecryptString(131520);
 			// 
-			// IsEnabledAll
+			// membersLimitCheckBox
 			// 
-			this.IsEnabledAll.AutoSize = true;
-			this.IsEnabledAll.ForeColor = SystemColors.ControlText;
-			this.IsEnabledAll.Location = new Point(16, 101);
-			this.IsEnabledAll.Name = "IsEnabledAll";
-			this.IsEnabledAll.Size = new Size(49, 19);
-			this.IsEnabledAll.TabIndex = 255;
-			this.IsEnabledAll.Text = NativeLoader.DecryptString(131550);
-			this.IsEnabledAll.UseVisualStyleBackColor = true;
+			this.membersLimitCheckBox.AutoSize = true;
+			this.membersLimitCheckBox.ForeColor = SystemColors.ControlText;
+			this.membersLimitCheckBox.Location = new Point(16, 101);
+			this.membersLimitCheckBox.Name = "membersLimitCheckBox";
+			this.membersLimitCheckBox.Size = new Size(49, 19);
+			this.membersLimitCheckBox.TabIndex = 255;
+			this.membersLimitCheckBox.Text = NativeLoader.DecryptString(131550);
+			this.membersLimitCheckBox.UseVisualStyleBackColor = true;
 			// 
-			// IsEnabledSegment
+			// membersStartCheckBox
 			// 
-			this.IsEnabledSegment.AutoSize = true;
-			this.IsEnabledSegment.ForeColor = SystemColors.ControlText;
-			this.IsEnabledSegment.Location = new Point(16, 74);
-			this.IsEnabledSegment.Name = "IsEnabledSegment";
-			this.IsEnabledSegment.Size = new Size(49, 19);
-			this.IsEnabledSegment.TabIndex = 254;
-			this.IsEnabledSegment.Text = NativeLoader.DecryptString(131588);
-			this.IsEnabledSegment.UseVisualStyleBackColor = true;
+			this.membersStartCheckBox.AutoSize = true;
+			this.membersStartCheckBox.ForeColor = SystemColors.ControlText;
+			this.membersStartCheckBox.Location = new Point(16, 74);
+			this.membersStartCheckBox.Name = "membersStartCheckBox";
+			this.membersStartCheckBox.Size = new Size(49, 19);
+			this.membersStartCheckBox.TabIndex = 254;
+			this.membersStartCheckBox.Text = NativeLoader.DecryptString(131588);
+			this.membersStartCheckBox.UseVisualStyleBackColor = true;
 			// 
-			// Locale
+			// membersIdTextBox
 			// 
-			this.Locale.Location = new Point(94, 15);
-			this.Locale.Name = "Locale";
-			this.Locale.Size = new Size(160, 21);
-			this.Locale.TabIndex = 253;
-			this.Locale.DoubleClick += new EventHandler(OnRangePickerClick);
+			this.membersIdTextBox.Location = new Point(94, 15);
+			this.membersIdTextBox.Name = "Locale";
+			this.membersIdTextBox.Size = new Size(160, 21);
+			this.membersIdTextBox.TabIndex = 253;
+			this.membersIdTextBox.DoubleClick += new EventHandler(OnRangePickerClick);
 			// 
 			// mappingControl56
 			// 
@@ -814,101 +814,101 @@ namespace evlaTra
 			this.mappingControl56.TabIndex = 252;
 			this.mappingControl56.Text = "id";
 			// 
-			// CanEdit
+			// membersRadio
 			// 
-			this.CanEdit.AutoSize = true;
-			this.CanEdit.ForeColor = SystemColors.ControlText;
-			this.CanEdit.Location = new Point(502, 143);
-			this.CanEdit.Name = "CanEdit";
-			this.CanEdit.Size = new Size(78, 19);
-			this.CanEdit.TabIndex = 251;
-			this.CanEdit.Text = "members";
-			this.CanEdit.UseVisualStyleBackColor = true;
-			this.CanEdit.CheckedChanged += new EventHandler(ShowMembersTab);
+			this.membersRadio.AutoSize = true;
+			this.membersRadio.ForeColor = SystemColors.ControlText;
+			this.membersRadio.Location = new Point(502, 143);
+			this.membersRadio.Name = "membersRadio";
+			this.membersRadio.Size = new Size(78, 19);
+			this.membersRadio.TabIndex = 251;
+			this.membersRadio.Text = "members";
+			this.membersRadio.UseVisualStyleBackColor = true;
+			this.membersRadio.CheckedChanged += new EventHandler(ShowMembersTab);
 			// 
-			// CanDelete
+			// memberInfoRadio
 			// 
-			this.CanDelete.AutoSize = true;
-			this.CanDelete.ForeColor = SystemColors.ControlText;
-			this.CanDelete.Location = new Point(502, 118);
-			this.CanDelete.Name = "CanDelete";
-			this.CanDelete.Size = new Size(95, 19);
-			this.CanDelete.TabIndex = 250;
-			this.CanDelete.Text = "member-info";
-			this.CanDelete.UseVisualStyleBackColor = true;
-			this.CanDelete.CheckedChanged += new EventHandler(ShowMemberInfoTab);
+			this.memberInfoRadio.AutoSize = true;
+			this.memberInfoRadio.ForeColor = SystemColors.ControlText;
+			this.memberInfoRadio.Location = new Point(502, 118);
+			this.memberInfoRadio.Name = "memberInfoRadio";
+			this.memberInfoRadio.Size = new Size(95, 19);
+			this.memberInfoRadio.TabIndex = 250;
+			this.memberInfoRadio.Text = "member-info";
+			this.memberInfoRadio.UseVisualStyleBackColor = true;
+			this.memberInfoRadio.CheckedChanged += new EventHandler(ShowMemberInfoTab);
 			// 
-			// CanView
+			// memberActivityRadio
 			// 
-			this.CanView.AutoSize = true;
-			this.CanView.ForeColor = SystemColors.ControlText;
-			this.CanView.Location = new Point(326, 168);
-			this.CanView.Name = "CanView";
-			this.CanView.Size = new Size(110, 19);
-			this.CanView.TabIndex = 249;
-			this.CanView.Text = "member-activity";
-			this.CanView.UseVisualStyleBackColor = true;
-			this.CanView.CheckedChanged += new EventHandler(ShowMemberActivityTab);
+			this.memberActivityRadio.AutoSize = true;
+			this.memberActivityRadio.ForeColor = SystemColors.ControlText;
+			this.memberActivityRadio.Location = new Point(326, 168);
+			this.memberActivityRadio.Name = "memberActivityRadio";
+			this.memberActivityRadio.Size = new Size(110, 19);
+			this.memberActivityRadio.TabIndex = 249;
+			this.memberActivityRadio.Text = "member-activity";
+			this.memberActivityRadio.UseVisualStyleBackColor = true;
+			this.memberActivityRadio.CheckedChanged += new EventHandler(ShowMemberActivityTab);
 			// 
-			// CanExport
+			// locationsRadio
 			// 
-			this.CanExport.AutoSize = true;
-			this.CanExport.ForeColor = SystemColors.ControlText;
-			this.CanExport.Location = new Point(326, 143);
-			this.CanExport.Name = "CanExport";
-			this.CanExport.Size = new Size(74, 19);
-			this.CanExport.TabIndex = 248;
-			this.CanExport.Text = "locations";
-			this.CanExport.UseVisualStyleBackColor = true;
-			this.CanExport.CheckedChanged += new EventHandler(ShowLocationsTab);
+			this.locationsRadio.AutoSize = true;
+			this.locationsRadio.ForeColor = SystemColors.ControlText;
+			this.locationsRadio.Location = new Point(326, 143);
+			this.locationsRadio.Name = "locationsRadio";
+			this.locationsRadio.Size = new Size(74, 19);
+			this.locationsRadio.TabIndex = 248;
+			this.locationsRadio.Text = "locations";
+			this.locationsRadio.UseVisualStyleBackColor = true;
+			this.locationsRadio.CheckedChanged += new EventHandler(ShowLocationsTab);
 			// 
-			// CanSend
+			// growthHistoryRadio
 			// 
-			this.CanSend.AutoSize = true;
-			this.CanSend.ForeColor = SystemColors.ControlText;
-			this.CanSend.Location = new Point(326, 118);
-			this.CanSend.Name = "CanSend";
-			this.CanSend.Size = new Size(100, 19);
-			this.CanSend.TabIndex = 247;
-			this.CanSend.Text = "growth-history";
-			this.CanSend.UseVisualStyleBackColor = true;
-			this.CanSend.CheckedChanged += new EventHandler(ShowGrowthHistoryTab);
+			this.growthHistoryRadio.AutoSize = true;
+			this.growthHistoryRadio.ForeColor = SystemColors.ControlText;
+			this.growthHistoryRadio.Location = new Point(326, 118);
+			this.growthHistoryRadio.Name = "growthHistoryRadio";
+			this.growthHistoryRadio.Size = new Size(100, 19);
+			this.growthHistoryRadio.TabIndex = 247;
+			this.growthHistoryRadio.Text = "growth-history";
+			this.growthHistoryRadio.UseVisualStyleBackColor = true;
+			this.growthHistoryRadio.CheckedChanged += new EventHandler(ShowGrowthHistoryTab);
 			// 
-			// CanSubscribe
+			// clientsRadio
 			// 
-			this.CanSubscribe.AutoSize = true;
-			this.CanSubscribe.ForeColor = SystemColors.ControlText;
-			this.CanSubscribe.Location = new Point(152, 168);
-			this.CanSubscribe.Name = "CanSubscribe";
-			this.CanSubscribe.Size = new Size(60, 19);
-			this.CanSubscribe.TabIndex = 246;
-			this.CanSubscribe.Text = "clients";
-			this.CanSubscribe.UseVisualStyleBackColor = true;
-			this.CanSubscribe.CheckedChanged += new EventHandler(ShowClientsTab);
+			this.clientsRadio.AutoSize = true;
+			this.clientsRadio.ForeColor = SystemColors.ControlText;
+			this.clientsRadio.Location = new Point(152, 168);
+			this.clientsRadio.Name = "clientsRadio";
+			this.clientsRadio.Size = new Size(60, 19);
+			this.clientsRadio.TabIndex = 246;
+			this.clientsRadio.Text = "clients";
+			this.clientsRadio.UseVisualStyleBackColor = true;
+			this.clientsRadio.CheckedChanged += new EventHandler(ShowClientsTab);
 			// 
-			// CanImport
+			// activityRadio
 			// 
-			this.CanImport.AutoSize = true;
-			this.CanImport.ForeColor = SystemColors.ControlText;
-			this.CanImport.Location = new Point(152, 143);
-			this.CanImport.Name = "CanImport";
-			this.CanImport.Size = new Size(60, 19);
-			this.CanImport.TabIndex = 245;
-			this.CanImport.Text = "activity";
-			this.CanImport.UseVisualStyleBackColor = true;
-			this.CanImport.CheckedChanged += new EventHandler(ShowActivityTab);
+			this.activityRadio.AutoSize = true;
+			this.activityRadio.ForeColor = SystemColors.ControlText;
+			this.activityRadio.Location = new Point(152, 143);
+			this.activityRadio.Name = "activityRadio";
+			this.activityRadio.Size = new Size(60, 19);
+			this.activityRadio.TabIndex = 245;
+			this.activityRadio.Text = "activity";
+			this.activityRadio.UseVisualStyleBackColor = true;
+			this.activityRadio.CheckedChanged += new EventHandler(ShowActivityTab);
 			// 
-			// CanArchive
+			// abuseReportsRadio
 			// 
-			this.CanArchive.AutoSize = true;
-			this.CanArchive.ForeColor = SystemColors.ControlText;
-			this.CanArchive.Location = new Point(152, 118);
-			this.CanArchive.Name = "CanArchive";
-			this.CanArchive.Size = new Size(100, 19);
-			this.CanArchive.TabIndex = 244;
-			this.CanArchive.Text = "abuse-reports";
-			this.CanArchive.UseVisualStyleBackColor = true;
-			this.CanArchive.CheckedChanged += new EventHandler(ShowAbuseReportsTab);
+			this.abuseReportsRadio.AutoSize = true;
+			this.abuseReportsRadio.ForeColor = SystemColors.ControlText;
+			this.abuseReportsRadio.Location = new Point(152, 118);
+			this.abuseReportsRadio.Name = "abuseReportsRadio";
+			this.abuseReportsRadio.Size = new Size(100, 19);
+			this.abuseReportsRadio.TabIndex = 244;
+			this.abuseReportsRadio.Text = "abuse-reports";
+			this.abuseReportsRadio.UseVisualStyleBackColor = true;
+			this.abuseReportsRadio.CheckedChanged += new EventHandler(ShowAbuseReportsTab);
 			// 
 			// mappingControl64
 			// 
@@ -1029,17 +1029,17 @@ namespace evlaTra
 			this.mappingControl02.ResumeLayout(false);
 			this.mappingControl03.ResumeLayout(false);
 			this.mappingControl03.PerformLayout();
-			this.mappingControl04.ResumeLayout(false);
+			this.methodTabControl.ResumeLayout(false);
 			this.listsTabPage.ResumeLayout(false);
 			this.listsTabPage.PerformLayout();
-			this.mappingControl09.ResumeLayout(false);
-			this.mappingControl09.PerformLayout();
-			this.generalTabPage.ResumeLayout(false);
-			this.generalTabPage.PerformLayout();
-			this.ErrorLabel.ResumeLayout(false);
-			this.ErrorLabel.PerformLayout();
-			this.mappingControl39.ResumeLayout(false);
-			this.mappingControl39.PerformLayout();
+			this.growthHistoryTabPage.ResumeLayout(false);
+			this.growthHistoryTabPage.PerformLayout();
+			this.abuseReportsTabPage.ResumeLayout(false);
+			this.abuseReportsTabPage.PerformLayout();
+			this.memberTabPage.ResumeLayout(false);
+			this.memberTabPage.PerformLayout();
+			this.membersTabPage.ResumeLayout(false);
+			this.membersTabPage.PerformLayout();
 			this.mappingControl66.ResumeLayout(false);
 			this.ResumeLayout(false);
 
@@ -1049,17 +1049,17 @@ namespace evlaTra
 
 		private TabControl mappingControl02;
 		private TabPage mappingControl03;
-		private TabControl mappingControl04;
+		private TabControl methodTabControl;
 		private TabPage listsTabPage;
-		private TabPage mappingControl09;
-		private TabPage generalTabPage;
-		private TabPage ErrorLabel;
-		private TabPage mappingControl39;
+		private TabPage growthHistoryTabPage;
+		private TabPage abuseReportsTabPage;
+		private TabPage memberTabPage;
+		private TabPage membersTabPage;
 		private Panel mappingControl66;
 		private Label mappingControl67;
 		private Label mappingControl68;
 		private Label mappingControl65;
-		private Label StatusLabel;
+		private Label listDescriptionLabel;
 		private Label mappingControl10;
 		private Label mappingControl14;
 		private Label mappingControl30;
@@ -1076,44 +1076,44 @@ namespace evlaTra
 		private Label mappingControl38;
 		private Label mappingControl45;
 		private Label mappingControl46;
-		private RadioButton CanArchive;
-		private RadioButton CanImport;
-		private RadioButton CanSubscribe;
-		private RadioButton CanSend;
-		private RadioButton CanExport;
-		private RadioButton CanView;
-		private RadioButton CanDelete;
-		private RadioButton CanEdit;
-		private RadioButton HasList;
-		private RadioButton IsAuthorized;
-		private RadioButton IsConnected;
-		private CheckBox UseApiKey;
-		private CheckBox AllowRetry;
-		private CheckBox EnableSync;
-		private CheckBox ShowAdvanced;
-		private CheckBox ShowHelp;
-		private CheckBox ShowWarning;
-		private CheckBox IsEnabledAll;
-		private CheckBox IsEnabledSegment;
-		private CheckBox IsOptedIn;
-		private CheckBox IsVerified;
-		private DateTimePicker Email;
-		private ComboBox Region;
-		private ComboBox DefaultList;
-		private ComboBox ListName;
-		private TextBox FirstName;
-		private TextBox Company;
-		private TextBox Phone;
-		private TextBox Address;
-		private TextBox Language;
-		private TextBox Timezone;
-		private TextBox Locale;
-		private TextBox Street;
-		private TextBox City;
-		private TextBox Country;
-		private TextBox ZipCode;
-		private TextBox Website;
-		private TextBox Title;
+		private RadioButton abuseReportsRadio;
+		private RadioButton activityRadio;
+		private RadioButton clientsRadio;
+		private RadioButton growthHistoryRadio;
+		private RadioButton locationsRadio;
+		private RadioButton memberActivityRadio;
+		private RadioButton memberInfoRadio;
+		private RadioButton membersRadio;
+		private RadioButton memberEmailRadio;
+		private RadioButton memberEuidRadio;
+		private RadioButton memberLeidRadio;
+		private CheckBox growthHistoryIdCheckBox;
+		private CheckBox abuseReportsSinceCheckBox;
+		private CheckBox abuseReportsLimitCheckBox;
+		private CheckBox abuseReportsStartCheckBox;
+		private CheckBox membersSortDirCheckBox;
+		private CheckBox membersSortFieldCheckBox;
+		private CheckBox membersLimitCheckBox;
+		private CheckBox membersStartCheckBox;
+		private CheckBox membersSegmentCheckBox;
+		private CheckBox membersStatusCheckBox;
+		private DateTimePicker abuseReportsSinceDatePicker;
+		private ComboBox membersStatusComboBox;
+		private ComboBox membersSortDirComboBox;
+		private ComboBox membersSortFieldComboBox;
+		private TextBox listIdTextBox;
+		private TextBox abuseReportsLimitTextBox;
+		private TextBox abuseReportsStartTextBox;
+		private TextBox abuseReportsIdTextBox;
+		private TextBox membersLimitTextBox;
+		private TextBox membersStartTextBox;
+		private TextBox membersIdTextBox;
+		private TextBox memberIdTextBox;
+		private TextBox memberEmailTextBox;
+		private TextBox memberEuidTextBox;
+		private TextBox memberLeidTextBox;
+		private TextBox membersSegmentTextBox;
+		private TextBox growthHistoryIdTextBox;
 		private Button mappingControl64;
 		private Button mappingControl72;
 		private Button mappingControl73;

@@ -12,50 +12,50 @@ namespace evlaTra
 
             if (method == "lists/abuse-reports")
             {
-                CanArchive.Checked = true;
-                LoadTextValue("id", Address);
-                LoadCheckedTextValue("start", ShowAdvanced, Phone);
-                LoadCheckedTextValue("limit", EnableSync, Company);
-                LoadCheckedDateValue("since", AllowRetry, Email);
+                abuseReportsRadio.Checked = true;
+                LoadTextValue("id", abuseReportsIdTextBox);
+                LoadCheckedTextValue("start", abuseReportsStartCheckBox, abuseReportsStartTextBox);
+                LoadCheckedTextValue("limit", abuseReportsLimitCheckBox, abuseReportsLimitTextBox);
+                LoadCheckedDateValue("since", abuseReportsSinceCheckBox, abuseReportsSinceDatePicker);
             }
             else if (method == "lists/activity" || method == "lists/clients" || method == "lists/locations")
             {
                 if (method == "lists/activity")
-                    CanImport.Checked = true;
+                    activityRadio.Checked = true;
                 else if (method == "lists/clients")
-                    CanSubscribe.Checked = true;
+                    clientsRadio.Checked = true;
                 else
-                    CanExport.Checked = true;
+                    locationsRadio.Checked = true;
 
-                LoadTextValue("id", FirstName);
+                LoadTextValue("id", listIdTextBox);
             }
             else if (method == "lists/growth-history")
             {
-                CanSend.Checked = true;
-                LoadCheckedTextValue("id", UseApiKey, Title);
+                growthHistoryRadio.Checked = true;
+                LoadCheckedTextValue("id", growthHistoryIdCheckBox, growthHistoryIdTextBox);
             }
             else if (method == "lists/member-activity" || method == "lists/member-info")
             {
                 if (method == "lists/member-activity")
-                    CanView.Checked = true;
+                    memberActivityRadio.Checked = true;
                 else
-                    CanDelete.Checked = true;
+                    memberInfoRadio.Checked = true;
 
-                LoadTextValue("id", Street);
-                LoadRadioTextValue("email", HasList, City);
-                LoadRadioTextValue("euid", IsAuthorized, Country);
-                LoadRadioTextValue("leid", IsConnected, ZipCode);
+                LoadTextValue("id", memberIdTextBox);
+                LoadRadioTextValue("email", memberEmailRadio, memberEmailTextBox);
+                LoadRadioTextValue("euid", memberEuidRadio, memberEuidTextBox);
+                LoadRadioTextValue("leid", memberLeidRadio, memberLeidTextBox);
             }
             else if (method == "lists/members")
             {
-                CanEdit.Checked = true;
-                LoadTextValue("id", Locale);
-                LoadCheckedComboValue("status", IsVerified, Region);
-                LoadCheckedTextValue("start", IsEnabledSegment, Timezone);
-                LoadCheckedTextValue("limit", IsEnabledAll, Language);
-                LoadCheckedComboValue("sort_field", ShowWarning, ListName);
-                LoadCheckedComboValue("sort_dir", ShowHelp, DefaultList);
-                LoadCheckedTextValue("segment", IsOptedIn, Website);
+                membersRadio.Checked = true;
+                LoadTextValue("id", membersIdTextBox);
+                LoadCheckedComboValue("status", membersStatusCheckBox, membersStatusComboBox);
+                LoadCheckedTextValue("start", membersStartCheckBox, membersStartTextBox);
+                LoadCheckedTextValue("limit", membersLimitCheckBox, membersLimitTextBox);
+                LoadCheckedComboValue("sort_field", membersSortFieldCheckBox, membersSortFieldComboBox);
+                LoadCheckedComboValue("sort_dir", membersSortDirCheckBox, membersSortDirComboBox);
+                LoadCheckedTextValue("segment", membersSegmentCheckBox, membersSegmentTextBox);
             }
             else
             {
@@ -112,42 +112,42 @@ namespace evlaTra
             function = new List<string>();
             function.Add("' MailChimp: lists/" + selectedMethod);
 
-            if (CanArchive.Checked)
+            if (abuseReportsRadio.Checked)
             {
                 function.Add("set method=lists/abuse-reports");
-                AddTextValue("id", Address);
-                AddCheckedTextValue("start", ShowAdvanced, Phone);
-                AddCheckedTextValue("limit", EnableSync, Company);
-                AddCheckedDateValue("since", AllowRetry, Email);
+                AddTextValue("id", abuseReportsIdTextBox);
+                AddCheckedTextValue("start", abuseReportsStartCheckBox, abuseReportsStartTextBox);
+                AddCheckedTextValue("limit", abuseReportsLimitCheckBox, abuseReportsLimitTextBox);
+                AddCheckedDateValue("since", abuseReportsSinceCheckBox, abuseReportsSinceDatePicker);
             }
-            else if (CanImport.Checked || CanSubscribe.Checked || CanExport.Checked)
+            else if (activityRadio.Checked || clientsRadio.Checked || locationsRadio.Checked)
             {
                 function.Add("set method=lists/" + selectedMethod);
-                AddTextValue("id", FirstName);
+                AddTextValue("id", listIdTextBox);
             }
-            else if (CanSend.Checked)
+            else if (growthHistoryRadio.Checked)
             {
                 function.Add("set method=lists/growth-history");
-                AddCheckedTextValue("id", UseApiKey, Title);
+                AddCheckedTextValue("id", growthHistoryIdCheckBox, growthHistoryIdTextBox);
             }
-            else if (CanView.Checked || CanDelete.Checked)
+            else if (memberActivityRadio.Checked || memberInfoRadio.Checked)
             {
                 function.Add("set method=lists/" + selectedMethod);
-                AddTextValue("id", Street);
-                AddRadioTextValue("email", HasList, City);
-                AddRadioTextValue("euid", IsAuthorized, Country);
-                AddRadioTextValue("leid", IsConnected, ZipCode);
+                AddTextValue("id", memberIdTextBox);
+                AddRadioTextValue("email", memberEmailRadio, memberEmailTextBox);
+                AddRadioTextValue("euid", memberEuidRadio, memberEuidTextBox);
+                AddRadioTextValue("leid", memberLeidRadio, memberLeidTextBox);
             }
-            else if (CanEdit.Checked)
+            else if (membersRadio.Checked)
             {
                 function.Add("set method=lists/members");
-                AddTextValue("id", Locale);
-                AddCheckedComboValue("status", IsVerified, Region);
-                AddCheckedTextValue("start", IsEnabledSegment, Timezone);
-                AddCheckedTextValue("limit", IsEnabledAll, Language);
-                AddCheckedComboValue("sort_field", ShowWarning, ListName);
-                AddCheckedComboValue("sort_dir", ShowHelp, DefaultList);
-                AddCheckedTextValue("segment", IsOptedIn, Website);
+                AddTextValue("id", membersIdTextBox);
+                AddCheckedComboValue("status", membersStatusCheckBox, membersStatusComboBox);
+                AddCheckedTextValue("start", membersStartCheckBox, membersStartTextBox);
+                AddCheckedTextValue("limit", membersLimitCheckBox, membersLimitTextBox);
+                AddCheckedComboValue("sort_field", membersSortFieldCheckBox, membersSortFieldComboBox);
+                AddCheckedComboValue("sort_dir", membersSortDirCheckBox, membersSortDirComboBox);
+                AddCheckedTextValue("segment", membersSegmentCheckBox, membersSegmentTextBox);
             }
 
             function.Add("run RunFunctionLists");
@@ -172,13 +172,13 @@ namespace evlaTra
             if (!((RadioButton)sender).Checked)
                 return;
 
-            SelectTab(mappingControl04, page);
+            SelectTab(methodTabControl, page);
             selectedMethod = section;
         }
 
         void ShowAbuseReportsTab(object sender, EventArgs e)
         {
-            ShowSection(sender, generalTabPage, "abuse-reports");
+            ShowSection(sender, abuseReportsTabPage, "abuse-reports");
         }
 
         void ShowActivityTab(object sender, EventArgs e)
@@ -193,7 +193,7 @@ namespace evlaTra
 
         void ShowGrowthHistoryTab(object sender, EventArgs e)
         {
-            ShowSection(sender, mappingControl09, "growth-history");
+            ShowSection(sender, growthHistoryTabPage, "growth-history");
         }
 
         void ShowLocationsTab(object sender, EventArgs e)
@@ -203,17 +203,17 @@ namespace evlaTra
 
         void ShowMemberActivityTab(object sender, EventArgs e)
         {
-            ShowSection(sender, ErrorLabel, "member-activity");
+            ShowSection(sender, memberTabPage, "member-activity");
         }
 
         void ShowMemberInfoTab(object sender, EventArgs e)
         {
-            ShowSection(sender, ErrorLabel, "member-info");
+            ShowSection(sender, memberTabPage, "member-info");
         }
 
         void ShowMembersTab(object sender, EventArgs e)
         {
-            ShowSection(sender, mappingControl39, "members");
+            ShowSection(sender, membersTabPage, "members");
         }
     }
 }

@@ -28,7 +28,7 @@ namespace evlaTra
             InitializeComponent();
             Height = 549;
 
-            CanArchive.Checked = true;
+            abuseReportsRadio.Checked = true;
 
             if (function != null)
                 LoadFunction();

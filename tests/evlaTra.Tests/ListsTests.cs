@@ -36,13 +36,13 @@ namespace evlaTra.Tests
             Connector c = fx.NewConnector();
             List<string> lines = Wizard<MailChimpForm2, SetupForm>(c.RunWizardLists, "cbAccount", StubFixture.MainAccount, "OnClickListReports", form =>
             {
-                Get<RadioButton>(form, "CanEdit").Checked = true;
-                Get<TextBox>(form, "Locale").Text = StubFixture.NewsletterListId;
-                Get<CheckBox>(form, "IsVerified").Checked = true;
-                Get<CheckBox>(form, "IsEnabledAll").Checked = true;
-                Get<TextBox>(form, "Language").Text = "2";
-                Get<CheckBox>(form, "ShowWarning").Checked = true;
-                Get<CheckBox>(form, "ShowHelp").Checked = true;
+                Get<RadioButton>(form, "membersRadio").Checked = true;
+                Get<TextBox>(form, "membersIdTextBox").Text = StubFixture.NewsletterListId;
+                Get<CheckBox>(form, "membersStatusCheckBox").Checked = true;
+                Get<CheckBox>(form, "membersLimitCheckBox").Checked = true;
+                Get<TextBox>(form, "membersLimitTextBox").Text = "2";
+                Get<CheckBox>(form, "membersSortFieldCheckBox").Checked = true;
+                Get<CheckBox>(form, "membersSortDirCheckBox").Checked = true;
                 Finish(form, "OnFooterClick", Get<Button>(form, "mappingControl70"));
             });
             Assert.Equal(new[]
@@ -145,8 +145,8 @@ namespace evlaTra.Tests
                 exported = ExportFromHub<MailChimpForm2>("btnExport");   // the function the hub was opened with
                 shown = new object[]
                 {
-                    Get<RadioButton>(form, "CanDelete").Checked, Get<TextBox>(form, "Street").Text,
-                    Get<RadioButton>(form, "IsAuthorized").Checked, Get<TextBox>(form, "Country").Text
+                    Get<RadioButton>(form, "memberInfoRadio").Checked, Get<TextBox>(form, "memberIdTextBox").Text,
+                    Get<RadioButton>(form, "memberEuidRadio").Checked, Get<TextBox>(form, "memberEuidTextBox").Text
                 };
                 Call(form, "OnFooterClick", Get<Button>(form, "mappingControl70"), EventArgs.Empty);
             });
