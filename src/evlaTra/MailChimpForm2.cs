@@ -140,7 +140,7 @@ namespace evlaTra
             }
             if (tag.StartsWith(NativeLoader.DecryptString(143030)))
             {
-                BrowserForm browser = new BrowserForm(NativeLoader.DecryptString(143042), (String)connector.ListId);
+                BrowserForm browser = new BrowserForm(NativeLoader.DecryptString(143042), connector.ListId);
                 browser.Show();
                 return;
             }

@@ -108,7 +108,7 @@ namespace evlaTra {
 				return ;
 			}
 			if (tag .StartsWith(Localization.NativeLoader.DecryptString(133434))){
-				browser =new BrowserForm(Localization.NativeLoader.DecryptString(133446) ,(string)connector .ListId );
+				browser =new BrowserForm(Localization.NativeLoader.DecryptString(133446) ,connector .ListId );
 				browser .Show();
 				return ;
 			}
