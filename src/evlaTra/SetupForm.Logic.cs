@@ -6,80 +6,80 @@ namespace evlaTra
 {
     partial class SetupForm : Form
     {
-        void RunSetupFlow()
+        void LoadFunction()
         {
-            string method = ResolveVariable("method");
+            string method = ReadVariable("method");
 
             if (method == "lists/abuse-reports")
             {
-                CanArchive.Checked = true;
-                LoadTextBox("id", Address);
-                LoadCheckedText("start", ShowAdvanced, Phone);
-                LoadCheckedText("limit", EnableSync, Company);
-                LoadCheckedDate("since", AllowRetry, Email);
+                abuseReportsRadio.Checked = true;
+                LoadTextValue("id", abuseReportsIdTextBox);
+                LoadCheckedTextValue("start", abuseReportsStartCheckBox, abuseReportsStartTextBox);
+                LoadCheckedTextValue("limit", abuseReportsLimitCheckBox, abuseReportsLimitTextBox);
+                LoadCheckedDateValue("since", abuseReportsSinceCheckBox, abuseReportsSinceDatePicker);
             }
             else if (method == "lists/activity" || method == "lists/clients" || method == "lists/locations")
             {
                 if (method == "lists/activity")
-                    CanImport.Checked = true;
+                    activityRadio.Checked = true;
                 else if (method == "lists/clients")
-                    CanSubscribe.Checked = true;
+                    clientsRadio.Checked = true;
                 else
-                    CanExport.Checked = true;
+                    locationsRadio.Checked = true;
 
-                LoadTextBox("id", FirstName);
+                LoadTextValue("id", listIdTextBox);
             }
             else if (method == "lists/growth-history")
             {
-                CanSend.Checked = true;
-                LoadCheckedText("id", UseApiKey, Title);
+                growthHistoryRadio.Checked = true;
+                LoadCheckedTextValue("id", growthHistoryIdCheckBox, growthHistoryIdTextBox);
             }
             else if (method == "lists/member-activity" || method == "lists/member-info")
             {
                 if (method == "lists/member-activity")
-                    CanView.Checked = true;
+                    memberActivityRadio.Checked = true;
                 else
-                    CanDelete.Checked = true;
+                    memberInfoRadio.Checked = true;
 
-                LoadTextBox("id", Street);
-                LoadRadioText("email", HasList, City);
-                LoadRadioText("euid", IsAuthorized, Country);
-                LoadRadioText("leid", IsConnected, ZipCode);
+                LoadTextValue("id", memberIdTextBox);
+                LoadRadioTextValue("email", memberEmailRadio, memberEmailTextBox);
+                LoadRadioTextValue("euid", memberEuidRadio, memberEuidTextBox);
+                LoadRadioTextValue("leid", memberLeidRadio, memberLeidTextBox);
             }
             else if (method == "lists/members")
             {
-                CanEdit.Checked = true;
-                LoadTextBox("id", Locale);
-                LoadCheckedCombo("status", IsVerified, Region);
-                LoadCheckedText("start", IsEnabledSegment, Timezone);
-                LoadCheckedText("limit", IsEnabledAll, Language);
-                LoadCheckedCombo("sort_field", ShowWarning, ListName);
-                LoadCheckedCombo("sort_dir", ShowHelp, DefaultList);
-                LoadCheckedText("segment", IsOptedIn, Website);
+                membersRadio.Checked = true;
+                LoadTextValue("id", membersIdTextBox);
+                LoadCheckedComboValue("status", membersStatusCheckBox, membersStatusComboBox);
+                LoadCheckedTextValue("start", membersStartCheckBox, membersStartTextBox);
+                LoadCheckedTextValue("limit", membersLimitCheckBox, membersLimitTextBox);
+                LoadCheckedComboValue("sort_field", membersSortFieldCheckBox, membersSortFieldComboBox);
+                LoadCheckedComboValue("sort_dir", membersSortDirCheckBox, membersSortDirComboBox);
+                LoadCheckedTextValue("segment", membersSegmentCheckBox, membersSegmentTextBox);
             }
             else
             {
-                Messages = new List<string>();
+                function = new List<string>();
             }
         }
 
-        void LoadCheckedText(string p, CheckBox checkBox, TextBox textBox)
+        void LoadCheckedTextValue(string p, CheckBox checkBox, TextBox textBox)
         {
-            if (!string.IsNullOrEmpty(ResolveVariable(p)))
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
                 checkBox.Checked = true;
 
-            LoadTextBox(p, textBox);
+            LoadTextValue(p, textBox);
         }
 
-        void LoadRadioText(string p, RadioButton radioButton, TextBox textBox)
+        void LoadRadioTextValue(string p, RadioButton radioButton, TextBox textBox)
         {
-            if (!string.IsNullOrEmpty(ResolveVariable(p)))
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
                 radioButton.Checked = true;
 
-            LoadTextBox(p, textBox);
+            LoadTextValue(p, textBox);
         }
 
-        void OnSaveClick(object sender, EventArgs e)
+        void OnFooterClick(object sender, EventArgs e)
         {
             string tag = ((Control)sender).Tag.ToString();
 
@@ -93,10 +93,10 @@ namespace evlaTra
             {
                 string page = "lists";
 
-                if (!string.IsNullOrEmpty((string)ListId))
-                    page = "lists/" + ListId;
+                if (!string.IsNullOrEmpty(selectedMethod))
+                    page = "lists/" + selectedMethod;
 
-                new BrowserForm(page, ((evlaTra)connector).ListId).Show();
+                new BrowserForm(page, connector.ListId).Show();
                 return;
             }
 
@@ -109,54 +109,54 @@ namespace evlaTra
 
         void BuildFunction()
         {
-            Messages = new List<string>();
-            Messages.Add("' MailChimp: lists/" + ListId);
+            function = new List<string>();
+            function.Add("' MailChimp: lists/" + selectedMethod);
 
-            if (CanArchive.Checked)
+            if (abuseReportsRadio.Checked)
             {
-                Messages.Add("set method=lists/abuse-reports");
-                AddTextLine("id", Address);
-                AddCheckedTextLine("start", ShowAdvanced, Phone);
-                AddCheckedTextLine("limit", EnableSync, Company);
-                AddCheckedDateLine("since", AllowRetry, Email);
+                function.Add("set method=lists/abuse-reports");
+                AddTextValue("id", abuseReportsIdTextBox);
+                AddCheckedTextValue("start", abuseReportsStartCheckBox, abuseReportsStartTextBox);
+                AddCheckedTextValue("limit", abuseReportsLimitCheckBox, abuseReportsLimitTextBox);
+                AddCheckedDateValue("since", abuseReportsSinceCheckBox, abuseReportsSinceDatePicker);
             }
-            else if (CanImport.Checked || CanSubscribe.Checked || CanExport.Checked)
+            else if (activityRadio.Checked || clientsRadio.Checked || locationsRadio.Checked)
             {
-                Messages.Add("set method=lists/" + ListId);
-                AddTextLine("id", FirstName);
+                function.Add("set method=lists/" + selectedMethod);
+                AddTextValue("id", listIdTextBox);
             }
-            else if (CanSend.Checked)
+            else if (growthHistoryRadio.Checked)
             {
-                Messages.Add("set method=lists/growth-history");
-                AddCheckedTextLine("id", UseApiKey, Title);
+                function.Add("set method=lists/growth-history");
+                AddCheckedTextValue("id", growthHistoryIdCheckBox, growthHistoryIdTextBox);
             }
-            else if (CanView.Checked || CanDelete.Checked)
+            else if (memberActivityRadio.Checked || memberInfoRadio.Checked)
             {
-                Messages.Add("set method=lists/" + ListId);
-                AddTextLine("id", Street);
-                AddRadioTextLine("email", HasList, City);
-                AddRadioTextLine("euid", IsAuthorized, Country);
-                AddRadioTextLine("leid", IsConnected, ZipCode);
+                function.Add("set method=lists/" + selectedMethod);
+                AddTextValue("id", memberIdTextBox);
+                AddRadioTextValue("email", memberEmailRadio, memberEmailTextBox);
+                AddRadioTextValue("euid", memberEuidRadio, memberEuidTextBox);
+                AddRadioTextValue("leid", memberLeidRadio, memberLeidTextBox);
             }
-            else if (CanEdit.Checked)
+            else if (membersRadio.Checked)
             {
-                Messages.Add("set method=lists/members");
-                AddTextLine("id", Locale);
-                AddCheckedComboLine("status", IsVerified, Region);
-                AddCheckedTextLine("start", IsEnabledSegment, Timezone);
-                AddCheckedTextLine("limit", IsEnabledAll, Language);
-                AddCheckedComboLine("sort_field", ShowWarning, ListName);
-                AddCheckedComboLine("sort_dir", ShowHelp, DefaultList);
-                AddCheckedTextLine("segment", IsOptedIn, Website);
+                function.Add("set method=lists/members");
+                AddTextValue("id", membersIdTextBox);
+                AddCheckedComboValue("status", membersStatusCheckBox, membersStatusComboBox);
+                AddCheckedTextValue("start", membersStartCheckBox, membersStartTextBox);
+                AddCheckedTextValue("limit", membersLimitCheckBox, membersLimitTextBox);
+                AddCheckedComboValue("sort_field", membersSortFieldCheckBox, membersSortFieldComboBox);
+                AddCheckedComboValue("sort_dir", membersSortDirCheckBox, membersSortDirComboBox);
+                AddCheckedTextValue("segment", membersSegmentCheckBox, membersSegmentTextBox);
             }
 
-            Messages.Add("run RunFunctionLists");
+            function.Add("run RunFunctionLists");
             DialogResult = DialogResult.OK;
         }
 
-        void OnActionClicked(object sender, EventArgs e)
+        void OnListPickerClick(object sender, EventArgs e)
         {
-            using ListPickerForm2 picker = new ListPickerForm2((evlaTra)connector);
+            using ListPickerForm2 picker = new ListPickerForm2(connector);
 
             if (picker.ShowDialog() != DialogResult.OK)
                 return;
@@ -172,48 +172,48 @@ namespace evlaTra
             if (!((RadioButton)sender).Checked)
                 return;
 
-            tab(mappingControl04, page);
-            ListId = section;
+            SelectTab(methodTabControl, page);
+            selectedMethod = section;
         }
 
-        void ShowGeneralTab(object sender, EventArgs e)
+        void ShowAbuseReportsTab(object sender, EventArgs e)
         {
-            ShowSection(sender, generalTabPage, "abuse-reports");
+            ShowSection(sender, abuseReportsTabPage, "abuse-reports");
         }
 
-        void ShowListsTab(object sender, EventArgs e)
+        void ShowActivityTab(object sender, EventArgs e)
         {
             ShowSection(sender, listsTabPage, "activity");
         }
 
-        void ShowListsTabFromMenu(object sender, EventArgs e)
+        void ShowClientsTab(object sender, EventArgs e)
         {
             ShowSection(sender, listsTabPage, "clients");
         }
 
-        void ShowSettingsTab(object sender, EventArgs e)
+        void ShowGrowthHistoryTab(object sender, EventArgs e)
         {
-            ShowSection(sender, mappingControl09, "growth-history");
+            ShowSection(sender, growthHistoryTabPage, "growth-history");
         }
 
-        void ShowListsTabFromButton(object sender, EventArgs e)
+        void ShowLocationsTab(object sender, EventArgs e)
         {
             ShowSection(sender, listsTabPage, "locations");
         }
 
-        void ShowSendTab(object sender, EventArgs e)
+        void ShowMemberActivityTab(object sender, EventArgs e)
         {
-            ShowSection(sender, ErrorLabel, "member-activity");
+            ShowSection(sender, memberTabPage, "member-activity");
         }
 
-        void ShowSendTabFromMenu(object sender, EventArgs e)
+        void ShowMemberInfoTab(object sender, EventArgs e)
         {
-            ShowSection(sender, ErrorLabel, "member-info");
+            ShowSection(sender, memberTabPage, "member-info");
         }
 
-        void ShowReportTab(object sender, EventArgs e)
+        void ShowMembersTab(object sender, EventArgs e)
         {
-            ShowSection(sender, mappingControl39, "members");
+            ShowSection(sender, membersTabPage, "members");
         }
     }
 }
