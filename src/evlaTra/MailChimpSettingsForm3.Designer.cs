@@ -2,8 +2,8 @@ namespace evlaTra
 {
     internal partial class MailChimpSettingsForm3
     {
-        private object _owner;
-        private System.Collections.Generic.List<string> _functions;
+        private evlaTra connector;
+        private System.Collections.Generic.List<string> function;
         private bool _proMode;
         private System.ComponentModel.IContainer components = null;
 
@@ -241,7 +241,7 @@ namespace evlaTra
             this.helpButton.Tag = Localization.NativeLoader.DecryptString(140768);
             this.helpButton.Text = Localization.NativeLoader.DecryptString(140782);
             this.helpButton.UseVisualStyleBackColor = true;
-            this.helpButton.Click += new System.EventHandler(this.ActionButton_Click);
+            this.helpButton.Click += new System.EventHandler(this.OnFooterClick);
             // 
             // cancelButton
             // 
@@ -255,7 +255,7 @@ namespace evlaTra
             this.cancelButton.Tag = Localization.NativeLoader.DecryptString(140856);
             this.cancelButton.Text = Localization.NativeLoader.DecryptString(140872);
             this.cancelButton.UseVisualStyleBackColor = true;
-            this.cancelButton.Click += new System.EventHandler(this.ActionButton_Click);
+            this.cancelButton.Click += new System.EventHandler(this.OnFooterClick);
             // 
             // headerPanel
             // 
@@ -427,7 +427,7 @@ namespace evlaTra
             this.exportButton.Tag = Localization.NativeLoader.DecryptString(142548);
             this.exportButton.Text = Localization.NativeLoader.DecryptString(142570);
             this.exportButton.UseVisualStyleBackColor = true;
-            this.exportButton.Click += new System.EventHandler(this.ActionButton_Click);
+            this.exportButton.Click += new System.EventHandler(this.OnFooterClick);
             // 
             // exportLabel
             // 

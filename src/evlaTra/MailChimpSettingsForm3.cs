@@ -6,15 +6,15 @@ namespace evlaTra
 {
     internal partial class MailChimpSettingsForm3 : Form
     {
-        internal MailChimpSettingsForm3(evlaTra ae, List<string> functions)
+        internal MailChimpSettingsForm3(evlaTra connector, List<string> function)
         {
-            _owner = ae;
-            _functions = functions;
+            this.connector = connector;
+            this.function = function;
             InitializeComponent();
 
             this.Height = 549;
 
-            List<string> entries = ((evlaTra)_owner).ReadEntries();
+            List<string> entries = connector.ReadEntries();
             PopulateFunctionList(entries);
         }
 
@@ -27,7 +27,7 @@ namespace evlaTra
         private void Form_Shown(object sender, EventArgs e)
         {
             this.Shown -= Form_Shown; // the stored function opens once: Mono raises Shown again when Back shows the hub
-            if (_functions != null)
+            if (function != null)
             {
                 LoadFunction();
             }
@@ -35,7 +35,7 @@ namespace evlaTra
 
         internal List<string> GetFunction()
         {
-            return _functions;
+            return function;
         }
 
         internal void SetProMode(bool proMode)
@@ -44,11 +44,11 @@ namespace evlaTra
         }
 
         #region Get Variable Value
-        private string GetVariableValue(string key)
+        private string ReadVariable(string key)
         {
-            if (((evlaTra)_owner)._variables.ContainsKey(key))
+            if (connector._variables.ContainsKey(key))
             {
-                Object value = ((evlaTra)_owner)._variables[key];
+                Object value = connector._variables[key];
                 if (value.GetType() == typeof(string))
                 {
                     return (string)value;
@@ -68,7 +68,7 @@ namespace evlaTra
 
 
         #region Help Button
-        private void ActionButton_Click(object sender, EventArgs e)
+        private void OnFooterClick(object sender, EventArgs e)
         {
             string tag = ((Control)sender).Tag.ToString();
             if (tag.Equals(Localization.NativeLoader.DecryptString(137848)))
@@ -78,7 +78,7 @@ namespace evlaTra
             }
             else if (tag.StartsWith(Localization.NativeLoader.DecryptString(137864)))
             {
-                BrowserForm browser = new BrowserForm(Localization.NativeLoader.DecryptString(137876), (string)((evlaTra)_owner).ListId);
+                BrowserForm browser = new BrowserForm(Localization.NativeLoader.DecryptString(137876), connector.ListId);
                 browser.Show();
                 return;
             }
@@ -92,13 +92,13 @@ namespace evlaTra
             }
             else if (tag.Equals(Localization.NativeLoader.DecryptString(142548)))
             {
-                evlaTra.ExportFunction(_functions);
+                evlaTra.ExportFunction(function);
             }
         }
         #endregion
 
         #region Toggle Panel Show/Hide
-        private void ShowSingleTab(TabControl tc, TabPage tp)
+        private void SelectTab(TabControl tc, TabPage tp)
         {
             for (int i = tc.TabPages.Count - 1; i >= 0; i--)
                 tc.TabPages.RemoveAt(i);
@@ -126,88 +126,88 @@ namespace evlaTra
 
 
         #region Function Action Controller
-        private void AddComboFunction(string p, ComboBox cb)
+        private void AddComboValue(string p, ComboBox cb)
         {
-            _functions.Add(Localization.NativeLoader.DecryptString(137966) + p + Localization.NativeLoader.DecryptString(137978) + cb.Text);
+            function.Add(Localization.NativeLoader.DecryptString(137966) + p + Localization.NativeLoader.DecryptString(137978) + cb.Text);
         }
 
-        private void AddListFunctions(string p, ListBox lb)
+        private void AddListValues(string p, ListBox lb)
         {
             for (int i = 0; i < lb.SelectedItems.Count; i++)
             {
-                _functions.Add(Localization.NativeLoader.DecryptString(137984) + p + Localization.NativeLoader.DecryptString(137996) + lb.SelectedItems[i].ToString());
+                function.Add(Localization.NativeLoader.DecryptString(137984) + p + Localization.NativeLoader.DecryptString(137996) + lb.SelectedItems[i].ToString());
             }
         }
 
-        private void AddTextFunction(string p, TextBox tb)
+        private void AddTextValue(string p, TextBox tb)
         {
             string s = WrapInBraces(tb.Text);
             if (!String.IsNullOrEmpty(s))
             {
-                _functions.Add(Localization.NativeLoader.DecryptString(138002) + p + Localization.NativeLoader.DecryptString(138014) + s);
+                function.Add(Localization.NativeLoader.DecryptString(138002) + p + Localization.NativeLoader.DecryptString(138014) + s);
             }
         }
         #endregion
 
         #region Get Function Value
-        private void AddCheckedComboFunction(string p, CheckBox cb, ComboBox tb)
+        private void AddCheckedComboValue(string p, CheckBox cb, ComboBox tb)
         {
             if (cb.Checked)
-                _functions.Add(Localization.NativeLoader.DecryptString(138020) + p + Localization.NativeLoader.DecryptString(138032) + tb.Text);
+                function.Add(Localization.NativeLoader.DecryptString(138020) + p + Localization.NativeLoader.DecryptString(138032) + tb.Text);
         }
 
-        private void AddCheckedDateFunction(string p, CheckBox cb, DateTimePicker tb)
+        private void AddCheckedDateValue(string p, CheckBox cb, DateTimePicker tb)
         {
             if (cb.Checked)
-                _functions.Add(Localization.NativeLoader.DecryptString(138038) + p + Localization.NativeLoader.DecryptString(138050) + tb.Text);
+                function.Add(Localization.NativeLoader.DecryptString(138038) + p + Localization.NativeLoader.DecryptString(138050) + tb.Text);
         }
 
-        private void AddCheckedRadioFunction(string p, CheckBox cb, RadioButton rb1, RadioButton rb2)
+        private void AddRadioValue(string p, CheckBox cb, RadioButton rb1, RadioButton rb2)
         {
             if (cb.Checked)
             {
                 if (rb1.Checked)
-                    _functions.Add(Localization.NativeLoader.DecryptString(138056) + p + Localization.NativeLoader.DecryptString(138068));
+                    function.Add(Localization.NativeLoader.DecryptString(138056) + p + Localization.NativeLoader.DecryptString(138068));
                 else if (rb2.Checked)
-                    _functions.Add(Localization.NativeLoader.DecryptString(138082) + p + Localization.NativeLoader.DecryptString(138094));
+                    function.Add(Localization.NativeLoader.DecryptString(138082) + p + Localization.NativeLoader.DecryptString(138094));
             }
         }
 
-        private void AddCheckedTextFunction(string p, CheckBox cb, TextBox tb)
+        private void AddCheckedTextValue(string p, CheckBox cb, TextBox tb)
         {
             if (cb.Checked)
             {
                 string s = WrapInBraces(tb.Text);
-                _functions.Add(Localization.NativeLoader.DecryptString(138110) + p + Localization.NativeLoader.DecryptString(138122) + s);
+                function.Add(Localization.NativeLoader.DecryptString(138110) + p + Localization.NativeLoader.DecryptString(138122) + s);
             }
         }
 
-        private void AddRadioTextFunction(string p, RadioButton rb, TextBox tb)
+        private void AddRadioTextValue(string p, RadioButton rb, TextBox tb)
         {
             if (rb.Checked)
             {
                 string s = WrapInBraces(tb.Text);
-                _functions.Add(Localization.NativeLoader.DecryptString(138128) + p + Localization.NativeLoader.DecryptString(138140) + s);
+                function.Add(Localization.NativeLoader.DecryptString(138128) + p + Localization.NativeLoader.DecryptString(138140) + s);
             }
         }
         #endregion
 
 
         #region Set Function Value
-        private void SetComboValue(string p, ComboBox cb)
+        private void LoadComboValue(string p, ComboBox cb)
         {
-            if (!string.IsNullOrEmpty(GetVariableValue(p)))
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
             {
-                cb.Text = GetVariableValue(p);
+                cb.Text = ReadVariable(p);
             }
         }
 
-        private void SetListValue(string p, ListBox lb)
+        private void LoadListValues(string p, ListBox lb)
         {
-            if (!((evlaTra)_owner)._variables.ContainsKey(p))
+            if (!connector._variables.ContainsKey(p))
                 return;
 
-            Object value = ((evlaTra)_owner)._variables[p];
+            Object value = connector._variables[p];
             for (int i = 0; i < lb.Items.Count; i++)
             {
                 bool matched = false;
@@ -234,40 +234,40 @@ namespace evlaTra
             }
         }
 
-        private void SetTextValue(string p, TextBox textBox)
+        private void LoadTextValue(string p, TextBox textBox)
         {
-            if (!string.IsNullOrEmpty(GetVariableValue(p)))
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
             {
-                textBox.Text = WrapInBrackets(GetVariableValue(p));
+                textBox.Text = WrapInBrackets(ReadVariable(p));
             }
         }
         #endregion
 
         #region Set Function Value
-        private void SetCheckedComboValue(string p, CheckBox checkBox, ComboBox comboBox)
+        private void LoadCheckedComboValue(string p, CheckBox checkBox, ComboBox comboBox)
         {
-            if (!string.IsNullOrEmpty(GetVariableValue(p)))
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
             {
                 checkBox.Checked = true;
-                comboBox.Text = GetVariableValue(p);
+                comboBox.Text = ReadVariable(p);
             }
         }
 
-        private void SetCheckedDateValue(string p, CheckBox checkBox, DateTimePicker datePicker)
+        private void LoadCheckedDateValue(string p, CheckBox checkBox, DateTimePicker datePicker)
         {
-            if (!string.IsNullOrEmpty(GetVariableValue(p)))
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
             {
                 checkBox.Checked = true;
-                datePicker.Text = GetVariableValue(p);
+                datePicker.Text = ReadVariable(p);
             }
         }
 
-        private void SetCheckedRadioValue(string p, CheckBox checkBox, RadioButton firstRadio, RadioButton secondRadio)
+        private void LoadRadioValue(string p, CheckBox checkBox, RadioButton firstRadio, RadioButton secondRadio)
         {
-            if (!string.IsNullOrEmpty(GetVariableValue(p)))
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
             {
                 checkBox.Checked = true;
-                if (GetVariableValue(p) == Localization.NativeLoader.DecryptString(138146))
+                if (ReadVariable(p) == Localization.NativeLoader.DecryptString(138146))
                 {
                     firstRadio.Checked = true;
                 }
@@ -278,21 +278,21 @@ namespace evlaTra
             }
         }
 
-        private void SetCheckedTextValue(string p, CheckBox checkBox, TextBox textBox)
+        private void LoadCheckedTextValue(string p, CheckBox checkBox, TextBox textBox)
         {
-            if (!string.IsNullOrEmpty(GetVariableValue(p)))
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
             {
                 checkBox.Checked = true;
-                textBox.Text = WrapInBrackets(GetVariableValue(p));
+                textBox.Text = WrapInBrackets(ReadVariable(p));
             }
         }
 
-        private void SetRadioTextValue(string p, RadioButton radio, TextBox textBox)
+        private void LoadRadioTextValue(string p, RadioButton radio, TextBox textBox)
         {
-            if (!string.IsNullOrEmpty(GetVariableValue(p)))
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
             {
                 radio.Checked = true;
-                textBox.Text = WrapInBrackets(GetVariableValue(p));
+                textBox.Text = WrapInBrackets(ReadVariable(p));
             }
         }
         #endregion
@@ -307,9 +307,9 @@ namespace evlaTra
 
         private void LoadFunction()
         {
-            var variables = ((evlaTra)_owner)._variables;
+            var variables = connector._variables;
 
-            foreach (string entry in _functions)
+            foreach (string entry in function)
             {
                 if (!entry.StartsWith(Localization.NativeLoader.DecryptString(138158)))
                     continue;
@@ -342,9 +342,9 @@ namespace evlaTra
                 }
             }
 
-            functionComboBox.Text = GetVariableValue(Localization.NativeLoader.DecryptString(138194));
+            functionComboBox.Text = ReadVariable(Localization.NativeLoader.DecryptString(138194));
 
-            string val = GetVariableValue(Localization.NativeLoader.DecryptString(138212));
+            string val = ReadVariable(Localization.NativeLoader.DecryptString(138212));
             if (val == Localization.NativeLoader.DecryptString(138228)
                 || val == Localization.NativeLoader.DecryptString(138262)
                 || val == Localization.NativeLoader.DecryptString(138296))
@@ -405,23 +405,23 @@ namespace evlaTra
             }
             else
             {
-                _functions = new List<string>();
+                function = new List<string>();
             }
         }
 
         private void OpenConnectorForm()
         {
             this.Visible = false;
-            using ConnectorForm form = new ConnectorForm((evlaTra)_owner, _functions);
+            using ConnectorForm form = new ConnectorForm(connector, function);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
             {
-                _functions = form.GetFunction();
+                function = form.GetFunction();
                 if (functionComboBox.Text.StartsWith(Localization.NativeLoader.DecryptString(139544)))
-                    _functions.Insert(1, Localization.NativeLoader.DecryptString(139550));
+                    function.Insert(1, Localization.NativeLoader.DecryptString(139550));
                 else
-                    _functions.Insert(1, Localization.NativeLoader.DecryptString(139580) + functionComboBox.Text);
+                    function.Insert(1, Localization.NativeLoader.DecryptString(139580) + functionComboBox.Text);
                 this.Close();
                 this.DialogResult = DialogResult.OK;
             }
@@ -439,16 +439,16 @@ namespace evlaTra
         private void OpenConnectorSetupForm()
         {
             this.Visible = false;
-            using ConnectorSetupForm form = new ConnectorSetupForm((evlaTra)_owner, _functions);
+            using ConnectorSetupForm form = new ConnectorSetupForm(connector, function);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
             {
-                _functions = form.GetFunction();
+                function = form.GetFunction();
                 if (functionComboBox.Text.StartsWith(Localization.NativeLoader.DecryptString(139608)))
-                    _functions.Insert(1, Localization.NativeLoader.DecryptString(139614));
+                    function.Insert(1, Localization.NativeLoader.DecryptString(139614));
                 else
-                    _functions.Insert(1, Localization.NativeLoader.DecryptString(139644) + functionComboBox.Text);
+                    function.Insert(1, Localization.NativeLoader.DecryptString(139644) + functionComboBox.Text);
                 this.Close();
                 this.DialogResult = DialogResult.OK;
             }
@@ -466,16 +466,16 @@ namespace evlaTra
         private void OpenFunctionBuilderForm()
         {
             this.Visible = false;
-            using FunctionBuilderForm form = new FunctionBuilderForm((evlaTra)_owner, _functions);
+            using FunctionBuilderForm form = new FunctionBuilderForm(connector, function);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
             {
-                _functions = form.GetFunction();
+                function = form.GetFunction();
                 if (functionComboBox.Text.StartsWith(Localization.NativeLoader.DecryptString(139672)))
-                    _functions.Insert(1, Localization.NativeLoader.DecryptString(139678));
+                    function.Insert(1, Localization.NativeLoader.DecryptString(139678));
                 else
-                    _functions.Insert(1, Localization.NativeLoader.DecryptString(139708) + functionComboBox.Text);
+                    function.Insert(1, Localization.NativeLoader.DecryptString(139708) + functionComboBox.Text);
                 this.Close();
                 this.DialogResult = DialogResult.OK;
             }
@@ -493,16 +493,16 @@ namespace evlaTra
         private void OpenConfigurationForm()
         {
             this.Visible = false;
-            using ConfigurationForm form = new ConfigurationForm((evlaTra)_owner, _functions);
+            using ConfigurationForm form = new ConfigurationForm(connector, function);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
             {
-                _functions = form.GetFunction();
+                function = form.GetFunction();
                 if (functionComboBox.Text.StartsWith(Localization.NativeLoader.DecryptString(139736)))
-                    _functions.Insert(1, Localization.NativeLoader.DecryptString(139742));
+                    function.Insert(1, Localization.NativeLoader.DecryptString(139742));
                 else
-                    _functions.Insert(1, Localization.NativeLoader.DecryptString(139772) + functionComboBox.Text);
+                    function.Insert(1, Localization.NativeLoader.DecryptString(139772) + functionComboBox.Text);
                 this.Close();
                 this.DialogResult = DialogResult.OK;
             }
@@ -520,16 +520,16 @@ namespace evlaTra
         private void OpenMailChimpForm()
         {
             this.Visible = false;
-            using MailChimpForm form = new MailChimpForm((evlaTra)_owner, _functions);
+            using MailChimpForm form = new MailChimpForm(connector, function);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
             {
-                _functions = form.GetFunction();
+                function = form.GetFunction();
                 if (functionComboBox.Text.StartsWith(Localization.NativeLoader.DecryptString(139800)))
-                    _functions.Insert(1, Localization.NativeLoader.DecryptString(139806));
+                    function.Insert(1, Localization.NativeLoader.DecryptString(139806));
                 else
-                    _functions.Insert(1, Localization.NativeLoader.DecryptString(139836) + functionComboBox.Text);
+                    function.Insert(1, Localization.NativeLoader.DecryptString(139836) + functionComboBox.Text);
                 this.Close();
                 this.DialogResult = DialogResult.OK;
             }
@@ -547,16 +547,16 @@ namespace evlaTra
         private void OpenExportSettingsForm()
         {
             this.Visible = false;
-            using ExportSettingsForm form = new ExportSettingsForm((evlaTra)_owner, _functions);
+            using ExportSettingsForm form = new ExportSettingsForm(connector, function);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
             {
-                _functions = form.GetFunction();
+                function = form.GetFunction();
                 if (functionComboBox.Text.StartsWith(Localization.NativeLoader.DecryptString(139864)))
-                    _functions.Insert(1, Localization.NativeLoader.DecryptString(139870));
+                    function.Insert(1, Localization.NativeLoader.DecryptString(139870));
                 else
-                    _functions.Insert(1, Localization.NativeLoader.DecryptString(139900) + functionComboBox.Text);
+                    function.Insert(1, Localization.NativeLoader.DecryptString(139900) + functionComboBox.Text);
                 this.Close();
                 this.DialogResult = DialogResult.OK;
             }
@@ -574,16 +574,16 @@ namespace evlaTra
         private void OpenMailChimpConfigForm()
         {
             this.Visible = false;
-            using MailChimpConfigForm2 form = new MailChimpConfigForm2((evlaTra)_owner, _functions);
+            using MailChimpConfigForm2 form = new MailChimpConfigForm2(connector, function);
             form.SetProMode(_proMode);
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
             {
-                _functions = form.GetFunction();
+                function = form.GetFunction();
                 if (functionComboBox.Text.StartsWith(Localization.NativeLoader.DecryptString(139928)))
-                    _functions.Insert(1, Localization.NativeLoader.DecryptString(139934));
+                    function.Insert(1, Localization.NativeLoader.DecryptString(139934));
                 else
-                    _functions.Insert(1, Localization.NativeLoader.DecryptString(139964) + functionComboBox.Text);
+                    function.Insert(1, Localization.NativeLoader.DecryptString(139964) + functionComboBox.Text);
                 this.Close();
                 this.DialogResult = DialogResult.OK;
             }
