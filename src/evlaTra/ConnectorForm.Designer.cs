@@ -137,7 +137,7 @@ namespace evlaTra
             this.control16.TabStop = true;
             this.control16.Text = NativeLoader.DecryptString(72072);
             this.control16.UseVisualStyleBackColor = true;
-            this.control16.CheckedChanged += new System.EventHandler(this.OnControl16CheckedChanged);
+            this.control16.CheckedChanged += new System.EventHandler(this.ShowOrdersTab);
 
             this.proModeRadio.AutoSize = true;
             this.proModeRadio.Enabled = false;
@@ -149,7 +149,7 @@ namespace evlaTra
             this.proModeRadio.TabStop = true;
             this.proModeRadio.Text = NativeLoader.DecryptString(72128);
             this.proModeRadio.UseVisualStyleBackColor = true;
-            this.proModeRadio.CheckedChanged += new System.EventHandler(this.OnProModeCheckedChanged);
+            this.proModeRadio.CheckedChanged += new System.EventHandler(this.ShowOrderDelTab);
 
             this.basicModeRadio.AutoSize = true;
             this.basicModeRadio.Enabled = false;
@@ -161,7 +161,7 @@ namespace evlaTra
             this.basicModeRadio.TabStop = true;
             this.basicModeRadio.Text = NativeLoader.DecryptString(72190);
             this.basicModeRadio.UseVisualStyleBackColor = true;
-            this.basicModeRadio.CheckedChanged += new System.EventHandler(this.OnBasicModeCheckedChanged);
+            this.basicModeRadio.CheckedChanged += new System.EventHandler(this.ShowOrderAddTab);
 
             this.control19.Alignment = System.Windows.Forms.TabAlignment.Bottom;
             this.control19.Controls.Add(this.control20);
@@ -220,7 +220,7 @@ namespace evlaTra
             this.control86.Tag = NativeLoader.DecryptString(72294);
             this.control86.Text = NativeLoader.DecryptString(72314);
             this.control86.UseVisualStyleBackColor = true;
-            this.control86.Click += new System.EventHandler(this.OnInfoButtonClick);
+            this.control86.Click += new System.EventHandler(this.OnCampaignPickerClick);
 
             this.control76.AutoSize = true;
             this.control76.BackColor = System.Drawing.Color.Transparent;
@@ -343,49 +343,49 @@ namespace evlaTra
             this.control23.Name = NativeLoader.DecryptString(72968);
             this.control23.Size = new System.Drawing.Size(150, 21);
             this.control23.TabIndex = 35;
-            this.control23.Click += new System.EventHandler(this.OnSelectKeyClick);
+            this.control23.Click += new System.EventHandler(this.OnVariablePickerClick);
 
             this.control24.BackColor = System.Drawing.Color.White;
             this.control24.Location = new System.Drawing.Point(118, 184);
             this.control24.Name = NativeLoader.DecryptString(72990);
             this.control24.Size = new System.Drawing.Size(150, 21);
             this.control24.TabIndex = 34;
-            this.control24.Click += new System.EventHandler(this.OnSelectKeyClick);
+            this.control24.Click += new System.EventHandler(this.OnVariablePickerClick);
 
             this.control25.BackColor = System.Drawing.Color.White;
             this.control25.Location = new System.Drawing.Point(118, 157);
             this.control25.Name = NativeLoader.DecryptString(73012);
             this.control25.Size = new System.Drawing.Size(150, 21);
             this.control25.TabIndex = 33;
-            this.control25.Click += new System.EventHandler(this.OnSelectKeyClick);
+            this.control25.Click += new System.EventHandler(this.OnVariablePickerClick);
 
             this.control26.BackColor = System.Drawing.Color.White;
             this.control26.Location = new System.Drawing.Point(118, 130);
             this.control26.Name = NativeLoader.DecryptString(73034);
             this.control26.Size = new System.Drawing.Size(150, 21);
             this.control26.TabIndex = 32;
-            this.control26.Click += new System.EventHandler(this.OnSelectKeyClick);
+            this.control26.Click += new System.EventHandler(this.OnVariablePickerClick);
 
             this.control27.BackColor = System.Drawing.Color.White;
             this.control27.Location = new System.Drawing.Point(118, 103);
             this.control27.Name = NativeLoader.DecryptString(73056);
             this.control27.Size = new System.Drawing.Size(150, 21);
             this.control27.TabIndex = 31;
-            this.control27.Click += new System.EventHandler(this.OnSelectKeyClick);
+            this.control27.Click += new System.EventHandler(this.OnVariablePickerClick);
 
             this.control28.BackColor = System.Drawing.Color.White;
             this.control28.Location = new System.Drawing.Point(118, 76);
             this.control28.Name = NativeLoader.DecryptString(73078);
             this.control28.Size = new System.Drawing.Size(150, 21);
             this.control28.TabIndex = 30;
-            this.control28.Click += new System.EventHandler(this.OnSelectKeyClick);
+            this.control28.Click += new System.EventHandler(this.OnVariablePickerClick);
 
             this.control29.BackColor = System.Drawing.Color.White;
             this.control29.Location = new System.Drawing.Point(118, 47);
             this.control29.Name = NativeLoader.DecryptString(73100);
             this.control29.Size = new System.Drawing.Size(150, 21);
             this.control29.TabIndex = 29;
-            this.control29.Click += new System.EventHandler(this.OnSelectKeyClick);
+            this.control29.Click += new System.EventHandler(this.OnVariablePickerClick);
 
             this.control30.AutoSize = true;
             this.control30.Location = new System.Drawing.Point(24, 159);
@@ -452,7 +452,7 @@ namespace evlaTra
             this.control40.Name = NativeLoader.DecryptString(73446);
             this.control40.Size = new System.Drawing.Size(150, 21);
             this.control40.TabIndex = 18;
-            this.control40.Click += new System.EventHandler(this.OnSelectKeyClick);
+            this.control40.Click += new System.EventHandler(this.OnVariablePickerClick);
 
             this.control60.BackColor = System.Drawing.Color.Transparent;
             this.control60.Font = new System.Drawing.Font(NativeLoader.DecryptString(73468), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -671,7 +671,7 @@ namespace evlaTra
             this.control87.Tag = NativeLoader.DecryptString(74658);
             this.control87.Text = NativeLoader.DecryptString(74680);
             this.control87.UseVisualStyleBackColor = true;
-            this.control87.Click += new System.EventHandler(this.OnInfoButtonClick);
+            this.control87.Click += new System.EventHandler(this.OnCampaignPickerClick);
 
             this.control84.AutoSize = true;
             this.control84.BackColor = System.Drawing.Color.Transparent;
@@ -783,7 +783,7 @@ namespace evlaTra
             this.control15.Tag = NativeLoader.DecryptString(75462);
             this.control15.Text = NativeLoader.DecryptString(75474);
             this.control15.UseVisualStyleBackColor = false;
-            this.control15.Click += new System.EventHandler(this.OnToolClick);
+            this.control15.Click += new System.EventHandler(this.OnFooterClick);
 
             this.control13.BackColor = System.Drawing.Color.Transparent;
             this.control13.Font = new System.Drawing.Font(NativeLoader.DecryptString(75490), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -795,7 +795,7 @@ namespace evlaTra
             this.control13.Tag = NativeLoader.DecryptString(75552);
             this.control13.Text = NativeLoader.DecryptString(75566);
             this.control13.UseVisualStyleBackColor = false;
-            this.control13.Click += new System.EventHandler(this.OnToolClick);
+            this.control13.Click += new System.EventHandler(this.OnFooterClick);
 
             this.control14.BackColor = System.Drawing.Color.Transparent;
             this.control14.Font = new System.Drawing.Font(NativeLoader.DecryptString(75578), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -850,7 +850,7 @@ namespace evlaTra
             this.control11.Tag = NativeLoader.DecryptString(76476);
             this.control11.Text = NativeLoader.DecryptString(76494);
             this.control11.UseVisualStyleBackColor = false;
-            this.control11.Click += new System.EventHandler(this.OnToolClick);
+            this.control11.Click += new System.EventHandler(this.OnFooterClick);
 
             this.control12.BackColor = System.Drawing.Color.Transparent;
             this.control12.DialogResult = System.Windows.Forms.DialogResult.Cancel;
@@ -863,7 +863,7 @@ namespace evlaTra
             this.control12.Tag = NativeLoader.DecryptString(76572);
             this.control12.Text = NativeLoader.DecryptString(76588);
             this.control12.UseVisualStyleBackColor = false;
-            this.control12.Click += new System.EventHandler(this.OnToolClick);
+            this.control12.Click += new System.EventHandler(this.OnFooterClick);
 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(784, 558);

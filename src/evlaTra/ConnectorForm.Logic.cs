@@ -7,24 +7,24 @@ namespace evlaTra
 {
     internal partial class ConnectorForm : Form
     {
-        private void LoadCheckedDate(String p, CheckBox check, DateTimePicker picker)
+        private void LoadCheckedDateValue(String p, CheckBox check, DateTimePicker picker)
         {
-            if (string.IsNullOrEmpty(ResolveVariable(p)))
+            if (string.IsNullOrEmpty(ReadVariable(p)))
             {
                 return;
             }
             check.Checked = true;
-            picker.Text = ResolveVariable(p);
+            picker.Text = ReadVariable(p);
         }
 
-        private void LoadCheckedChoice(String p, CheckBox check, RadioButton firstOption, RadioButton secondOption)
+        private void LoadRadioValue(String p, CheckBox check, RadioButton firstOption, RadioButton secondOption)
         {
-            if (string.IsNullOrEmpty(ResolveVariable(p)))
+            if (string.IsNullOrEmpty(ReadVariable(p)))
             {
                 return;
             }
             check.Checked = true;
-            String value = ResolveVariable(p);
+            String value = ReadVariable(p);
             if (value == NativeLoader.DecryptString(70438))
             {
                 firstOption.Checked = true;
@@ -35,143 +35,143 @@ namespace evlaTra
             }
         }
 
-        private void LoadCheckedText(String p, CheckBox check, TextBox box)
+        private void LoadCheckedTextValue(String p, CheckBox check, TextBox box)
         {
-            if (string.IsNullOrEmpty(ResolveVariable(p)))
+            if (string.IsNullOrEmpty(ReadVariable(p)))
             {
                 return;
             }
             check.Checked = true;
-            box.Text = WrapInBrackets(ResolveVariable(p));
+            box.Text = WrapInBrackets(ReadVariable(p));
         }
 
-        private void LoadChosenText(String p, RadioButton option, TextBox box)
+        private void LoadRadioTextValue(String p, RadioButton option, TextBox box)
         {
-            if (string.IsNullOrEmpty(ResolveVariable(p)))
+            if (string.IsNullOrEmpty(ReadVariable(p)))
             {
                 return;
             }
             option.Checked = true;
-            box.Text = WrapInBrackets(ResolveVariable(p));
+            box.Text = WrapInBrackets(ReadVariable(p));
         }
 
-        private void CollectSettings(String tag)
+        private void BuildFunction(String tag)
         {
-            if (((RadioButton)basicModeRadio).Checked)
+            if (basicModeRadio.Checked)
             {
-                functions = new List<String>();
-                functions.Add(NativeLoader.DecryptString(70450));
-                functions.Add(NativeLoader.DecryptString(70510));
-                AddTextBoxValue(NativeLoader.DecryptString(70566), (TextBox)control57);
-                AddCheckedTextValue(NativeLoader.DecryptString(70574), (CheckBox)control56, (TextBox)control48);
-                AddCheckedTextValue(NativeLoader.DecryptString(70600), (CheckBox)control55, (TextBox)control47);
-                AddCheckedTextValue(NativeLoader.DecryptString(70620), (CheckBox)control54, (TextBox)control46);
-                AddTextBoxValue(NativeLoader.DecryptString(70634), (TextBox)control45);
-                AddCheckedDateValue(NativeLoader.DecryptString(70648), (CheckBox)control53, (DateTimePicker)control38);
-                AddCheckedTextValue(NativeLoader.DecryptString(70672), (CheckBox)control52, (TextBox)control44);
-                AddCheckedTextValue(NativeLoader.DecryptString(70692), (CheckBox)control51, (TextBox)control43);
-                AddTextBoxValue(NativeLoader.DecryptString(70702), (TextBox)control42);
-                AddCheckedTextValue(NativeLoader.DecryptString(70722), (CheckBox)control50, (TextBox)control41);
-                AddCheckedTextValue(NativeLoader.DecryptString(70746), (CheckBox)control37, (TextBox)control40);
-                AddTextBoxValue(NativeLoader.DecryptString(70766), (TextBox)control29);
-                AddCheckedTextValue(NativeLoader.DecryptString(70790), (CheckBox)control36, (TextBox)control28);
-                AddTextBoxValue(NativeLoader.DecryptString(70800), (TextBox)control27);
-                AddTextBoxValue(NativeLoader.DecryptString(70828), (TextBox)control26);
-                AddTextBoxValue(NativeLoader.DecryptString(70854), (TextBox)control25);
-                AddCheckedTextValue(NativeLoader.DecryptString(70884), (CheckBox)control35, (TextBox)control24);
-                AddCheckedTextValue(NativeLoader.DecryptString(70894), (CheckBox)control34, (TextBox)control23);
-                functions.Add(NativeLoader.DecryptString(70906));
+                function = new List<String>();
+                function.Add(NativeLoader.DecryptString(70450));
+                function.Add(NativeLoader.DecryptString(70510));
+                AddTextValue(NativeLoader.DecryptString(70566), control57);
+                AddCheckedTextValue(NativeLoader.DecryptString(70574), control56, control48);
+                AddCheckedTextValue(NativeLoader.DecryptString(70600), control55, control47);
+                AddCheckedTextValue(NativeLoader.DecryptString(70620), control54, control46);
+                AddTextValue(NativeLoader.DecryptString(70634), control45);
+                AddCheckedDateValue(NativeLoader.DecryptString(70648), control53, control38);
+                AddCheckedTextValue(NativeLoader.DecryptString(70672), control52, control44);
+                AddCheckedTextValue(NativeLoader.DecryptString(70692), control51, control43);
+                AddTextValue(NativeLoader.DecryptString(70702), control42);
+                AddCheckedTextValue(NativeLoader.DecryptString(70722), control50, control41);
+                AddCheckedTextValue(NativeLoader.DecryptString(70746), control37, control40);
+                AddTextValue(NativeLoader.DecryptString(70766), control29);
+                AddCheckedTextValue(NativeLoader.DecryptString(70790), control36, control28);
+                AddTextValue(NativeLoader.DecryptString(70800), control27);
+                AddTextValue(NativeLoader.DecryptString(70828), control26);
+                AddTextValue(NativeLoader.DecryptString(70854), control25);
+                AddCheckedTextValue(NativeLoader.DecryptString(70884), control35, control24);
+                AddCheckedTextValue(NativeLoader.DecryptString(70894), control34, control23);
+                function.Add(NativeLoader.DecryptString(70906));
                 this.DialogResult = DialogResult.OK;
             }
-            else if (((RadioButton)proModeRadio).Checked)
+            else if (proModeRadio.Checked)
             {
-                functions = new List<String>();
-                functions.Add(NativeLoader.DecryptString(70950));
-                functions.Add(NativeLoader.DecryptString(70998));
-                AddTextBoxValue(NativeLoader.DecryptString(71054), (TextBox)control64);
-                AddTextBoxValue(NativeLoader.DecryptString(71074), (TextBox)control63);
-                functions.Add(NativeLoader.DecryptString(71094));
+                function = new List<String>();
+                function.Add(NativeLoader.DecryptString(70950));
+                function.Add(NativeLoader.DecryptString(70998));
+                AddTextValue(NativeLoader.DecryptString(71054), control64);
+                AddTextValue(NativeLoader.DecryptString(71074), control63);
+                function.Add(NativeLoader.DecryptString(71094));
                 this.DialogResult = DialogResult.OK;
             }
-            else if (((RadioButton)control16).Checked)
+            else if (control16.Checked)
             {
-                functions = new List<String>();
-                functions.Add(NativeLoader.DecryptString(71138));
-                functions.Add(NativeLoader.DecryptString(71192));
-                AddCheckedTextValue(NativeLoader.DecryptString(71242), (CheckBox)control74, (TextBox)control70);
-                AddCheckedTextValue(NativeLoader.DecryptString(71252), (CheckBox)control73, (TextBox)control69);
-                AddCheckedTextValue(NativeLoader.DecryptString(71266), (CheckBox)control72, (TextBox)control68);
-                AddCheckedDateValue(NativeLoader.DecryptString(71280), (CheckBox)control71, (DateTimePicker)control67);
-                functions.Add(NativeLoader.DecryptString(71294));
+                function = new List<String>();
+                function.Add(NativeLoader.DecryptString(71138));
+                function.Add(NativeLoader.DecryptString(71192));
+                AddCheckedTextValue(NativeLoader.DecryptString(71242), control74, control70);
+                AddCheckedTextValue(NativeLoader.DecryptString(71252), control73, control69);
+                AddCheckedTextValue(NativeLoader.DecryptString(71266), control72, control68);
+                AddCheckedDateValue(NativeLoader.DecryptString(71280), control71, control67);
+                function.Add(NativeLoader.DecryptString(71294));
                 this.DialogResult = DialogResult.OK;
             }
         }
 
-        private void ApplySettings(List<String> values)
+        private void LoadFunction(List<String> function)
         {
-            String mode = ResolveVariable(NativeLoader.DecryptString(71338));
+            String mode = ReadVariable(NativeLoader.DecryptString(71338));
             if (mode == NativeLoader.DecryptString(71354))
             {
-                SelectTab((TabControl)control06, (TabPage)control07);
-                ((RadioButton)basicModeRadio).Checked = true;
-                LoadTextBox(NativeLoader.DecryptString(71388), (TextBox)control57);
-                LoadCheckedText(NativeLoader.DecryptString(71396), (CheckBox)control56, (TextBox)control48);
-                LoadCheckedText(NativeLoader.DecryptString(71422), (CheckBox)control55, (TextBox)control47);
-                LoadCheckedText(NativeLoader.DecryptString(71442), (CheckBox)control54, (TextBox)control46);
-                LoadTextBox(NativeLoader.DecryptString(71456), (TextBox)control45);
-                LoadCheckedDate(NativeLoader.DecryptString(71470), (CheckBox)control53, (DateTimePicker)control38);
-                LoadCheckedText(NativeLoader.DecryptString(71494), (CheckBox)control52, (TextBox)control44);
-                LoadCheckedText(NativeLoader.DecryptString(71514), (CheckBox)control51, (TextBox)control43);
-                LoadTextBox(NativeLoader.DecryptString(71524), (TextBox)control42);
-                LoadCheckedText(NativeLoader.DecryptString(71544), (CheckBox)control50, (TextBox)control41);
-                LoadCheckedText(NativeLoader.DecryptString(71568), (CheckBox)control37, (TextBox)control40);
-                LoadTextBox(NativeLoader.DecryptString(71588), (TextBox)control29);
-                LoadCheckedText(NativeLoader.DecryptString(71612), (CheckBox)control36, (TextBox)control28);
-                LoadTextBox(NativeLoader.DecryptString(71622), (TextBox)control27);
-                LoadTextBox(NativeLoader.DecryptString(71650), (TextBox)control26);
-                LoadTextBox(NativeLoader.DecryptString(71676), (TextBox)control25);
-                LoadCheckedText(NativeLoader.DecryptString(71706), (CheckBox)control35, (TextBox)control24);
-                LoadCheckedText(NativeLoader.DecryptString(71716), (CheckBox)control34, (TextBox)control23);
+                SelectTab(control06, control07);
+                basicModeRadio.Checked = true;
+                LoadTextValue(NativeLoader.DecryptString(71388), control57);
+                LoadCheckedTextValue(NativeLoader.DecryptString(71396), control56, control48);
+                LoadCheckedTextValue(NativeLoader.DecryptString(71422), control55, control47);
+                LoadCheckedTextValue(NativeLoader.DecryptString(71442), control54, control46);
+                LoadTextValue(NativeLoader.DecryptString(71456), control45);
+                LoadCheckedDateValue(NativeLoader.DecryptString(71470), control53, control38);
+                LoadCheckedTextValue(NativeLoader.DecryptString(71494), control52, control44);
+                LoadCheckedTextValue(NativeLoader.DecryptString(71514), control51, control43);
+                LoadTextValue(NativeLoader.DecryptString(71524), control42);
+                LoadCheckedTextValue(NativeLoader.DecryptString(71544), control50, control41);
+                LoadCheckedTextValue(NativeLoader.DecryptString(71568), control37, control40);
+                LoadTextValue(NativeLoader.DecryptString(71588), control29);
+                LoadCheckedTextValue(NativeLoader.DecryptString(71612), control36, control28);
+                LoadTextValue(NativeLoader.DecryptString(71622), control27);
+                LoadTextValue(NativeLoader.DecryptString(71650), control26);
+                LoadTextValue(NativeLoader.DecryptString(71676), control25);
+                LoadCheckedTextValue(NativeLoader.DecryptString(71706), control35, control24);
+                LoadCheckedTextValue(NativeLoader.DecryptString(71716), control34, control23);
             }
             else if (mode == NativeLoader.DecryptString(71728))
             {
-                SelectTab((TabControl)control06, (TabPage)control07);
-                ((RadioButton)proModeRadio).Checked = true;
-                LoadTextBox(NativeLoader.DecryptString(71762), (TextBox)control64);
-                LoadTextBox(NativeLoader.DecryptString(71782), (TextBox)control63);
+                SelectTab(control06, control07);
+                proModeRadio.Checked = true;
+                LoadTextValue(NativeLoader.DecryptString(71762), control64);
+                LoadTextValue(NativeLoader.DecryptString(71782), control63);
             }
             else if (mode == NativeLoader.DecryptString(71802))
             {
-                SelectTab((TabControl)control06, (TabPage)control07);
-                ((RadioButton)control16).Checked = true;
-                LoadCheckedText(NativeLoader.DecryptString(71830), (CheckBox)control74, (TextBox)control70);
-                LoadCheckedText(NativeLoader.DecryptString(71840), (CheckBox)control73, (TextBox)control69);
-                LoadCheckedText(NativeLoader.DecryptString(71854), (CheckBox)control72, (TextBox)control68);
-                LoadCheckedDate(NativeLoader.DecryptString(71868), (CheckBox)control71, (DateTimePicker)control67);
+                SelectTab(control06, control07);
+                control16.Checked = true;
+                LoadCheckedTextValue(NativeLoader.DecryptString(71830), control74, control70);
+                LoadCheckedTextValue(NativeLoader.DecryptString(71840), control73, control69);
+                LoadCheckedTextValue(NativeLoader.DecryptString(71854), control72, control68);
+                LoadCheckedDateValue(NativeLoader.DecryptString(71868), control71, control67);
             }
         }
 
-        private void OnBasicModeCheckedChanged(object sender, EventArgs e)
+        private void ShowOrderAddTab(object sender, EventArgs e)
         {
-            SelectTab((TabControl)control19, (TabPage)control20);
-            this.currentName = NativeLoader.DecryptString(71882);
+            SelectTab(control19, control20);
+            this.currentMethod = NativeLoader.DecryptString(71882);
         }
 
-        private void OnProModeCheckedChanged(object sender, EventArgs e)
+        private void ShowOrderDelTab(object sender, EventArgs e)
         {
-            SelectTab((TabControl)control19, (TabPage)control21);
-            this.currentName = NativeLoader.DecryptString(71916);
+            SelectTab(control19, control21);
+            this.currentMethod = NativeLoader.DecryptString(71916);
         }
 
-        private void OnControl16CheckedChanged(object sender, EventArgs e)
+        private void ShowOrdersTab(object sender, EventArgs e)
         {
-            SelectTab((TabControl)control19, (TabPage)control22);
-            this.currentName = NativeLoader.DecryptString(71950);
+            SelectTab(control19, control22);
+            this.currentMethod = NativeLoader.DecryptString(71950);
         }
 
-        private void OnInfoButtonClick(object sender, EventArgs e)
+        private void OnCampaignPickerClick(object sender, EventArgs e)
         {
-            using CampaignPickerForm picker = new CampaignPickerForm((evlaTra)this.connector);
+            using CampaignPickerForm picker = new CampaignPickerForm(this.connector);
             if (picker.ShowDialog() != DialogResult.OK)
             {
                 return;
@@ -191,9 +191,9 @@ namespace evlaTra
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && control05 != null)
+            if (disposing && components != null)
             {
-                ((IDisposable)control05).Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -8,10 +8,10 @@ namespace evlaTra
 {
     partial class ConnectorForm : Form
     {
-        object connector;
-        List<string> functions;
+        evlaTra connector;
+        List<string> function;
         bool proMode;
-        object currentName, control05; TabControl control06; TabPage control07; Panel control08;
+        string currentMethod; System.ComponentModel.IContainer components; TabControl control06; TabPage control07; Panel control08;
         Label control09, control10; Button control11, control12, control13; Label control14; Button control15; RadioButton control16, proModeRadio, basicModeRadio; TabControl control19; TabPage control20, control21, control22; TextBox control23, control24, control25, control26, control27, control28, control29; Label control30, control31, control32, control33; CheckBox control34, control35;
         CheckBox control36, control37; DateTimePicker control38; Label control39; TextBox control40;
         TextBox control41, control42, control43, control44, control45, control46, control47, control48; Label control49; CheckBox control50, control51, control52, control53, control54, control55, control56; TextBox control57; Label control58; GroupBox control59;
@@ -19,22 +19,22 @@ namespace evlaTra
         TextBox control70; CheckBox control71, control72, control73, control74; Label control75, control76, control77, control78, control79, control80;
         Label control81, control82, control83, control84, control85; Button control86, control87;
 
-        internal ConnectorForm(evlaTra ae, List<string> initialFunctions)
+        internal ConnectorForm(evlaTra connector, List<string> function)
         {
-            currentName = "";
-            connector = ae;
+            currentMethod = "";
+            this.connector = connector;
             InitializeComponent();
             this.Height = 549;
-            ((RadioButton)control16).Checked = true;
-            if (initialFunctions != null)
+            control16.Checked = true;
+            if (function != null)
             {
-                ApplySettings(initialFunctions);
+                LoadFunction(function);
             }
         }
 
         internal List<string> GetFunction()
         {
-            return functions;
+            return function;
         }
 
         internal void SetProMode(bool value)
@@ -44,12 +44,12 @@ namespace evlaTra
             ((Control)proModeRadio).Enabled = value;
         }
 
-        private string ResolveVariable(string key)
+        private string ReadVariable(string key)
         {
             object value;
-            if (!((evlaTra)connector)._variables.ContainsKey(key))
+            if (!connector._variables.ContainsKey(key))
                 return "";
-            value = ((evlaTra)connector)._variables[key];
+            value = connector._variables[key];
             if (value.GetType() == typeof(string))
                 return (string)value;
             if (value.GetType() == typeof(List<string>))
@@ -57,9 +57,9 @@ namespace evlaTra
             return value.ToString();
         }
 
-        private void OnSelectKeyClick(object sender, EventArgs e)
+        private void OnVariablePickerClick(object sender, EventArgs e)
         {
-            List<string> keys = ((evlaTra)connector)._variables.Keys.ToList();
+            List<string> keys = connector._variables.Keys.ToList();
             using RangeSelectionForm dialog = new RangeSelectionForm(keys);
             if (dialog.ShowDialog() != DialogResult.OK)
                 return;
@@ -70,7 +70,7 @@ namespace evlaTra
                 ((TextBox)sender).Text = value;
         }
 
-        private void OnToolClick(object sender, EventArgs e)
+        private void OnFooterClick(object sender, EventArgs e)
         {
             string tag = ((Control)sender).Tag.ToString();
             if (tag == NativeLoader.DecryptString(70154))
@@ -80,14 +80,14 @@ namespace evlaTra
             }
             if (tag.StartsWith(NativeLoader.DecryptString(70170)))
             {
-                BrowserForm browser = new BrowserForm((string)currentName, ((evlaTra)connector).ListId);
+                BrowserForm browser = new BrowserForm(currentMethod, connector.ListId);
                 browser.Show();
                 return;
             }
             if (tag == NativeLoader.DecryptString(70182))
                 return;
             if (tag.StartsWith(NativeLoader.DecryptString(70194)))
-                CollectSettings(tag);
+                BuildFunction(tag);
         }
 
         private void SelectTab(TabControl tc, TabPage tp)
@@ -122,24 +122,24 @@ namespace evlaTra
 
         private void AddComboValue(string p, ComboBox cb)
         {
-            functions.Add(NativeLoader.DecryptString(70258) + p + NativeLoader.DecryptString(70270) + cb.Text);
+            function.Add(NativeLoader.DecryptString(70258) + p + NativeLoader.DecryptString(70270) + cb.Text);
         }
 
-        private void AddListBoxValues(string p, ListBox lb)
+        private void AddListValues(string p, ListBox lb)
         {
             int c;
             for (c = 0; c < lb.SelectedItems.Count; c++)
             {
-                functions.Add(NativeLoader.DecryptString(70276) + p + NativeLoader.DecryptString(70288) + lb.SelectedItems[c].ToString());
+                function.Add(NativeLoader.DecryptString(70276) + p + NativeLoader.DecryptString(70288) + lb.SelectedItems[c].ToString());
             }
         }
 
-        private void AddTextBoxValue(string p, TextBox tb)
+        private void AddTextValue(string p, TextBox tb)
         {
             string c = WrapInBraces(tb.Text);
             if (!string.IsNullOrEmpty(c))
             {
-                functions.Add(NativeLoader.DecryptString(70294) + p + NativeLoader.DecryptString(70306) + c);
+                function.Add(NativeLoader.DecryptString(70294) + p + NativeLoader.DecryptString(70306) + c);
             }
         }
 
@@ -147,7 +147,7 @@ namespace evlaTra
         {
             if (cb.Checked)
             {
-                functions.Add(NativeLoader.DecryptString(70312) + p + NativeLoader.DecryptString(70324) + tb.Text);
+                function.Add(NativeLoader.DecryptString(70312) + p + NativeLoader.DecryptString(70324) + tb.Text);
             }
         }
 
@@ -155,7 +155,7 @@ namespace evlaTra
         {
             if (cb.Checked)
             {
-                functions.Add(NativeLoader.DecryptString(70330) + p + NativeLoader.DecryptString(70342) + tb.Text);
+                function.Add(NativeLoader.DecryptString(70330) + p + NativeLoader.DecryptString(70342) + tb.Text);
             }
         }
 
@@ -165,12 +165,12 @@ namespace evlaTra
                 return;
             if (rb1.Checked)
             {
-                functions.Add(NativeLoader.DecryptString(70348) + p + NativeLoader.DecryptString(70360));
+                function.Add(NativeLoader.DecryptString(70348) + p + NativeLoader.DecryptString(70360));
                 return;
             }
             if (rb2.Checked)
             {
-                functions.Add(NativeLoader.DecryptString(70374) + p + NativeLoader.DecryptString(70386));
+                function.Add(NativeLoader.DecryptString(70374) + p + NativeLoader.DecryptString(70386));
             }
         }
 
@@ -180,7 +180,7 @@ namespace evlaTra
             if (cb.Checked)
             {
                 c = WrapInBraces(tb.Text);
-                functions.Add(NativeLoader.DecryptString(70402) + p + NativeLoader.DecryptString(70414) + c);
+                function.Add(NativeLoader.DecryptString(70402) + p + NativeLoader.DecryptString(70414) + c);
             }
         }
 
@@ -190,28 +190,28 @@ namespace evlaTra
             if (rb.Checked)
             {
                 c = WrapInBraces(tb.Text);
-                functions.Add(NativeLoader.DecryptString(70420) + p + NativeLoader.DecryptString(70432) + c);
+                function.Add(NativeLoader.DecryptString(70420) + p + NativeLoader.DecryptString(70432) + c);
             }
         }
 
-        private void LoadComboBox(string p, ComboBox cb)
+        private void LoadComboValue(string p, ComboBox cb)
         {
-            if (!string.IsNullOrEmpty(ResolveVariable(p)))
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
             {
-                cb.Text = ResolveVariable(p);
+                cb.Text = ReadVariable(p);
             }
         }
 
-        private void LoadListBox(string p, ListBox lb)
+        private void LoadListValues(string p, ListBox lb)
         {
             object value;
             int index;
             bool found = false;
-            if (!((evlaTra)connector)._variables.ContainsKey(p))
+            if (!connector._variables.ContainsKey(p))
             {
                 return;
             }
-            value = ((evlaTra)connector)._variables[p];
+            value = connector._variables[p];
             if (value.GetType() == typeof(List<string>))
             {
                 for (index = 0; index < lb.Items.Count; index++)
@@ -241,20 +241,20 @@ namespace evlaTra
             }
         }
 
-        private void LoadTextBox(string p, TextBox tc)
+        private void LoadTextValue(string p, TextBox tc)
         {
-            if (!string.IsNullOrEmpty(ResolveVariable(p)))
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
             {
-                tc.Text = WrapInBrackets(ResolveVariable(p));
+                tc.Text = WrapInBrackets(ReadVariable(p));
             }
         }
 
-        private void LoadCheckedComboBox(string p, CheckBox tc, ComboBox tc2)
+        private void LoadCheckedComboValue(string p, CheckBox tc, ComboBox tc2)
         {
-            if (string.IsNullOrEmpty(ResolveVariable(p)))
+            if (string.IsNullOrEmpty(ReadVariable(p)))
                 return;
             tc.Checked = true;
-            tc2.Text = ResolveVariable(p);
+            tc2.Text = ReadVariable(p);
         }
     }
 }

@@ -29,7 +29,7 @@ namespace evlaTra.Tests
             {
                 Get<TextBox>(form, "control70").Text = StubFixture.SaleCampaignId;
                 Get<CheckBox>(form, "control74").Checked = true;
-                Finish(form, "OnToolClick", Get<Button>(form, "control11"));
+                Finish(form, "OnFooterClick", Get<Button>(form, "control11"));
             });
 
             Assert.Equal(new[] { "' MailChimp: ecomm/orders", "set account=" + StubFixture.MainAccount, "set method=ecomm/orders",
