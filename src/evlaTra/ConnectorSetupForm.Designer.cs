@@ -122,7 +122,7 @@ namespace evlaTra
 			this.control346.TabIndex = 257;
 			this.control346.Text = Localization.NativeLoader.DecryptString(32814);
 			this.control346.UseVisualStyleBackColor = true;
-			this.control346.CheckedChanged += new EventHandler(this.ShowReportSection);
+			this.control346.CheckedChanged += new EventHandler(this.ShowGalleryListTab);
 			//
 			//proModeControlThree
 			//
@@ -135,7 +135,7 @@ namespace evlaTra
 			this.proModeControlThree.TabIndex = 256;
 			this.proModeControlThree.Text = Localization.NativeLoader.DecryptString(32870);
 			this.proModeControlThree.UseVisualStyleBackColor = true;
-			this.proModeControlThree.CheckedChanged += new EventHandler(this.ShowCampaignSection);
+			this.proModeControlThree.CheckedChanged += new EventHandler(this.ShowFolderUpdateTab);
 			//
 			//proModeControlTwo
 			//
@@ -148,7 +148,7 @@ namespace evlaTra
 			this.proModeControlTwo.TabIndex = 255;
 			this.proModeControlTwo.Text = Localization.NativeLoader.DecryptString(32930);
 			this.proModeControlTwo.UseVisualStyleBackColor = true;
-			this.proModeControlTwo.CheckedChanged += new EventHandler(this.ShowSegmentSection);
+			this.proModeControlTwo.CheckedChanged += new EventHandler(this.ShowFolderDelTab);
 			//
 			//proModeControlOne
 			//
@@ -161,7 +161,7 @@ namespace evlaTra
 			this.proModeControlOne.TabIndex = 254;
 			this.proModeControlOne.Text = Localization.NativeLoader.DecryptString(32984);
 			this.proModeControlOne.UseVisualStyleBackColor = true;
-			this.proModeControlOne.CheckedChanged += new EventHandler(this.ShowListSection);
+			this.proModeControlOne.CheckedChanged += new EventHandler(this.ShowFolderAddTab);
 			//
 			//defaultRadioButton
 			//
@@ -173,7 +173,7 @@ namespace evlaTra
 			this.defaultRadioButton.TabIndex = 253;
 			this.defaultRadioButton.Text = Localization.NativeLoader.DecryptString(33038);
 			this.defaultRadioButton.UseVisualStyleBackColor = true;
-			this.defaultRadioButton.CheckedChanged += new EventHandler(this.ShowAccountSection);
+			this.defaultRadioButton.CheckedChanged += new EventHandler(this.ShowFoldersListTab);
 			//
 			//control376
 			//
@@ -684,7 +684,7 @@ namespace evlaTra
 			this.control669.Tag = Localization.NativeLoader.DecryptString(35514);
 			this.control669.Text = Localization.NativeLoader.DecryptString(35526);
 			this.control669.UseVisualStyleBackColor = true;
-			this.control669.Click += new EventHandler(this.OnSubmitClicked);
+			this.control669.Click += new EventHandler(this.OnFooterClick);
 			//
 			//control973
 			//
@@ -748,7 +748,7 @@ namespace evlaTra
 			this.control804.Tag = Localization.NativeLoader.DecryptString(36458);
 			this.control804.Text = Localization.NativeLoader.DecryptString(36472);
 			this.control804.UseVisualStyleBackColor = true;
-			this.control804.Click += new EventHandler(this.OnSubmitClicked);
+			this.control804.Click += new EventHandler(this.OnFooterClick);
 			//
 			//control805
 			//
@@ -761,7 +761,7 @@ namespace evlaTra
 			this.control805.Tag = Localization.NativeLoader.DecryptString(36546);
 			this.control805.Text = Localization.NativeLoader.DecryptString(36564);
 			this.control805.UseVisualStyleBackColor = true;
-			this.control805.Click += new EventHandler(this.OnSubmitClicked);
+			this.control805.Click += new EventHandler(this.OnFooterClick);
 			//
 			//control806
 			//
@@ -775,7 +775,7 @@ namespace evlaTra
 			this.control806.Tag = Localization.NativeLoader.DecryptString(36642);
 			this.control806.Text = Localization.NativeLoader.DecryptString(36658);
 			this.control806.UseVisualStyleBackColor = true;
-			this.control806.Click += new EventHandler(this.OnSubmitClicked);
+			this.control806.Click += new EventHandler(this.OnFooterClick);
 			//
 			//ConnectorSetupForm
 			//

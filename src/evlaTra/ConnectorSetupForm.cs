@@ -5,11 +5,11 @@ namespace evlaTra
 {
     internal partial class ConnectorSetupForm : System.Windows.Forms.Form
     {
-        object owner;
-        List<string> mappings;
+        evlaTra connector;
+        List<string> function;
         bool proMode;
-        object currentValue;
-        object components;
+        string currentMethod;
+        System.ComponentModel.IContainer components;
         TabControl control374;
         TabPage control781;
         Panel control982;
@@ -68,24 +68,24 @@ namespace evlaTra
         Label control969;
         Label control974;
         Label control970;
-        internal ConnectorSetupForm(evlaTra ae, List<string> selection)
+        internal ConnectorSetupForm(evlaTra connector, List<string> function)
         {
-            currentValue = "";
-            owner = ae;
+            currentMethod = "";
+            this.connector = connector;
             InitializeComponent();
             this.Height = 549;
-            ((System.Windows.Forms.RadioButton)defaultRadioButton).Checked = true;
-            if (selection != null) { RestoreProviderSelection(selection); }
+            defaultRadioButton.Checked = true;
+            if (function != null) { LoadFunction(function); }
         }
         internal ConnectorSetupForm()
         {
-            currentValue = "";
+            currentMethod = "";
             InitializeComponent();
             Close();
         }
         internal List<string> GetFunction()
         {
-            return mappings;
+            return function;
 
         }
         internal void SetProMode(bool enabled)
@@ -95,12 +95,12 @@ namespace evlaTra
             ((System.Windows.Forms.RadioButton)proModeControlOne).Enabled = enabled;
             ((System.Windows.Forms.RadioButton)proModeControlThree).Enabled = enabled;
         }
-        private string GetVariableValue(string name)
+        private string ReadVariable(string name)
         {
             object value;
-            if (((evlaTra)owner)._variables.ContainsKey(name))
+            if (connector._variables.ContainsKey(name))
             {
-                value = ((evlaTra)owner)._variables[name];
+                value = connector._variables[name];
                 if (value.GetType() == typeof(string))
                 {
                     return (string)value;
@@ -113,21 +113,21 @@ namespace evlaTra
             }
             return "";
         }
-        private void OnSubmitClicked(object sender, EventArgs e)
+        private void OnFooterClick(object sender, EventArgs e)
         {
             string name = ((System.Windows.Forms.Control)sender).Tag.ToString();
             if (name == "Cancel") { Close(); return; }
             if (name.StartsWith("Help"))
             {
-                using BrowserForm browser = new BrowserForm((string)currentValue, (string)((evlaTra)owner).ListId);
+                using BrowserForm browser = new BrowserForm(currentMethod, connector.ListId);
                 browser.ShowDialog();
                 return;
             }
             if (name == "Back") { return; }
-            if (name.StartsWith("Finish")) { CollectValidationMessages(name); return; }
+            if (name.StartsWith("Finish")) { BuildFunction(name); return; }
             return;
         }
-        private void tab(TabControl tc, TabPage tp)
+        private void SelectTab(TabControl tc, TabPage tp)
         {
             int index = tc.TabCount - 1;
             while (index >= 0)
@@ -148,75 +148,75 @@ namespace evlaTra
             if (p.Length > 1 && p.StartsWith("{") && p.EndsWith("}")) { return '[' + p.Substring(1, p.Length - 2) + ']'; }
             return (string)p;
         }
-        private void AddComboMapping(string p, System.Windows.Forms.ComboBox cb)
+        private void AddComboValue(string p, System.Windows.Forms.ComboBox cb)
         {
-            mappings.Add("set " + p + "=" + (string)((System.Windows.Forms.Control)cb).Text);
+            function.Add("set " + p + "=" + (string)((System.Windows.Forms.Control)cb).Text);
         }
-        private void AddListBoxMappings(string p, System.Windows.Forms.ListBox lb)
+        private void AddListValues(string p, System.Windows.Forms.ListBox lb)
         {
             int i = 0;
             while (i < ((System.Windows.Forms.ListBox)lb).SelectedItems.Count)
             {
-                mappings.Add("<param name=\"" + p + "\">" + ((System.Windows.Forms.ListBox)lb).SelectedItems[i].ToString());
+                function.Add("<param name=\"" + p + "\">" + ((System.Windows.Forms.ListBox)lb).SelectedItems[i].ToString());
                 i += 1;
             }
         }
-        private void AddTextMapping(string p, System.Windows.Forms.TextBox tb)
+        private void AddTextValue(string p, System.Windows.Forms.TextBox tb)
         {
             string pp;
             pp = WrapInBraces((string)((System.Windows.Forms.TextBox)tb).Text);
-            if (!(string.IsNullOrEmpty(pp))) mappings.Add("set " + p + "=" + pp);
+            if (!(string.IsNullOrEmpty(pp))) function.Add("set " + p + "=" + pp);
         }
-        private void AddCheckedComboMapping(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.ComboBox tb)
+        private void AddCheckedComboValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.ComboBox tb)
         {
-            if (((System.Windows.Forms.CheckBox)cb).Checked) mappings.Add("set " + p + "=" + (string)((System.Windows.Forms.ComboBox)tb).Text);
+            if (((System.Windows.Forms.CheckBox)cb).Checked) function.Add("set " + p + "=" + (string)((System.Windows.Forms.ComboBox)tb).Text);
         }
-        private void AddCheckedDateMapping(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.DateTimePicker tb)
+        private void AddCheckedDateValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.DateTimePicker tb)
         {
-            if (((System.Windows.Forms.CheckBox)cb).Checked) mappings.Add("<param name=\"" + p + "\">" + tb.Text);
+            if (((System.Windows.Forms.CheckBox)cb).Checked) function.Add("<param name=\"" + p + "\">" + tb.Text);
         }
-        private void AddRadioMapping(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.RadioButton rb1, System.Windows.Forms.RadioButton rb2)
+        private void AddRadioValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.RadioButton rb1, System.Windows.Forms.RadioButton rb2)
         {
             if (((System.Windows.Forms.CheckBox)cb).Checked)
             {
-                if (((System.Windows.Forms.RadioButton)rb1).Checked) { mappings.Add("<param name=\"" + p + "\">true</param>"); return; }
-                if (((System.Windows.Forms.RadioButton)rb2).Checked) { mappings.Add("<param name=\"" + p + "\">false</param>"); return; }
+                if (((System.Windows.Forms.RadioButton)rb1).Checked) { function.Add("<param name=\"" + p + "\">true</param>"); return; }
+                if (((System.Windows.Forms.RadioButton)rb2).Checked) { function.Add("<param name=\"" + p + "\">false</param>"); return; }
             }
         }
-        private void AddCheckedTextMapping(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.TextBox tb)
+        private void AddCheckedTextValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.TextBox tb)
         {
             string text = "";
             if (((System.Windows.Forms.CheckBox)cb).Checked)
             {
                 text = WrapInBraces((string)((System.Windows.Forms.TextBox)tb).Text);
-                mappings.Add("set " + p + "=" + text);
+                function.Add("set " + p + "=" + text);
             }
         }
-        private void AddRadioTextMapping(string p, System.Windows.Forms.RadioButton rb, System.Windows.Forms.TextBox tb)
+        private void AddRadioTextValue(string p, System.Windows.Forms.RadioButton rb, System.Windows.Forms.TextBox tb)
         {
             string pp = "";
             if (((System.Windows.Forms.RadioButton)rb).Checked)
             {
                 pp = WrapInBraces((string)((System.Windows.Forms.TextBox)tb).Text);
-                mappings.Add("<param name=\"" + p + "\"><![CDATA[" + pp);
+                function.Add("<param name=\"" + p + "\"><![CDATA[" + pp);
             }
         }
-        private void ApplyComboValue(string p, System.Windows.Forms.ComboBox cb)
+        private void LoadComboValue(string p, System.Windows.Forms.ComboBox cb)
         {
-            if (!(string.IsNullOrEmpty(GetVariableValue(p))))
+            if (!(string.IsNullOrEmpty(ReadVariable(p))))
             {
-                ((System.Windows.Forms.ComboBox)cb).Text = GetVariableValue(p);
+                ((System.Windows.Forms.ComboBox)cb).Text = ReadVariable(p);
             }
         }
-        private void ApplyListBoxValue(string p, System.Windows.Forms.ListBox lb)
+        private void LoadListValues(string p, System.Windows.Forms.ListBox lb)
         {
             object value;
             string item;
             int index;
             bool found;
-            if (((evlaTra)owner)._variables.ContainsKey(p))
+            if (connector._variables.ContainsKey(p))
             {
-                value = ((evlaTra)owner)._variables[p];
+                value = connector._variables[p];
                 index = 0;
                 while (index < ((System.Windows.Forms.ListBox)lb).Items.Count)
                 {
@@ -242,36 +242,36 @@ namespace evlaTra
                 }
             }
         }
-        private void ApplyTextValue(string p, System.Windows.Forms.TextBox tb)
+        private void LoadTextValue(string p, System.Windows.Forms.TextBox tb)
         {
-            if (!(string.IsNullOrEmpty(GetVariableValue(p))))
+            if (!(string.IsNullOrEmpty(ReadVariable(p))))
             {
-                ((System.Windows.Forms.TextBox)tb).Text = WrapInBrackets(GetVariableValue(p));
+                ((System.Windows.Forms.TextBox)tb).Text = WrapInBrackets(ReadVariable(p));
             }
         }
-        private void ApplyCheckedComboValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.ComboBox combo)
+        private void LoadCheckedComboValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.ComboBox combo)
         {
-            if (!(string.IsNullOrEmpty(GetVariableValue(p))))
-            {
-                ((System.Windows.Forms.CheckBox)cb).Checked = true;
-                ((System.Windows.Forms.ComboBox)combo).Text = GetVariableValue(p);
-            }
-        }
-        private void ApplyCheckedDateValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.DateTimePicker picker)
-        {
-            if (!(string.IsNullOrEmpty(GetVariableValue(p))))
+            if (!(string.IsNullOrEmpty(ReadVariable(p))))
             {
                 ((System.Windows.Forms.CheckBox)cb).Checked = true;
-                ((System.Windows.Forms.DateTimePicker)picker).Text = GetVariableValue(p);
+                ((System.Windows.Forms.ComboBox)combo).Text = ReadVariable(p);
             }
         }
-        private void ApplyRadioValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.RadioButton trueButton, System.Windows.Forms.RadioButton falseButton)
+        private void LoadCheckedDateValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.DateTimePicker picker)
+        {
+            if (!(string.IsNullOrEmpty(ReadVariable(p))))
+            {
+                ((System.Windows.Forms.CheckBox)cb).Checked = true;
+                ((System.Windows.Forms.DateTimePicker)picker).Text = ReadVariable(p);
+            }
+        }
+        private void LoadRadioValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.RadioButton trueButton, System.Windows.Forms.RadioButton falseButton)
         {
             string value;
-            if (!(string.IsNullOrEmpty(GetVariableValue(p))))
+            if (!(string.IsNullOrEmpty(ReadVariable(p))))
             {
                 ((System.Windows.Forms.CheckBox)cb).Checked = true;
-                value = GetVariableValue(p);
+                value = ReadVariable(p);
                 if (value == "true")
                 {
                     ((System.Windows.Forms.RadioButton)trueButton).Checked = true;
