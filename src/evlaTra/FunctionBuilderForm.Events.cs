@@ -1,48 +1,41 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace evlaTra
 {
 	internal partial class FunctionBuilderForm : Form
 	{
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void ShowFirstTab(object sender, EventArgs e)
+		private void ShowAccountDetailsTab(object sender, EventArgs e)
 		{
-			ReplaceTabPages(navigationTabControl, firstTabPage);
-			currentHelpText = Localization.NativeLoader.DecryptString(40248);
+			SelectTab(methodTabControl, accountDetailsTabPage);
+			currentMethod = Localization.NativeLoader.DecryptString(40248);
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void ShowSecondTab(object sender, EventArgs e)
+		private void ShowPingTab(object sender, EventArgs e)
 		{
-			ReplaceTabPages(navigationTabControl, optionValue33);
-			currentHelpText = Localization.NativeLoader.DecryptString(40282);
+			SelectTab(methodTabControl, pingTabPage);
+			currentMethod = Localization.NativeLoader.DecryptString(40282);
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void ShowThirdTab(object sender, EventArgs e)
+		private void ShowVerifiedDomainsTab(object sender, EventArgs e)
 		{
-			ReplaceTabPages(navigationTabControl, optionValue34);
-			currentHelpText = Localization.NativeLoader.DecryptString(40294);
+			SelectTab(methodTabControl, verifiedDomainsTabPage);
+			currentMethod = Localization.NativeLoader.DecryptString(40294);
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void ShowFourthTab(object sender, EventArgs e)
+		private void ShowSearchMembersTab(object sender, EventArgs e)
 		{
-			ReplaceTabPages(navigationTabControl, fourthTabPage);
-			currentHelpText = Localization.NativeLoader.DecryptString(40330);
+			SelectTab(methodTabControl, searchMembersTabPage);
+			currentMethod = Localization.NativeLoader.DecryptString(40330);
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void ShowFifthTab(object sender, EventArgs e)
+		private void ShowSearchCampaignsTab(object sender, EventArgs e)
 		{
-			ReplaceTabPages(navigationTabControl, fifthTabPage);
-			currentHelpText = Localization.NativeLoader.DecryptString(40362);
+			SelectTab(methodTabControl, searchCampaignsTabPage);
+			currentMethod = Localization.NativeLoader.DecryptString(40362);
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void HandleFieldEdit(object sender, EventArgs e)
+		private void OnCampaignPickerClick(object sender, EventArgs e)
 		{
 			using CampaignPickerForm picker = new CampaignPickerForm(connector);
 			picker.ShowDialog();
@@ -61,7 +54,6 @@ namespace evlaTra
 			}
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && components != null)

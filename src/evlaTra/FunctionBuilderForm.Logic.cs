@@ -8,248 +8,239 @@ namespace evlaTra
 {
 	internal partial class FunctionBuilderForm : Form
 	{
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private void SetCheckBoxFieldValue(string variableName, CheckBox checkBox, TextBox textBox)
+		private void LoadCheckedTextValue(string variableName, CheckBox checkBox, TextBox textBox)
 		{
-			if (!string.IsNullOrEmpty(ResolveVariable(variableName)))
+			if (!string.IsNullOrEmpty(ReadVariable(variableName)))
 			{
 				checkBox.Checked = true;
-				textBox.Text = WrapInBrackets(ResolveVariable(variableName));
+				textBox.Text = WrapInBrackets(ReadVariable(variableName));
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private void SetRadioFieldValue(string variableName, RadioButton radioButton, TextBox textBox)
+		private void LoadRadioTextValue(string variableName, RadioButton radioButton, TextBox textBox)
 		{
-			if (!string.IsNullOrEmpty(ResolveVariable(variableName)))
+			if (!string.IsNullOrEmpty(ReadVariable(variableName)))
 			{
 				radioButton.Checked = true;
-				textBox.Text = WrapInBrackets(ResolveVariable(variableName));
+				textBox.Text = WrapInBrackets(ReadVariable(variableName));
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private void ValidateAndClose(string tag)
+		private void BuildFunction(string tag)
 		{
-			if (((RadioButton)defaultModeRadio).Checked)
+			if (accountDetailsRadio.Checked)
 			{
-				functions = new List<string>();
-				functions.Add(NativeLoader.DecryptString(37110));
-				functions.Add(NativeLoader.DecryptString(37170));
-				AddListBoxItems(NativeLoader.DecryptString(37240), (ListBox)availableListBox);
-				functions.Add(NativeLoader.DecryptString(37258));
+				function = new List<string>();
+				function.Add(NativeLoader.DecryptString(37110));
+				function.Add(NativeLoader.DecryptString(37170));
+				AddListValues(NativeLoader.DecryptString(37240), excludeListBox);
+				function.Add(NativeLoader.DecryptString(37258));
 				DialogResult = DialogResult.OK;
 			}
-			else if (((RadioButton)allSubscribersRadio).Checked)
+			else if (campaignsForEmailRadio.Checked)
 			{
-				functions = new List<string>();
-				functions.Add(NativeLoader.DecryptString(37302));
-				functions.Add(NativeLoader.DecryptString(37370));
-				AddRadioTextFunction(NativeLoader.DecryptString(37448), (RadioButton)firstMatchRadio, (TextBox)firstMatchValueTextBox);
-				AddRadioTextFunction(NativeLoader.DecryptString(37462), (RadioButton)optionValue55, (TextBox)optionValue51);
-				AddRadioTextFunction(NativeLoader.DecryptString(37474), (RadioButton)optionValue54, (TextBox)optionValue50);
-				AddCheckedTextFunction(NativeLoader.DecryptString(37486), (CheckBox)optionValue53, (TextBox)optionValue49);
-				functions.Add(NativeLoader.DecryptString(37504));
+				function = new List<string>();
+				function.Add(NativeLoader.DecryptString(37302));
+				function.Add(NativeLoader.DecryptString(37370));
+				AddRadioTextValue(NativeLoader.DecryptString(37448), campaignsEmailRadio, campaignsEmailTextBox);
+				AddRadioTextValue(NativeLoader.DecryptString(37462), campaignsEuidRadio, campaignsEuidTextBox);
+				AddRadioTextValue(NativeLoader.DecryptString(37474), campaignsLeidRadio, campaignsLeidTextBox);
+				AddCheckedTextValue(NativeLoader.DecryptString(37486), campaignsListIdCheckBox, campaignsListIdTextBox);
+				function.Add(NativeLoader.DecryptString(37504));
 				DialogResult = DialogResult.OK;
 			}
-			else if (((RadioButton)optionValue25).Checked)
+			else if (chimpChatterRadio.Checked)
 			{
-				functions = new List<string>();
-				functions.Add(NativeLoader.DecryptString(37548));
-				functions.Add(NativeLoader.DecryptString(37604));
-				functions.Add(NativeLoader.DecryptString(37670));
+				function = new List<string>();
+				function.Add(NativeLoader.DecryptString(37548));
+				function.Add(NativeLoader.DecryptString(37604));
+				function.Add(NativeLoader.DecryptString(37670));
 				DialogResult = DialogResult.OK;
 			}
-			else if (((RadioButton)fieldMappingRadio).Checked)
+			else if (generateTextRadio.Checked)
 			{
-				functions = new List<string>();
-				functions.Add(NativeLoader.DecryptString(37714));
-				functions.Add(NativeLoader.DecryptString(37770));
-				AddComboFunction(NativeLoader.DecryptString(37836), (ComboBox)fieldComboBox);
-				AddTextBoxFunction(NativeLoader.DecryptString(37848), (TextBox)fieldOneTextBox);
-				AddTextBoxFunction(NativeLoader.DecryptString(37860), (TextBox)fieldTwoTextBox);
-				AddTextBoxFunction(NativeLoader.DecryptString(37870), (TextBox)fieldThreeTextBox);
-				AddTextBoxFunction(NativeLoader.DecryptString(37906), (TextBox)fieldFourTextBox);
-				AddTextBoxFunction(NativeLoader.DecryptString(37942), (TextBox)fieldFiveTextBox);
-				AddTextBoxFunction(NativeLoader.DecryptString(37984), (TextBox)fieldSixTextBox);
-				functions.Add(NativeLoader.DecryptString(37994));
+				function = new List<string>();
+				function.Add(NativeLoader.DecryptString(37714));
+				function.Add(NativeLoader.DecryptString(37770));
+				AddComboValue(NativeLoader.DecryptString(37836), typeComboBox);
+				AddTextValue(NativeLoader.DecryptString(37848), htmlTextBox);
+				AddTextValue(NativeLoader.DecryptString(37860), urlTextBox);
+				AddTextValue(NativeLoader.DecryptString(37870), userTemplateIdTextBox);
+				AddTextValue(NativeLoader.DecryptString(37906), baseTemplateIdTextBox);
+				AddTextValue(NativeLoader.DecryptString(37942), galleryTemplateIdTextBox);
+				AddTextValue(NativeLoader.DecryptString(37984), cidTextBox);
+				function.Add(NativeLoader.DecryptString(37994));
 				DialogResult = DialogResult.OK;
 			}
-			else if (((RadioButton)groupRadio).Checked)
+			else if (inlineCssRadio.Checked)
 			{
-				functions = new List<string>();
-				functions.Add(NativeLoader.DecryptString(38038));
-				functions.Add(NativeLoader.DecryptString(38088));
-				AddTextBoxFunction(NativeLoader.DecryptString(38148), (TextBox)optionValue72);
-				AddRadioFunction(NativeLoader.DecryptString(38160), (CheckBox)optionCheckBox, (RadioButton)firstOptionRadio, (RadioButton)optionValue73);
-				functions.Add(NativeLoader.DecryptString(38182));
+				function = new List<string>();
+				function.Add(NativeLoader.DecryptString(38038));
+				function.Add(NativeLoader.DecryptString(38088));
+				AddTextValue(NativeLoader.DecryptString(38148), inlineHtmlTextBox);
+				AddRadioValue(NativeLoader.DecryptString(38160), stripCssCheckBox, stripCssTrueRadio, stripCssFalseRadio);
+				function.Add(NativeLoader.DecryptString(38182));
 				DialogResult = DialogResult.OK;
 			}
-			else if (((RadioButton)optionValue22).Checked)
+			else if (listsForEmailRadio.Checked)
 			{
-				functions = new List<string>();
-				functions.Add(NativeLoader.DecryptString(38226));
-				functions.Add(NativeLoader.DecryptString(38286));
-				AddRadioTextFunction(NativeLoader.DecryptString(38356), (RadioButton)firstRangeRadio, (TextBox)firstRangeValueTextBox);
-				AddRadioTextFunction(NativeLoader.DecryptString(38370), (RadioButton)optionValue81, (TextBox)optionValue78);
-				AddRadioTextFunction(NativeLoader.DecryptString(38382), (RadioButton)optionValue80, (TextBox)optionValue77);
-				functions.Add(NativeLoader.DecryptString(38394));
+				function = new List<string>();
+				function.Add(NativeLoader.DecryptString(38226));
+				function.Add(NativeLoader.DecryptString(38286));
+				AddRadioTextValue(NativeLoader.DecryptString(38356), listsEmailRadio, listsEmailTextBox);
+				AddRadioTextValue(NativeLoader.DecryptString(38370), listsEuidRadio, listsEuidTextBox);
+				AddRadioTextValue(NativeLoader.DecryptString(38382), listsLeidRadio, listsLeidTextBox);
+				function.Add(NativeLoader.DecryptString(38394));
 				DialogResult = DialogResult.OK;
 			}
-			else if (((RadioButton)optInRadio).Checked)
+			else if (pingRadio.Checked)
 			{
-				functions = new List<string>();
-				functions.Add(NativeLoader.DecryptString(38438));
-				functions.Add(NativeLoader.DecryptString(38476));
-				functions.Add(NativeLoader.DecryptString(38524));
+				function = new List<string>();
+				function.Add(NativeLoader.DecryptString(38438));
+				function.Add(NativeLoader.DecryptString(38476));
+				function.Add(NativeLoader.DecryptString(38524));
 				DialogResult = DialogResult.OK;
 			}
-			else if (((RadioButton)optionValue20).Checked)
+			else if (searchCampaignsRadio.Checked)
 			{
-				functions = new List<string>();
-				functions.Add(NativeLoader.DecryptString(38568));
-				functions.Add(NativeLoader.DecryptString(38630));
-				AddTextBoxFunction(NativeLoader.DecryptString(38702), (TextBox)optionValue86);
-				AddCheckedTextFunction(NativeLoader.DecryptString(38716), (CheckBox)firstFlagCheckBox, (TextBox)firstFlagValueTextBox);
-				AddCheckedTextFunction(NativeLoader.DecryptString(38732), (CheckBox)optionValue89, (TextBox)optionValue84);
-				AddCheckedTextFunction(NativeLoader.DecryptString(38756), (CheckBox)optionValue88, (TextBox)optionValue83);
-				functions.Add(NativeLoader.DecryptString(38776));
+				function = new List<string>();
+				function.Add(NativeLoader.DecryptString(38568));
+				function.Add(NativeLoader.DecryptString(38630));
+				AddTextValue(NativeLoader.DecryptString(38702), campaignQueryTextBox);
+				AddCheckedTextValue(NativeLoader.DecryptString(38716), campaignOffsetCheckBox, campaignOffsetTextBox);
+				AddCheckedTextValue(NativeLoader.DecryptString(38732), snipStartCheckBox, snipStartTextBox);
+				AddCheckedTextValue(NativeLoader.DecryptString(38756), snipEndCheckBox, snipEndTextBox);
+				function.Add(NativeLoader.DecryptString(38776));
 				DialogResult = DialogResult.OK;
 			}
-			else if (((RadioButton)optionValue19).Checked)
+			else if (searchMembersRadio.Checked)
 			{
-				functions = new List<string>();
-				functions.Add(NativeLoader.DecryptString(38820));
-				functions.Add(NativeLoader.DecryptString(38878));
-				AddTextBoxFunction(NativeLoader.DecryptString(38946), (TextBox)exportNameTextBox);
-				AddCheckedTextFunction(NativeLoader.DecryptString(38960), (CheckBox)firstGroupCheckBox, (TextBox)firstGroupValueTextBox);
-				AddCheckedTextFunction(NativeLoader.DecryptString(38968), (CheckBox)optionValue95, (TextBox)optionValue91);
-				functions.Add(NativeLoader.DecryptString(38984));
+				function = new List<string>();
+				function.Add(NativeLoader.DecryptString(38820));
+				function.Add(NativeLoader.DecryptString(38878));
+				AddTextValue(NativeLoader.DecryptString(38946), memberQueryTextBox);
+				AddCheckedTextValue(NativeLoader.DecryptString(38960), memberListIdCheckBox, memberListIdTextBox);
+				AddCheckedTextValue(NativeLoader.DecryptString(38968), memberOffsetCheckBox, memberOffsetTextBox);
+				function.Add(NativeLoader.DecryptString(38984));
 				DialogResult = DialogResult.OK;
 			}
-			else if (((RadioButton)exportRadio).Checked)
+			else if (verifiedDomainsRadio.Checked)
 			{
-				functions = new List<string>();
-				functions.Add(NativeLoader.DecryptString(39028));
-				functions.Add(NativeLoader.DecryptString(39090));
-				functions.Add(NativeLoader.DecryptString(39162));
+				function = new List<string>();
+				function.Add(NativeLoader.DecryptString(39028));
+				function.Add(NativeLoader.DecryptString(39090));
+				function.Add(NativeLoader.DecryptString(39162));
 				DialogResult = DialogResult.OK;
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private void ShowSettingsForTag(List<string> tags)
+		private void LoadFunction(List<string> function)
 		{
-			string function = ResolveVariable(NativeLoader.DecryptString(39206));
-			if (function == NativeLoader.DecryptString(39222))
+			string method = ReadVariable(NativeLoader.DecryptString(39206));
+			if (method == NativeLoader.DecryptString(39222))
 			{
-				ReplaceTabPages((TabControl)mainTabControl, (TabPage)optionValue7);
-				((RadioButton)defaultModeRadio).Checked = true;
-				SelectListItemsFromVariable(NativeLoader.DecryptString(39270), (ListBox)availableListBox);
+				SelectTab(mainTabControl, parametersTabPage);
+				accountDetailsRadio.Checked = true;
+				LoadListValues(NativeLoader.DecryptString(39270), excludeListBox);
 			}
-			else if (function == NativeLoader.DecryptString(39288))
+			else if (method == NativeLoader.DecryptString(39288))
 			{
-				ReplaceTabPages((TabControl)mainTabControl, (TabPage)optionValue7);
-				((RadioButton)allSubscribersRadio).Checked = true;
-				SetRadioFieldValue(NativeLoader.DecryptString(39344), (RadioButton)firstMatchRadio, (TextBox)firstMatchValueTextBox);
-				SetRadioFieldValue(NativeLoader.DecryptString(39358), (RadioButton)optionValue55, (TextBox)optionValue51);
-				SetRadioFieldValue(NativeLoader.DecryptString(39370), (RadioButton)optionValue54, (TextBox)optionValue50);
-				SetCheckBoxFieldValue(NativeLoader.DecryptString(39382), (CheckBox)optionValue53, (TextBox)optionValue49);
+				SelectTab(mainTabControl, parametersTabPage);
+				campaignsForEmailRadio.Checked = true;
+				LoadRadioTextValue(NativeLoader.DecryptString(39344), campaignsEmailRadio, campaignsEmailTextBox);
+				LoadRadioTextValue(NativeLoader.DecryptString(39358), campaignsEuidRadio, campaignsEuidTextBox);
+				LoadRadioTextValue(NativeLoader.DecryptString(39370), campaignsLeidRadio, campaignsLeidTextBox);
+				LoadCheckedTextValue(NativeLoader.DecryptString(39382), campaignsListIdCheckBox, campaignsListIdTextBox);
 			}
-			else if (function == NativeLoader.DecryptString(39400))
+			else if (method == NativeLoader.DecryptString(39400))
 			{
-				ReplaceTabPages((TabControl)mainTabControl, (TabPage)optionValue7);
-				((RadioButton)optionValue25).Checked = true;
+				SelectTab(mainTabControl, parametersTabPage);
+				chimpChatterRadio.Checked = true;
 			}
-			else if (function == NativeLoader.DecryptString(39444))
+			else if (method == NativeLoader.DecryptString(39444))
 			{
-				ReplaceTabPages((TabControl)mainTabControl, (TabPage)optionValue7);
-				((RadioButton)fieldMappingRadio).Checked = true;
-				SetComboFromVariable(NativeLoader.DecryptString(39488), (ComboBox)fieldComboBox);
-				SetTextFromVariable(NativeLoader.DecryptString(39500), (TextBox)fieldOneTextBox);
-				SetTextFromVariable(NativeLoader.DecryptString(39512), (TextBox)fieldTwoTextBox);
-				SetTextFromVariable(NativeLoader.DecryptString(39522), (TextBox)fieldThreeTextBox);
-				SetTextFromVariable(NativeLoader.DecryptString(39558), (TextBox)fieldFourTextBox);
-				SetTextFromVariable(NativeLoader.DecryptString(39594), (TextBox)fieldFiveTextBox);
-				SetTextFromVariable(NativeLoader.DecryptString(39636), (TextBox)fieldSixTextBox);
+				SelectTab(mainTabControl, parametersTabPage);
+				generateTextRadio.Checked = true;
+				LoadComboValue(NativeLoader.DecryptString(39488), typeComboBox);
+				LoadTextValue(NativeLoader.DecryptString(39500), htmlTextBox);
+				LoadTextValue(NativeLoader.DecryptString(39512), urlTextBox);
+				LoadTextValue(NativeLoader.DecryptString(39522), userTemplateIdTextBox);
+				LoadTextValue(NativeLoader.DecryptString(39558), baseTemplateIdTextBox);
+				LoadTextValue(NativeLoader.DecryptString(39594), galleryTemplateIdTextBox);
+				LoadTextValue(NativeLoader.DecryptString(39636), cidTextBox);
 			}
-			else if (function == NativeLoader.DecryptString(39646))
+			else if (method == NativeLoader.DecryptString(39646))
 			{
-				ReplaceTabPages((TabControl)mainTabControl, (TabPage)optionValue7);
-				((RadioButton)groupRadio).Checked = true;
-				SetTextFromVariable(NativeLoader.DecryptString(39684), (TextBox)optionValue72);
-				LoadRadioState(NativeLoader.DecryptString(39696), (CheckBox)optionCheckBox, (RadioButton)firstOptionRadio, (RadioButton)optionValue73);
+				SelectTab(mainTabControl, parametersTabPage);
+				inlineCssRadio.Checked = true;
+				LoadTextValue(NativeLoader.DecryptString(39684), inlineHtmlTextBox);
+				LoadRadioValue(NativeLoader.DecryptString(39696), stripCssCheckBox, stripCssTrueRadio, stripCssFalseRadio);
 			}
-			else if (function == NativeLoader.DecryptString(39718))
+			else if (method == NativeLoader.DecryptString(39718))
 			{
-				ReplaceTabPages((TabControl)mainTabControl, (TabPage)optionValue7);
-				((RadioButton)optionValue22).Checked = true;
-				SetRadioFieldValue(NativeLoader.DecryptString(39766), (RadioButton)firstRangeRadio, (TextBox)firstRangeValueTextBox);
-				SetRadioFieldValue(NativeLoader.DecryptString(39780), (RadioButton)optionValue81, (TextBox)optionValue78);
-				SetRadioFieldValue(NativeLoader.DecryptString(39792), (RadioButton)optionValue80, (TextBox)optionValue77);
+				SelectTab(mainTabControl, parametersTabPage);
+				listsForEmailRadio.Checked = true;
+				LoadRadioTextValue(NativeLoader.DecryptString(39766), listsEmailRadio, listsEmailTextBox);
+				LoadRadioTextValue(NativeLoader.DecryptString(39780), listsEuidRadio, listsEuidTextBox);
+				LoadRadioTextValue(NativeLoader.DecryptString(39792), listsLeidRadio, listsLeidTextBox);
 			}
-			else if (function == NativeLoader.DecryptString(39804))
+			else if (method == NativeLoader.DecryptString(39804))
 			{
-				ReplaceTabPages((TabControl)mainTabControl, (TabPage)optionValue7);
-				((RadioButton)optInRadio).Checked = true;
+				SelectTab(mainTabControl, parametersTabPage);
+				pingRadio.Checked = true;
 			}
-			else if (function == NativeLoader.DecryptString(39830))
+			else if (method == NativeLoader.DecryptString(39830))
 			{
-				ReplaceTabPages((TabControl)mainTabControl, (TabPage)optionValue7);
-				((RadioButton)optionValue20).Checked = true;
-				SetTextFromVariable(NativeLoader.DecryptString(39880), (TextBox)optionValue86);
-				SetCheckBoxFieldValue(NativeLoader.DecryptString(39894), (CheckBox)firstFlagCheckBox, (TextBox)firstFlagValueTextBox);
-				SetCheckBoxFieldValue(NativeLoader.DecryptString(39910), (CheckBox)optionValue89, (TextBox)optionValue84);
-				SetCheckBoxFieldValue(NativeLoader.DecryptString(39934), (CheckBox)optionValue88, (TextBox)optionValue83);
+				SelectTab(mainTabControl, parametersTabPage);
+				searchCampaignsRadio.Checked = true;
+				LoadTextValue(NativeLoader.DecryptString(39880), campaignQueryTextBox);
+				LoadCheckedTextValue(NativeLoader.DecryptString(39894), campaignOffsetCheckBox, campaignOffsetTextBox);
+				LoadCheckedTextValue(NativeLoader.DecryptString(39910), snipStartCheckBox, snipStartTextBox);
+				LoadCheckedTextValue(NativeLoader.DecryptString(39934), snipEndCheckBox, snipEndTextBox);
 			}
-			else if (function == NativeLoader.DecryptString(39954))
+			else if (method == NativeLoader.DecryptString(39954))
 			{
-				ReplaceTabPages((TabControl)mainTabControl, (TabPage)optionValue7);
-				((RadioButton)optionValue19).Checked = true;
-				SetTextFromVariable(NativeLoader.DecryptString(40000), (TextBox)exportNameTextBox);
-				SetCheckBoxFieldValue(NativeLoader.DecryptString(40014), (CheckBox)firstGroupCheckBox, (TextBox)firstGroupValueTextBox);
-				SetCheckBoxFieldValue(NativeLoader.DecryptString(40022), (CheckBox)optionValue95, (TextBox)optionValue91);
+				SelectTab(mainTabControl, parametersTabPage);
+				searchMembersRadio.Checked = true;
+				LoadTextValue(NativeLoader.DecryptString(40000), memberQueryTextBox);
+				LoadCheckedTextValue(NativeLoader.DecryptString(40014), memberListIdCheckBox, memberListIdTextBox);
+				LoadCheckedTextValue(NativeLoader.DecryptString(40022), memberOffsetCheckBox, memberOffsetTextBox);
 			}
-			else if (function == NativeLoader.DecryptString(40038))
+			else if (method == NativeLoader.DecryptString(40038))
 			{
-				ReplaceTabPages((TabControl)mainTabControl, (TabPage)optionValue7);
-				((RadioButton)exportRadio).Checked = true;
+				SelectTab(mainTabControl, parametersTabPage);
+				verifiedDomainsRadio.Checked = true;
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private void OpenOverviewTab(object sender, EventArgs e)
+		private void ShowListsForEmailTab(object sender, EventArgs e)
 		{
-			ReplaceTabPages((TabControl)navigationTabControl, (TabPage)optionValue17);
-			currentHelpText = NativeLoader.DecryptString(40088);
+			SelectTab(methodTabControl, listsForEmailTabPage);
+			currentMethod = NativeLoader.DecryptString(40088);
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private void OpenListsTab(object sender, EventArgs e)
+		private void ShowCampaignsForEmailTab(object sender, EventArgs e)
 		{
-			ReplaceTabPages((TabControl)navigationTabControl, (TabPage)listsTabPage);
-			currentHelpText = NativeLoader.DecryptString(40122);
+			SelectTab(methodTabControl, campaignsForEmailTabPage);
+			currentMethod = NativeLoader.DecryptString(40122);
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private void OpenMergeTab(object sender, EventArgs e)
+		private void ShowChimpChatterTab(object sender, EventArgs e)
 		{
-			ReplaceTabPages((TabControl)navigationTabControl, (TabPage)mergeTabPage);
-			currentHelpText = NativeLoader.DecryptString(40164);
+			SelectTab(methodTabControl, chimpChatterTabPage);
+			currentMethod = NativeLoader.DecryptString(40164);
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private void OpenFieldsTab(object sender, EventArgs e)
+		private void ShowGenerateTextTab(object sender, EventArgs e)
 		{
-			ReplaceTabPages((TabControl)navigationTabControl, (TabPage)fieldsTabPage);
-			currentHelpText = NativeLoader.DecryptString(40194);
+			SelectTab(methodTabControl, generateTextTabPage);
+			currentMethod = NativeLoader.DecryptString(40194);
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private void OpenReviewTab(object sender, EventArgs e)
+		private void ShowInlineCssTab(object sender, EventArgs e)
 		{
-			ReplaceTabPages((TabControl)navigationTabControl, (TabPage)optionValue31);
-			currentHelpText = NativeLoader.DecryptString(40224);
+			SelectTab(methodTabControl, inlineCssTabPage);
+			currentMethod = NativeLoader.DecryptString(40224);
 		}
 	}
 }

@@ -8,28 +8,28 @@ namespace evlaTra
     partial class FunctionBuilderForm : Form
     {
         evlaTra connector;
-        List<string> functions;
+        List<string> function;
         bool proMode = false;
-        object currentHelpText = "";
-        internal FunctionBuilderForm(evlaTra ae, List<string> functionRet)
+        string currentMethod = "";
+        internal FunctionBuilderForm(evlaTra connector, List<string> function)
         {
-            connector = ae;
+            this.connector = connector;
             InitializeComponent();
             this.Height = 549;
-            ((RadioButton)defaultModeRadio).Checked = true;
-            if (functionRet != null)
+            accountDetailsRadio.Checked = true;
+            if (function != null)
             {
-                ShowSettingsForTag(functionRet); 
+                LoadFunction(function); 
             }
         }
 
-        internal List<string> GetFunction() => functions;
+        internal List<string> GetFunction() => function;
         internal void SetProMode(bool enabled) => proMode = enabled;
-        private string ResolveVariable(string name)
+        private string ReadVariable(string name)
         {
-            if (((evlaTra)connector)._variables.ContainsKey(name))
+            if (connector._variables.ContainsKey(name))
             {
-                var v = ((evlaTra)connector)._variables[name];
+                var v = connector._variables[name];
                 if (v.GetType() == typeof(string))
                     return (string)v;
                 else if (v.GetType() == typeof(List<string>))
@@ -38,7 +38,7 @@ namespace evlaTra
             }
             else return "";
         }
-        private void HandleSaveClick(object sender, EventArgs e)
+        private void OnFooterClick(object sender, EventArgs e)
         {
             string name = ((Control)sender).Tag.ToString();
             if (name == NativeLoader.DecryptString(36792))
@@ -49,17 +49,17 @@ namespace evlaTra
             if (name.StartsWith(NativeLoader.DecryptString(36808)))
             {
                 string url = NativeLoader.DecryptString(36820);
-                if (!string.IsNullOrEmpty((string)currentHelpText))
-                    url = url + NativeLoader.DecryptString(36836) + currentHelpText;
-                using BrowserForm browser = new BrowserForm(url, ((evlaTra)connector).ListId);
+                if (!string.IsNullOrEmpty(currentMethod))
+                    url = url + NativeLoader.DecryptString(36836) + currentMethod;
+                using BrowserForm browser = new BrowserForm(url, connector.ListId);
                 browser.ShowDialog();
             }
             else if (name != NativeLoader.DecryptString(36842) && name.StartsWith(NativeLoader.DecryptString(36854)))
             {
-                ValidateAndClose(name);
+                BuildFunction(name);
             }
         }
-        private void ReplaceTabPages(TabControl tc, TabPage tp)
+        private void SelectTab(TabControl tc, TabPage tp)
         {
             int i = tc.TabCount - 1;
             for (; i >= 0; i--)
@@ -69,54 +69,54 @@ namespace evlaTra
         }
         private string WrapInBraces(string p) => (p.StartsWith(NativeLoader.DecryptString(36894)) && p.EndsWith(NativeLoader.DecryptString(36900))) ? "{" + p.Substring(1, p.Length - 2) + "}" : p;
         private string WrapInBrackets(string p) => (p.StartsWith(NativeLoader.DecryptString(36906)) && p.EndsWith(NativeLoader.DecryptString(36912))) ? "[" + p.Substring(1, p.Length - 2) + "]" : p;
-        private void AddComboFunction(string p, ComboBox cb) => functions.Add(NativeLoader.DecryptString(36918) + p + NativeLoader.DecryptString(36930) + cb.Text);
-        private void AddListBoxItems(string p, ListBox lb) { for (int i = 0; i < lb.SelectedItems.Count; i++) { functions.Add(NativeLoader.DecryptString(36936) + p + NativeLoader.DecryptString(36948) + lb.SelectedItems[i].ToString()); } }
-        private void AddTextBoxFunction(string p, TextBox tb)
+        private void AddComboValue(string p, ComboBox cb) => function.Add(NativeLoader.DecryptString(36918) + p + NativeLoader.DecryptString(36930) + cb.Text);
+        private void AddListValues(string p, ListBox lb) { for (int i = 0; i < lb.SelectedItems.Count; i++) { function.Add(NativeLoader.DecryptString(36936) + p + NativeLoader.DecryptString(36948) + lb.SelectedItems[i].ToString()); } }
+        private void AddTextValue(string p, TextBox tb)
         {
             string v = WrapInBraces(tb.Text);
             if (!string.IsNullOrEmpty(v))
-                functions.Add(NativeLoader.DecryptString(36954) + p + NativeLoader.DecryptString(36966) + v);
+                function.Add(NativeLoader.DecryptString(36954) + p + NativeLoader.DecryptString(36966) + v);
         }
-        private void AddCheckedComboFunction(string p, CheckBox cb, ComboBox tb)
+        private void AddCheckedComboValue(string p, CheckBox cb, ComboBox tb)
         {
             if (cb.Checked)
-                functions.Add(NativeLoader.DecryptString(36972) + p + NativeLoader.DecryptString(36984) + tb.Text);
+                function.Add(NativeLoader.DecryptString(36972) + p + NativeLoader.DecryptString(36984) + tb.Text);
         }
-        private void AddCheckedDateFunction(string p, CheckBox cb, DateTimePicker tb)
+        private void AddCheckedDateValue(string p, CheckBox cb, DateTimePicker tb)
         {
             if (cb.Checked)
-                functions.Add(NativeLoader.DecryptString(36990) + p + NativeLoader.DecryptString(37002) + tb.Text);
+                function.Add(NativeLoader.DecryptString(36990) + p + NativeLoader.DecryptString(37002) + tb.Text);
         }
-        private void AddRadioFunction(string p, CheckBox cb, RadioButton rb1, RadioButton rb2)
+        private void AddRadioValue(string p, CheckBox cb, RadioButton rb1, RadioButton rb2)
         {
             if (cb.Checked)
             {
                 if (rb1.Checked)
-                    functions.Add(NativeLoader.DecryptString(37008) + p + NativeLoader.DecryptString(37020));
+                    function.Add(NativeLoader.DecryptString(37008) + p + NativeLoader.DecryptString(37020));
                 else if (rb2.Checked)
-                    functions.Add(NativeLoader.DecryptString(37034) + p + NativeLoader.DecryptString(37046));
+                    function.Add(NativeLoader.DecryptString(37034) + p + NativeLoader.DecryptString(37046));
             }
         }
-        private void AddCheckedTextFunction(string p, CheckBox cb, TextBox tb)
+        private void AddCheckedTextValue(string p, CheckBox cb, TextBox tb)
         {
             if (cb.Checked)
             {
                 string v = WrapInBraces(tb.Text);
-                functions.Add(NativeLoader.DecryptString(37062) + p + NativeLoader.DecryptString(37074) + v);
+                function.Add(NativeLoader.DecryptString(37062) + p + NativeLoader.DecryptString(37074) + v);
             }
         }
-        private void AddRadioTextFunction(string p, RadioButton rb, TextBox tb)
+        private void AddRadioTextValue(string p, RadioButton rb, TextBox tb)
         {
             if (rb.Checked)
-                functions.Add(NativeLoader.DecryptString(37080) + p + NativeLoader.DecryptString(37092) + WrapInBraces(tb.Text));
+                function.Add(NativeLoader.DecryptString(37080) + p + NativeLoader.DecryptString(37092) + WrapInBraces(tb.Text));
         }
 
-private void SetComboFromVariable(string p, ComboBox cb) { if (!string.IsNullOrEmpty(ResolveVariable(p))) cb.Text = ResolveVariable(p); }
-        private void SelectListItemsFromVariable(string p, ListBox lb)
+private void LoadComboValue(string p, ComboBox cb) { if (!string.IsNullOrEmpty(ReadVariable(p))) cb.Text = ReadVariable(p); }
+        private void LoadListValues(string p, ListBox lb)
         {
-            if (!((evlaTra)connector)._variables.ContainsKey(p))
+            if (!connector._variables.ContainsKey(p))
                 return;
-            object v = ((evlaTra)connector)._variables[p];
+            object v = connector._variables[p];
             for (int i = 0; i < lb.Items.Count; i++)
             {
                 bool found = false;
@@ -139,9 +139,9 @@ private void SetComboFromVariable(string p, ComboBox cb) { if (!string.IsNullOrE
                     lb.SetSelected(i, true);
             }
         }
-private void SetTextFromVariable(string p, TextBox tb) { if (!string.IsNullOrEmpty(ResolveVariable(p))) tb.Text = WrapInBrackets(ResolveVariable(p)); }
-private void LoadCheckedComboState(string p, CheckBox cb, ComboBox tb) { if (!string.IsNullOrEmpty(ResolveVariable(p))) { cb.Checked = true; tb.Text = ResolveVariable(p); } }
-private void LoadCheckedDateState(string p, CheckBox cb, DateTimePicker tb) { if (!string.IsNullOrEmpty(ResolveVariable(p))) { cb.Checked = true; tb.Text = ResolveVariable(p); } }
-private void LoadRadioState(string p, CheckBox cb, RadioButton rb1, RadioButton rb2) { if (!string.IsNullOrEmpty(ResolveVariable(p))) { cb.Checked = true; if (ResolveVariable(p).Equals(NativeLoader.DecryptString(37098))) rb1.Checked = true; else rb2.Checked = true; } }
+private void LoadTextValue(string p, TextBox tb) { if (!string.IsNullOrEmpty(ReadVariable(p))) tb.Text = WrapInBrackets(ReadVariable(p)); }
+private void LoadCheckedComboValue(string p, CheckBox cb, ComboBox tb) { if (!string.IsNullOrEmpty(ReadVariable(p))) { cb.Checked = true; tb.Text = ReadVariable(p); } }
+private void LoadCheckedDateValue(string p, CheckBox cb, DateTimePicker tb) { if (!string.IsNullOrEmpty(ReadVariable(p))) { cb.Checked = true; tb.Text = ReadVariable(p); } }
+private void LoadRadioValue(string p, CheckBox cb, RadioButton rb1, RadioButton rb2) { if (!string.IsNullOrEmpty(ReadVariable(p))) { cb.Checked = true; if (ReadVariable(p).Equals(NativeLoader.DecryptString(37098))) rb1.Checked = true; else rb2.Checked = true; } }
     }
 }

@@ -40,9 +40,9 @@ namespace evlaTra.Tests
             Connector c = fx.NewConnector();
             using (FunctionBuilderForm form = new FunctionBuilderForm(c, null))
             {
-                Get<RadioButton>(form, "optionValue22").Checked = true;
-                Get<TextBox>(form, "firstRangeValueTextBox").Text = StubFixture.SubscribedEmail;
-                List<string> lines = Finish(form, "HandleSaveClick");
+                Get<RadioButton>(form, "listsForEmailRadio").Checked = true;
+                Get<TextBox>(form, "listsEmailTextBox").Text = StubFixture.SubscribedEmail;
+                List<string> lines = Finish(form, "OnFooterClick");
 
                 Assert.Equal(new[] { "' MailChimp: lists-for-email", "set method=helper/lists-for-email", "set email=" + StubFixture.SubscribedEmail, "run RunFunctionOther" }, lines);
                 Assert.Equal(new[] { StubFixture.NewsletterListId, StubFixture.CustomersListId }, Run(c, lines, "id"));
@@ -98,8 +98,8 @@ namespace evlaTra.Tests
         // Reopened (the hub has parsed the lines into _variables), each form checks the stored radio, refills its fields
         // ([Name] shown for {Name}) and writes the same lines again; pro functions too, though their radios stay disabled.
         [Theory]
-        [InlineData("FunctionBuilderForm", "HandleSaveClick", "optionValue22", "' MailChimp: lists-for-email|set method=helper/lists-for-email|set euid={Ids}|run RunFunctionOther")]
-        [InlineData("FunctionBuilderForm", "HandleSaveClick", "optionValue20", "' MailChimp: search-campaigns|set method=helper/search-campaigns|set query=sale|set snip_end=</b>|run RunFunctionOther")]
+        [InlineData("FunctionBuilderForm", "OnFooterClick", "listsForEmailRadio", "' MailChimp: lists-for-email|set method=helper/lists-for-email|set euid={Ids}|run RunFunctionOther")]
+        [InlineData("FunctionBuilderForm", "OnFooterClick", "searchCampaignsRadio", "' MailChimp: search-campaigns|set method=helper/search-campaigns|set query=sale|set snip_end=</b>|run RunFunctionOther")]
         [InlineData("ConfigurationForm", "OnSubmitClick", "listRadio", "' MailChimp: templates/info|set method=templates/info|set template_id=2001|set type=gallery|run RunFunctionOther")]
         [InlineData("ConfigurationForm", "OnSubmitClick", "formRadio", "' MailChimp: templates/list|set method=templates/list|set user=false|set base=true|set folder_id=3|set inactive_only=true|run RunFunctionOther")]
         [InlineData("MailChimpForm", "Button_Click", "radioAction1", "' MailChimp: users/invite|set method=users/invite|set email=new@example.com|set role=author|set msg=Welcome|run RunFunctionOther")]
