@@ -5,77 +5,77 @@ using System.Windows.Forms;
 namespace evlaTra {
     internal partial class ConfigurationForm : Form {
         // Re-edit: check the radio of the stored method and refill its page.
-        private void LoadSettings(List<string> settings) {
+        private void LoadFunction(List<string> function) {
             string method = ReadVariable("method");
-            foreach (RadioButton radio in new[] { apiKeyRadio, oauthRadio, listRadio, formRadio, reportRadio, segmentRadio }) {
+            foreach (RadioButton radio in new[] { addRadio, delRadio, infoRadio, listRadio, undelRadio, updateRadio }) {
                 if ((string)radio.Tag == method)
                     radio.Checked = true;
             }
             if (method == "templates/add") {
-                LoadTextValue("name", nameBox);
-                LoadTextValue("html", tokenBox);
-                LoadTextValue("folder_id", userBox);
+                LoadTextValue("name", addNameBox);
+                LoadTextValue("html", addHtmlBox);
+                LoadTextValue("folder_id", addFolderIdBox);
             } else if (method == "templates/del") {
-                LoadTextValue("template_id", serverBox);
+                LoadTextValue("template_id", delTemplateIdBox);
             } else if (method == "templates/info") {
-                LoadTextValue("template_id", urlBox);
-                LoadCheckedComboValue("type", listCheck, listCombo);
+                LoadTextValue("template_id", infoTemplateIdBox);
+                LoadCheckedComboValue("type", typeCheck, typeCombo);
             } else if (method == "templates/list") {
-                LoadCheckValue("user", useTokenCheck);
-                LoadCheckValue("gallery", filterCheck);
-                LoadCheckValue("base", enableCheck);
-                LoadTextValue("category", tagBox);
-                LoadTextValue("folder_id", limitBox);
+                LoadCheckValue("user", userCheck);
+                LoadCheckValue("gallery", galleryCheck);
+                LoadCheckValue("base", baseCheck);
+                LoadTextValue("category", categoryBox);
+                LoadTextValue("folder_id", folderIdBox);
                 LoadCheckValue("include_inactive", includeInactiveCheck);
                 LoadCheckValue("inactive_only", inactiveOnlyCheck);
             } else if (method == "templates/undel") {
-                LoadTextValue("template_id", emailBox);
+                LoadTextValue("template_id", undelTemplateIdBox);
             } else if (method == "templates/update") {
-                LoadTextValue("template_id", footerBox);
-                LoadTextValue("name", subjectBox);
-                LoadTextValue("html", replyBox);
-                LoadTextValue("folder_id", fromBox);
+                LoadTextValue("template_id", updateTemplateIdBox);
+                LoadTextValue("name", updateNameBox);
+                LoadTextValue("html", updateHtmlBox);
+                LoadTextValue("folder_id", updateFolderIdBox);
             }
         }
 
         // Finish: the lines of the checked method.
-        private void ValidateSettings(string s) {
-            results = new List<string>();
-            results.Add("' MailChimp: " + currentPageKey);
-            results.Add("set method=" + currentPageKey);
-            if (apiKeyRadio.Checked) {
-                AddTextValue("name", nameBox);
-                AddTextValue("html", tokenBox);
-                AddTextValue("folder_id", userBox);
-            } else if (oauthRadio.Checked) {
-                AddTextValue("template_id", serverBox);
+        private void BuildFunction(string tag) {
+            function = new List<string>();
+            function.Add("' MailChimp: " + currentMethod);
+            function.Add("set method=" + currentMethod);
+            if (addRadio.Checked) {
+                AddTextValue("name", addNameBox);
+                AddTextValue("html", addHtmlBox);
+                AddTextValue("folder_id", addFolderIdBox);
+            } else if (delRadio.Checked) {
+                AddTextValue("template_id", delTemplateIdBox);
+            } else if (infoRadio.Checked) {
+                AddTextValue("template_id", infoTemplateIdBox);
+                AddCheckedComboValue("type", typeCheck, typeCombo);
             } else if (listRadio.Checked) {
-                AddTextValue("template_id", urlBox);
-                AddCheckedComboValue("type", listCheck, listCombo);
-            } else if (formRadio.Checked) {
-                results.Add("set user=" + (useTokenCheck.Checked ? "true" : "false"));
-                AddCheckValue("gallery", filterCheck);
-                AddCheckValue("base", enableCheck);
-                AddTextValue("category", tagBox);
-                AddTextValue("folder_id", limitBox);
+                function.Add("set user=" + (userCheck.Checked ? "true" : "false"));
+                AddCheckValue("gallery", galleryCheck);
+                AddCheckValue("base", baseCheck);
+                AddTextValue("category", categoryBox);
+                AddTextValue("folder_id", folderIdBox);
                 AddCheckValue("include_inactive", includeInactiveCheck);
                 AddCheckValue("inactive_only", inactiveOnlyCheck);
-            } else if (reportRadio.Checked) {
-                AddTextValue("template_id", emailBox);
-            } else if (segmentRadio.Checked) {
-                AddTextValue("template_id", footerBox);
-                AddTextValue("name", subjectBox);
-                AddTextValue("html", replyBox);
-                AddTextValue("folder_id", fromBox);
+            } else if (undelRadio.Checked) {
+                AddTextValue("template_id", undelTemplateIdBox);
+            } else if (updateRadio.Checked) {
+                AddTextValue("template_id", updateTemplateIdBox);
+                AddTextValue("name", updateNameBox);
+                AddTextValue("html", updateHtmlBox);
+                AddTextValue("folder_id", updateFolderIdBox);
             }
-            results.Add("run RunFunctionOther");
+            function.Add("run RunFunctionOther");
             DialogResult = DialogResult.OK;
         }
 
         // A check box alone stands for an option that is sent only when true.
         private void AddCheckValue(String p, CheckBox cb) {
             if (cb.Checked)
-                results.Add("set " + p + "=true");
+                function.Add("set " + p + "=true");
         }
 
         private void LoadCheckValue(String p, CheckBox cb) {

@@ -2,153 +2,78 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Runtime.CompilerServices;
 using Localization;
 
 namespace evlaTra {
     internal partial class ConfigurationForm : Form {
         evlaTra connector;
-        List<string> results;
+        List<string> function;
         private bool proMode;
-        string currentPageKey = "";
+        string currentMethod = "";
         private IContainer components;
         private TabControl tabControl;
-        private TabPage detailsTab;
-        private Control control1;
-        private Control control2;
-        private Control control3;
-        private Control control4;
-        private Control control5;
-        private Control control6;
-        private Control control7;
-        private Control control8;
-        private TabControl navigationTabs;
-        private TabPage sectionOneTab;
-        private RadioButton segmentRadio;
-        private RadioButton reportRadio;
-        private RadioButton formRadio;
+        private TabPage parametersTab;
+        private TabControl methodTabs;
+        private TabPage addTab;
+        private RadioButton updateRadio;
+        private RadioButton undelRadio;
         private RadioButton listRadio;
-        private RadioButton oauthRadio;
-        private RadioButton apiKeyRadio;
-        private TabPage sectionTwoTab;
-        private TabPage sectionThreeTab;
-        private TabPage sectionFourTab;
-        private TabPage sectionFiveTab;
-        private TabPage sectionSixTab;
-        private Control control9;
-        private TextBox tokenBox;
-        private TextBox userBox;
-        private Control control10;
-        private TextBox serverBox;
-        private CheckBox useTokenCheck;
-        private Control control11;
-        private Control control12;
-        private TextBox urlBox;
-        private Control control13;
-        private ComboBox listCombo;
-        private Control control14;
-        private TextBox nameBox;
-        private CheckBox listCheck;
-        private Control control15;
-        private Control control16;
-        private Control control17;
-        private Control control18;
-        private TextBox tagBox;
-        private TextBox limitBox;
-        private Control control19;
-        private Control control20;
-        private RadioButton scopeRadioA;
-        private RadioButton scopeRadioB;
-        private RadioButton filterRadioA;
-        private RadioButton filterRadioB;
-        private Control control21;
-        private Control control22;
-        private RadioButton orderRadioA;
-        private RadioButton orderRadioB;
-        private RadioButton matchRadioA;
-        private RadioButton matchRadioB;
-        private Control control23;
-        private CheckBox filterCheck;
-        private Control control24;
-        private Control control25;
-        private Control control26;
-        private Control control27;
-        private RadioButton typeRadioA;
-        private RadioButton typeRadioB;
-        private RadioButton syncRadioA;
-        private RadioButton syncRadioB;
-        private Control control28;
-        private Control control29;
-        private RadioButton modeRadioA;
-        private RadioButton modeRadioB;
-        private RadioButton sendRadioA;
-        private RadioButton sendRadioB;
-        private Control control30;
-        private Control control31;
-        private RadioButton optionRadioA;
-        private RadioButton optionRadioB;
-        private RadioButton enableRadioA;
-        private RadioButton enableRadioB;
-        private Control control32;
-        private Control control33;
-        private CheckBox enableCheck;
-        private Control control34;
-        private Control control35;
-        private Control control36;
-        private TextBox emailBox;
-        private Control control37;
-        private Control control38;
-        private Control control39;
-        private TextBox footerBox;
-        private Control control40;
-        private TextBox subjectBox;
-        private Control control41;
-        private TextBox replyBox;
-        private Control control42;
-        private TextBox fromBox;
-        private Control control43;
-        private Control control44;
-        private Control control45;
-        private Control control46;
-        private Control control47;
-        private Control control48;
-        private Control control49;
+        private RadioButton infoRadio;
+        private RadioButton delRadio;
+        private RadioButton addRadio;
+        private TabPage delTab;
+        private TabPage infoTab;
+        private TabPage listTab;
+        private TabPage undelTab;
+        private TabPage updateTab;
+        private TextBox addHtmlBox;
+        private TextBox addFolderIdBox;
+        private TextBox delTemplateIdBox;
+        private CheckBox userCheck;
+        private TextBox infoTemplateIdBox;
+        private ComboBox typeCombo;
+        private TextBox addNameBox;
+        private CheckBox typeCheck;
+        private TextBox categoryBox;
+        private TextBox folderIdBox;
+        private CheckBox galleryCheck;
+        private CheckBox baseCheck;
+        private TextBox undelTemplateIdBox;
+        private TextBox updateTemplateIdBox;
+        private TextBox updateNameBox;
+        private TextBox updateHtmlBox;
+        private TextBox updateFolderIdBox;
 
         #region Form
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal ConfigurationForm(evlaTra altevel, List<string> settings) {
-            connector = altevel;
+        internal ConfigurationForm(evlaTra connector, List<string> function) {
+            this.connector = connector;
             InitializeComponent();
             Height = 549;
-            apiKeyRadio.Checked = true;
+            addRadio.Checked = true;
 
-            if (settings != null)
-                LoadSettings(settings);
+            if (function != null)
+                LoadFunction(function);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal ConfigurationForm() {
             InitializeComponent();
             Hide();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal List<string> GetFunction() {
-            return results;
+            return function;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SetProMode(bool enabled) {
             proMode = enabled;
-            apiKeyRadio.Enabled = enabled;
-            oauthRadio.Enabled = enabled;
-            reportRadio.Enabled = enabled;
-            segmentRadio.Enabled = enabled;
+            addRadio.Enabled = enabled;
+            delRadio.Enabled = enabled;
+            undelRadio.Enabled = enabled;
+            updateRadio.Enabled = enabled;
         }
         #endregion
 
         #region Helpers
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private String ReadVariable(String name) {
             if (!connector._variables.ContainsKey(name))
                 return "";
@@ -160,25 +85,23 @@ namespace evlaTra {
             return value.ToString();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private void OnSubmitClick(Object sender, EventArgs e) {
+        private void OnFooterClick(Object sender, EventArgs e) {
             string s = ((Control)sender).Text;
             if (s == NativeLoader.DecryptString(46436)) {
                 Hide();
                 return;
             }
             if (s.StartsWith(NativeLoader.DecryptString(46452))) {
-                BrowserForm browser = new BrowserForm(currentPageKey, connector.ListId);
+                BrowserForm browser = new BrowserForm(currentMethod, connector.ListId);
                 browser.Show();
                 return;
             }
             if (s == NativeLoader.DecryptString(46464))
                 return;
             if (s.StartsWith(NativeLoader.DecryptString(46476)))
-                ValidateSettings(s);
+                BuildFunction(s);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void SelectTab(TabControl tc, TabPage tp) {
             for (int i = tc.TabPages.Count - 1; i >= 0; i--)
                 tc.TabPages.RemoveAt(i);
@@ -186,88 +109,76 @@ namespace evlaTra {
             tp.Text = NativeLoader.DecryptString(46492);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private String WrapInBraces(String p) {
             if (p.StartsWith(NativeLoader.DecryptString(46516)) && p.EndsWith(NativeLoader.DecryptString(46522)))
                 return '{' + p.Substring(1, p.Length - 2) + '}';
             return p;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private String WrapInBrackets(String p) {
             if (p.StartsWith(NativeLoader.DecryptString(46528)) && p.EndsWith(NativeLoader.DecryptString(46534)))
                 return '[' + p.Substring(1, p.Length - 2) + ']';
             return p;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void AddComboValue(String p, ComboBox cb) {
-            results.Add(NativeLoader.DecryptString(46540) + p + NativeLoader.DecryptString(46552) + cb.Text);
+            function.Add(NativeLoader.DecryptString(46540) + p + NativeLoader.DecryptString(46552) + cb.Text);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private void AddListItems(String p, ListBox lb) {
+        private void AddListValues(String p, ListBox lb) {
             for (int i = 0; i < lb.SelectedItems.Count; i++) {
-                results.Add(NativeLoader.DecryptString(46558) + p + NativeLoader.DecryptString(46570) + lb.SelectedItems[i].ToString());
+                function.Add(NativeLoader.DecryptString(46558) + p + NativeLoader.DecryptString(46570) + lb.SelectedItems[i].ToString());
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void AddTextValue(String p, TextBox tb) {
             string s = WrapInBraces(tb.Text);
             if (string.IsNullOrEmpty(s))
                 return;
-            results.Add(NativeLoader.DecryptString(46576) + p + NativeLoader.DecryptString(46588) + s);
+            function.Add(NativeLoader.DecryptString(46576) + p + NativeLoader.DecryptString(46588) + s);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void AddCheckedComboValue(String p, CheckBox cb, ComboBox tb) {
             if (cb.Checked)
-                results.Add(NativeLoader.DecryptString(46594) + p + NativeLoader.DecryptString(46606) + tb.Text);
+                function.Add(NativeLoader.DecryptString(46594) + p + NativeLoader.DecryptString(46606) + tb.Text);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void AddCheckedDateValue(String p, CheckBox cb, DateTimePicker tb) {
             if (!cb.Checked)
                 return;
 
-            results.Add(NativeLoader.DecryptString(46612) + p + NativeLoader.DecryptString(46624) + tb.Text);
+            function.Add(NativeLoader.DecryptString(46612) + p + NativeLoader.DecryptString(46624) + tb.Text);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void AddRadioValue(String p, CheckBox cb, RadioButton rb1, RadioButton rb2) {
             if (!cb.Checked)
                 return;
             if (rb1.Checked)
-                results.Add(NativeLoader.DecryptString(46630) + p + NativeLoader.DecryptString(46642));
+                function.Add(NativeLoader.DecryptString(46630) + p + NativeLoader.DecryptString(46642));
             else if (rb2.Checked)
-                results.Add(NativeLoader.DecryptString(46656) + p + NativeLoader.DecryptString(46668));
+                function.Add(NativeLoader.DecryptString(46656) + p + NativeLoader.DecryptString(46668));
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void AddCheckedTextValue(String p, CheckBox cb, TextBox tb) {
             if (!cb.Checked)
                 return;
             string s = WrapInBraces(tb.Text);
-            results.Add(NativeLoader.DecryptString(46684) + p + NativeLoader.DecryptString(46696) + s);
+            function.Add(NativeLoader.DecryptString(46684) + p + NativeLoader.DecryptString(46696) + s);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void AddRadioTextValue(String p, RadioButton rb, TextBox tb) {
             if (!rb.Checked)
                 return;
             string s = WrapInBraces(tb.Text);
-            results.Add(NativeLoader.DecryptString(46702) + p + NativeLoader.DecryptString(46714) + s);
+            function.Add(NativeLoader.DecryptString(46702) + p + NativeLoader.DecryptString(46714) + s);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void LoadComboValue(String p, ComboBox cb) {
             if (!string.IsNullOrEmpty(ReadVariable(p)))
                 cb.Text = ReadVariable(p);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SelectListItems(String p, ListBox lb) {
+        private void LoadListValues(String p, ListBox lb) {
             if (!connector._variables.ContainsKey(p))
                 return;
             object value = connector._variables[p];
@@ -292,13 +203,11 @@ namespace evlaTra {
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void LoadTextValue(String p, TextBox textBox) {
             if (!string.IsNullOrEmpty(ReadVariable(p)))
                 textBox.Text = WrapInBrackets(ReadVariable(p));
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void LoadCheckedComboValue(String p, CheckBox check, ComboBox combo) {
             if (string.IsNullOrEmpty(ReadVariable(p)))
                 return;
@@ -306,7 +215,6 @@ namespace evlaTra {
             combo.Text = ReadVariable(p);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void LoadCheckedDateValue(String p, CheckBox check, DateTimePicker picker) {
             if (string.IsNullOrEmpty(ReadVariable(p)))
                 return;

@@ -55,9 +55,9 @@ namespace evlaTra.Tests
             Connector c = fx.NewConnector();
             using (ConfigurationForm form = new ConfigurationForm(c, null))
             {
-                Get<RadioButton>(form, "formRadio").Checked = true;
-                Get<CheckBox>(form, "filterCheck").Checked = true;
-                List<string> lines = Finish(form, "OnSubmitClick");
+                Get<RadioButton>(form, "listRadio").Checked = true;
+                Get<CheckBox>(form, "galleryCheck").Checked = true;
+                List<string> lines = Finish(form, "OnFooterClick");
 
                 Assert.Equal(new[] { "' MailChimp: templates/list", "set method=templates/list", "set user=false", "set gallery=true", "run RunFunctionOther" }, lines);
                 c._variables = Variables(lines);
@@ -100,8 +100,8 @@ namespace evlaTra.Tests
         [Theory]
         [InlineData("FunctionBuilderForm", "OnFooterClick", "listsForEmailRadio", "' MailChimp: lists-for-email|set method=helper/lists-for-email|set euid={Ids}|run RunFunctionOther")]
         [InlineData("FunctionBuilderForm", "OnFooterClick", "searchCampaignsRadio", "' MailChimp: search-campaigns|set method=helper/search-campaigns|set query=sale|set snip_end=</b>|run RunFunctionOther")]
-        [InlineData("ConfigurationForm", "OnSubmitClick", "listRadio", "' MailChimp: templates/info|set method=templates/info|set template_id=2001|set type=gallery|run RunFunctionOther")]
-        [InlineData("ConfigurationForm", "OnSubmitClick", "formRadio", "' MailChimp: templates/list|set method=templates/list|set user=false|set base=true|set folder_id=3|set inactive_only=true|run RunFunctionOther")]
+        [InlineData("ConfigurationForm", "OnFooterClick", "infoRadio", "' MailChimp: templates/info|set method=templates/info|set template_id=2001|set type=gallery|run RunFunctionOther")]
+        [InlineData("ConfigurationForm", "OnFooterClick", "listRadio", "' MailChimp: templates/list|set method=templates/list|set user=false|set base=true|set folder_id=3|set inactive_only=true|run RunFunctionOther")]
         [InlineData("MailChimpForm", "Button_Click", "radioAction1", "' MailChimp: users/invite|set method=users/invite|set email=new@example.com|set role=author|set msg=Welcome|run RunFunctionOther")]
         [InlineData("ExportSettingsForm", "OnFooterClick", "delRadio", "' MailChimp: vip/del|set method=vip/del|set id=a1b2c3d4e5|set leid={Leids}|run RunFunctionOther")]
         public void ReopenedFormRestoresRadioAndFields(string formName, string handler, string radio, string stored)
@@ -136,7 +136,7 @@ namespace evlaTra.Tests
                 users.SetProMode(false);
                 vip.SetProMode(false);
                 Assert.Equal(new[] { false, false, true, true, false, false },
-                    new[] { "apiKeyRadio", "oauthRadio", "listRadio", "formRadio", "reportRadio", "segmentRadio" }.Select(n => Get<RadioButton>(templates, n).Enabled));
+                    new[] { "addRadio", "delRadio", "infoRadio", "listRadio", "undelRadio", "updateRadio" }.Select(n => Get<RadioButton>(templates, n).Enabled));
                 Assert.Equal(new[] { false, false, false, true, false, true, true },
                     Enumerable.Range(1, 7).Select(i => Get<RadioButton>(users, "radioAction" + i).Enabled));
                 Assert.Equal(new[] { true, true, false, false },
