@@ -5,9 +5,9 @@ namespace evlaTra {
         #region
         private evlaTra connector = null;
         private System.ComponentModel.IContainer components = null;
-        private System.Collections.Generic.List<string> functionParts;
+        private System.Collections.Generic.List<string> function;
         private bool proMode = false;
-        private string helpUrl;
+        private string currentMethod;
         private System.Windows.Forms.TabControl tabControlMain;
         private System.Windows.Forms.TabPage tabPageActions;
         private System.Windows.Forms.RadioButton radioAction7;
@@ -156,7 +156,7 @@ namespace evlaTra {
             this.radioAction7.TabStop = true;
             this.radioAction7.Text = NativeLoader.DecryptString(56952);
             this.radioAction7.UseVisualStyleBackColor = true;
-            this.radioAction7.CheckedChanged += new System.EventHandler(this.Action7_CheckedChanged);
+            this.radioAction7.CheckedChanged += new System.EventHandler(this.ShowProfileTab);
             // 
             // radioAction6
             // 
@@ -169,7 +169,7 @@ namespace evlaTra {
             this.radioAction6.TabStop = true;
             this.radioAction6.Text = NativeLoader.DecryptString(57012);
             this.radioAction6.UseVisualStyleBackColor = true;
-            this.radioAction6.CheckedChanged += new System.EventHandler(this.Action6_CheckedChanged);
+            this.radioAction6.CheckedChanged += new System.EventHandler(this.ShowLoginsTab);
             // 
             // radioAction5
             // 
@@ -183,7 +183,7 @@ namespace evlaTra {
             this.radioAction5.TabStop = true;
             this.radioAction5.Text = NativeLoader.DecryptString(57070);
             this.radioAction5.UseVisualStyleBackColor = true;
-            this.radioAction5.CheckedChanged += new System.EventHandler(this.Action5_CheckedChanged);
+            this.radioAction5.CheckedChanged += new System.EventHandler(this.ShowLoginRevokeTab);
             // 
             // radioAction4
             // 
@@ -196,7 +196,7 @@ namespace evlaTra {
             this.radioAction4.TabStop = true;
             this.radioAction4.Text = NativeLoader.DecryptString(57140);
             this.radioAction4.UseVisualStyleBackColor = true;
-            this.radioAction4.CheckedChanged += new System.EventHandler(this.Action4_CheckedChanged);
+            this.radioAction4.CheckedChanged += new System.EventHandler(this.ShowInvitesTab);
             // 
             // radioAction3
             // 
@@ -210,7 +210,7 @@ namespace evlaTra {
             this.radioAction3.TabStop = true;
             this.radioAction3.Text = NativeLoader.DecryptString(57200);
             this.radioAction3.UseVisualStyleBackColor = true;
-            this.radioAction3.CheckedChanged += new System.EventHandler(this.Action3_CheckedChanged);
+            this.radioAction3.CheckedChanged += new System.EventHandler(this.ShowInviteRevokeTab);
             // 
             // radioAction2
             // 
@@ -224,7 +224,7 @@ namespace evlaTra {
             this.radioAction2.TabStop = true;
             this.radioAction2.Text = NativeLoader.DecryptString(57272);
             this.radioAction2.UseVisualStyleBackColor = true;
-            this.radioAction2.CheckedChanged += new System.EventHandler(this.Action2_CheckedChanged);
+            this.radioAction2.CheckedChanged += new System.EventHandler(this.ShowInviteResendTab);
             // 
             // radioAction1
             // 
@@ -238,7 +238,7 @@ namespace evlaTra {
             this.radioAction1.TabStop = true;
             this.radioAction1.Text = NativeLoader.DecryptString(57344);
             this.radioAction1.UseVisualStyleBackColor = true;
-            this.radioAction1.CheckedChanged += new System.EventHandler(this.Action1_CheckedChanged);
+            this.radioAction1.CheckedChanged += new System.EventHandler(this.ShowInviteTab);
             // 
             // tabControlParameters
             // 
@@ -555,7 +555,7 @@ namespace evlaTra {
             this.buttonAbort.Tag = NativeLoader.DecryptString(59596);
             this.buttonAbort.Text = NativeLoader.DecryptString(59608);
             this.buttonAbort.UseVisualStyleBackColor = true;
-            this.buttonAbort.Click += new System.EventHandler(this.Button_Click);
+            this.buttonAbort.Click += new System.EventHandler(this.OnFooterClick);
             // 
             // labelHint
             // 
@@ -619,7 +619,7 @@ namespace evlaTra {
             this.buttonHelp.Tag = NativeLoader.DecryptString(60524);
             this.buttonHelp.Text = NativeLoader.DecryptString(60538);
             this.buttonHelp.UseVisualStyleBackColor = true;
-            this.buttonHelp.Click += new System.EventHandler(this.Button_Click);
+            this.buttonHelp.Click += new System.EventHandler(this.OnFooterClick);
             // 
             // buttonOk
             // 
@@ -632,7 +632,7 @@ namespace evlaTra {
             this.buttonOk.Tag = NativeLoader.DecryptString(60614);
             this.buttonOk.Text = NativeLoader.DecryptString(60632);
             this.buttonOk.UseVisualStyleBackColor = true;
-            this.buttonOk.Click += new System.EventHandler(this.Button_Click);
+            this.buttonOk.Click += new System.EventHandler(this.OnFooterClick);
             // 
             // buttonCancel
             // 
@@ -646,7 +646,7 @@ namespace evlaTra {
             this.buttonCancel.Tag = NativeLoader.DecryptString(60712);
             this.buttonCancel.Text = NativeLoader.DecryptString(60728);
             this.buttonCancel.UseVisualStyleBackColor = true;
-            this.buttonCancel.Click += new System.EventHandler(this.Button_Click);
+            this.buttonCancel.Click += new System.EventHandler(this.OnFooterClick);
             // 
             // MailChimpForm
             // 
@@ -681,13 +681,13 @@ namespace evlaTra {
 
         #endregion
 
-        private void Button_Click(object sender, System.EventArgs e) {
+        private void OnFooterClick(object sender, System.EventArgs e) {
             string c = ((System.Windows.Forms.Control)sender).Tag.ToString();
             if (c.Equals(NativeLoader.DecryptString(54776))) {
                 this.Close();
                 return;
             } else if (c.StartsWith(NativeLoader.DecryptString(54792))) {
-                BrowserForm browser = new BrowserForm(this.helpUrl, (string)this.connector.ListId);
+                BrowserForm browser = new BrowserForm(this.currentMethod, this.connector.ListId);
                 browser.Show();
                 return;
             } else if (c.Equals(NativeLoader.DecryptString(54804))) {

@@ -5,7 +5,7 @@ using Localization;
 namespace evlaTra {
     internal partial class MailChimpForm : System.Windows.Forms.Form {
         internal MailChimpForm(evlaTra connector, System.Collections.Generic.List<string> function) {
-            this.helpUrl = "";
+            this.currentMethod = "";
             this.connector = connector;
             this.InitializeComponent();
             this.Height = 549;
@@ -15,12 +15,12 @@ namespace evlaTra {
             }
         }
         internal MailChimpForm() {
-            this.helpUrl = "";
+            this.currentMethod = "";
             this.InitializeComponent();
             this.Close();
         }
         internal System.Collections.Generic.List<string> GetFunction() {
-            return this.functionParts;
+            return this.function;
         }
         internal void SetProMode(bool enabled) {
             proMode = enabled;
@@ -29,7 +29,7 @@ namespace evlaTra {
             this.radioAction2.Enabled = enabled;
             this.radioAction1.Enabled = enabled;
         }
-        private string GetVariable(string key) {
+        private string ReadVariable(string key) {
             if (!this.connector._variables.ContainsKey(key)) {
                 return "";
             }
@@ -42,7 +42,7 @@ namespace evlaTra {
                 return value.ToString();
             }
         }
-        private void tab(System.Windows.Forms.TabControl tc, System.Windows.Forms.TabPage tp) {
+        private void SelectTab(System.Windows.Forms.TabControl tc, System.Windows.Forms.TabPage tp) {
             for (int i = tc.TabPages.Count - 1; i >= 0; i--) {
                 tc.TabPages.RemoveAt(i);
             }
@@ -61,57 +61,57 @@ namespace evlaTra {
             }
             return p;
         }
-        private void AddComboParameter(string p, System.Windows.Forms.ComboBox cb) {
-            this.functionParts.Add(NativeLoader.DecryptString(54880) + p + NativeLoader.DecryptString(54892) + cb.Text);
+        private void AddComboValue(string p, System.Windows.Forms.ComboBox cb) {
+            this.function.Add(NativeLoader.DecryptString(54880) + p + NativeLoader.DecryptString(54892) + cb.Text);
         }
-        private void AddListParameters(string p, System.Windows.Forms.ListBox lb) {
+        private void AddListValues(string p, System.Windows.Forms.ListBox lb) {
             for (int i = 0; i < lb.SelectedItems.Count; ++i) {
-                this.functionParts.Add(NativeLoader.DecryptString(54898) + p + NativeLoader.DecryptString(54910) + lb.SelectedItems[i].ToString());
+                this.function.Add(NativeLoader.DecryptString(54898) + p + NativeLoader.DecryptString(54910) + lb.SelectedItems[i].ToString());
             }
         }
-        private void AddTextParameter(string p, System.Windows.Forms.TextBox tb) {
+        private void AddTextValue(string p, System.Windows.Forms.TextBox tb) {
             string c = this.WrapInBraces(tb.Text);
             if (!string.IsNullOrEmpty(c)) {
-                this.functionParts.Add(NativeLoader.DecryptString(54916) + p + NativeLoader.DecryptString(54928) + c);
+                this.function.Add(NativeLoader.DecryptString(54916) + p + NativeLoader.DecryptString(54928) + c);
             }
         }
-        private void AddCheckedComboParameter(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.ComboBox tb) {
+        private void AddCheckedComboValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.ComboBox tb) {
             if (cb.Checked) {
-                this.functionParts.Add(NativeLoader.DecryptString(54934) + p + NativeLoader.DecryptString(54946) + tb.Text);
+                this.function.Add(NativeLoader.DecryptString(54934) + p + NativeLoader.DecryptString(54946) + tb.Text);
             }
         }
-        private void AddCheckedDateParameter(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.DateTimePicker tb) {
+        private void AddCheckedDateValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.DateTimePicker tb) {
             if (cb.Checked) {
-                this.functionParts.Add(NativeLoader.DecryptString(54952) + p + NativeLoader.DecryptString(54964) + tb.Text);
+                this.function.Add(NativeLoader.DecryptString(54952) + p + NativeLoader.DecryptString(54964) + tb.Text);
             }
         }
-        private void AddCheckedChoiceParameter(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.RadioButton rb1, System.Windows.Forms.RadioButton rb2) {
+        private void AddRadioValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.RadioButton rb1, System.Windows.Forms.RadioButton rb2) {
             if (cb.Checked) {
                 if (rb1.Checked) {
-                    this.functionParts.Add(NativeLoader.DecryptString(54970) + p + NativeLoader.DecryptString(54982));
+                    this.function.Add(NativeLoader.DecryptString(54970) + p + NativeLoader.DecryptString(54982));
                 } else if (rb2.Checked) {
-                    this.functionParts.Add(NativeLoader.DecryptString(54996) + p + NativeLoader.DecryptString(55008));
+                    this.function.Add(NativeLoader.DecryptString(54996) + p + NativeLoader.DecryptString(55008));
                 }
             }
         }
-        private void AddCheckedTextParameter(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.TextBox tb) {
+        private void AddCheckedTextValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.TextBox tb) {
             if (cb.Checked) {
                 string c = this.WrapInBraces(tb.Text);
-                this.functionParts.Add(NativeLoader.DecryptString(55024) + p + NativeLoader.DecryptString(55036) + c);
+                this.function.Add(NativeLoader.DecryptString(55024) + p + NativeLoader.DecryptString(55036) + c);
             }
         }
-        private void AddRadioTextParameter(string p, System.Windows.Forms.RadioButton rb, System.Windows.Forms.TextBox tb) {
+        private void AddRadioTextValue(string p, System.Windows.Forms.RadioButton rb, System.Windows.Forms.TextBox tb) {
             if (rb.Checked) {
                 string c = this.WrapInBraces(tb.Text);
-                this.functionParts.Add(NativeLoader.DecryptString(55042) + p + NativeLoader.DecryptString(55054) + c);
+                this.function.Add(NativeLoader.DecryptString(55042) + p + NativeLoader.DecryptString(55054) + c);
             }
         }
-        private void LoadCombo(string p, System.Windows.Forms.ComboBox cb) {
-            if (string.IsNullOrEmpty(this.GetVariable(p)) == false) {
-                cb.Text = this.GetVariable(p);
+        private void LoadComboValue(string p, System.Windows.Forms.ComboBox cb) {
+            if (string.IsNullOrEmpty(this.ReadVariable(p)) == false) {
+                cb.Text = this.ReadVariable(p);
             }
         }
-        private void LoadListSelection(string p, System.Windows.Forms.ListBox lb) {
+        private void LoadListValues(string p, System.Windows.Forms.ListBox lb) {
             if (!this.connector._variables.ContainsKey(p)) {
                 return;
             }
@@ -136,33 +136,33 @@ namespace evlaTra {
                 }
             }
         }
-        private void LoadText(string p, System.Windows.Forms.TextBox textBox) {
-            if (string.IsNullOrEmpty(this.GetVariable(p)) == false) {
-                textBox.Text = this.WrapInBrackets(this.GetVariable(p));
+        private void LoadTextValue(string p, System.Windows.Forms.TextBox textBox) {
+            if (string.IsNullOrEmpty(this.ReadVariable(p)) == false) {
+                textBox.Text = this.WrapInBrackets(this.ReadVariable(p));
             }
         }
-        private void LoadCheckedCombo(string p, System.Windows.Forms.CheckBox checkBox, System.Windows.Forms.ComboBox comboBox) {
-            if (string.IsNullOrEmpty(this.GetVariable(p)) == false) {
+        private void LoadCheckedComboValue(string p, System.Windows.Forms.CheckBox checkBox, System.Windows.Forms.ComboBox comboBox) {
+            if (string.IsNullOrEmpty(this.ReadVariable(p)) == false) {
                 checkBox.Checked = true;
-                comboBox.Text = this.GetVariable(p);
+                comboBox.Text = this.ReadVariable(p);
             }
         }
-        private void LoadCheckedDate(string p, System.Windows.Forms.CheckBox checkBox, System.Windows.Forms.DateTimePicker datePicker) {
-            if (string.IsNullOrEmpty(this.GetVariable(p)) == false) {
+        private void LoadCheckedDateValue(string p, System.Windows.Forms.CheckBox checkBox, System.Windows.Forms.DateTimePicker datePicker) {
+            if (string.IsNullOrEmpty(this.ReadVariable(p)) == false) {
                 checkBox.Checked = true;
-                datePicker.Text = this.GetVariable(p);
+                datePicker.Text = this.ReadVariable(p);
             }
         }
-        private void LoadCheckedText(string p, System.Windows.Forms.CheckBox checkBox, System.Windows.Forms.TextBox textBox) {
-            if (string.IsNullOrEmpty(this.GetVariable(p)) == false) {
+        private void LoadCheckedTextValue(string p, System.Windows.Forms.CheckBox checkBox, System.Windows.Forms.TextBox textBox) {
+            if (string.IsNullOrEmpty(this.ReadVariable(p)) == false) {
                 checkBox.Checked = true;
-                textBox.Text = this.WrapInBrackets(this.GetVariable(p));
+                textBox.Text = this.WrapInBrackets(this.ReadVariable(p));
             }
         }
-        private void LoadCheckedChoice(string p, System.Windows.Forms.CheckBox checkBox, System.Windows.Forms.RadioButton radio1, System.Windows.Forms.RadioButton radio2) {
-            if (string.IsNullOrEmpty(this.GetVariable(p)) == false) {
+        private void LoadRadioValue(string p, System.Windows.Forms.CheckBox checkBox, System.Windows.Forms.RadioButton radio1, System.Windows.Forms.RadioButton radio2) {
+            if (string.IsNullOrEmpty(this.ReadVariable(p)) == false) {
                 checkBox.Checked = true;
-                string c = this.GetVariable(p);
+                string c = this.ReadVariable(p);
                 if (c == NativeLoader.DecryptString(55060)) {
                     radio1.Checked = true;
                 } else {
@@ -170,115 +170,115 @@ namespace evlaTra {
                 }
             }
         }
-        private void LoadRadioText(string p, System.Windows.Forms.RadioButton radioButton, System.Windows.Forms.TextBox textBox) {
-            if (string.IsNullOrEmpty(this.GetVariable(p)) == false) {
+        private void LoadRadioTextValue(string p, System.Windows.Forms.RadioButton radioButton, System.Windows.Forms.TextBox textBox) {
+            if (string.IsNullOrEmpty(this.ReadVariable(p)) == false) {
                 radioButton.Checked = true;
-                textBox.Text = this.WrapInBrackets(this.GetVariable(p));
+                textBox.Text = this.WrapInBrackets(this.ReadVariable(p));
             }
         }
         private void BuildFunction(string tag) {
             if (this.radioAction1.Checked) {
-                this.functionParts = new System.Collections.Generic.List<string>();
-                this.functionParts.Add(NativeLoader.DecryptString(55072));
-                this.functionParts.Add(NativeLoader.DecryptString(55126));
-                this.AddTextParameter(NativeLoader.DecryptString(55176), this.textAction1Value);
-                this.AddCheckedComboParameter(NativeLoader.DecryptString(55190), this.checkAction1Option, this.comboAction1Option);
-                this.AddCheckedTextParameter(NativeLoader.DecryptString(55202), this.checkAction1Extra, this.textAction1Extra);
-                this.functionParts.Add(NativeLoader.DecryptString(55212));
+                this.function = new System.Collections.Generic.List<string>();
+                this.function.Add(NativeLoader.DecryptString(55072));
+                this.function.Add(NativeLoader.DecryptString(55126));
+                this.AddTextValue(NativeLoader.DecryptString(55176), this.textAction1Value);
+                this.AddCheckedComboValue(NativeLoader.DecryptString(55190), this.checkAction1Option, this.comboAction1Option);
+                this.AddCheckedTextValue(NativeLoader.DecryptString(55202), this.checkAction1Extra, this.textAction1Extra);
+                this.function.Add(NativeLoader.DecryptString(55212));
                 this.DialogResult = DialogResult.OK;
             } else if (this.radioAction2.Checked) {
-                this.functionParts = new System.Collections.Generic.List<string>();
-                this.functionParts.Add(NativeLoader.DecryptString(55256));
-                this.functionParts.Add(NativeLoader.DecryptString(55324));
-                this.AddTextParameter(NativeLoader.DecryptString(55388), this.textAction2Value);
-                this.functionParts.Add(NativeLoader.DecryptString(55402));
+                this.function = new System.Collections.Generic.List<string>();
+                this.function.Add(NativeLoader.DecryptString(55256));
+                this.function.Add(NativeLoader.DecryptString(55324));
+                this.AddTextValue(NativeLoader.DecryptString(55388), this.textAction2Value);
+                this.function.Add(NativeLoader.DecryptString(55402));
                 this.DialogResult = DialogResult.OK;
             } else if (this.radioAction3.Checked) {
-                this.functionParts = new System.Collections.Generic.List<string>();
-                this.functionParts.Add(NativeLoader.DecryptString(55446));
-                this.functionParts.Add(NativeLoader.DecryptString(55514));
-                this.AddTextParameter(NativeLoader.DecryptString(55578), this.textAction3Value);
-                this.functionParts.Add(NativeLoader.DecryptString(55592));
+                this.function = new System.Collections.Generic.List<string>();
+                this.function.Add(NativeLoader.DecryptString(55446));
+                this.function.Add(NativeLoader.DecryptString(55514));
+                this.AddTextValue(NativeLoader.DecryptString(55578), this.textAction3Value);
+                this.function.Add(NativeLoader.DecryptString(55592));
                 this.DialogResult = DialogResult.OK;
             } else if (this.radioAction4.Checked) {
-                this.functionParts = new System.Collections.Generic.List<string>();
-                this.functionParts.Add(NativeLoader.DecryptString(55636));
-                this.functionParts.Add(NativeLoader.DecryptString(55692));
-                this.functionParts.Add(NativeLoader.DecryptString(55744));
+                this.function = new System.Collections.Generic.List<string>();
+                this.function.Add(NativeLoader.DecryptString(55636));
+                this.function.Add(NativeLoader.DecryptString(55692));
+                this.function.Add(NativeLoader.DecryptString(55744));
                 this.DialogResult = DialogResult.OK;
             } else if (this.radioAction5.Checked) {
-                this.functionParts = new System.Collections.Generic.List<string>();
-                this.functionParts.Add(NativeLoader.DecryptString(55788));
-                this.functionParts.Add(NativeLoader.DecryptString(55854));
-                this.AddTextParameter(NativeLoader.DecryptString(55916), this.textAction5Value);
-                this.functionParts.Add(NativeLoader.DecryptString(55936));
+                this.function = new System.Collections.Generic.List<string>();
+                this.function.Add(NativeLoader.DecryptString(55788));
+                this.function.Add(NativeLoader.DecryptString(55854));
+                this.AddTextValue(NativeLoader.DecryptString(55916), this.textAction5Value);
+                this.function.Add(NativeLoader.DecryptString(55936));
                 this.DialogResult = DialogResult.OK;
             } else if (this.radioAction6.Checked) {
-                this.functionParts = new System.Collections.Generic.List<string>();
-                this.functionParts.Add(NativeLoader.DecryptString(55980));
-                this.functionParts.Add(NativeLoader.DecryptString(56034));
-                this.functionParts.Add(NativeLoader.DecryptString(56084));
+                this.function = new System.Collections.Generic.List<string>();
+                this.function.Add(NativeLoader.DecryptString(55980));
+                this.function.Add(NativeLoader.DecryptString(56034));
+                this.function.Add(NativeLoader.DecryptString(56084));
                 this.DialogResult = DialogResult.OK;
             } else if (this.radioAction7.Checked) {
-                this.functionParts = new System.Collections.Generic.List<string>();
-                this.functionParts.Add(NativeLoader.DecryptString(56128));
-                this.functionParts.Add(NativeLoader.DecryptString(56184));
-                this.functionParts.Add(NativeLoader.DecryptString(56236));
+                this.function = new System.Collections.Generic.List<string>();
+                this.function.Add(NativeLoader.DecryptString(56128));
+                this.function.Add(NativeLoader.DecryptString(56184));
+                this.function.Add(NativeLoader.DecryptString(56236));
                 this.DialogResult = DialogResult.OK;
             }
         }
         private void LoadFunction(System.Collections.Generic.List<string> function) {
-            string c = this.GetVariable(NativeLoader.DecryptString(56280));
+            string c = this.ReadVariable(NativeLoader.DecryptString(56280));
             if (c == NativeLoader.DecryptString(56296)) {
                 this.radioAction1.Checked = true;
-                this.LoadText(NativeLoader.DecryptString(56324), this.textAction1Value);
-                this.LoadCheckedCombo(NativeLoader.DecryptString(56338), this.checkAction1Option, this.comboAction1Option);
-                this.LoadCheckedText(NativeLoader.DecryptString(56350), this.checkAction1Extra, this.textAction1Extra);
+                this.LoadTextValue(NativeLoader.DecryptString(56324), this.textAction1Value);
+                this.LoadCheckedComboValue(NativeLoader.DecryptString(56338), this.checkAction1Option, this.comboAction1Option);
+                this.LoadCheckedTextValue(NativeLoader.DecryptString(56350), this.checkAction1Extra, this.textAction1Extra);
             } else if (c == NativeLoader.DecryptString(56360)) {
                 this.radioAction2.Checked = true;
-                this.LoadText(NativeLoader.DecryptString(56402), this.textAction2Value);
+                this.LoadTextValue(NativeLoader.DecryptString(56402), this.textAction2Value);
             } else if (c == NativeLoader.DecryptString(56416)) {
                 this.radioAction3.Checked = true;
-                this.LoadText(NativeLoader.DecryptString(56458), this.textAction3Value);
+                this.LoadTextValue(NativeLoader.DecryptString(56458), this.textAction3Value);
             } else if (c == NativeLoader.DecryptString(56472)) {
-                this.tab(this.tabControlMain, this.tabPageActions);
+                this.SelectTab(this.tabControlMain, this.tabPageActions);
                 this.radioAction4.Checked = true;
             } else if (c == NativeLoader.DecryptString(56502)) {
                 this.radioAction5.Checked = true;
-                this.LoadText(NativeLoader.DecryptString(56542), this.textAction5Value);
+                this.LoadTextValue(NativeLoader.DecryptString(56542), this.textAction5Value);
             } else if (c == NativeLoader.DecryptString(56562)) {
                 this.radioAction6.Checked = true;
             } else if (c == NativeLoader.DecryptString(56590)) {
                 this.radioAction7.Checked = true;
             }
         }
-        private void Action1_CheckedChanged(object sender, System.EventArgs e) {
-            this.tab(this.tabControlParameters, this.tabPageAction1);
-            this.helpUrl = NativeLoader.DecryptString(56620);
+        private void ShowInviteTab(object sender, System.EventArgs e) {
+            this.SelectTab(this.tabControlParameters, this.tabPageAction1);
+            this.currentMethod = NativeLoader.DecryptString(56620);
         }
-        private void Action2_CheckedChanged(object sender, System.EventArgs e) {
-            this.tab(this.tabControlParameters, this.tabPageAction2);
-            this.helpUrl = NativeLoader.DecryptString(56648);
+        private void ShowInviteResendTab(object sender, System.EventArgs e) {
+            this.SelectTab(this.tabControlParameters, this.tabPageAction2);
+            this.currentMethod = NativeLoader.DecryptString(56648);
         }
-        private void Action3_CheckedChanged(object sender, System.EventArgs e) {
-            this.tab(this.tabControlParameters, this.tabPageAction3);
-            this.helpUrl = NativeLoader.DecryptString(56688);
+        private void ShowInviteRevokeTab(object sender, System.EventArgs e) {
+            this.SelectTab(this.tabControlParameters, this.tabPageAction3);
+            this.currentMethod = NativeLoader.DecryptString(56688);
         }
-        private void Action4_CheckedChanged(object sender, System.EventArgs e) {
-            this.tab(this.tabControlParameters, this.tabPageAction4);
-            this.helpUrl = NativeLoader.DecryptString(56730);
+        private void ShowInvitesTab(object sender, System.EventArgs e) {
+            this.SelectTab(this.tabControlParameters, this.tabPageAction4);
+            this.currentMethod = NativeLoader.DecryptString(56730);
         }
-        private void Action5_CheckedChanged(object sender, System.EventArgs e) {
-            this.tab(this.tabControlParameters, this.tabPageAction5);
-            this.helpUrl = NativeLoader.DecryptString(56760);
+        private void ShowLoginRevokeTab(object sender, System.EventArgs e) {
+            this.SelectTab(this.tabControlParameters, this.tabPageAction5);
+            this.currentMethod = NativeLoader.DecryptString(56760);
         }
-        private void Action6_CheckedChanged(object sender, System.EventArgs e) {
-            this.tab(this.tabControlParameters, this.tabPageAction6);
-            this.helpUrl = NativeLoader.DecryptString(56800);
+        private void ShowLoginsTab(object sender, System.EventArgs e) {
+            this.SelectTab(this.tabControlParameters, this.tabPageAction6);
+            this.currentMethod = NativeLoader.DecryptString(56800);
         }
-        private void Action7_CheckedChanged(object sender, System.EventArgs e) {
-            this.tab(this.tabControlParameters, this.tabPageAction7);
-            this.helpUrl = NativeLoader.DecryptString(56828);
+        private void ShowProfileTab(object sender, System.EventArgs e) {
+            this.SelectTab(this.tabControlParameters, this.tabPageAction7);
+            this.currentMethod = NativeLoader.DecryptString(56828);
         }
         protected override void Dispose(bool disposing) {
             if (disposing) {

@@ -74,7 +74,7 @@ namespace evlaTra.Tests
             using (MailChimpForm form = new MailChimpForm(c, null))
             {
                 Get<RadioButton>(form, "radioAction7").Checked = true;
-                List<string> lines = Finish(form, "Button_Click");
+                List<string> lines = Finish(form, "OnFooterClick");
 
                 Assert.Equal(new[] { "' MailChimp: users/profile", "set method=users/profile", "run RunFunctionOther" }, lines);
                 Assert.Equal(new[] { "acme_marketing" }, Run(c, lines, "username"));
@@ -102,7 +102,7 @@ namespace evlaTra.Tests
         [InlineData("FunctionBuilderForm", "OnFooterClick", "searchCampaignsRadio", "' MailChimp: search-campaigns|set method=helper/search-campaigns|set query=sale|set snip_end=</b>|run RunFunctionOther")]
         [InlineData("ConfigurationForm", "OnFooterClick", "infoRadio", "' MailChimp: templates/info|set method=templates/info|set template_id=2001|set type=gallery|run RunFunctionOther")]
         [InlineData("ConfigurationForm", "OnFooterClick", "listRadio", "' MailChimp: templates/list|set method=templates/list|set user=false|set base=true|set folder_id=3|set inactive_only=true|run RunFunctionOther")]
-        [InlineData("MailChimpForm", "Button_Click", "radioAction1", "' MailChimp: users/invite|set method=users/invite|set email=new@example.com|set role=author|set msg=Welcome|run RunFunctionOther")]
+        [InlineData("MailChimpForm", "OnFooterClick", "radioAction1", "' MailChimp: users/invite|set method=users/invite|set email=new@example.com|set role=author|set msg=Welcome|run RunFunctionOther")]
         [InlineData("ExportSettingsForm", "OnFooterClick", "delRadio", "' MailChimp: vip/del|set method=vip/del|set id=a1b2c3d4e5|set leid={Leids}|run RunFunctionOther")]
         public void ReopenedFormRestoresRadioAndFields(string formName, string handler, string radio, string stored)
         {
