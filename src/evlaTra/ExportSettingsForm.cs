@@ -9,24 +9,24 @@ namespace evlaTra
     internal class ExportSettingsForm : Form
     {
         private evlaTra connector;
-        private List<string> functions;
+        private List<string> function;
         private string method = "";
         private RadioButton activityRadio, membersRadio, addRadio, delRadio;
         private RadioButton emailRadio, euidRadio, leidRadio;
         private TextBox idTextBox, memberTextBox;
         private Button listPickerButton;
 
-        internal ExportSettingsForm(evlaTra ae, List<string> functionRet)
+        internal ExportSettingsForm(evlaTra connector, List<string> function)
         {
-            connector = ae;
+            this.connector = connector;
             InitializeComponent();
             Height = 549;
             activityRadio.Checked = true;
-            if (functionRet != null)
+            if (function != null)
                 LoadFunction();
         }
 
-        internal List<string> GetFunction() => functions;
+        internal List<string> GetFunction() => function;
 
         internal void SetProMode(bool enabled)
         {
@@ -36,7 +36,7 @@ namespace evlaTra
 
         private bool HasMembers => method == "vip/add" || method == "vip/del";
 
-        private string ResolveVariable(string name)
+        private string ReadVariable(string name)
         {
             if (!connector._variables.ContainsKey(name))
                 return "";
@@ -46,19 +46,19 @@ namespace evlaTra
 
         private void LoadFunction()
         {
-            string stored = ResolveVariable("method");
+            string stored = ReadVariable("method");
             foreach (RadioButton radio in new[] { activityRadio, membersRadio, addRadio, delRadio })
             {
                 if ((string)radio.Tag == stored)
                     radio.Checked = true;
             }
-            idTextBox.Text = ParameterPage.ToShown(ResolveVariable("id"));
+            idTextBox.Text = ParameterPage.ToShown(ReadVariable("id"));
             foreach (RadioButton option in new[] { emailRadio, euidRadio, leidRadio })
             {
-                if (ResolveVariable(option.Text) != "")
+                if (ReadVariable(option.Text) != "")
                 {
                     option.Checked = true;
-                    memberTextBox.Text = ParameterPage.ToShown(ResolveVariable(option.Text));
+                    memberTextBox.Text = ParameterPage.ToShown(ReadVariable(option.Text));
                 }
             }
         }
@@ -85,13 +85,13 @@ namespace evlaTra
             }
             else if (tag != "Back" && tag.StartsWith("Finish"))
             {
-                functions = new List<string> { "' MailChimp: " + method, "set method=" + method };
+                function = new List<string> { "' MailChimp: " + method, "set method=" + method };
                 if (HasMembers)
                 {
                     AddValue("id", idTextBox.Text);
                     AddValue(emailRadio.Checked ? "email" : euidRadio.Checked ? "euid" : "leid", memberTextBox.Text);
                 }
-                functions.Add("run RunFunctionOther");
+                function.Add("run RunFunctionOther");
                 DialogResult = DialogResult.OK;
             }
         }
@@ -99,7 +99,7 @@ namespace evlaTra
         private void AddValue(string key, string text)
         {
             if (text.Length > 0)
-                functions.Add("set " + key + "=" + ParameterPage.ToStored(text));
+                function.Add("set " + key + "=" + ParameterPage.ToStored(text));
         }
 
         private void OnListPickerClick(object sender, EventArgs e)
