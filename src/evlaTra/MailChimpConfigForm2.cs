@@ -8,17 +8,17 @@ namespace evlaTra
     internal class MailChimpConfigForm2 : Form
     {
         #region Global Variables
-        private evlaTra connectorCore;
-        private List<string> functioninfo;
+        private evlaTra connector;
+        private List<string> function;
         private bool proMode;
-        private string jobMode = "";
+        private string currentMethod = "";
         private System.ComponentModel.IContainer components = null;
 
         private System.Windows.Forms.TabControl tabControl;
         private System.Windows.Forms.TabPage tabRest;
-        private System.Windows.Forms.RadioButton rbStyle3;
-        private System.Windows.Forms.RadioButton rbStyle2;
-        private System.Windows.Forms.RadioButton rbStyle1;
+        private System.Windows.Forms.RadioButton rbCampaignSubscriberActivity;
+        private System.Windows.Forms.RadioButton rbEcommOrders;
+        private System.Windows.Forms.RadioButton rbList;
         private System.Windows.Forms.TabControl tabControlDetails;
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.Label lblListNote;
@@ -65,15 +65,15 @@ namespace evlaTra
         #endregion
 
         #region Constructor
-        internal MailChimpConfigForm2(evlaTra connector, List<string> functionList)
+        internal MailChimpConfigForm2(evlaTra connector, List<string> function)
         {
-            connectorCore = connector;
+            this.connector = connector;
             InitializeComponent();
             Height = 549;
-            rbStyle1.Checked = true;
-            if (functionList != null)
+            rbList.Checked = true;
+            if (function != null)
             {
-                LoadSettings(functionList);
+                LoadFunction(function);
             }
         }
 
@@ -87,7 +87,7 @@ namespace evlaTra
         #region Public Shell Get Method
         internal List<string> GetFunction()
         {
-            return functioninfo;
+            return function;
         }
 
         internal void SetProMode(bool yn)
@@ -97,11 +97,11 @@ namespace evlaTra
         #endregion
 
         #region Load Method for Original Selection
-        private string GetValueData(string tag)
+        private string ReadVariable(string tag)
         {
-            if (!connectorCore._variables.ContainsKey(tag))
+            if (!connector._variables.ContainsKey(tag))
                 return "";
-            object value = connectorCore._variables[tag];
+            object value = connector._variables[tag];
             if (value.GetType() == typeof(string))
                 return (string)value;
             if (value.GetType() == typeof(List<string>))
@@ -111,7 +111,7 @@ namespace evlaTra
         #endregion
 
         #region Button Handling
-        private void Button_Click(object sender, EventArgs e)
+        private void OnFooterClick(object sender, EventArgs e)
         {
             string tag = ((Control)sender).Tag.ToString();
             if (tag.Equals(NativeLoader.DecryptString(65000)))
@@ -121,7 +121,7 @@ namespace evlaTra
             }
             if (tag.StartsWith(NativeLoader.DecryptString(65016)))
             {
-                BrowserForm browser = new BrowserForm(jobMode, connectorCore.ListId);
+                BrowserForm browser = new BrowserForm(currentMethod, connector.ListId);
                 browser.Show();
                 return;
             }
@@ -131,13 +131,13 @@ namespace evlaTra
             }
             if (tag.StartsWith(NativeLoader.DecryptString(65040)))
             {
-                SaveSettings(tag);
+                BuildFunction(tag);
             }
         }
         #endregion
 
         #region Basic Tab Function
-        private void tab(TabControl tc, TabPage tp)
+        private void SelectTab(TabControl tc, TabPage tp)
         {
             for (int i = tc.TabPages.Count - 1; i >= 0; i--)
                 tc.TabPages.RemoveAt(i);
@@ -156,7 +156,7 @@ namespace evlaTra
             return p;
         }
 
-        private string WrapInSquareBrackets(string p)
+        private string WrapInBrackets(string p)
         {
             if (p.StartsWith(NativeLoader.DecryptString(65092)) && p.EndsWith(NativeLoader.DecryptString(65098)))
             {
@@ -169,14 +169,14 @@ namespace evlaTra
         #region Shell Data Writers
         private void AddComboValue(string p, ComboBox cb)
         {
-            functioninfo.Add(NativeLoader.DecryptString(65104) + p + NativeLoader.DecryptString(65116) + cb.Text);
+            function.Add(NativeLoader.DecryptString(65104) + p + NativeLoader.DecryptString(65116) + cb.Text);
         }
 
-        private void AddListSelections(string p, ListBox lb)
+        private void AddListValues(string p, ListBox lb)
         {
             for (int i = 0; i < lb.SelectedItems.Count; i++)
             {
-                functioninfo.Add(NativeLoader.DecryptString(65122) + p + NativeLoader.DecryptString(65134) + lb.SelectedItems[i].ToString());
+                function.Add(NativeLoader.DecryptString(65122) + p + NativeLoader.DecryptString(65134) + lb.SelectedItems[i].ToString());
             }
         }
 
@@ -185,29 +185,29 @@ namespace evlaTra
             string value = WrapInBraces(tb.Text);
             if (string.IsNullOrEmpty(value))
                 return;
-            functioninfo.Add(NativeLoader.DecryptString(65140) + p + NativeLoader.DecryptString(65152) + value);
+            function.Add(NativeLoader.DecryptString(65140) + p + NativeLoader.DecryptString(65152) + value);
         }
 
         private void AddCheckedComboValue(string p, CheckBox cb, ComboBox tb)
         {
             if (cb.Checked)
-                functioninfo.Add(NativeLoader.DecryptString(65158) + p + NativeLoader.DecryptString(65170) + tb.Text);
+                function.Add(NativeLoader.DecryptString(65158) + p + NativeLoader.DecryptString(65170) + tb.Text);
         }
 
         private void AddCheckedDateValue(string p, CheckBox cb, DateTimePicker tb)
         {
             if (cb.Checked)
-                functioninfo.Add(NativeLoader.DecryptString(65176) + p + NativeLoader.DecryptString(65188) + tb.Text);
+                function.Add(NativeLoader.DecryptString(65176) + p + NativeLoader.DecryptString(65188) + tb.Text);
         }
 
-        private void AddCheckedRadioValue(string p, CheckBox cb, RadioButton rb1, RadioButton rb2)
+        private void AddRadioValue(string p, CheckBox cb, RadioButton rb1, RadioButton rb2)
         {
             if (!cb.Checked)
                 return;
             if (rb1.Checked)
-                functioninfo.Add(NativeLoader.DecryptString(65194) + p + NativeLoader.DecryptString(65206));
+                function.Add(NativeLoader.DecryptString(65194) + p + NativeLoader.DecryptString(65206));
             else if (rb2.Checked)
-                functioninfo.Add(NativeLoader.DecryptString(65220) + p + NativeLoader.DecryptString(65232));
+                function.Add(NativeLoader.DecryptString(65220) + p + NativeLoader.DecryptString(65232));
         }
 
         private void AddCheckedTextValue(string p, CheckBox cb, TextBox tb)
@@ -215,7 +215,7 @@ namespace evlaTra
             if (!cb.Checked)
                 return;
             string value = WrapInBraces(tb.Text);
-            functioninfo.Add(NativeLoader.DecryptString(65248) + p + NativeLoader.DecryptString(65260) + value);
+            function.Add(NativeLoader.DecryptString(65248) + p + NativeLoader.DecryptString(65260) + value);
         }
 
         private void AddRadioTextValue(string p, RadioButton rb, TextBox tb)
@@ -223,24 +223,24 @@ namespace evlaTra
             if (!rb.Checked)
                 return;
             string value = WrapInBraces(tb.Text);
-            functioninfo.Add(NativeLoader.DecryptString(65266) + p + NativeLoader.DecryptString(65278) + value);
+            function.Add(NativeLoader.DecryptString(65266) + p + NativeLoader.DecryptString(65278) + value);
         }
         #endregion
 
         #region Shell Data Readers
         private void LoadComboValue(string p, ComboBox cb)
         {
-            if (!string.IsNullOrEmpty(GetValueData(p)))
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
             {
-                cb.Text = GetValueData(p);
+                cb.Text = ReadVariable(p);
             }
         }
 
-        private void LoadListSelections(string p, ListBox lb)
+        private void LoadListValues(string p, ListBox lb)
         {
-            if (!connectorCore._variables.ContainsKey(p))
+            if (!connector._variables.ContainsKey(p))
                 return;
-            object value = connectorCore._variables[p];
+            object value = connector._variables[p];
             for (int i = 0; i < lb.Items.Count; i++)
             {
                 bool selected = false;
@@ -269,35 +269,35 @@ namespace evlaTra
 
         private void LoadTextValue(string p, TextBox tb)
         {
-            if (!string.IsNullOrEmpty(GetValueData(p)))
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
             {
-                tb.Text = WrapInSquareBrackets(GetValueData(p));
+                tb.Text = WrapInBrackets(ReadVariable(p));
             }
         }
 
         private void LoadCheckedComboValue(string p, CheckBox cb, ComboBox combo)
         {
-            if (string.IsNullOrEmpty(GetValueData(p)))
+            if (string.IsNullOrEmpty(ReadVariable(p)))
                 return;
             cb.Checked = true;
-            combo.Text = GetValueData(p);
+            combo.Text = ReadVariable(p);
         }
 
         private void LoadCheckedDateValue(string p, CheckBox cb, DateTimePicker dtp)
         {
-            if (!string.IsNullOrEmpty(GetValueData(p)))
+            if (!string.IsNullOrEmpty(ReadVariable(p)))
             {
                 cb.Checked = true;
-                dtp.Text = GetValueData(p);
+                dtp.Text = ReadVariable(p);
             }
         }
 
-        private void LoadCheckedRadioValue(string p, CheckBox cb, RadioButton rb1, RadioButton rb2)
+        private void LoadRadioValue(string p, CheckBox cb, RadioButton rb1, RadioButton rb2)
         {
-            if (string.IsNullOrEmpty(GetValueData(p)))
+            if (string.IsNullOrEmpty(ReadVariable(p)))
                 return;
             cb.Checked = true;
-            string value = GetValueData(p);
+            string value = ReadVariable(p);
             if (value == NativeLoader.DecryptString(65284))
                 rb1.Checked = true;
             else
@@ -306,70 +306,70 @@ namespace evlaTra
 
         private void LoadCheckedTextValue(string p, CheckBox cb, TextBox tb)
         {
-            if (string.IsNullOrEmpty(GetValueData(p)))
+            if (string.IsNullOrEmpty(ReadVariable(p)))
                 return;
             cb.Checked = true;
-            tb.Text = WrapInSquareBrackets(GetValueData(p));
+            tb.Text = WrapInBrackets(ReadVariable(p));
         }
 
         private void LoadRadioTextValue(string p, RadioButton rb, TextBox tb)
         {
-            if (string.IsNullOrEmpty(GetValueData(p)))
+            if (string.IsNullOrEmpty(ReadVariable(p)))
                 return;
             rb.Checked = true;
-            tb.Text = WrapInSquareBrackets(GetValueData(p));
+            tb.Text = WrapInBrackets(ReadVariable(p));
         }
         #endregion
 
         #region Form OK Button - WRITE - To Shell
-        private void SaveSettings(string tag)
+        private void BuildFunction(string tag)
         {
-            if (rbStyle1.Checked)
+            if (rbList.Checked)
             {
-                functioninfo = new List<string>();
-                functioninfo.Add(NativeLoader.DecryptString(65296));
-                functioninfo.Add(NativeLoader.DecryptString(65348));
+                function = new List<string>();
+                function.Add(NativeLoader.DecryptString(65296));
+                function.Add(NativeLoader.DecryptString(65348));
                 AddTextValue(NativeLoader.DecryptString(65396), txtListId);
                 AddCheckedComboValue(NativeLoader.DecryptString(65404), cbListOption1, cmbListOption1);
                 AddCheckedTextValue(NativeLoader.DecryptString(65420), cbListOption2, txtListOption2);
                 AddCheckedDateValue(NativeLoader.DecryptString(65438), cbListOption3, dtpListOption3);
                 AddCheckedTextValue(NativeLoader.DecryptString(65452), cbListOption4, txtListOption4);
-                functioninfo.Add(NativeLoader.DecryptString(65468));
+                function.Add(NativeLoader.DecryptString(65468));
                 DialogResult = System.Windows.Forms.DialogResult.OK;
                 return;
             }
-            if (rbStyle2.Checked)
+            if (rbEcommOrders.Checked)
             {
-                functioninfo = new List<string>();
-                functioninfo.Add(NativeLoader.DecryptString(65512));
-                functioninfo.Add(NativeLoader.DecryptString(65578));
+                function = new List<string>();
+                function.Add(NativeLoader.DecryptString(65512));
+                function.Add(NativeLoader.DecryptString(65578));
                 AddCheckedDateValue(NativeLoader.DecryptString(65640), cbDateOption, dtpDateOption);
-                functioninfo.Add(NativeLoader.DecryptString(65654));
+                function.Add(NativeLoader.DecryptString(65654));
                 DialogResult = System.Windows.Forms.DialogResult.OK;
                 return;
             }
-            if (rbStyle3.Checked)
+            if (rbCampaignSubscriberActivity.Checked)
             {
-                functioninfo = new List<string>();
-                functioninfo.Add(NativeLoader.DecryptString(65698));
-                functioninfo.Add(NativeLoader.DecryptString(65794));
+                function = new List<string>();
+                function.Add(NativeLoader.DecryptString(65698));
+                function.Add(NativeLoader.DecryptString(65794));
                 AddTextValue(NativeLoader.DecryptString(65886), txtCampaignId);
-                AddCheckedRadioValue(NativeLoader.DecryptString(65894), cbCampaignOption, rbOption1, rbOption2);
+                AddRadioValue(NativeLoader.DecryptString(65894), cbCampaignOption, rbOption1, rbOption2);
                 AddCheckedDateValue(NativeLoader.DecryptString(65924), cbCampaignDate, dtpCampaignDate);
-                functioninfo.Add(NativeLoader.DecryptString(65938));
+                function.Add(NativeLoader.DecryptString(65938));
                 DialogResult = System.Windows.Forms.DialogResult.OK;
             }
         }
         #endregion
 
         #region Update Current Format and Settings on Interface
-        private void LoadSettings(List<string> functionList)
+        private void LoadFunction(List<string> function)
         {
-            string jobStyle = GetValueData(NativeLoader.DecryptString(65982));
+            string jobStyle = ReadVariable(NativeLoader.DecryptString(65982));
             if (jobStyle == NativeLoader.DecryptString(65998))
             {
-                tab(tabControl, tabRest);
-                rbStyle1.Checked = true;
+                SelectTab(tabControl, tabRest);
+                rbList.Checked = true;
                 LoadTextValue(NativeLoader.DecryptString(66024), txtListId);
                 LoadCheckedComboValue(NativeLoader.DecryptString(66032), cbListOption1, cmbListOption1);
                 LoadCheckedTextValue(NativeLoader.DecryptString(66048), cbListOption2, txtListOption2);
@@ -378,45 +378,45 @@ namespace evlaTra
             }
             else if (jobStyle == NativeLoader.DecryptString(66096))
             {
-                tab(tabControl, tabRest);
-                rbStyle2.Checked = true;
+                SelectTab(tabControl, tabRest);
+                rbEcommOrders.Checked = true;
                 LoadCheckedDateValue(NativeLoader.DecryptString(66136), cbDateOption, dtpDateOption);
             }
             else if (jobStyle == NativeLoader.DecryptString(66150))
             {
-                tab(tabControl, tabRest);
-                rbStyle3.Checked = true;
+                SelectTab(tabControl, tabRest);
+                rbCampaignSubscriberActivity.Checked = true;
                 LoadTextValue(NativeLoader.DecryptString(66220), txtCampaignId);
-                LoadCheckedRadioValue(NativeLoader.DecryptString(66228), cbCampaignOption, rbOption1, rbOption2);
+                LoadRadioValue(NativeLoader.DecryptString(66228), cbCampaignOption, rbOption1, rbOption2);
                 LoadCheckedDateValue(NativeLoader.DecryptString(66258), cbCampaignDate, dtpCampaignDate);
             }
         }
         #endregion
 
         #region Response To User Selection of Job Style
-        private void RbStyle1_CheckedChanged(object sender, EventArgs e)
+        private void ShowListTab(object sender, EventArgs e)
         {
-            tab(tabControlDetails, tabPage1);
-            jobMode = NativeLoader.DecryptString(66272);
+            SelectTab(tabControlDetails, tabPage1);
+            currentMethod = NativeLoader.DecryptString(66272);
         }
 
-        private void RbStyle2_CheckedChanged(object sender, EventArgs e)
+        private void ShowEcommOrdersTab(object sender, EventArgs e)
         {
-            tab(tabControlDetails, tabPage2);
-            jobMode = NativeLoader.DecryptString(66298);
+            SelectTab(tabControlDetails, tabPage2);
+            currentMethod = NativeLoader.DecryptString(66298);
         }
 
-        private void RbStyle3_CheckedChanged(object sender, EventArgs e)
+        private void ShowCampaignSubscriberActivityTab(object sender, EventArgs e)
         {
-            tab(tabControlDetails, tabPage3);
-            jobMode = NativeLoader.DecryptString(66338);
+            SelectTab(tabControlDetails, tabPage3);
+            currentMethod = NativeLoader.DecryptString(66338);
         }
         #endregion
 
         #region Lookup Pickers
-        private void BtnPickCampaign_Click(object sender, EventArgs e)
+        private void OnCampaignPickerClick(object sender, EventArgs e)
         {
-            using CampaignPickerForm picker = new CampaignPickerForm(connectorCore);
+            using CampaignPickerForm picker = new CampaignPickerForm(connector);
             picker.ShowDialog();
             if (picker.DialogResult != System.Windows.Forms.DialogResult.OK)
                 return;
@@ -433,9 +433,9 @@ namespace evlaTra
             }
         }
 
-        private void BtnPickList_Click(object sender, EventArgs e)
+        private void OnListPickerClick(object sender, EventArgs e)
         {
-            using ListPickerForm2 picker = new ListPickerForm2(connectorCore);
+            using ListPickerForm2 picker = new ListPickerForm2(connector);
             picker.ShowDialog();
             if (picker.DialogResult != System.Windows.Forms.DialogResult.OK)
                 return;
@@ -469,9 +469,9 @@ namespace evlaTra
         {
             this.tabControl = new System.Windows.Forms.TabControl();
             this.tabRest = new System.Windows.Forms.TabPage();
-            this.rbStyle3 = new System.Windows.Forms.RadioButton();
-            this.rbStyle2 = new System.Windows.Forms.RadioButton();
-            this.rbStyle1 = new System.Windows.Forms.RadioButton();
+            this.rbCampaignSubscriberActivity = new System.Windows.Forms.RadioButton();
+            this.rbEcommOrders = new System.Windows.Forms.RadioButton();
+            this.rbList = new System.Windows.Forms.RadioButton();
             this.tabControlDetails = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.lblListNote = new System.Windows.Forms.Label();
@@ -539,9 +539,9 @@ namespace evlaTra
             // 
             // tabRest
             // 
-            this.tabRest.Controls.Add(this.rbStyle3);
-            this.tabRest.Controls.Add(this.rbStyle2);
-            this.tabRest.Controls.Add(this.rbStyle1);
+            this.tabRest.Controls.Add(this.rbCampaignSubscriberActivity);
+            this.tabRest.Controls.Add(this.rbEcommOrders);
+            this.tabRest.Controls.Add(this.rbList);
             this.tabRest.Controls.Add(this.tabControlDetails);
             this.tabRest.Controls.Add(this.btnOK);
             this.tabRest.Controls.Add(this.lblIntro);
@@ -557,44 +557,44 @@ namespace evlaTra
             this.tabRest.Text = NativeLoader.DecryptString(66454);
             this.tabRest.UseVisualStyleBackColor = true;
             // 
-            // rbStyle3
+            // rbCampaignSubscriberActivity
             // 
-            this.rbStyle3.AutoSize = true;
-            this.rbStyle3.ForeColor = System.Drawing.Color.Black;
-            this.rbStyle3.Location = new System.Drawing.Point(500, 143);
-            this.rbStyle3.Name = NativeLoader.DecryptString(66474);
-            this.rbStyle3.Size = new System.Drawing.Size(174, 19);
-            this.rbStyle3.TabIndex = 256;
-            this.rbStyle3.TabStop = true;
-            this.rbStyle3.Text = NativeLoader.DecryptString(66504);
-            this.rbStyle3.UseVisualStyleBackColor = true;
-            this.rbStyle3.CheckedChanged += new System.EventHandler(this.RbStyle3_CheckedChanged);
+            this.rbCampaignSubscriberActivity.AutoSize = true;
+            this.rbCampaignSubscriberActivity.ForeColor = System.Drawing.Color.Black;
+            this.rbCampaignSubscriberActivity.Location = new System.Drawing.Point(500, 143);
+            this.rbCampaignSubscriberActivity.Name = NativeLoader.DecryptString(66474);
+            this.rbCampaignSubscriberActivity.Size = new System.Drawing.Size(174, 19);
+            this.rbCampaignSubscriberActivity.TabIndex = 256;
+            this.rbCampaignSubscriberActivity.TabStop = true;
+            this.rbCampaignSubscriberActivity.Text = NativeLoader.DecryptString(66504);
+            this.rbCampaignSubscriberActivity.UseVisualStyleBackColor = true;
+            this.rbCampaignSubscriberActivity.CheckedChanged += new System.EventHandler(this.ShowCampaignSubscriberActivityTab);
             // 
-            // rbStyle2
+            // rbEcommOrders
             // 
-            this.rbStyle2.AutoSize = true;
-            this.rbStyle2.ForeColor = System.Drawing.Color.Black;
-            this.rbStyle2.Location = new System.Drawing.Point(278, 143);
-            this.rbStyle2.Name = NativeLoader.DecryptString(66560);
-            this.rbStyle2.Size = new System.Drawing.Size(104, 19);
-            this.rbStyle2.TabIndex = 255;
-            this.rbStyle2.TabStop = true;
-            this.rbStyle2.Text = NativeLoader.DecryptString(66590);
-            this.rbStyle2.UseVisualStyleBackColor = true;
-            this.rbStyle2.CheckedChanged += new System.EventHandler(this.RbStyle2_CheckedChanged);
+            this.rbEcommOrders.AutoSize = true;
+            this.rbEcommOrders.ForeColor = System.Drawing.Color.Black;
+            this.rbEcommOrders.Location = new System.Drawing.Point(278, 143);
+            this.rbEcommOrders.Name = NativeLoader.DecryptString(66560);
+            this.rbEcommOrders.Size = new System.Drawing.Size(104, 19);
+            this.rbEcommOrders.TabIndex = 255;
+            this.rbEcommOrders.TabStop = true;
+            this.rbEcommOrders.Text = NativeLoader.DecryptString(66590);
+            this.rbEcommOrders.UseVisualStyleBackColor = true;
+            this.rbEcommOrders.CheckedChanged += new System.EventHandler(this.ShowEcommOrdersTab);
             // 
-            // rbStyle1
+            // rbList
             // 
-            this.rbStyle1.AutoSize = true;
-            this.rbStyle1.ForeColor = System.Drawing.Color.Black;
-            this.rbStyle1.Location = new System.Drawing.Point(120, 143);
-            this.rbStyle1.Name = NativeLoader.DecryptString(66616);
-            this.rbStyle1.Size = new System.Drawing.Size(40, 19);
-            this.rbStyle1.TabIndex = 254;
-            this.rbStyle1.TabStop = true;
-            this.rbStyle1.Text = NativeLoader.DecryptString(66646);
-            this.rbStyle1.UseVisualStyleBackColor = true;
-            this.rbStyle1.CheckedChanged += new System.EventHandler(this.RbStyle1_CheckedChanged);
+            this.rbList.AutoSize = true;
+            this.rbList.ForeColor = System.Drawing.Color.Black;
+            this.rbList.Location = new System.Drawing.Point(120, 143);
+            this.rbList.Name = NativeLoader.DecryptString(66616);
+            this.rbList.Size = new System.Drawing.Size(40, 19);
+            this.rbList.TabIndex = 254;
+            this.rbList.TabStop = true;
+            this.rbList.Text = NativeLoader.DecryptString(66646);
+            this.rbList.UseVisualStyleBackColor = true;
+            this.rbList.CheckedChanged += new System.EventHandler(this.ShowListTab);
             // 
             // tabControlDetails
             // 
@@ -845,7 +845,7 @@ namespace evlaTra
             this.btnPickCampaign.Tag = NativeLoader.DecryptString(68004);
             this.btnPickCampaign.Text = NativeLoader.DecryptString(68026);
             this.btnPickCampaign.UseVisualStyleBackColor = true;
-            this.btnPickCampaign.Click += new System.EventHandler(this.BtnPickCampaign_Click);
+            this.btnPickCampaign.Click += new System.EventHandler(this.OnCampaignPickerClick);
             // 
             // lblCampaignNote
             // 
@@ -999,7 +999,7 @@ namespace evlaTra
             this.btnOK.Tag = NativeLoader.DecryptString(68810);
             this.btnOK.Text = NativeLoader.DecryptString(68822);
             this.btnOK.UseVisualStyleBackColor = true;
-            this.btnOK.Click += new System.EventHandler(this.Button_Click);
+            this.btnOK.Click += new System.EventHandler(this.OnFooterClick);
             // 
             // lblIntro
             // 
@@ -1063,7 +1063,7 @@ namespace evlaTra
             this.btnExtra.Tag = NativeLoader.DecryptString(69758);
             this.btnExtra.Text = NativeLoader.DecryptString(69772);
             this.btnExtra.UseVisualStyleBackColor = true;
-            this.btnExtra.Click += new System.EventHandler(this.Button_Click);
+            this.btnExtra.Click += new System.EventHandler(this.OnFooterClick);
             // 
             // btnClose
             // 
@@ -1076,7 +1076,7 @@ namespace evlaTra
             this.btnClose.Tag = NativeLoader.DecryptString(69848);
             this.btnClose.Text = NativeLoader.DecryptString(69866);
             this.btnClose.UseVisualStyleBackColor = true;
-            this.btnClose.Click += new System.EventHandler(this.Button_Click);
+            this.btnClose.Click += new System.EventHandler(this.OnFooterClick);
             // 
             // btnCancel
             // 
@@ -1090,7 +1090,7 @@ namespace evlaTra
             this.btnCancel.Tag = NativeLoader.DecryptString(69946);
             this.btnCancel.Text = NativeLoader.DecryptString(69962);
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.Click += new System.EventHandler(this.Button_Click);
+            this.btnCancel.Click += new System.EventHandler(this.OnFooterClick);
             // 
             // btnPickList
             // 
@@ -1104,7 +1104,7 @@ namespace evlaTra
             this.btnPickList.Tag = NativeLoader.DecryptString(69996);
             this.btnPickList.Text = NativeLoader.DecryptString(70018);
             this.btnPickList.UseVisualStyleBackColor = true;
-            this.btnPickList.Click += new System.EventHandler(this.BtnPickList_Click);
+            this.btnPickList.Click += new System.EventHandler(this.OnListPickerClick);
             // 
             // MailChimpConfigForm2
             // 
