@@ -12,54 +12,54 @@ namespace evlaTra
 		{
 			this.control374 = new TabControl();
 			this.control781 = new TabPage();
-			this.control346 = new RadioButton();
+			this.galleryListRadio = new RadioButton();
 			this.proModeControlThree = new RadioButton();
 			this.proModeControlTwo = new RadioButton();
 			this.proModeControlOne = new RadioButton();
-			this.defaultRadioButton = new RadioButton();
-			this.control376 = new TabControl();
-			this.accountTabPage = new TabPage();
+			this.foldersListRadio = new RadioButton();
+			this.methodTabControl = new TabControl();
+			this.foldersListTabPage = new TabPage();
 			this.control852 = new Label();
-			this.comboList = new ComboBox();
+			this.comboListType = new ComboBox();
 			this.control851 = new Label();
-			this.control745 = new TabPage();
-			this.control581 = new TextBox();
+			this.folderAddTabPage = new TabPage();
+			this.addNameTextBox = new TextBox();
 			this.control856 = new Label();
 			this.control853 = new Label();
-			this.comboSegment = new ComboBox();
+			this.comboAddType = new ComboBox();
 			this.control855 = new Label();
-			this.control746 = new TabPage();
+			this.folderDelTabPage = new TabPage();
 			this.control968 = new Label();
-			this.control582 = new TextBox();
+			this.delFidTextBox = new TextBox();
 			this.control857 = new Label();
 			this.control858 = new Label();
-			this.comboCampaign = new ComboBox();
+			this.comboDelType = new ComboBox();
 			this.control859 = new Label();
-			this.campaignTabPage = new TabPage();
+			this.folderUpdateTabPage = new TabPage();
 			this.control969 = new Label();
-			this.control584 = new TextBox();
+			this.updateNameTextBox = new TextBox();
 			this.control863 = new Label();
-			this.control583 = new TextBox();
+			this.updateFidTextBox = new TextBox();
 			this.control860 = new Label();
 			this.control861 = new Label();
-			this.comboTemplate = new ComboBox();
+			this.comboUpdateType = new ComboBox();
 			this.control862 = new Label();
-			this.control748 = new TabPage();
+			this.galleryListTabPage = new TabPage();
 			this.control974 = new Label();
 			this.control970 = new Label();
-			this.comboTimeZone = new ComboBox();
-			this.comboEncoding = new ComboBox();
-			this.comboFormat = new ComboBox();
-			this.checkIncludeHeaders = new CheckBox();
-			this.checkSendPlainText = new CheckBox();
-			this.checkTrackClicks = new CheckBox();
+			this.comboSortDir = new ComboBox();
+			this.comboSortBy = new ComboBox();
+			this.comboGalleryType = new ComboBox();
+			this.checkSearchTerm = new CheckBox();
+			this.checkSortDir = new CheckBox();
+			this.checkSortBy = new CheckBox();
 			this.control864 = new Label();
-			this.control585 = new TextBox();
-			this.control586 = new TextBox();
-			this.control587 = new TextBox();
-			this.checkAutoResend = new CheckBox();
-			this.checkWelcomeEmail = new CheckBox();
-			this.checkTrackOpens = new CheckBox();
+			this.searchTermTextBox = new TextBox();
+			this.limitTextBox = new TextBox();
+			this.startTextBox = new TextBox();
+			this.checkLimit = new CheckBox();
+			this.checkStart = new CheckBox();
+			this.checkType = new CheckBox();
 			this.control669 = new Button();
 			this.control973 = new Label();
 			this.control982 = new Panel();
@@ -70,12 +70,12 @@ namespace evlaTra
 			this.control806 = new Button();
 			this.control374.SuspendLayout();
 			this.control781.SuspendLayout();
-			this.control376.SuspendLayout();
-			this.accountTabPage.SuspendLayout();
-			this.control745.SuspendLayout();
-			this.control746.SuspendLayout();
-			this.campaignTabPage.SuspendLayout();
-			this.control748.SuspendLayout();
+			this.methodTabControl.SuspendLayout();
+			this.foldersListTabPage.SuspendLayout();
+			this.folderAddTabPage.SuspendLayout();
+			this.folderDelTabPage.SuspendLayout();
+			this.folderUpdateTabPage.SuspendLayout();
+			this.galleryListTabPage.SuspendLayout();
 			this.control982.SuspendLayout();
 			this.SuspendLayout();
 			//
@@ -93,12 +93,12 @@ namespace evlaTra
 			//control781
 			//
 			this.control781.BackColor = Color.Transparent;
-			this.control781.Controls.Add(this.control346);
+			this.control781.Controls.Add(this.galleryListRadio);
 			this.control781.Controls.Add(this.proModeControlThree);
 			this.control781.Controls.Add(this.proModeControlTwo);
 			this.control781.Controls.Add(this.proModeControlOne);
-			this.control781.Controls.Add(this.defaultRadioButton);
-			this.control781.Controls.Add(this.control376);
+			this.control781.Controls.Add(this.foldersListRadio);
+			this.control781.Controls.Add(this.methodTabControl);
 			this.control781.Controls.Add(this.control669);
 			this.control781.Controls.Add(this.control973);
 			this.control781.Controls.Add(this.control982);
@@ -112,17 +112,17 @@ namespace evlaTra
 			this.control781.TabIndex = 101;
 			this.control781.Text = Localization.NativeLoader.DecryptString(32766);
 			//
-			//control346
+			//galleryListRadio
 			//
-			this.control346.AutoSize = true;
-			this.control346.ForeColor = SystemColors.ControlText;
-			this.control346.Location = new Point(57, 144);
-			this.control346.Name = Localization.NativeLoader.DecryptString(32786);
-			this.control346.Size = new Size(79, 19);
-			this.control346.TabIndex = 257;
-			this.control346.Text = Localization.NativeLoader.DecryptString(32814);
-			this.control346.UseVisualStyleBackColor = true;
-			this.control346.CheckedChanged += new EventHandler(this.ShowGalleryListTab);
+			this.galleryListRadio.AutoSize = true;
+			this.galleryListRadio.ForeColor = SystemColors.ControlText;
+			this.galleryListRadio.Location = new Point(57, 144);
+			this.galleryListRadio.Name = Localization.NativeLoader.DecryptString(32786);
+			this.galleryListRadio.Size = new Size(79, 19);
+			this.galleryListRadio.TabIndex = 257;
+			this.galleryListRadio.Text = Localization.NativeLoader.DecryptString(32814);
+			this.galleryListRadio.UseVisualStyleBackColor = true;
+			this.galleryListRadio.CheckedChanged += new EventHandler(this.ShowGalleryListTab);
 			//
 			//proModeControlThree
 			//
@@ -163,47 +163,47 @@ namespace evlaTra
 			this.proModeControlOne.UseVisualStyleBackColor = true;
 			this.proModeControlOne.CheckedChanged += new EventHandler(this.ShowFolderAddTab);
 			//
-			//defaultRadioButton
+			//foldersListRadio
 			//
-			this.defaultRadioButton.AutoSize = true;
-			this.defaultRadioButton.ForeColor = SystemColors.ControlText;
-			this.defaultRadioButton.Location = new Point(57, 119);
-			this.defaultRadioButton.Name = Localization.NativeLoader.DecryptString(33010);
-			this.defaultRadioButton.Size = new Size(80, 19);
-			this.defaultRadioButton.TabIndex = 253;
-			this.defaultRadioButton.Text = Localization.NativeLoader.DecryptString(33038);
-			this.defaultRadioButton.UseVisualStyleBackColor = true;
-			this.defaultRadioButton.CheckedChanged += new EventHandler(this.ShowFoldersListTab);
+			this.foldersListRadio.AutoSize = true;
+			this.foldersListRadio.ForeColor = SystemColors.ControlText;
+			this.foldersListRadio.Location = new Point(57, 119);
+			this.foldersListRadio.Name = Localization.NativeLoader.DecryptString(33010);
+			this.foldersListRadio.Size = new Size(80, 19);
+			this.foldersListRadio.TabIndex = 253;
+			this.foldersListRadio.Text = Localization.NativeLoader.DecryptString(33038);
+			this.foldersListRadio.UseVisualStyleBackColor = true;
+			this.foldersListRadio.CheckedChanged += new EventHandler(this.ShowFoldersListTab);
 			//
-			//control376
+			//methodTabControl
 			//
-			this.control376.Alignment = TabAlignment.Bottom;
-			this.control376.Controls.Add(this.accountTabPage);
-			this.control376.Controls.Add(this.control745);
-			this.control376.Controls.Add(this.control746);
-			this.control376.Controls.Add(this.campaignTabPage);
-			this.control376.Controls.Add(this.control748);
-			this.control376.ItemSize = new Size(20, 20);
-			this.control376.Location = new Point(28, 195);
-			this.control376.Name = Localization.NativeLoader.DecryptString(33066);
-			this.control376.Padding = new Point(0, 0);
-			this.control376.SelectedIndex = 0;
-			this.control376.Size = new Size(723, 286);
-			this.control376.TabIndex = 252;
+			this.methodTabControl.Alignment = TabAlignment.Bottom;
+			this.methodTabControl.Controls.Add(this.foldersListTabPage);
+			this.methodTabControl.Controls.Add(this.folderAddTabPage);
+			this.methodTabControl.Controls.Add(this.folderDelTabPage);
+			this.methodTabControl.Controls.Add(this.folderUpdateTabPage);
+			this.methodTabControl.Controls.Add(this.galleryListTabPage);
+			this.methodTabControl.ItemSize = new Size(20, 20);
+			this.methodTabControl.Location = new Point(28, 195);
+			this.methodTabControl.Name = Localization.NativeLoader.DecryptString(33066);
+			this.methodTabControl.Padding = new Point(0, 0);
+			this.methodTabControl.SelectedIndex = 0;
+			this.methodTabControl.Size = new Size(723, 286);
+			this.methodTabControl.TabIndex = 252;
 			//
-			//accountTabPage
+			//foldersListTabPage
 			//
-			this.accountTabPage.BackColor = Color.Transparent;
-			this.accountTabPage.Controls.Add(this.control852);
-			this.accountTabPage.Controls.Add(this.comboList);
-			this.accountTabPage.Controls.Add(this.control851);
-			this.accountTabPage.ForeColor = SystemColors.ControlText;
-			this.accountTabPage.Location = new Point(4, 4);
-			this.accountTabPage.Name = Localization.NativeLoader.DecryptString(33092);
-			this.accountTabPage.Padding = new Padding(3);
-			this.accountTabPage.Size = new Size(715, 258);
-			this.accountTabPage.TabIndex = 0;
-			this.accountTabPage.Text = Localization.NativeLoader.DecryptString(33112);
+			this.foldersListTabPage.BackColor = Color.Transparent;
+			this.foldersListTabPage.Controls.Add(this.control852);
+			this.foldersListTabPage.Controls.Add(this.comboListType);
+			this.foldersListTabPage.Controls.Add(this.control851);
+			this.foldersListTabPage.ForeColor = SystemColors.ControlText;
+			this.foldersListTabPage.Location = new Point(4, 4);
+			this.foldersListTabPage.Name = Localization.NativeLoader.DecryptString(33092);
+			this.foldersListTabPage.Padding = new Padding(3);
+			this.foldersListTabPage.Size = new Size(715, 258);
+			this.foldersListTabPage.TabIndex = 0;
+			this.foldersListTabPage.Text = Localization.NativeLoader.DecryptString(33112);
 			//
 			//control852
 			//
@@ -217,17 +217,17 @@ namespace evlaTra
 			this.control852.TabIndex = 179;
 			this.control852.Text = Localization.NativeLoader.DecryptString(33180);
 			//
-			//comboList
+			//comboListType
 			//
-			this.comboList.FormattingEnabled = true;
-			this.comboList.Items.AddRange(new object[] {
+			this.comboListType.FormattingEnabled = true;
+			this.comboListType.Items.AddRange(new object[] {
 				Localization.NativeLoader.DecryptString(33262),
 				Localization.NativeLoader.DecryptString(33282),
 				Localization.NativeLoader.DecryptString(33312)});
-			this.comboList.Location = new Point(71, 20);
-			this.comboList.Name = Localization.NativeLoader.DecryptString(33332);
-			this.comboList.Size = new Size(175, 23);
-			this.comboList.TabIndex = 1;
+			this.comboListType.Location = new Point(71, 20);
+			this.comboListType.Name = Localization.NativeLoader.DecryptString(33332);
+			this.comboListType.Size = new Size(175, 23);
+			this.comboListType.TabIndex = 1;
 			//
 			//control851
 			//
@@ -238,27 +238,27 @@ namespace evlaTra
 			this.control851.TabIndex = 0;
 			this.control851.Text = Localization.NativeLoader.DecryptString(33372);
 			//
-			//control745
+			//folderAddTabPage
 			//
-			this.control745.Controls.Add(this.control581);
-			this.control745.Controls.Add(this.control856);
-			this.control745.Controls.Add(this.control853);
-			this.control745.Controls.Add(this.comboSegment);
-			this.control745.Controls.Add(this.control855);
-			this.control745.Location = new Point(4, 4);
-			this.control745.Name = Localization.NativeLoader.DecryptString(33384);
-			this.control745.Padding = new Padding(3);
-			this.control745.Size = new Size(715, 258);
-			this.control745.TabIndex = 1;
-			this.control745.Text = Localization.NativeLoader.DecryptString(33404);
-			this.control745.UseVisualStyleBackColor = true;
+			this.folderAddTabPage.Controls.Add(this.addNameTextBox);
+			this.folderAddTabPage.Controls.Add(this.control856);
+			this.folderAddTabPage.Controls.Add(this.control853);
+			this.folderAddTabPage.Controls.Add(this.comboAddType);
+			this.folderAddTabPage.Controls.Add(this.control855);
+			this.folderAddTabPage.Location = new Point(4, 4);
+			this.folderAddTabPage.Name = Localization.NativeLoader.DecryptString(33384);
+			this.folderAddTabPage.Padding = new Padding(3);
+			this.folderAddTabPage.Size = new Size(715, 258);
+			this.folderAddTabPage.TabIndex = 1;
+			this.folderAddTabPage.Text = Localization.NativeLoader.DecryptString(33404);
+			this.folderAddTabPage.UseVisualStyleBackColor = true;
 			//
-			//control581
+			//addNameTextBox
 			//
-			this.control581.Location = new Point(72, 19);
-			this.control581.Name = Localization.NativeLoader.DecryptString(33410);
-			this.control581.Size = new Size(175, 21);
-			this.control581.TabIndex = 184;
+			this.addNameTextBox.Location = new Point(72, 19);
+			this.addNameTextBox.Name = Localization.NativeLoader.DecryptString(33410);
+			this.addNameTextBox.Size = new Size(175, 21);
+			this.addNameTextBox.TabIndex = 184;
 			//
 			//control856
 			//
@@ -282,17 +282,17 @@ namespace evlaTra
 			this.control853.TabIndex = 182;
 			this.control853.Text = Localization.NativeLoader.DecryptString(33524);
 			//
-			//comboSegment
+			//comboAddType
 			//
-			this.comboSegment.FormattingEnabled = true;
-			this.comboSegment.Items.AddRange(new object[] {
+			this.comboAddType.FormattingEnabled = true;
+			this.comboAddType.Items.AddRange(new object[] {
 				Localization.NativeLoader.DecryptString(33606),
 				Localization.NativeLoader.DecryptString(33626),
 				Localization.NativeLoader.DecryptString(33656)});
-			this.comboSegment.Location = new Point(72, 46);
-			this.comboSegment.Name = Localization.NativeLoader.DecryptString(33676);
-			this.comboSegment.Size = new Size(175, 23);
-			this.comboSegment.TabIndex = 181;
+			this.comboAddType.Location = new Point(72, 46);
+			this.comboAddType.Name = Localization.NativeLoader.DecryptString(33676);
+			this.comboAddType.Size = new Size(175, 23);
+			this.comboAddType.TabIndex = 181;
 			//
 			//control855
 			//
@@ -304,21 +304,21 @@ namespace evlaTra
 			this.control855.TabIndex = 180;
 			this.control855.Text = Localization.NativeLoader.DecryptString(33716);
 			//
-			//control746
+			//folderDelTabPage
 			//
-			this.control746.Controls.Add(this.control968);
-			this.control746.Controls.Add(this.control582);
-			this.control746.Controls.Add(this.control857);
-			this.control746.Controls.Add(this.control858);
-			this.control746.Controls.Add(this.comboCampaign);
-			this.control746.Controls.Add(this.control859);
-			this.control746.Location = new Point(4, 4);
-			this.control746.Name = Localization.NativeLoader.DecryptString(33728);
-			this.control746.Padding = new Padding(3);
-			this.control746.Size = new Size(715, 258);
-			this.control746.TabIndex = 2;
-			this.control746.Text = Localization.NativeLoader.DecryptString(33748);
-			this.control746.UseVisualStyleBackColor = true;
+			this.folderDelTabPage.Controls.Add(this.control968);
+			this.folderDelTabPage.Controls.Add(this.delFidTextBox);
+			this.folderDelTabPage.Controls.Add(this.control857);
+			this.folderDelTabPage.Controls.Add(this.control858);
+			this.folderDelTabPage.Controls.Add(this.comboDelType);
+			this.folderDelTabPage.Controls.Add(this.control859);
+			this.folderDelTabPage.Location = new Point(4, 4);
+			this.folderDelTabPage.Name = Localization.NativeLoader.DecryptString(33728);
+			this.folderDelTabPage.Padding = new Padding(3);
+			this.folderDelTabPage.Size = new Size(715, 258);
+			this.folderDelTabPage.TabIndex = 2;
+			this.folderDelTabPage.Text = Localization.NativeLoader.DecryptString(33748);
+			this.folderDelTabPage.UseVisualStyleBackColor = true;
 			//
 			//control968
 			//
@@ -333,12 +333,12 @@ namespace evlaTra
 			this.control968.TabIndex = 226;
 			this.control968.Text = Localization.NativeLoader.DecryptString(33814);
 			//
-			//control582
+			//delFidTextBox
 			//
-			this.control582.Location = new Point(71, 19);
-			this.control582.Name = Localization.NativeLoader.DecryptString(33824);
-			this.control582.Size = new Size(175, 21);
-			this.control582.TabIndex = 189;
+			this.delFidTextBox.Location = new Point(71, 19);
+			this.delFidTextBox.Name = Localization.NativeLoader.DecryptString(33824);
+			this.delFidTextBox.Size = new Size(175, 21);
+			this.delFidTextBox.TabIndex = 189;
 			//
 			//control857
 			//
@@ -362,17 +362,17 @@ namespace evlaTra
 			this.control858.TabIndex = 187;
 			this.control858.Text = Localization.NativeLoader.DecryptString(33936);
 			//
-			//comboCampaign
+			//comboDelType
 			//
-			this.comboCampaign.FormattingEnabled = true;
-			this.comboCampaign.Items.AddRange(new object[] {
+			this.comboDelType.FormattingEnabled = true;
+			this.comboDelType.Items.AddRange(new object[] {
 				Localization.NativeLoader.DecryptString(34018),
 				Localization.NativeLoader.DecryptString(34038),
 				Localization.NativeLoader.DecryptString(34068)});
-			this.comboCampaign.Location = new Point(71, 46);
-			this.comboCampaign.Name = Localization.NativeLoader.DecryptString(34088);
-			this.comboCampaign.Size = new Size(175, 23);
-			this.comboCampaign.TabIndex = 186;
+			this.comboDelType.Location = new Point(71, 46);
+			this.comboDelType.Name = Localization.NativeLoader.DecryptString(34088);
+			this.comboDelType.Size = new Size(175, 23);
+			this.comboDelType.TabIndex = 186;
 			//
 			//control859
 			//
@@ -384,23 +384,23 @@ namespace evlaTra
 			this.control859.TabIndex = 185;
 			this.control859.Text = Localization.NativeLoader.DecryptString(34128);
 			//
-			//campaignTabPage
+			//folderUpdateTabPage
 			//
-			this.campaignTabPage.Controls.Add(this.control969);
-			this.campaignTabPage.Controls.Add(this.control584);
-			this.campaignTabPage.Controls.Add(this.control863);
-			this.campaignTabPage.Controls.Add(this.control583);
-			this.campaignTabPage.Controls.Add(this.control860);
-			this.campaignTabPage.Controls.Add(this.control861);
-			this.campaignTabPage.Controls.Add(this.comboTemplate);
-			this.campaignTabPage.Controls.Add(this.control862);
-			this.campaignTabPage.Location = new Point(4, 4);
-			this.campaignTabPage.Name = Localization.NativeLoader.DecryptString(34140);
-			this.campaignTabPage.Padding = new Padding(3);
-			this.campaignTabPage.Size = new Size(715, 258);
-			this.campaignTabPage.TabIndex = 3;
-			this.campaignTabPage.Text = Localization.NativeLoader.DecryptString(34160);
-			this.campaignTabPage.UseVisualStyleBackColor = true;
+			this.folderUpdateTabPage.Controls.Add(this.control969);
+			this.folderUpdateTabPage.Controls.Add(this.updateNameTextBox);
+			this.folderUpdateTabPage.Controls.Add(this.control863);
+			this.folderUpdateTabPage.Controls.Add(this.updateFidTextBox);
+			this.folderUpdateTabPage.Controls.Add(this.control860);
+			this.folderUpdateTabPage.Controls.Add(this.control861);
+			this.folderUpdateTabPage.Controls.Add(this.comboUpdateType);
+			this.folderUpdateTabPage.Controls.Add(this.control862);
+			this.folderUpdateTabPage.Location = new Point(4, 4);
+			this.folderUpdateTabPage.Name = Localization.NativeLoader.DecryptString(34140);
+			this.folderUpdateTabPage.Padding = new Padding(3);
+			this.folderUpdateTabPage.Size = new Size(715, 258);
+			this.folderUpdateTabPage.TabIndex = 3;
+			this.folderUpdateTabPage.Text = Localization.NativeLoader.DecryptString(34160);
+			this.folderUpdateTabPage.UseVisualStyleBackColor = true;
 			//
 			//control969
 			//
@@ -415,12 +415,12 @@ namespace evlaTra
 			this.control969.TabIndex = 226;
 			this.control969.Text = Localization.NativeLoader.DecryptString(34226);
 			//
-			//control584
+			//updateNameTextBox
 			//
-			this.control584.Location = new Point(71, 46);
-			this.control584.Name = Localization.NativeLoader.DecryptString(34236);
-			this.control584.Size = new Size(175, 21);
-			this.control584.TabIndex = 191;
+			this.updateNameTextBox.Location = new Point(71, 46);
+			this.updateNameTextBox.Name = Localization.NativeLoader.DecryptString(34236);
+			this.updateNameTextBox.Size = new Size(175, 21);
+			this.updateNameTextBox.TabIndex = 191;
 			//
 			//control863
 			//
@@ -432,12 +432,12 @@ namespace evlaTra
 			this.control863.TabIndex = 190;
 			this.control863.Text = Localization.NativeLoader.DecryptString(34276);
 			//
-			//control583
+			//updateFidTextBox
 			//
-			this.control583.Location = new Point(71, 19);
-			this.control583.Name = Localization.NativeLoader.DecryptString(34288);
-			this.control583.Size = new Size(175, 21);
-			this.control583.TabIndex = 189;
+			this.updateFidTextBox.Location = new Point(71, 19);
+			this.updateFidTextBox.Name = Localization.NativeLoader.DecryptString(34288);
+			this.updateFidTextBox.Size = new Size(175, 21);
+			this.updateFidTextBox.TabIndex = 189;
 			//
 			//control860
 			//
@@ -461,17 +461,17 @@ namespace evlaTra
 			this.control861.TabIndex = 187;
 			this.control861.Text = Localization.NativeLoader.DecryptString(34400);
 			//
-			//comboTemplate
+			//comboUpdateType
 			//
-			this.comboTemplate.FormattingEnabled = true;
-			this.comboTemplate.Items.AddRange(new object[] {
+			this.comboUpdateType.FormattingEnabled = true;
+			this.comboUpdateType.Items.AddRange(new object[] {
 				Localization.NativeLoader.DecryptString(34482),
 				Localization.NativeLoader.DecryptString(34502),
 				Localization.NativeLoader.DecryptString(34532)});
-			this.comboTemplate.Location = new Point(71, 73);
-			this.comboTemplate.Name = Localization.NativeLoader.DecryptString(34552);
-			this.comboTemplate.Size = new Size(175, 23);
-			this.comboTemplate.TabIndex = 186;
+			this.comboUpdateType.Location = new Point(71, 73);
+			this.comboUpdateType.Name = Localization.NativeLoader.DecryptString(34552);
+			this.comboUpdateType.Size = new Size(175, 23);
+			this.comboUpdateType.TabIndex = 186;
 			//
 			//control862
 			//
@@ -483,30 +483,30 @@ namespace evlaTra
 			this.control862.TabIndex = 185;
 			this.control862.Text = Localization.NativeLoader.DecryptString(34592);
 			//
-			//control748
+			//galleryListTabPage
 			//
-			this.control748.Controls.Add(this.control974);
-			this.control748.Controls.Add(this.control970);
-			this.control748.Controls.Add(this.comboTimeZone);
-			this.control748.Controls.Add(this.comboEncoding);
-			this.control748.Controls.Add(this.comboFormat);
-			this.control748.Controls.Add(this.checkIncludeHeaders);
-			this.control748.Controls.Add(this.checkSendPlainText);
-			this.control748.Controls.Add(this.checkTrackClicks);
-			this.control748.Controls.Add(this.control864);
-			this.control748.Controls.Add(this.control585);
-			this.control748.Controls.Add(this.control586);
-			this.control748.Controls.Add(this.control587);
-			this.control748.Controls.Add(this.checkAutoResend);
-			this.control748.Controls.Add(this.checkWelcomeEmail);
-			this.control748.Controls.Add(this.checkTrackOpens);
-			this.control748.Location = new Point(4, 4);
-			this.control748.Name = Localization.NativeLoader.DecryptString(34604);
-			this.control748.Padding = new Padding(3);
-			this.control748.Size = new Size(715, 258);
-			this.control748.TabIndex = 4;
-			this.control748.Text = Localization.NativeLoader.DecryptString(34624);
-			this.control748.UseVisualStyleBackColor = true;
+			this.galleryListTabPage.Controls.Add(this.control974);
+			this.galleryListTabPage.Controls.Add(this.control970);
+			this.galleryListTabPage.Controls.Add(this.comboSortDir);
+			this.galleryListTabPage.Controls.Add(this.comboSortBy);
+			this.galleryListTabPage.Controls.Add(this.comboGalleryType);
+			this.galleryListTabPage.Controls.Add(this.checkSearchTerm);
+			this.galleryListTabPage.Controls.Add(this.checkSortDir);
+			this.galleryListTabPage.Controls.Add(this.checkSortBy);
+			this.galleryListTabPage.Controls.Add(this.control864);
+			this.galleryListTabPage.Controls.Add(this.searchTermTextBox);
+			this.galleryListTabPage.Controls.Add(this.limitTextBox);
+			this.galleryListTabPage.Controls.Add(this.startTextBox);
+			this.galleryListTabPage.Controls.Add(this.checkLimit);
+			this.galleryListTabPage.Controls.Add(this.checkStart);
+			this.galleryListTabPage.Controls.Add(this.checkType);
+			this.galleryListTabPage.Location = new Point(4, 4);
+			this.galleryListTabPage.Name = Localization.NativeLoader.DecryptString(34604);
+			this.galleryListTabPage.Padding = new Padding(3);
+			this.galleryListTabPage.Size = new Size(715, 258);
+			this.galleryListTabPage.TabIndex = 4;
+			this.galleryListTabPage.Text = Localization.NativeLoader.DecryptString(34624);
+			this.galleryListTabPage.UseVisualStyleBackColor = true;
 			//
 			//control974
 			//
@@ -534,75 +534,75 @@ namespace evlaTra
 			this.control970.TabIndex = 226;
 			this.control970.Text = Localization.NativeLoader.DecryptString(34760);
 			//
-			//comboTimeZone
+			//comboSortDir
 			//
-			this.comboTimeZone.FormattingEnabled = true;
-			this.comboTimeZone.Items.AddRange(new object[] {
+			this.comboSortDir.FormattingEnabled = true;
+			this.comboSortDir.Items.AddRange(new object[] {
 				Localization.NativeLoader.DecryptString(34786),
 				Localization.NativeLoader.DecryptString(34796)});
-			this.comboTimeZone.Location = new Point(122, 135);
-			this.comboTimeZone.Name = Localization.NativeLoader.DecryptString(34808);
-			this.comboTimeZone.Size = new Size(150, 23);
-			this.comboTimeZone.TabIndex = 191;
-			this.comboTimeZone.Text = Localization.NativeLoader.DecryptString(34830);
+			this.comboSortDir.Location = new Point(122, 135);
+			this.comboSortDir.Name = Localization.NativeLoader.DecryptString(34808);
+			this.comboSortDir.Size = new Size(150, 23);
+			this.comboSortDir.TabIndex = 191;
+			this.comboSortDir.Text = Localization.NativeLoader.DecryptString(34830);
 			//
-			//comboEncoding
+			//comboSortBy
 			//
-			this.comboEncoding.FormattingEnabled = true;
-			this.comboEncoding.Items.AddRange(new object[] {
+			this.comboSortBy.FormattingEnabled = true;
+			this.comboSortBy.Items.AddRange(new object[] {
 				Localization.NativeLoader.DecryptString(34842),
 				Localization.NativeLoader.DecryptString(34854),
 				Localization.NativeLoader.DecryptString(34866)});
-			this.comboEncoding.Location = new Point(122, 106);
-			this.comboEncoding.Name = Localization.NativeLoader.DecryptString(34878);
-			this.comboEncoding.Size = new Size(150, 23);
-			this.comboEncoding.TabIndex = 190;
-			this.comboEncoding.Text = Localization.NativeLoader.DecryptString(34900);
+			this.comboSortBy.Location = new Point(122, 106);
+			this.comboSortBy.Name = Localization.NativeLoader.DecryptString(34878);
+			this.comboSortBy.Size = new Size(150, 23);
+			this.comboSortBy.TabIndex = 190;
+			this.comboSortBy.Text = Localization.NativeLoader.DecryptString(34900);
 			//
-			//comboFormat
+			//comboGalleryType
 			//
-			this.comboFormat.FormattingEnabled = true;
-			this.comboFormat.Items.AddRange(new object[] {
+			this.comboGalleryType.FormattingEnabled = true;
+			this.comboGalleryType.Items.AddRange(new object[] {
 				Localization.NativeLoader.DecryptString(34912),
 				Localization.NativeLoader.DecryptString(34928)});
-			this.comboFormat.Location = new Point(122, 23);
-			this.comboFormat.Name = Localization.NativeLoader.DecryptString(34942);
-			this.comboFormat.Size = new Size(150, 23);
-			this.comboFormat.TabIndex = 189;
-			this.comboFormat.Text = Localization.NativeLoader.DecryptString(34964);
+			this.comboGalleryType.Location = new Point(122, 23);
+			this.comboGalleryType.Name = Localization.NativeLoader.DecryptString(34942);
+			this.comboGalleryType.Size = new Size(150, 23);
+			this.comboGalleryType.TabIndex = 189;
+			this.comboGalleryType.Text = Localization.NativeLoader.DecryptString(34964);
 			//
-			//checkIncludeHeaders
+			//checkSearchTerm
 			//
-			this.checkIncludeHeaders.AutoSize = true;
-			this.checkIncludeHeaders.ForeColor = SystemColors.ControlText;
-			this.checkIncludeHeaders.Location = new Point(25, 166);
-			this.checkIncludeHeaders.Name = Localization.NativeLoader.DecryptString(34980);
-			this.checkIncludeHeaders.Size = new Size(91, 19);
-			this.checkIncludeHeaders.TabIndex = 188;
-			this.checkIncludeHeaders.Text = Localization.NativeLoader.DecryptString(35004);
-			this.checkIncludeHeaders.UseVisualStyleBackColor = true;
+			this.checkSearchTerm.AutoSize = true;
+			this.checkSearchTerm.ForeColor = SystemColors.ControlText;
+			this.checkSearchTerm.Location = new Point(25, 166);
+			this.checkSearchTerm.Name = Localization.NativeLoader.DecryptString(34980);
+			this.checkSearchTerm.Size = new Size(91, 19);
+			this.checkSearchTerm.TabIndex = 188;
+			this.checkSearchTerm.Text = Localization.NativeLoader.DecryptString(35004);
+			this.checkSearchTerm.UseVisualStyleBackColor = true;
 			//
-			//checkSendPlainText
+			//checkSortDir
 			//
-			this.checkSendPlainText.AutoSize = true;
-			this.checkSendPlainText.ForeColor = SystemColors.ControlText;
-			this.checkSendPlainText.Location = new Point(25, 137);
-			this.checkSendPlainText.Name = Localization.NativeLoader.DecryptString(35030);
-			this.checkSendPlainText.Size = new Size(63, 19);
-			this.checkSendPlainText.TabIndex = 187;
-			this.checkSendPlainText.Text = Localization.NativeLoader.DecryptString(35054);
-			this.checkSendPlainText.UseVisualStyleBackColor = true;
+			this.checkSortDir.AutoSize = true;
+			this.checkSortDir.ForeColor = SystemColors.ControlText;
+			this.checkSortDir.Location = new Point(25, 137);
+			this.checkSortDir.Name = Localization.NativeLoader.DecryptString(35030);
+			this.checkSortDir.Size = new Size(63, 19);
+			this.checkSortDir.TabIndex = 187;
+			this.checkSortDir.Text = Localization.NativeLoader.DecryptString(35054);
+			this.checkSortDir.UseVisualStyleBackColor = true;
 			//
-			//checkTrackClicks
+			//checkSortBy
 			//
-			this.checkTrackClicks.AutoSize = true;
-			this.checkTrackClicks.ForeColor = SystemColors.ControlText;
-			this.checkTrackClicks.Location = new Point(25, 108);
-			this.checkTrackClicks.Name = Localization.NativeLoader.DecryptString(35074);
-			this.checkTrackClicks.Size = new Size(61, 19);
-			this.checkTrackClicks.TabIndex = 186;
-			this.checkTrackClicks.Text = Localization.NativeLoader.DecryptString(35098);
-			this.checkTrackClicks.UseVisualStyleBackColor = true;
+			this.checkSortBy.AutoSize = true;
+			this.checkSortBy.ForeColor = SystemColors.ControlText;
+			this.checkSortBy.Location = new Point(25, 108);
+			this.checkSortBy.Name = Localization.NativeLoader.DecryptString(35074);
+			this.checkSortBy.Size = new Size(61, 19);
+			this.checkSortBy.TabIndex = 186;
+			this.checkSortBy.Text = Localization.NativeLoader.DecryptString(35098);
+			this.checkSortBy.UseVisualStyleBackColor = true;
 			//
 			//control864
 			//
@@ -616,61 +616,61 @@ namespace evlaTra
 			this.control864.TabIndex = 185;
 			this.control864.Text = Localization.NativeLoader.DecryptString(35178);
 			//
-			//control585
+			//searchTermTextBox
 			//
-			this.control585.Location = new Point(122, 164);
-			this.control585.Name = Localization.NativeLoader.DecryptString(35258);
-			this.control585.Size = new Size(150, 21);
-			this.control585.TabIndex = 184;
+			this.searchTermTextBox.Location = new Point(122, 164);
+			this.searchTermTextBox.Name = Localization.NativeLoader.DecryptString(35258);
+			this.searchTermTextBox.Size = new Size(150, 21);
+			this.searchTermTextBox.TabIndex = 184;
 			//
-			//control586
+			//limitTextBox
 			//
-			this.control586.Location = new Point(122, 79);
-			this.control586.Name = Localization.NativeLoader.DecryptString(35280);
-			this.control586.Size = new Size(150, 21);
-			this.control586.TabIndex = 183;
-			this.control586.Text = Localization.NativeLoader.DecryptString(35302);
+			this.limitTextBox.Location = new Point(122, 79);
+			this.limitTextBox.Name = Localization.NativeLoader.DecryptString(35280);
+			this.limitTextBox.Size = new Size(150, 21);
+			this.limitTextBox.TabIndex = 183;
+			this.limitTextBox.Text = Localization.NativeLoader.DecryptString(35302);
 			//
-			//control587
+			//startTextBox
 			//
-			this.control587.Location = new Point(122, 52);
-			this.control587.Name = Localization.NativeLoader.DecryptString(35310);
-			this.control587.Size = new Size(150, 21);
-			this.control587.TabIndex = 182;
-			this.control587.Text = Localization.NativeLoader.DecryptString(35332);
+			this.startTextBox.Location = new Point(122, 52);
+			this.startTextBox.Name = Localization.NativeLoader.DecryptString(35310);
+			this.startTextBox.Size = new Size(150, 21);
+			this.startTextBox.TabIndex = 182;
+			this.startTextBox.Text = Localization.NativeLoader.DecryptString(35332);
 			//
-			//checkAutoResend
+			//checkLimit
 			//
-			this.checkAutoResend.AutoSize = true;
-			this.checkAutoResend.ForeColor = SystemColors.ControlText;
-			this.checkAutoResend.Location = new Point(25, 81);
-			this.checkAutoResend.Name = Localization.NativeLoader.DecryptString(35338);
-			this.checkAutoResend.Size = new Size(49, 19);
-			this.checkAutoResend.TabIndex = 181;
-			this.checkAutoResend.Text = Localization.NativeLoader.DecryptString(35362);
-			this.checkAutoResend.UseVisualStyleBackColor = true;
+			this.checkLimit.AutoSize = true;
+			this.checkLimit.ForeColor = SystemColors.ControlText;
+			this.checkLimit.Location = new Point(25, 81);
+			this.checkLimit.Name = Localization.NativeLoader.DecryptString(35338);
+			this.checkLimit.Size = new Size(49, 19);
+			this.checkLimit.TabIndex = 181;
+			this.checkLimit.Text = Localization.NativeLoader.DecryptString(35362);
+			this.checkLimit.UseVisualStyleBackColor = true;
 			//
-			//checkWelcomeEmail
+			//checkStart
 			//
-			this.checkWelcomeEmail.AutoSize = true;
-			this.checkWelcomeEmail.ForeColor = SystemColors.ControlText;
-			this.checkWelcomeEmail.Location = new Point(25, 54);
-			this.checkWelcomeEmail.Name = Localization.NativeLoader.DecryptString(35376);
-			this.checkWelcomeEmail.Size = new Size(49, 19);
-			this.checkWelcomeEmail.TabIndex = 180;
-			this.checkWelcomeEmail.Text = Localization.NativeLoader.DecryptString(35400);
-			this.checkWelcomeEmail.UseVisualStyleBackColor = true;
+			this.checkStart.AutoSize = true;
+			this.checkStart.ForeColor = SystemColors.ControlText;
+			this.checkStart.Location = new Point(25, 54);
+			this.checkStart.Name = Localization.NativeLoader.DecryptString(35376);
+			this.checkStart.Size = new Size(49, 19);
+			this.checkStart.TabIndex = 180;
+			this.checkStart.Text = Localization.NativeLoader.DecryptString(35400);
+			this.checkStart.UseVisualStyleBackColor = true;
 			//
-			//checkTrackOpens
+			//checkType
 			//
-			this.checkTrackOpens.AutoSize = true;
-			this.checkTrackOpens.ForeColor = SystemColors.ControlText;
-			this.checkTrackOpens.Location = new Point(25, 25);
-			this.checkTrackOpens.Name = Localization.NativeLoader.DecryptString(35414);
-			this.checkTrackOpens.Size = new Size(48, 19);
-			this.checkTrackOpens.TabIndex = 179;
-			this.checkTrackOpens.Text = Localization.NativeLoader.DecryptString(35438);
-			this.checkTrackOpens.UseVisualStyleBackColor = true;
+			this.checkType.AutoSize = true;
+			this.checkType.ForeColor = SystemColors.ControlText;
+			this.checkType.Location = new Point(25, 25);
+			this.checkType.Name = Localization.NativeLoader.DecryptString(35414);
+			this.checkType.Size = new Size(48, 19);
+			this.checkType.TabIndex = 179;
+			this.checkType.Text = Localization.NativeLoader.DecryptString(35438);
+			this.checkType.UseVisualStyleBackColor = true;
 			//
 			//control669
 			//
@@ -791,17 +791,17 @@ namespace evlaTra
 			this.control374.ResumeLayout(false);
 			this.control781.ResumeLayout(false);
 			this.control781.PerformLayout();
-			this.control376.ResumeLayout(false);
-			this.accountTabPage.ResumeLayout(false);
-			this.accountTabPage.PerformLayout();
-			this.control745.ResumeLayout(false);
-			this.control745.PerformLayout();
-			this.control746.ResumeLayout(false);
-			this.control746.PerformLayout();
-			this.campaignTabPage.ResumeLayout(false);
-			this.campaignTabPage.PerformLayout();
-			this.control748.ResumeLayout(false);
-			this.control748.PerformLayout();
+			this.methodTabControl.ResumeLayout(false);
+			this.foldersListTabPage.ResumeLayout(false);
+			this.foldersListTabPage.PerformLayout();
+			this.folderAddTabPage.ResumeLayout(false);
+			this.folderAddTabPage.PerformLayout();
+			this.folderDelTabPage.ResumeLayout(false);
+			this.folderDelTabPage.PerformLayout();
+			this.folderUpdateTabPage.ResumeLayout(false);
+			this.folderUpdateTabPage.PerformLayout();
+			this.galleryListTabPage.ResumeLayout(false);
+			this.galleryListTabPage.PerformLayout();
 			this.control982.ResumeLayout(false);
 			this.ResumeLayout(false);
 		}

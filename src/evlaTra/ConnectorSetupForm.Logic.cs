@@ -8,42 +8,42 @@ namespace evlaTra
     {
         private void ShowFoldersListTab(object sender, System.EventArgs e)
         {
-            this.control376.SelectedTab = this.accountTabPage;
+            this.methodTabControl.SelectedTab = this.foldersListTabPage;
             this.currentMethod = Localization.NativeLoader.DecryptString(32580);
         }
 
         private void ShowFolderAddTab(object sender, System.EventArgs e)
         {
-            this.control376.SelectedTab = this.control745;
+            this.methodTabControl.SelectedTab = this.folderAddTabPage;
             this.currentMethod = Localization.NativeLoader.DecryptString(32608);
         }
 
         private void ShowFolderDelTab(object sender, System.EventArgs e)
         {
-            this.control376.SelectedTab = this.control746;
+            this.methodTabControl.SelectedTab = this.folderDelTabPage;
             this.currentMethod = Localization.NativeLoader.DecryptString(32634);
         }
 
         private void ShowFolderUpdateTab(object sender, System.EventArgs e)
         {
-            this.control376.SelectedTab = this.campaignTabPage;
+            this.methodTabControl.SelectedTab = this.folderUpdateTabPage;
             this.currentMethod = Localization.NativeLoader.DecryptString(32660);
         }
 
         private void ShowGalleryListTab(object sender, System.EventArgs e)
         {
-            this.control376.SelectedTab = this.control748;
+            this.methodTabControl.SelectedTab = this.galleryListTabPage;
             this.currentMethod = Localization.NativeLoader.DecryptString(32692);
         }
 
         private void BuildFunction(string tag)
         {
-            if (this.defaultRadioButton.Checked)
+            if (this.foldersListRadio.Checked)
             {
                 this.function = new List<string>();
                 this.function.Add(Localization.NativeLoader.DecryptString(31292));
                 this.function.Add(Localization.NativeLoader.DecryptString(31346));
-                this.AddComboValue(Localization.NativeLoader.DecryptString(31396), this.comboList);
+                this.AddComboValue(Localization.NativeLoader.DecryptString(31396), this.comboListType);
                 this.function.Add(Localization.NativeLoader.DecryptString(31408));
                 base.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
@@ -52,8 +52,8 @@ namespace evlaTra
                 this.function = new List<string>();
                 this.function.Add(Localization.NativeLoader.DecryptString(31452));
                 this.function.Add(Localization.NativeLoader.DecryptString(31504));
-                this.AddTextValue(Localization.NativeLoader.DecryptString(31552), this.control581);
-                this.AddComboValue(Localization.NativeLoader.DecryptString(31564), this.comboSegment);
+                this.AddTextValue(Localization.NativeLoader.DecryptString(31552), this.addNameTextBox);
+                this.AddComboValue(Localization.NativeLoader.DecryptString(31564), this.comboAddType);
                 this.function.Add(Localization.NativeLoader.DecryptString(31576));
                 base.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
@@ -62,8 +62,8 @@ namespace evlaTra
                 this.function = new List<string>();
                 this.function.Add(Localization.NativeLoader.DecryptString(31620));
                 this.function.Add(Localization.NativeLoader.DecryptString(31672));
-                this.AddTextValue(Localization.NativeLoader.DecryptString(31720), this.control582);
-                this.AddComboValue(Localization.NativeLoader.DecryptString(31730), this.comboCampaign);
+                this.AddTextValue(Localization.NativeLoader.DecryptString(31720), this.delFidTextBox);
+                this.AddComboValue(Localization.NativeLoader.DecryptString(31730), this.comboDelType);
                 this.function.Add(Localization.NativeLoader.DecryptString(31742));
                 base.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
@@ -72,23 +72,23 @@ namespace evlaTra
                 this.function = new List<string>();
                 this.function.Add(Localization.NativeLoader.DecryptString(31786));
                 this.function.Add(Localization.NativeLoader.DecryptString(31844));
-                this.AddTextValue(Localization.NativeLoader.DecryptString(31898), this.control583);
-                this.AddTextValue(Localization.NativeLoader.DecryptString(31908), this.control584);
-                this.AddComboValue(Localization.NativeLoader.DecryptString(31920), this.comboTemplate);
+                this.AddTextValue(Localization.NativeLoader.DecryptString(31898), this.updateFidTextBox);
+                this.AddTextValue(Localization.NativeLoader.DecryptString(31908), this.updateNameTextBox);
+                this.AddComboValue(Localization.NativeLoader.DecryptString(31920), this.comboUpdateType);
                 this.function.Add(Localization.NativeLoader.DecryptString(31932));
                 base.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
-            else if (this.control346.Checked)
+            else if (this.galleryListRadio.Checked)
             {
                 this.function = new List<string>();
                 this.function.Add(Localization.NativeLoader.DecryptString(31976));
                 this.function.Add(Localization.NativeLoader.DecryptString(32030));
-                this.AddCheckedComboValue(Localization.NativeLoader.DecryptString(32080), this.checkTrackOpens, this.comboFormat);
-                this.AddCheckedTextValue(Localization.NativeLoader.DecryptString(32092), this.checkWelcomeEmail, this.control587);
-                this.AddCheckedTextValue(Localization.NativeLoader.DecryptString(32106), this.checkAutoResend, this.control586);
-                this.AddCheckedComboValue(Localization.NativeLoader.DecryptString(32120), this.checkTrackClicks, this.comboEncoding);
-                this.AddCheckedComboValue(Localization.NativeLoader.DecryptString(32138), this.checkSendPlainText, this.comboTimeZone);
-                this.AddCheckedTextValue(Localization.NativeLoader.DecryptString(32158), this.checkIncludeHeaders, this.control585);
+                this.AddCheckedComboValue(Localization.NativeLoader.DecryptString(32080), this.checkType, this.comboGalleryType);
+                this.AddCheckedTextValue(Localization.NativeLoader.DecryptString(32092), this.checkStart, this.startTextBox);
+                this.AddCheckedTextValue(Localization.NativeLoader.DecryptString(32106), this.checkLimit, this.limitTextBox);
+                this.AddCheckedComboValue(Localization.NativeLoader.DecryptString(32120), this.checkSortBy, this.comboSortBy);
+                this.AddCheckedComboValue(Localization.NativeLoader.DecryptString(32138), this.checkSortDir, this.comboSortDir);
+                this.AddCheckedTextValue(Localization.NativeLoader.DecryptString(32158), this.checkSearchTerm, this.searchTermTextBox);
                 this.function.Add(Localization.NativeLoader.DecryptString(32184));
                 base.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
@@ -100,41 +100,41 @@ namespace evlaTra
             if (text == Localization.NativeLoader.DecryptString(32244))
             {
                 this.control374.SelectedTab = this.control781;
-                this.defaultRadioButton.Checked = true;
-                this.LoadComboValue(Localization.NativeLoader.DecryptString(32272), this.comboList);
+                this.foldersListRadio.Checked = true;
+                this.LoadComboValue(Localization.NativeLoader.DecryptString(32272), this.comboListType);
             }
             else if (text == Localization.NativeLoader.DecryptString(32284))
             {
                 this.control374.SelectedTab = this.control781;
                 this.proModeControlOne.Checked = true;
-                this.LoadTextValue(Localization.NativeLoader.DecryptString(32310), this.control581);
-                this.LoadComboValue(Localization.NativeLoader.DecryptString(32322), this.comboSegment);
+                this.LoadTextValue(Localization.NativeLoader.DecryptString(32310), this.addNameTextBox);
+                this.LoadComboValue(Localization.NativeLoader.DecryptString(32322), this.comboAddType);
             }
             else if (text == Localization.NativeLoader.DecryptString(32334))
             {
                 this.control374.SelectedTab = this.control781;
                 this.proModeControlTwo.Checked = true;
-                this.LoadTextValue(Localization.NativeLoader.DecryptString(32360), this.control582);
-                this.LoadComboValue(Localization.NativeLoader.DecryptString(32370), this.comboCampaign);
+                this.LoadTextValue(Localization.NativeLoader.DecryptString(32360), this.delFidTextBox);
+                this.LoadComboValue(Localization.NativeLoader.DecryptString(32370), this.comboDelType);
             }
             else if (text == Localization.NativeLoader.DecryptString(32382))
             {
                 this.control374.SelectedTab = this.control781;
                 this.proModeControlThree.Checked = true;
-                this.LoadTextValue(Localization.NativeLoader.DecryptString(32414), this.control583);
-                this.LoadTextValue(Localization.NativeLoader.DecryptString(32424), this.control584);
-                this.LoadComboValue(Localization.NativeLoader.DecryptString(32436), this.comboTemplate);
+                this.LoadTextValue(Localization.NativeLoader.DecryptString(32414), this.updateFidTextBox);
+                this.LoadTextValue(Localization.NativeLoader.DecryptString(32424), this.updateNameTextBox);
+                this.LoadComboValue(Localization.NativeLoader.DecryptString(32436), this.comboUpdateType);
             }
             else if (text == Localization.NativeLoader.DecryptString(32448))
             {
                 this.control374.SelectedTab = this.control781;
-                this.control346.Checked = true;
-                this.LoadCheckedComboValue(Localization.NativeLoader.DecryptString(32476), this.checkTrackOpens, this.comboFormat);
-                this.LoadCheckedTextValue(Localization.NativeLoader.DecryptString(32488), this.checkWelcomeEmail, this.control587);
-                this.LoadCheckedTextValue(Localization.NativeLoader.DecryptString(32502), this.checkAutoResend, this.control586);
-                this.LoadCheckedComboValue(Localization.NativeLoader.DecryptString(32516), this.checkTrackClicks, this.comboEncoding);
-                this.LoadCheckedComboValue(Localization.NativeLoader.DecryptString(32534), this.checkSendPlainText, this.comboTimeZone);
-                this.LoadCheckedTextValue(Localization.NativeLoader.DecryptString(32554), this.checkIncludeHeaders, this.control585);
+                this.galleryListRadio.Checked = true;
+                this.LoadCheckedComboValue(Localization.NativeLoader.DecryptString(32476), this.checkType, this.comboGalleryType);
+                this.LoadCheckedTextValue(Localization.NativeLoader.DecryptString(32488), this.checkStart, this.startTextBox);
+                this.LoadCheckedTextValue(Localization.NativeLoader.DecryptString(32502), this.checkLimit, this.limitTextBox);
+                this.LoadCheckedComboValue(Localization.NativeLoader.DecryptString(32516), this.checkSortBy, this.comboSortBy);
+                this.LoadCheckedComboValue(Localization.NativeLoader.DecryptString(32534), this.checkSortDir, this.comboSortDir);
+                this.LoadCheckedTextValue(Localization.NativeLoader.DecryptString(32554), this.checkSearchTerm, this.searchTermTextBox);
             }
         }
 

@@ -87,7 +87,7 @@ namespace evlaTra.Tests
             List<string> function = Reedit<ConnectorSetupForm>(c.RunWizardOther, stored, sub =>
             {
                 exported = ExportFromHub<MailChimpSettingsForm3>("exportButton");
-                shownTerm = Get<TextBox>(sub, "control585").Text;
+                shownTerm = Get<TextBox>(sub, "searchTermTextBox").Text;
                 Call(sub, "OnFooterClick", Get<Button>(sub, "control805"), EventArgs.Empty);
             });
 
