@@ -62,24 +62,24 @@ namespace evlaTra
                 function = new List<String>();
                 function.Add(NativeLoader.DecryptString(70450));
                 function.Add(NativeLoader.DecryptString(70510));
-                AddTextValue(NativeLoader.DecryptString(70566), control57);
-                AddCheckedTextValue(NativeLoader.DecryptString(70574), control56, control48);
-                AddCheckedTextValue(NativeLoader.DecryptString(70600), control55, control47);
-                AddCheckedTextValue(NativeLoader.DecryptString(70620), control54, control46);
-                AddTextValue(NativeLoader.DecryptString(70634), control45);
-                AddCheckedDateValue(NativeLoader.DecryptString(70648), control53, control38);
-                AddCheckedTextValue(NativeLoader.DecryptString(70672), control52, control44);
-                AddCheckedTextValue(NativeLoader.DecryptString(70692), control51, control43);
-                AddTextValue(NativeLoader.DecryptString(70702), control42);
-                AddCheckedTextValue(NativeLoader.DecryptString(70722), control50, control41);
-                AddCheckedTextValue(NativeLoader.DecryptString(70746), control37, control40);
-                AddTextValue(NativeLoader.DecryptString(70766), control29);
-                AddCheckedTextValue(NativeLoader.DecryptString(70790), control36, control28);
-                AddTextValue(NativeLoader.DecryptString(70800), control27);
-                AddTextValue(NativeLoader.DecryptString(70828), control26);
-                AddTextValue(NativeLoader.DecryptString(70854), control25);
-                AddCheckedTextValue(NativeLoader.DecryptString(70884), control35, control24);
-                AddCheckedTextValue(NativeLoader.DecryptString(70894), control34, control23);
+                AddTextValue(NativeLoader.DecryptString(70566), orderIdTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(70574), campaignIdCheckBox, campaignIdTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(70600), emailIdCheckBox, emailIdTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(70620), emailCheckBox, emailTextBox);
+                AddTextValue(NativeLoader.DecryptString(70634), totalTextBox);
+                AddCheckedDateValue(NativeLoader.DecryptString(70648), orderDateCheckBox, orderDatePicker);
+                AddCheckedTextValue(NativeLoader.DecryptString(70672), shippingCheckBox, shippingTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(70692), taxCheckBox, taxTextBox);
+                AddTextValue(NativeLoader.DecryptString(70702), storeIdTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(70722), storeNameCheckBox, storeNameTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(70746), lineNumCheckBox, lineNumTextBox);
+                AddTextValue(NativeLoader.DecryptString(70766), productIdTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(70790), skuCheckBox, skuTextBox);
+                AddTextValue(NativeLoader.DecryptString(70800), productNameTextBox);
+                AddTextValue(NativeLoader.DecryptString(70828), categoryIdTextBox);
+                AddTextValue(NativeLoader.DecryptString(70854), categoryNameTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(70884), qtyCheckBox, qtyTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(70894), costCheckBox, costTextBox);
                 function.Add(NativeLoader.DecryptString(70906));
                 this.DialogResult = DialogResult.OK;
             }
@@ -88,20 +88,20 @@ namespace evlaTra
                 function = new List<String>();
                 function.Add(NativeLoader.DecryptString(70950));
                 function.Add(NativeLoader.DecryptString(70998));
-                AddTextValue(NativeLoader.DecryptString(71054), control64);
-                AddTextValue(NativeLoader.DecryptString(71074), control63);
+                AddTextValue(NativeLoader.DecryptString(71054), delStoreIdTextBox);
+                AddTextValue(NativeLoader.DecryptString(71074), delOrderIdTextBox);
                 function.Add(NativeLoader.DecryptString(71094));
                 this.DialogResult = DialogResult.OK;
             }
-            else if (control16.Checked)
+            else if (ordersRadio.Checked)
             {
                 function = new List<String>();
                 function.Add(NativeLoader.DecryptString(71138));
                 function.Add(NativeLoader.DecryptString(71192));
-                AddCheckedTextValue(NativeLoader.DecryptString(71242), control74, control70);
-                AddCheckedTextValue(NativeLoader.DecryptString(71252), control73, control69);
-                AddCheckedTextValue(NativeLoader.DecryptString(71266), control72, control68);
-                AddCheckedDateValue(NativeLoader.DecryptString(71280), control71, control67);
+                AddCheckedTextValue(NativeLoader.DecryptString(71242), cidCheckBox, cidTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(71252), startCheckBox, startTextBox);
+                AddCheckedTextValue(NativeLoader.DecryptString(71266), limitCheckBox, limitTextBox);
+                AddCheckedDateValue(NativeLoader.DecryptString(71280), sinceCheckBox, sinceDatePicker);
                 function.Add(NativeLoader.DecryptString(71294));
                 this.DialogResult = DialogResult.OK;
             }
@@ -112,60 +112,60 @@ namespace evlaTra
             String mode = ReadVariable(NativeLoader.DecryptString(71338));
             if (mode == NativeLoader.DecryptString(71354))
             {
-                SelectTab(control06, control07);
+                SelectTab(mainTabControl, mainTabPage);
                 basicModeRadio.Checked = true;
-                LoadTextValue(NativeLoader.DecryptString(71388), control57);
-                LoadCheckedTextValue(NativeLoader.DecryptString(71396), control56, control48);
-                LoadCheckedTextValue(NativeLoader.DecryptString(71422), control55, control47);
-                LoadCheckedTextValue(NativeLoader.DecryptString(71442), control54, control46);
-                LoadTextValue(NativeLoader.DecryptString(71456), control45);
-                LoadCheckedDateValue(NativeLoader.DecryptString(71470), control53, control38);
-                LoadCheckedTextValue(NativeLoader.DecryptString(71494), control52, control44);
-                LoadCheckedTextValue(NativeLoader.DecryptString(71514), control51, control43);
-                LoadTextValue(NativeLoader.DecryptString(71524), control42);
-                LoadCheckedTextValue(NativeLoader.DecryptString(71544), control50, control41);
-                LoadCheckedTextValue(NativeLoader.DecryptString(71568), control37, control40);
-                LoadTextValue(NativeLoader.DecryptString(71588), control29);
-                LoadCheckedTextValue(NativeLoader.DecryptString(71612), control36, control28);
-                LoadTextValue(NativeLoader.DecryptString(71622), control27);
-                LoadTextValue(NativeLoader.DecryptString(71650), control26);
-                LoadTextValue(NativeLoader.DecryptString(71676), control25);
-                LoadCheckedTextValue(NativeLoader.DecryptString(71706), control35, control24);
-                LoadCheckedTextValue(NativeLoader.DecryptString(71716), control34, control23);
+                LoadTextValue(NativeLoader.DecryptString(71388), orderIdTextBox);
+                LoadCheckedTextValue(NativeLoader.DecryptString(71396), campaignIdCheckBox, campaignIdTextBox);
+                LoadCheckedTextValue(NativeLoader.DecryptString(71422), emailIdCheckBox, emailIdTextBox);
+                LoadCheckedTextValue(NativeLoader.DecryptString(71442), emailCheckBox, emailTextBox);
+                LoadTextValue(NativeLoader.DecryptString(71456), totalTextBox);
+                LoadCheckedDateValue(NativeLoader.DecryptString(71470), orderDateCheckBox, orderDatePicker);
+                LoadCheckedTextValue(NativeLoader.DecryptString(71494), shippingCheckBox, shippingTextBox);
+                LoadCheckedTextValue(NativeLoader.DecryptString(71514), taxCheckBox, taxTextBox);
+                LoadTextValue(NativeLoader.DecryptString(71524), storeIdTextBox);
+                LoadCheckedTextValue(NativeLoader.DecryptString(71544), storeNameCheckBox, storeNameTextBox);
+                LoadCheckedTextValue(NativeLoader.DecryptString(71568), lineNumCheckBox, lineNumTextBox);
+                LoadTextValue(NativeLoader.DecryptString(71588), productIdTextBox);
+                LoadCheckedTextValue(NativeLoader.DecryptString(71612), skuCheckBox, skuTextBox);
+                LoadTextValue(NativeLoader.DecryptString(71622), productNameTextBox);
+                LoadTextValue(NativeLoader.DecryptString(71650), categoryIdTextBox);
+                LoadTextValue(NativeLoader.DecryptString(71676), categoryNameTextBox);
+                LoadCheckedTextValue(NativeLoader.DecryptString(71706), qtyCheckBox, qtyTextBox);
+                LoadCheckedTextValue(NativeLoader.DecryptString(71716), costCheckBox, costTextBox);
             }
             else if (mode == NativeLoader.DecryptString(71728))
             {
-                SelectTab(control06, control07);
+                SelectTab(mainTabControl, mainTabPage);
                 proModeRadio.Checked = true;
-                LoadTextValue(NativeLoader.DecryptString(71762), control64);
-                LoadTextValue(NativeLoader.DecryptString(71782), control63);
+                LoadTextValue(NativeLoader.DecryptString(71762), delStoreIdTextBox);
+                LoadTextValue(NativeLoader.DecryptString(71782), delOrderIdTextBox);
             }
             else if (mode == NativeLoader.DecryptString(71802))
             {
-                SelectTab(control06, control07);
-                control16.Checked = true;
-                LoadCheckedTextValue(NativeLoader.DecryptString(71830), control74, control70);
-                LoadCheckedTextValue(NativeLoader.DecryptString(71840), control73, control69);
-                LoadCheckedTextValue(NativeLoader.DecryptString(71854), control72, control68);
-                LoadCheckedDateValue(NativeLoader.DecryptString(71868), control71, control67);
+                SelectTab(mainTabControl, mainTabPage);
+                ordersRadio.Checked = true;
+                LoadCheckedTextValue(NativeLoader.DecryptString(71830), cidCheckBox, cidTextBox);
+                LoadCheckedTextValue(NativeLoader.DecryptString(71840), startCheckBox, startTextBox);
+                LoadCheckedTextValue(NativeLoader.DecryptString(71854), limitCheckBox, limitTextBox);
+                LoadCheckedDateValue(NativeLoader.DecryptString(71868), sinceCheckBox, sinceDatePicker);
             }
         }
 
         private void ShowOrderAddTab(object sender, EventArgs e)
         {
-            SelectTab(control19, control20);
+            SelectTab(methodTabControl, orderAddTabPage);
             this.currentMethod = NativeLoader.DecryptString(71882);
         }
 
         private void ShowOrderDelTab(object sender, EventArgs e)
         {
-            SelectTab(control19, control21);
+            SelectTab(methodTabControl, orderDelTabPage);
             this.currentMethod = NativeLoader.DecryptString(71916);
         }
 
         private void ShowOrdersTab(object sender, EventArgs e)
         {
-            SelectTab(control19, control22);
+            SelectTab(methodTabControl, ordersTabPage);
             this.currentMethod = NativeLoader.DecryptString(71950);
         }
 

@@ -11,13 +11,13 @@ namespace evlaTra
         evlaTra connector;
         List<string> function;
         bool proMode;
-        string currentMethod; System.ComponentModel.IContainer components; TabControl control06; TabPage control07; Panel control08;
-        Label control09, control10; Button control11, control12, control13; Label control14; Button control15; RadioButton control16, proModeRadio, basicModeRadio; TabControl control19; TabPage control20, control21, control22; TextBox control23, control24, control25, control26, control27, control28, control29; Label control30, control31, control32, control33; CheckBox control34, control35;
-        CheckBox control36, control37; DateTimePicker control38; Label control39; TextBox control40;
-        TextBox control41, control42, control43, control44, control45, control46, control47, control48; Label control49; CheckBox control50, control51, control52, control53, control54, control55, control56; TextBox control57; Label control58; GroupBox control59;
-        Label control60, control61, control62; TextBox control63, control64; Label control65, control66; DateTimePicker control67; TextBox control68, control69;
-        TextBox control70; CheckBox control71, control72, control73, control74; Label control75, control76, control77, control78, control79, control80;
-        Label control81, control82, control83, control84, control85; Button control86, control87;
+        string currentMethod; System.ComponentModel.IContainer components; TabControl mainTabControl; TabPage mainTabPage; Panel headerPanel;
+        Label headerTextLabel, headerTitleLabel; Button finishButton, cancelButton, helpButton; Label hintLabel; Button backButton; RadioButton ordersRadio, proModeRadio, basicModeRadio; TabControl methodTabControl; TabPage orderAddTabPage, orderDelTabPage, ordersTabPage; TextBox costTextBox, qtyTextBox, categoryNameTextBox, categoryIdTextBox, productNameTextBox, skuTextBox, productIdTextBox; Label categoryNameLabel, categoryIdLabel, productNameLabel, productIdLabel; CheckBox costCheckBox, qtyCheckBox;
+        CheckBox skuCheckBox, lineNumCheckBox; DateTimePicker orderDatePicker; Label storeIdLabel; TextBox lineNumTextBox;
+        TextBox storeNameTextBox, storeIdTextBox, taxTextBox, shippingTextBox, totalTextBox, emailTextBox, emailIdTextBox, campaignIdTextBox; Label totalLabel; CheckBox storeNameCheckBox, taxCheckBox, shippingCheckBox, orderDateCheckBox, emailCheckBox, emailIdCheckBox, campaignIdCheckBox; TextBox orderIdTextBox; Label orderIdLabel; GroupBox orderDetailsGroupBox;
+        Label orderAddDescriptionLabel, orderDelDescriptionLabel, delOrderIdLabel; TextBox delOrderIdTextBox, delStoreIdTextBox; Label delStoreIdLabel, ordersDescriptionLabel; DateTimePicker sinceDatePicker; TextBox limitTextBox, startTextBox;
+        TextBox cidTextBox; CheckBox sinceCheckBox, limitCheckBox, startCheckBox, cidCheckBox; Label sinceTypeLabel, taxTypeLabel, shippingTypeLabel, totalTypeLabel, categoryIdTypeLabel, productIdTypeLabel;
+        Label lineNumTypeLabel, costTypeLabel, qtyTypeLabel, limitTypeLabel, startTypeLabel; Button campaignIdPickerButton, cidPickerButton;
 
         internal ConnectorForm(evlaTra connector, List<string> function)
         {
@@ -25,7 +25,7 @@ namespace evlaTra
             this.connector = connector;
             InitializeComponent();
             this.Height = 549;
-            control16.Checked = true;
+            ordersRadio.Checked = true;
             if (function != null)
             {
                 LoadFunction(function);

@@ -27,9 +27,9 @@ namespace evlaTra.Tests
             Connector c = fx.NewConnector();
             List<string> lines = Wizard<MailChimpSettingsForm3, ConnectorForm>(c.RunWizardOther, "functionComboBox", StubFixture.MainAccount, "connectorButton_Click", form =>
             {
-                Get<TextBox>(form, "control70").Text = StubFixture.SaleCampaignId;
-                Get<CheckBox>(form, "control74").Checked = true;
-                Finish(form, "OnFooterClick", Get<Button>(form, "control11"));
+                Get<TextBox>(form, "cidTextBox").Text = StubFixture.SaleCampaignId;
+                Get<CheckBox>(form, "cidCheckBox").Checked = true;
+                Finish(form, "OnFooterClick", Get<Button>(form, "finishButton"));
             });
 
             Assert.Equal(new[] { "' MailChimp: ecomm/orders", "set account=" + StubFixture.MainAccount, "set method=ecomm/orders",
