@@ -20,7 +20,7 @@ namespace evlaTra
 			this.methodTabControl = new TabControl();
 			this.foldersListTabPage = new TabPage();
 			this.control852 = new Label();
-			this.comboListType = new ComboBox();
+			this.comboList = new ComboBox();
 			this.control851 = new Label();
 			this.folderAddTabPage = new TabPage();
 			this.addNameTextBox = new TextBox();
@@ -195,7 +195,7 @@ namespace evlaTra
 			//
 			this.foldersListTabPage.BackColor = Color.Transparent;
 			this.foldersListTabPage.Controls.Add(this.control852);
-			this.foldersListTabPage.Controls.Add(this.comboListType);
+			this.foldersListTabPage.Controls.Add(this.comboList);
 			this.foldersListTabPage.Controls.Add(this.control851);
 			this.foldersListTabPage.ForeColor = SystemColors.ControlText;
 			this.foldersListTabPage.Location = new Point(4, 4);
@@ -217,17 +217,17 @@ namespace evlaTra
 			this.control852.TabIndex = 179;
 			this.control852.Text = Localization.NativeLoader.DecryptString(33180);
 			//
-			//comboListType
+			//comboList
 			//
-			this.comboListType.FormattingEnabled = true;
-			this.comboListType.Items.AddRange(new object[] {
+			this.comboList.FormattingEnabled = true;
+			this.comboList.Items.AddRange(new object[] {
 				Localization.NativeLoader.DecryptString(33262),
 				Localization.NativeLoader.DecryptString(33282),
 				Localization.NativeLoader.DecryptString(33312)});
-			this.comboListType.Location = new Point(71, 20);
-			this.comboListType.Name = Localization.NativeLoader.DecryptString(33332);
-			this.comboListType.Size = new Size(175, 23);
-			this.comboListType.TabIndex = 1;
+			this.comboList.Location = new Point(71, 20);
+			this.comboList.Name = Localization.NativeLoader.DecryptString(33332);
+			this.comboList.Size = new Size(175, 23);
+			this.comboList.TabIndex = 1;
 			//
 			//control851
 			//

@@ -43,7 +43,7 @@ namespace evlaTra
                 this.function = new List<string>();
                 this.function.Add(Localization.NativeLoader.DecryptString(31292));
                 this.function.Add(Localization.NativeLoader.DecryptString(31346));
-                this.AddComboValue(Localization.NativeLoader.DecryptString(31396), this.comboListType);
+                this.AddComboValue(Localization.NativeLoader.DecryptString(31396), this.comboList);
                 this.function.Add(Localization.NativeLoader.DecryptString(31408));
                 base.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
@@ -101,7 +101,7 @@ namespace evlaTra
             {
                 this.control374.SelectedTab = this.control781;
                 this.foldersListRadio.Checked = true;
-                this.LoadComboValue(Localization.NativeLoader.DecryptString(32272), this.comboListType);
+                this.LoadComboValue(Localization.NativeLoader.DecryptString(32272), this.comboList);
             }
             else if (text == Localization.NativeLoader.DecryptString(32284))
             {

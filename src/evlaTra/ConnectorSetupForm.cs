@@ -30,7 +30,7 @@ namespace evlaTra
         TabPage folderDelTabPage;
         TabPage folderUpdateTabPage;
         Label control852;
-        ComboBox comboListType;
+        ComboBox comboList;
         Label control851;
         TextBox addNameTextBox;
         Label control856;
