@@ -141,63 +141,63 @@ namespace evlaTra
         private string WrapInBraces(string p)
         {
             if (p.Length > 1 && p.StartsWith("[") && p.EndsWith("]")) { return '{' + p.Substring(1, p.Length - 2) + '}'; }
-            return (string)p;
+            return p;
         }
         private string WrapInBrackets(string p)
         {
             if (p.Length > 1 && p.StartsWith("{") && p.EndsWith("}")) { return '[' + p.Substring(1, p.Length - 2) + ']'; }
-            return (string)p;
+            return p;
         }
         private void AddComboValue(string p, System.Windows.Forms.ComboBox cb)
         {
-            function.Add("set " + p + "=" + (string)((System.Windows.Forms.Control)cb).Text);
+            function.Add("set " + p + "=" + cb.Text);
         }
         private void AddListValues(string p, System.Windows.Forms.ListBox lb)
         {
             int i = 0;
-            while (i < ((System.Windows.Forms.ListBox)lb).SelectedItems.Count)
+            while (i < lb.SelectedItems.Count)
             {
-                function.Add("<param name=\"" + p + "\">" + ((System.Windows.Forms.ListBox)lb).SelectedItems[i].ToString());
+                function.Add("<param name=\"" + p + "\">" + lb.SelectedItems[i].ToString());
                 i += 1;
             }
         }
         private void AddTextValue(string p, System.Windows.Forms.TextBox tb)
         {
             string pp;
-            pp = WrapInBraces((string)((System.Windows.Forms.TextBox)tb).Text);
+            pp = WrapInBraces(tb.Text);
             if (!(string.IsNullOrEmpty(pp))) function.Add("set " + p + "=" + pp);
         }
         private void AddCheckedComboValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.ComboBox tb)
         {
-            if (((System.Windows.Forms.CheckBox)cb).Checked) function.Add("set " + p + "=" + (string)((System.Windows.Forms.ComboBox)tb).Text);
+            if (cb.Checked) function.Add("set " + p + "=" + tb.Text);
         }
         private void AddCheckedDateValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.DateTimePicker tb)
         {
-            if (((System.Windows.Forms.CheckBox)cb).Checked) function.Add("<param name=\"" + p + "\">" + tb.Text);
+            if (cb.Checked) function.Add("<param name=\"" + p + "\">" + tb.Text);
         }
         private void AddRadioValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.RadioButton rb1, System.Windows.Forms.RadioButton rb2)
         {
-            if (((System.Windows.Forms.CheckBox)cb).Checked)
+            if (cb.Checked)
             {
-                if (((System.Windows.Forms.RadioButton)rb1).Checked) { function.Add("<param name=\"" + p + "\">true</param>"); return; }
-                if (((System.Windows.Forms.RadioButton)rb2).Checked) { function.Add("<param name=\"" + p + "\">false</param>"); return; }
+                if (rb1.Checked) { function.Add("<param name=\"" + p + "\">true</param>"); return; }
+                if (rb2.Checked) { function.Add("<param name=\"" + p + "\">false</param>"); return; }
             }
         }
         private void AddCheckedTextValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.TextBox tb)
         {
             string text = "";
-            if (((System.Windows.Forms.CheckBox)cb).Checked)
+            if (cb.Checked)
             {
-                text = WrapInBraces((string)((System.Windows.Forms.TextBox)tb).Text);
+                text = WrapInBraces(tb.Text);
                 function.Add("set " + p + "=" + text);
             }
         }
         private void AddRadioTextValue(string p, System.Windows.Forms.RadioButton rb, System.Windows.Forms.TextBox tb)
         {
             string pp = "";
-            if (((System.Windows.Forms.RadioButton)rb).Checked)
+            if (rb.Checked)
             {
-                pp = WrapInBraces((string)((System.Windows.Forms.TextBox)tb).Text);
+                pp = WrapInBraces(tb.Text);
                 function.Add("<param name=\"" + p + "\"><![CDATA[" + pp);
             }
         }
@@ -205,7 +205,7 @@ namespace evlaTra
         {
             if (!(string.IsNullOrEmpty(ReadVariable(p))))
             {
-                ((System.Windows.Forms.ComboBox)cb).Text = ReadVariable(p);
+                cb.Text = ReadVariable(p);
             }
         }
         private void LoadListValues(string p, System.Windows.Forms.ListBox lb)
@@ -218,10 +218,10 @@ namespace evlaTra
             {
                 value = connector._variables[p];
                 index = 0;
-                while (index < ((System.Windows.Forms.ListBox)lb).Items.Count)
+                while (index < lb.Items.Count)
                 {
                     found = false;
-                    item = ((System.Windows.Forms.ListBox)lb).Items[index].ToString();
+                    item = lb.Items[index].ToString();
                     if (value.GetType() == typeof(string))
                     {
                         if ((string)value == item) found = true;
@@ -237,7 +237,7 @@ namespace evlaTra
                     {
                         found = true;
                     }
-                    if (found) ((System.Windows.Forms.ListBox)lb).SetSelected(index, true);
+                    if (found) lb.SetSelected(index, true);
                     index += 1;
                 }
             }
@@ -246,23 +246,23 @@ namespace evlaTra
         {
             if (!(string.IsNullOrEmpty(ReadVariable(p))))
             {
-                ((System.Windows.Forms.TextBox)tb).Text = WrapInBrackets(ReadVariable(p));
+                tb.Text = WrapInBrackets(ReadVariable(p));
             }
         }
         private void LoadCheckedComboValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.ComboBox combo)
         {
             if (!(string.IsNullOrEmpty(ReadVariable(p))))
             {
-                ((System.Windows.Forms.CheckBox)cb).Checked = true;
-                ((System.Windows.Forms.ComboBox)combo).Text = ReadVariable(p);
+                cb.Checked = true;
+                combo.Text = ReadVariable(p);
             }
         }
         private void LoadCheckedDateValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.DateTimePicker picker)
         {
             if (!(string.IsNullOrEmpty(ReadVariable(p))))
             {
-                ((System.Windows.Forms.CheckBox)cb).Checked = true;
-                ((System.Windows.Forms.DateTimePicker)picker).Text = ReadVariable(p);
+                cb.Checked = true;
+                picker.Text = ReadVariable(p);
             }
         }
         private void LoadRadioValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.RadioButton trueButton, System.Windows.Forms.RadioButton falseButton)
@@ -270,15 +270,15 @@ namespace evlaTra
             string value;
             if (!(string.IsNullOrEmpty(ReadVariable(p))))
             {
-                ((System.Windows.Forms.CheckBox)cb).Checked = true;
+                cb.Checked = true;
                 value = ReadVariable(p);
                 if (value == "true")
                 {
-                    ((System.Windows.Forms.RadioButton)trueButton).Checked = true;
+                    trueButton.Checked = true;
                 }
                 else
                 {
-                    ((System.Windows.Forms.RadioButton)falseButton).Checked = true;
+                    falseButton.Checked = true;
                 }
             }
         }
