@@ -23,21 +23,21 @@ namespace evlaTra
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.Label lblListNote;
         private System.Windows.Forms.Label lblListInfo;
-        private System.Windows.Forms.TextBox txtListOption4;
-        private System.Windows.Forms.DateTimePicker dtpListOption3;
-        private System.Windows.Forms.TextBox txtListOption2;
-        private System.Windows.Forms.ComboBox cmbListOption1;
+        private System.Windows.Forms.TextBox txtListHashed;
+        private System.Windows.Forms.DateTimePicker dtpListSince;
+        private System.Windows.Forms.TextBox txtListSegment;
+        private System.Windows.Forms.ComboBox cmbListStatus;
         private System.Windows.Forms.TextBox txtListId;
-        private System.Windows.Forms.CheckBox cbListOption4;
-        private System.Windows.Forms.CheckBox cbListOption3;
-        private System.Windows.Forms.CheckBox cbListOption2;
-        private System.Windows.Forms.CheckBox cbListOption1;
+        private System.Windows.Forms.CheckBox cbListHashed;
+        private System.Windows.Forms.CheckBox cbListSince;
+        private System.Windows.Forms.CheckBox cbListSegment;
+        private System.Windows.Forms.CheckBox cbListStatus;
         private System.Windows.Forms.Label lblListId;
         private System.Windows.Forms.TabPage tabPage2;
         private System.Windows.Forms.Label lblDateNote;
         private System.Windows.Forms.Label lblDateInfo;
-        private System.Windows.Forms.DateTimePicker dtpDateOption;
-        private System.Windows.Forms.CheckBox cbDateOption;
+        private System.Windows.Forms.DateTimePicker dtpEcommSince;
+        private System.Windows.Forms.CheckBox cbEcommSince;
         private System.Windows.Forms.TabPage tabPage3;
         private System.Windows.Forms.Button btnPickCampaign;
         private System.Windows.Forms.Label lblCampaignNote;
@@ -45,21 +45,21 @@ namespace evlaTra
         private System.Windows.Forms.Panel panelOptionsAlt;
         private System.Windows.Forms.RadioButton rbAltOption2;
         private System.Windows.Forms.RadioButton rbAltOption1;
-        private System.Windows.Forms.RadioButton rbOption2;
-        private System.Windows.Forms.RadioButton rbOption1;
+        private System.Windows.Forms.RadioButton rbIncludeEmptyFalse;
+        private System.Windows.Forms.RadioButton rbIncludeEmptyTrue;
         private System.Windows.Forms.Label lblCampaignInfo;
-        private System.Windows.Forms.DateTimePicker dtpCampaignDate;
+        private System.Windows.Forms.DateTimePicker dtpCampaignSince;
         private System.Windows.Forms.TextBox txtCampaignId;
-        private System.Windows.Forms.CheckBox cbCampaignDate;
-        private System.Windows.Forms.CheckBox cbCampaignOption;
+        private System.Windows.Forms.CheckBox cbCampaignSince;
+        private System.Windows.Forms.CheckBox cbIncludeEmpty;
         private System.Windows.Forms.Label lblCampaignId;
-        private System.Windows.Forms.Button btnOK;
+        private System.Windows.Forms.Button btnBack;
         private System.Windows.Forms.Label lblIntro;
         private System.Windows.Forms.Panel panelTop;
         private System.Windows.Forms.Label lblPanelTitle;
         private System.Windows.Forms.Label lblLogo;
-        private System.Windows.Forms.Button btnExtra;
-        private System.Windows.Forms.Button btnClose;
+        private System.Windows.Forms.Button btnHelp;
+        private System.Windows.Forms.Button btnFinish;
         private System.Windows.Forms.Button btnCancel;
         private System.Windows.Forms.Button btnPickList;
         #endregion
@@ -330,10 +330,10 @@ namespace evlaTra
                 function.Add(NativeLoader.DecryptString(65296));
                 function.Add(NativeLoader.DecryptString(65348));
                 AddTextValue(NativeLoader.DecryptString(65396), txtListId);
-                AddCheckedComboValue(NativeLoader.DecryptString(65404), cbListOption1, cmbListOption1);
-                AddCheckedTextValue(NativeLoader.DecryptString(65420), cbListOption2, txtListOption2);
-                AddCheckedDateValue(NativeLoader.DecryptString(65438), cbListOption3, dtpListOption3);
-                AddCheckedTextValue(NativeLoader.DecryptString(65452), cbListOption4, txtListOption4);
+                AddCheckedComboValue(NativeLoader.DecryptString(65404), cbListStatus, cmbListStatus);
+                AddCheckedTextValue(NativeLoader.DecryptString(65420), cbListSegment, txtListSegment);
+                AddCheckedDateValue(NativeLoader.DecryptString(65438), cbListSince, dtpListSince);
+                AddCheckedTextValue(NativeLoader.DecryptString(65452), cbListHashed, txtListHashed);
                 function.Add(NativeLoader.DecryptString(65468));
                 DialogResult = System.Windows.Forms.DialogResult.OK;
                 return;
@@ -343,7 +343,7 @@ namespace evlaTra
                 function = new List<string>();
                 function.Add(NativeLoader.DecryptString(65512));
                 function.Add(NativeLoader.DecryptString(65578));
-                AddCheckedDateValue(NativeLoader.DecryptString(65640), cbDateOption, dtpDateOption);
+                AddCheckedDateValue(NativeLoader.DecryptString(65640), cbEcommSince, dtpEcommSince);
                 function.Add(NativeLoader.DecryptString(65654));
                 DialogResult = System.Windows.Forms.DialogResult.OK;
                 return;
@@ -354,8 +354,8 @@ namespace evlaTra
                 function.Add(NativeLoader.DecryptString(65698));
                 function.Add(NativeLoader.DecryptString(65794));
                 AddTextValue(NativeLoader.DecryptString(65886), txtCampaignId);
-                AddRadioValue(NativeLoader.DecryptString(65894), cbCampaignOption, rbOption1, rbOption2);
-                AddCheckedDateValue(NativeLoader.DecryptString(65924), cbCampaignDate, dtpCampaignDate);
+                AddRadioValue(NativeLoader.DecryptString(65894), cbIncludeEmpty, rbIncludeEmptyTrue, rbIncludeEmptyFalse);
+                AddCheckedDateValue(NativeLoader.DecryptString(65924), cbCampaignSince, dtpCampaignSince);
                 function.Add(NativeLoader.DecryptString(65938));
                 DialogResult = System.Windows.Forms.DialogResult.OK;
             }
@@ -371,24 +371,24 @@ namespace evlaTra
                 SelectTab(tabControl, tabRest);
                 rbList.Checked = true;
                 LoadTextValue(NativeLoader.DecryptString(66024), txtListId);
-                LoadCheckedComboValue(NativeLoader.DecryptString(66032), cbListOption1, cmbListOption1);
-                LoadCheckedTextValue(NativeLoader.DecryptString(66048), cbListOption2, txtListOption2);
-                LoadCheckedDateValue(NativeLoader.DecryptString(66066), cbListOption3, dtpListOption3);
-                LoadCheckedTextValue(NativeLoader.DecryptString(66080), cbListOption4, txtListOption4);
+                LoadCheckedComboValue(NativeLoader.DecryptString(66032), cbListStatus, cmbListStatus);
+                LoadCheckedTextValue(NativeLoader.DecryptString(66048), cbListSegment, txtListSegment);
+                LoadCheckedDateValue(NativeLoader.DecryptString(66066), cbListSince, dtpListSince);
+                LoadCheckedTextValue(NativeLoader.DecryptString(66080), cbListHashed, txtListHashed);
             }
             else if (jobStyle == NativeLoader.DecryptString(66096))
             {
                 SelectTab(tabControl, tabRest);
                 rbEcommOrders.Checked = true;
-                LoadCheckedDateValue(NativeLoader.DecryptString(66136), cbDateOption, dtpDateOption);
+                LoadCheckedDateValue(NativeLoader.DecryptString(66136), cbEcommSince, dtpEcommSince);
             }
             else if (jobStyle == NativeLoader.DecryptString(66150))
             {
                 SelectTab(tabControl, tabRest);
                 rbCampaignSubscriberActivity.Checked = true;
                 LoadTextValue(NativeLoader.DecryptString(66220), txtCampaignId);
-                LoadRadioValue(NativeLoader.DecryptString(66228), cbCampaignOption, rbOption1, rbOption2);
-                LoadCheckedDateValue(NativeLoader.DecryptString(66258), cbCampaignDate, dtpCampaignDate);
+                LoadRadioValue(NativeLoader.DecryptString(66228), cbIncludeEmpty, rbIncludeEmptyTrue, rbIncludeEmptyFalse);
+                LoadCheckedDateValue(NativeLoader.DecryptString(66258), cbCampaignSince, dtpCampaignSince);
             }
         }
         #endregion
@@ -420,7 +420,7 @@ namespace evlaTra
             picker.ShowDialog();
             if (picker.DialogResult != System.Windows.Forms.DialogResult.OK)
                 return;
-            string selectedId = (string)picker.SelectedId();
+            string selectedId = picker.SelectedId();
             if (!string.IsNullOrEmpty(selectedId) && sender.GetType() == typeof(TextBox))
             {
                 ((TextBox)sender).Text = selectedId;
@@ -439,7 +439,7 @@ namespace evlaTra
             picker.ShowDialog();
             if (picker.DialogResult != System.Windows.Forms.DialogResult.OK)
                 return;
-            string selectedId = (string)picker.SelectedId();
+            string selectedId = picker.SelectedId();
             if (!string.IsNullOrEmpty(selectedId) && sender.GetType() == typeof(TextBox))
             {
                 ((TextBox)sender).Text = selectedId;
@@ -476,21 +476,21 @@ namespace evlaTra
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.lblListNote = new System.Windows.Forms.Label();
             this.lblListInfo = new System.Windows.Forms.Label();
-            this.txtListOption4 = new System.Windows.Forms.TextBox();
-            this.dtpListOption3 = new System.Windows.Forms.DateTimePicker();
-            this.txtListOption2 = new System.Windows.Forms.TextBox();
-            this.cmbListOption1 = new System.Windows.Forms.ComboBox();
+            this.txtListHashed = new System.Windows.Forms.TextBox();
+            this.dtpListSince = new System.Windows.Forms.DateTimePicker();
+            this.txtListSegment = new System.Windows.Forms.TextBox();
+            this.cmbListStatus = new System.Windows.Forms.ComboBox();
             this.txtListId = new System.Windows.Forms.TextBox();
-            this.cbListOption4 = new System.Windows.Forms.CheckBox();
-            this.cbListOption3 = new System.Windows.Forms.CheckBox();
-            this.cbListOption2 = new System.Windows.Forms.CheckBox();
-            this.cbListOption1 = new System.Windows.Forms.CheckBox();
+            this.cbListHashed = new System.Windows.Forms.CheckBox();
+            this.cbListSince = new System.Windows.Forms.CheckBox();
+            this.cbListSegment = new System.Windows.Forms.CheckBox();
+            this.cbListStatus = new System.Windows.Forms.CheckBox();
             this.lblListId = new System.Windows.Forms.Label();
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.lblDateNote = new System.Windows.Forms.Label();
             this.lblDateInfo = new System.Windows.Forms.Label();
-            this.dtpDateOption = new System.Windows.Forms.DateTimePicker();
-            this.cbDateOption = new System.Windows.Forms.CheckBox();
+            this.dtpEcommSince = new System.Windows.Forms.DateTimePicker();
+            this.cbEcommSince = new System.Windows.Forms.CheckBox();
             this.tabPage3 = new System.Windows.Forms.TabPage();
             this.btnPickCampaign = new System.Windows.Forms.Button();
             this.lblCampaignNote = new System.Windows.Forms.Label();
@@ -498,21 +498,21 @@ namespace evlaTra
             this.panelOptionsAlt = new System.Windows.Forms.Panel();
             this.rbAltOption2 = new System.Windows.Forms.RadioButton();
             this.rbAltOption1 = new System.Windows.Forms.RadioButton();
-            this.rbOption2 = new System.Windows.Forms.RadioButton();
-            this.rbOption1 = new System.Windows.Forms.RadioButton();
+            this.rbIncludeEmptyFalse = new System.Windows.Forms.RadioButton();
+            this.rbIncludeEmptyTrue = new System.Windows.Forms.RadioButton();
             this.lblCampaignInfo = new System.Windows.Forms.Label();
-            this.dtpCampaignDate = new System.Windows.Forms.DateTimePicker();
+            this.dtpCampaignSince = new System.Windows.Forms.DateTimePicker();
             this.txtCampaignId = new System.Windows.Forms.TextBox();
-            this.cbCampaignDate = new System.Windows.Forms.CheckBox();
-            this.cbCampaignOption = new System.Windows.Forms.CheckBox();
+            this.cbCampaignSince = new System.Windows.Forms.CheckBox();
+            this.cbIncludeEmpty = new System.Windows.Forms.CheckBox();
             this.lblCampaignId = new System.Windows.Forms.Label();
-            this.btnOK = new System.Windows.Forms.Button();
+            this.btnBack = new System.Windows.Forms.Button();
             this.lblIntro = new System.Windows.Forms.Label();
             this.panelTop = new System.Windows.Forms.Panel();
             this.lblPanelTitle = new System.Windows.Forms.Label();
             this.lblLogo = new System.Windows.Forms.Label();
-            this.btnExtra = new System.Windows.Forms.Button();
-            this.btnClose = new System.Windows.Forms.Button();
+            this.btnHelp = new System.Windows.Forms.Button();
+            this.btnFinish = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
             this.btnPickList = new System.Windows.Forms.Button();
             this.tabControl.SuspendLayout();
@@ -543,11 +543,11 @@ namespace evlaTra
             this.tabRest.Controls.Add(this.rbEcommOrders);
             this.tabRest.Controls.Add(this.rbList);
             this.tabRest.Controls.Add(this.tabControlDetails);
-            this.tabRest.Controls.Add(this.btnOK);
+            this.tabRest.Controls.Add(this.btnBack);
             this.tabRest.Controls.Add(this.lblIntro);
             this.tabRest.Controls.Add(this.panelTop);
-            this.tabRest.Controls.Add(this.btnExtra);
-            this.tabRest.Controls.Add(this.btnClose);
+            this.tabRest.Controls.Add(this.btnHelp);
+            this.tabRest.Controls.Add(this.btnFinish);
             this.tabRest.Controls.Add(this.btnCancel);
             this.tabRest.Location = new System.Drawing.Point(4, 4);
             this.tabRest.Name = NativeLoader.DecryptString(66434);
@@ -616,15 +616,15 @@ namespace evlaTra
             this.tabPage1.Controls.Add(this.btnPickList);
             this.tabPage1.Controls.Add(this.lblListNote);
             this.tabPage1.Controls.Add(this.lblListInfo);
-            this.tabPage1.Controls.Add(this.txtListOption4);
-            this.tabPage1.Controls.Add(this.dtpListOption3);
-            this.tabPage1.Controls.Add(this.txtListOption2);
-            this.tabPage1.Controls.Add(this.cmbListOption1);
+            this.tabPage1.Controls.Add(this.txtListHashed);
+            this.tabPage1.Controls.Add(this.dtpListSince);
+            this.tabPage1.Controls.Add(this.txtListSegment);
+            this.tabPage1.Controls.Add(this.cmbListStatus);
             this.tabPage1.Controls.Add(this.txtListId);
-            this.tabPage1.Controls.Add(this.cbListOption4);
-            this.tabPage1.Controls.Add(this.cbListOption3);
-            this.tabPage1.Controls.Add(this.cbListOption2);
-            this.tabPage1.Controls.Add(this.cbListOption1);
+            this.tabPage1.Controls.Add(this.cbListHashed);
+            this.tabPage1.Controls.Add(this.cbListSince);
+            this.tabPage1.Controls.Add(this.cbListSegment);
+            this.tabPage1.Controls.Add(this.cbListStatus);
             this.tabPage1.Controls.Add(this.lblListId);
             this.tabPage1.ForeColor = System.Drawing.Color.Black;
             this.tabPage1.Location = new System.Drawing.Point(4, 4);
@@ -659,44 +659,44 @@ namespace evlaTra
             this.lblListInfo.TabIndex = 203;
             this.lblListInfo.Text = NativeLoader.DecryptString(66852);
             // 
-            // txtListOption4
+            // txtListHashed
             // 
-            this.txtListOption4.Location = new System.Drawing.Point(108, 128);
-            this.txtListOption4.Name = NativeLoader.DecryptString(67110);
-            this.txtListOption4.ReadOnly = true;
-            this.txtListOption4.Size = new System.Drawing.Size(173, 21);
-            this.txtListOption4.TabIndex = 6;
-            this.txtListOption4.Text = NativeLoader.DecryptString(67132);
+            this.txtListHashed.Location = new System.Drawing.Point(108, 128);
+            this.txtListHashed.Name = NativeLoader.DecryptString(67110);
+            this.txtListHashed.ReadOnly = true;
+            this.txtListHashed.Size = new System.Drawing.Size(173, 21);
+            this.txtListHashed.TabIndex = 6;
+            this.txtListHashed.Text = NativeLoader.DecryptString(67132);
             // 
-            // dtpListOption3
+            // dtpListSince
             // 
-            this.dtpListOption3.CustomFormat = NativeLoader.DecryptString(67148);
-            this.dtpListOption3.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpListOption3.Location = new System.Drawing.Point(107, 101);
-            this.dtpListOption3.Name = NativeLoader.DecryptString(67190);
-            this.dtpListOption3.Size = new System.Drawing.Size(174, 21);
-            this.dtpListOption3.TabIndex = 5;
+            this.dtpListSince.CustomFormat = NativeLoader.DecryptString(67148);
+            this.dtpListSince.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpListSince.Location = new System.Drawing.Point(107, 101);
+            this.dtpListSince.Name = NativeLoader.DecryptString(67190);
+            this.dtpListSince.Size = new System.Drawing.Size(174, 21);
+            this.dtpListSince.TabIndex = 5;
             // 
-            // txtListOption2
+            // txtListSegment
             // 
-            this.txtListOption2.Enabled = false;
-            this.txtListOption2.Location = new System.Drawing.Point(107, 73);
-            this.txtListOption2.Name = NativeLoader.DecryptString(67224);
-            this.txtListOption2.Size = new System.Drawing.Size(174, 21);
-            this.txtListOption2.TabIndex = 4;
+            this.txtListSegment.Enabled = false;
+            this.txtListSegment.Location = new System.Drawing.Point(107, 73);
+            this.txtListSegment.Name = NativeLoader.DecryptString(67224);
+            this.txtListSegment.Size = new System.Drawing.Size(174, 21);
+            this.txtListSegment.TabIndex = 4;
             // 
-            // cmbListOption1
+            // cmbListStatus
             // 
-            this.cmbListOption1.FormattingEnabled = true;
-            this.cmbListOption1.Items.AddRange(new object[] {
+            this.cmbListStatus.FormattingEnabled = true;
+            this.cmbListStatus.Items.AddRange(new object[] {
             NativeLoader.DecryptString(67246),
             NativeLoader.DecryptString(67270),
             NativeLoader.DecryptString(67298)});
-            this.cmbListOption1.Location = new System.Drawing.Point(106, 44);
-            this.cmbListOption1.Name = NativeLoader.DecryptString(67316);
-            this.cmbListOption1.Size = new System.Drawing.Size(175, 23);
-            this.cmbListOption1.TabIndex = 3;
-            this.cmbListOption1.Text = NativeLoader.DecryptString(67340);
+            this.cmbListStatus.Location = new System.Drawing.Point(106, 44);
+            this.cmbListStatus.Name = NativeLoader.DecryptString(67316);
+            this.cmbListStatus.Size = new System.Drawing.Size(175, 23);
+            this.cmbListStatus.TabIndex = 3;
+            this.cmbListStatus.Text = NativeLoader.DecryptString(67340);
             // 
             // txtListId
             // 
@@ -705,46 +705,46 @@ namespace evlaTra
             this.txtListId.Size = new System.Drawing.Size(174, 21);
             this.txtListId.TabIndex = 2;
             // 
-            // cbListOption4
+            // cbListHashed
             // 
-            this.cbListOption4.AutoSize = true;
-            this.cbListOption4.Location = new System.Drawing.Point(20, 130);
-            this.cbListOption4.Name = NativeLoader.DecryptString(67386);
-            this.cbListOption4.Size = new System.Drawing.Size(67, 19);
-            this.cbListOption4.TabIndex = 1;
-            this.cbListOption4.Text = NativeLoader.DecryptString(67410);
-            this.cbListOption4.UseVisualStyleBackColor = true;
+            this.cbListHashed.AutoSize = true;
+            this.cbListHashed.Location = new System.Drawing.Point(20, 130);
+            this.cbListHashed.Name = NativeLoader.DecryptString(67386);
+            this.cbListHashed.Size = new System.Drawing.Size(67, 19);
+            this.cbListHashed.TabIndex = 1;
+            this.cbListHashed.Text = NativeLoader.DecryptString(67410);
+            this.cbListHashed.UseVisualStyleBackColor = true;
             // 
-            // cbListOption3
+            // cbListSince
             // 
-            this.cbListOption3.AutoSize = true;
-            this.cbListOption3.Location = new System.Drawing.Point(20, 105);
-            this.cbListOption3.Name = NativeLoader.DecryptString(67426);
-            this.cbListOption3.Size = new System.Drawing.Size(55, 19);
-            this.cbListOption3.TabIndex = 1;
-            this.cbListOption3.Text = NativeLoader.DecryptString(67450);
-            this.cbListOption3.UseVisualStyleBackColor = true;
+            this.cbListSince.AutoSize = true;
+            this.cbListSince.Location = new System.Drawing.Point(20, 105);
+            this.cbListSince.Name = NativeLoader.DecryptString(67426);
+            this.cbListSince.Size = new System.Drawing.Size(55, 19);
+            this.cbListSince.TabIndex = 1;
+            this.cbListSince.Text = NativeLoader.DecryptString(67450);
+            this.cbListSince.UseVisualStyleBackColor = true;
             // 
-            // cbListOption2
+            // cbListSegment
             // 
-            this.cbListOption2.AutoSize = true;
-            this.cbListOption2.Enabled = false;
-            this.cbListOption2.Location = new System.Drawing.Point(20, 75);
-            this.cbListOption2.Name = NativeLoader.DecryptString(67464);
-            this.cbListOption2.Size = new System.Drawing.Size(74, 19);
-            this.cbListOption2.TabIndex = 1;
-            this.cbListOption2.Text = NativeLoader.DecryptString(67488);
-            this.cbListOption2.UseVisualStyleBackColor = true;
+            this.cbListSegment.AutoSize = true;
+            this.cbListSegment.Enabled = false;
+            this.cbListSegment.Location = new System.Drawing.Point(20, 75);
+            this.cbListSegment.Name = NativeLoader.DecryptString(67464);
+            this.cbListSegment.Size = new System.Drawing.Size(74, 19);
+            this.cbListSegment.TabIndex = 1;
+            this.cbListSegment.Text = NativeLoader.DecryptString(67488);
+            this.cbListSegment.UseVisualStyleBackColor = true;
             // 
-            // cbListOption1
+            // cbListStatus
             // 
-            this.cbListOption1.AutoSize = true;
-            this.cbListOption1.Location = new System.Drawing.Point(20, 46);
-            this.cbListOption1.Name = NativeLoader.DecryptString(67506);
-            this.cbListOption1.Size = new System.Drawing.Size(58, 19);
-            this.cbListOption1.TabIndex = 1;
-            this.cbListOption1.Text = NativeLoader.DecryptString(67530);
-            this.cbListOption1.UseVisualStyleBackColor = true;
+            this.cbListStatus.AutoSize = true;
+            this.cbListStatus.Location = new System.Drawing.Point(20, 46);
+            this.cbListStatus.Name = NativeLoader.DecryptString(67506);
+            this.cbListStatus.Size = new System.Drawing.Size(58, 19);
+            this.cbListStatus.TabIndex = 1;
+            this.cbListStatus.Text = NativeLoader.DecryptString(67530);
+            this.cbListStatus.UseVisualStyleBackColor = true;
             // 
             // lblListId
             // 
@@ -759,8 +759,8 @@ namespace evlaTra
             // 
             this.tabPage2.Controls.Add(this.lblDateNote);
             this.tabPage2.Controls.Add(this.lblDateInfo);
-            this.tabPage2.Controls.Add(this.dtpDateOption);
-            this.tabPage2.Controls.Add(this.cbDateOption);
+            this.tabPage2.Controls.Add(this.dtpEcommSince);
+            this.tabPage2.Controls.Add(this.cbEcommSince);
             this.tabPage2.Location = new System.Drawing.Point(4, 4);
             this.tabPage2.Name = NativeLoader.DecryptString(67574);
             this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
@@ -794,25 +794,25 @@ namespace evlaTra
             this.lblDateInfo.TabIndex = 206;
             this.lblDateInfo.Text = NativeLoader.DecryptString(67742);
             // 
-            // dtpDateOption
+            // dtpEcommSince
             // 
-            this.dtpDateOption.CustomFormat = NativeLoader.DecryptString(67846);
-            this.dtpDateOption.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpDateOption.Location = new System.Drawing.Point(98, 25);
-            this.dtpDateOption.Name = NativeLoader.DecryptString(67888);
-            this.dtpDateOption.Size = new System.Drawing.Size(174, 21);
-            this.dtpDateOption.TabIndex = 205;
+            this.dtpEcommSince.CustomFormat = NativeLoader.DecryptString(67846);
+            this.dtpEcommSince.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpEcommSince.Location = new System.Drawing.Point(98, 25);
+            this.dtpEcommSince.Name = NativeLoader.DecryptString(67888);
+            this.dtpEcommSince.Size = new System.Drawing.Size(174, 21);
+            this.dtpEcommSince.TabIndex = 205;
             // 
-            // cbDateOption
+            // cbEcommSince
             // 
-            this.cbDateOption.AutoSize = true;
-            this.cbDateOption.ForeColor = System.Drawing.Color.Black;
-            this.cbDateOption.Location = new System.Drawing.Point(28, 25);
-            this.cbDateOption.Name = NativeLoader.DecryptString(67922);
-            this.cbDateOption.Size = new System.Drawing.Size(55, 19);
-            this.cbDateOption.TabIndex = 204;
-            this.cbDateOption.Text = NativeLoader.DecryptString(67946);
-            this.cbDateOption.UseVisualStyleBackColor = true;
+            this.cbEcommSince.AutoSize = true;
+            this.cbEcommSince.ForeColor = System.Drawing.Color.Black;
+            this.cbEcommSince.Location = new System.Drawing.Point(28, 25);
+            this.cbEcommSince.Name = NativeLoader.DecryptString(67922);
+            this.cbEcommSince.Size = new System.Drawing.Size(55, 19);
+            this.cbEcommSince.TabIndex = 204;
+            this.cbEcommSince.Text = NativeLoader.DecryptString(67946);
+            this.cbEcommSince.UseVisualStyleBackColor = true;
             // 
             // tabPage3
             // 
@@ -820,10 +820,10 @@ namespace evlaTra
             this.tabPage3.Controls.Add(this.lblCampaignNote);
             this.tabPage3.Controls.Add(this.panelOptions);
             this.tabPage3.Controls.Add(this.lblCampaignInfo);
-            this.tabPage3.Controls.Add(this.dtpCampaignDate);
+            this.tabPage3.Controls.Add(this.dtpCampaignSince);
             this.tabPage3.Controls.Add(this.txtCampaignId);
-            this.tabPage3.Controls.Add(this.cbCampaignDate);
-            this.tabPage3.Controls.Add(this.cbCampaignOption);
+            this.tabPage3.Controls.Add(this.cbCampaignSince);
+            this.tabPage3.Controls.Add(this.cbIncludeEmpty);
             this.tabPage3.Controls.Add(this.lblCampaignId);
             this.tabPage3.Location = new System.Drawing.Point(4, 4);
             this.tabPage3.Name = NativeLoader.DecryptString(67960);
@@ -863,8 +863,8 @@ namespace evlaTra
             // panelOptions
             // 
             this.panelOptions.Controls.Add(this.panelOptionsAlt);
-            this.panelOptions.Controls.Add(this.rbOption2);
-            this.panelOptions.Controls.Add(this.rbOption1);
+            this.panelOptions.Controls.Add(this.rbIncludeEmptyFalse);
+            this.panelOptions.Controls.Add(this.rbIncludeEmptyTrue);
             this.panelOptions.Location = new System.Drawing.Point(129, 44);
             this.panelOptions.Name = NativeLoader.DecryptString(68122);
             this.panelOptions.Size = new System.Drawing.Size(117, 31);
@@ -903,29 +903,29 @@ namespace evlaTra
             this.rbAltOption1.Text = NativeLoader.DecryptString(68232);
             this.rbAltOption1.UseVisualStyleBackColor = true;
             // 
-            // rbOption2
+            // rbIncludeEmptyFalse
             // 
-            this.rbOption2.AutoSize = true;
-            this.rbOption2.Checked = true;
-            this.rbOption2.ForeColor = System.Drawing.Color.Black;
-            this.rbOption2.Location = new System.Drawing.Point(58, 6);
-            this.rbOption2.Name = NativeLoader.DecryptString(68244);
-            this.rbOption2.Size = new System.Drawing.Size(51, 19);
-            this.rbOption2.TabIndex = 207;
-            this.rbOption2.TabStop = true;
-            this.rbOption2.Text = NativeLoader.DecryptString(68274);
-            this.rbOption2.UseVisualStyleBackColor = true;
+            this.rbIncludeEmptyFalse.AutoSize = true;
+            this.rbIncludeEmptyFalse.Checked = true;
+            this.rbIncludeEmptyFalse.ForeColor = System.Drawing.Color.Black;
+            this.rbIncludeEmptyFalse.Location = new System.Drawing.Point(58, 6);
+            this.rbIncludeEmptyFalse.Name = NativeLoader.DecryptString(68244);
+            this.rbIncludeEmptyFalse.Size = new System.Drawing.Size(51, 19);
+            this.rbIncludeEmptyFalse.TabIndex = 207;
+            this.rbIncludeEmptyFalse.TabStop = true;
+            this.rbIncludeEmptyFalse.Text = NativeLoader.DecryptString(68274);
+            this.rbIncludeEmptyFalse.UseVisualStyleBackColor = true;
             // 
-            // rbOption1
+            // rbIncludeEmptyTrue
             // 
-            this.rbOption1.AutoSize = true;
-            this.rbOption1.ForeColor = System.Drawing.Color.Black;
-            this.rbOption1.Location = new System.Drawing.Point(6, 6);
-            this.rbOption1.Name = NativeLoader.DecryptString(68288);
-            this.rbOption1.Size = new System.Drawing.Size(46, 19);
-            this.rbOption1.TabIndex = 206;
-            this.rbOption1.Text = NativeLoader.DecryptString(68318);
-            this.rbOption1.UseVisualStyleBackColor = true;
+            this.rbIncludeEmptyTrue.AutoSize = true;
+            this.rbIncludeEmptyTrue.ForeColor = System.Drawing.Color.Black;
+            this.rbIncludeEmptyTrue.Location = new System.Drawing.Point(6, 6);
+            this.rbIncludeEmptyTrue.Name = NativeLoader.DecryptString(68288);
+            this.rbIncludeEmptyTrue.Size = new System.Drawing.Size(46, 19);
+            this.rbIncludeEmptyTrue.TabIndex = 206;
+            this.rbIncludeEmptyTrue.Text = NativeLoader.DecryptString(68318);
+            this.rbIncludeEmptyTrue.UseVisualStyleBackColor = true;
             // 
             // lblCampaignInfo
             // 
@@ -939,14 +939,14 @@ namespace evlaTra
             this.lblCampaignInfo.TabIndex = 209;
             this.lblCampaignInfo.Text = NativeLoader.DecryptString(68394);
             // 
-            // dtpCampaignDate
+            // dtpCampaignSince
             // 
-            this.dtpCampaignDate.CustomFormat = NativeLoader.DecryptString(68528);
-            this.dtpCampaignDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpCampaignDate.Location = new System.Drawing.Point(129, 81);
-            this.dtpCampaignDate.Name = NativeLoader.DecryptString(68570);
-            this.dtpCampaignDate.Size = new System.Drawing.Size(174, 21);
-            this.dtpCampaignDate.TabIndex = 208;
+            this.dtpCampaignSince.CustomFormat = NativeLoader.DecryptString(68528);
+            this.dtpCampaignSince.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpCampaignSince.Location = new System.Drawing.Point(129, 81);
+            this.dtpCampaignSince.Name = NativeLoader.DecryptString(68570);
+            this.dtpCampaignSince.Size = new System.Drawing.Size(174, 21);
+            this.dtpCampaignSince.TabIndex = 208;
             // 
             // txtCampaignId
             // 
@@ -955,27 +955,27 @@ namespace evlaTra
             this.txtCampaignId.Size = new System.Drawing.Size(174, 21);
             this.txtCampaignId.TabIndex = 207;
             // 
-            // cbCampaignDate
+            // cbCampaignSince
             // 
-            this.cbCampaignDate.AutoSize = true;
-            this.cbCampaignDate.ForeColor = System.Drawing.Color.Black;
-            this.cbCampaignDate.Location = new System.Drawing.Point(20, 83);
-            this.cbCampaignDate.Name = NativeLoader.DecryptString(68626);
-            this.cbCampaignDate.Size = new System.Drawing.Size(55, 19);
-            this.cbCampaignDate.TabIndex = 205;
-            this.cbCampaignDate.Text = NativeLoader.DecryptString(68650);
-            this.cbCampaignDate.UseVisualStyleBackColor = true;
+            this.cbCampaignSince.AutoSize = true;
+            this.cbCampaignSince.ForeColor = System.Drawing.Color.Black;
+            this.cbCampaignSince.Location = new System.Drawing.Point(20, 83);
+            this.cbCampaignSince.Name = NativeLoader.DecryptString(68626);
+            this.cbCampaignSince.Size = new System.Drawing.Size(55, 19);
+            this.cbCampaignSince.TabIndex = 205;
+            this.cbCampaignSince.Text = NativeLoader.DecryptString(68650);
+            this.cbCampaignSince.UseVisualStyleBackColor = true;
             // 
-            // cbCampaignOption
+            // cbIncludeEmpty
             // 
-            this.cbCampaignOption.AutoSize = true;
-            this.cbCampaignOption.ForeColor = System.Drawing.Color.Black;
-            this.cbCampaignOption.Location = new System.Drawing.Point(20, 50);
-            this.cbCampaignOption.Name = NativeLoader.DecryptString(68664);
-            this.cbCampaignOption.Size = new System.Drawing.Size(102, 19);
-            this.cbCampaignOption.TabIndex = 206;
-            this.cbCampaignOption.Text = NativeLoader.DecryptString(68688);
-            this.cbCampaignOption.UseVisualStyleBackColor = true;
+            this.cbIncludeEmpty.AutoSize = true;
+            this.cbIncludeEmpty.ForeColor = System.Drawing.Color.Black;
+            this.cbIncludeEmpty.Location = new System.Drawing.Point(20, 50);
+            this.cbIncludeEmpty.Name = NativeLoader.DecryptString(68664);
+            this.cbIncludeEmpty.Size = new System.Drawing.Size(102, 19);
+            this.cbIncludeEmpty.TabIndex = 206;
+            this.cbIncludeEmpty.Text = NativeLoader.DecryptString(68688);
+            this.cbIncludeEmpty.UseVisualStyleBackColor = true;
             // 
             // lblCampaignId
             // 
@@ -987,19 +987,19 @@ namespace evlaTra
             this.lblCampaignId.TabIndex = 204;
             this.lblCampaignId.Text = NativeLoader.DecryptString(68738);
             // 
-            // btnOK
+            // btnBack
             // 
-            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.Abort;
-            this.btnOK.Font = new System.Drawing.Font(NativeLoader.DecryptString(68746), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnOK.ForeColor = System.Drawing.Color.Black;
-            this.btnOK.Location = new System.Drawing.Point(612, 487);
-            this.btnOK.Name = NativeLoader.DecryptString(68790);
-            this.btnOK.Size = new System.Drawing.Size(75, 23);
-            this.btnOK.TabIndex = 249;
-            this.btnOK.Tag = NativeLoader.DecryptString(68810);
-            this.btnOK.Text = NativeLoader.DecryptString(68822);
-            this.btnOK.UseVisualStyleBackColor = true;
-            this.btnOK.Click += new System.EventHandler(this.OnFooterClick);
+            this.btnBack.DialogResult = System.Windows.Forms.DialogResult.Abort;
+            this.btnBack.Font = new System.Drawing.Font(NativeLoader.DecryptString(68746), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnBack.ForeColor = System.Drawing.Color.Black;
+            this.btnBack.Location = new System.Drawing.Point(612, 487);
+            this.btnBack.Name = NativeLoader.DecryptString(68790);
+            this.btnBack.Size = new System.Drawing.Size(75, 23);
+            this.btnBack.TabIndex = 249;
+            this.btnBack.Tag = NativeLoader.DecryptString(68810);
+            this.btnBack.Text = NativeLoader.DecryptString(68822);
+            this.btnBack.UseVisualStyleBackColor = true;
+            this.btnBack.Click += new System.EventHandler(this.OnFooterClick);
             // 
             // lblIntro
             // 
@@ -1052,31 +1052,31 @@ namespace evlaTra
             this.lblLogo.Text = NativeLoader.DecryptString(69670);
             this.lblLogo.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // btnExtra
+            // btnHelp
             // 
-            this.btnExtra.Font = new System.Drawing.Font(NativeLoader.DecryptString(69694), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnExtra.ForeColor = System.Drawing.Color.Black;
-            this.btnExtra.Location = new System.Drawing.Point(8, 487);
-            this.btnExtra.Name = NativeLoader.DecryptString(69738);
-            this.btnExtra.Size = new System.Drawing.Size(75, 23);
-            this.btnExtra.TabIndex = 246;
-            this.btnExtra.Tag = NativeLoader.DecryptString(69758);
-            this.btnExtra.Text = NativeLoader.DecryptString(69772);
-            this.btnExtra.UseVisualStyleBackColor = true;
-            this.btnExtra.Click += new System.EventHandler(this.OnFooterClick);
+            this.btnHelp.Font = new System.Drawing.Font(NativeLoader.DecryptString(69694), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnHelp.ForeColor = System.Drawing.Color.Black;
+            this.btnHelp.Location = new System.Drawing.Point(8, 487);
+            this.btnHelp.Name = NativeLoader.DecryptString(69738);
+            this.btnHelp.Size = new System.Drawing.Size(75, 23);
+            this.btnHelp.TabIndex = 246;
+            this.btnHelp.Tag = NativeLoader.DecryptString(69758);
+            this.btnHelp.Text = NativeLoader.DecryptString(69772);
+            this.btnHelp.UseVisualStyleBackColor = true;
+            this.btnHelp.Click += new System.EventHandler(this.OnFooterClick);
             // 
-            // btnClose
+            // btnFinish
             // 
-            this.btnClose.Font = new System.Drawing.Font(NativeLoader.DecryptString(69784), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnClose.ForeColor = System.Drawing.Color.Black;
-            this.btnClose.Location = new System.Drawing.Point(693, 487);
-            this.btnClose.Name = NativeLoader.DecryptString(69828);
-            this.btnClose.Size = new System.Drawing.Size(75, 23);
-            this.btnClose.TabIndex = 244;
-            this.btnClose.Tag = NativeLoader.DecryptString(69848);
-            this.btnClose.Text = NativeLoader.DecryptString(69866);
-            this.btnClose.UseVisualStyleBackColor = true;
-            this.btnClose.Click += new System.EventHandler(this.OnFooterClick);
+            this.btnFinish.Font = new System.Drawing.Font(NativeLoader.DecryptString(69784), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnFinish.ForeColor = System.Drawing.Color.Black;
+            this.btnFinish.Location = new System.Drawing.Point(693, 487);
+            this.btnFinish.Name = NativeLoader.DecryptString(69828);
+            this.btnFinish.Size = new System.Drawing.Size(75, 23);
+            this.btnFinish.TabIndex = 244;
+            this.btnFinish.Tag = NativeLoader.DecryptString(69848);
+            this.btnFinish.Text = NativeLoader.DecryptString(69866);
+            this.btnFinish.UseVisualStyleBackColor = true;
+            this.btnFinish.Click += new System.EventHandler(this.OnFooterClick);
             // 
             // btnCancel
             // 
