@@ -10,8 +10,8 @@ namespace evlaTra
 
 		private void InitializeComponent()
 		{
-			this.control374 = new TabControl();
-			this.control781 = new TabPage();
+			this.mainTabControl = new TabControl();
+			this.mainTabPage = new TabPage();
 			this.galleryListRadio = new RadioButton();
 			this.proModeControlThree = new RadioButton();
 			this.proModeControlTwo = new RadioButton();
@@ -19,98 +19,98 @@ namespace evlaTra
 			this.foldersListRadio = new RadioButton();
 			this.methodTabControl = new TabControl();
 			this.foldersListTabPage = new TabPage();
-			this.control852 = new Label();
+			this.listDescriptionLabel = new Label();
 			this.comboList = new ComboBox();
-			this.control851 = new Label();
+			this.listTypeLabel = new Label();
 			this.folderAddTabPage = new TabPage();
 			this.addNameTextBox = new TextBox();
-			this.control856 = new Label();
-			this.control853 = new Label();
+			this.addNameLabel = new Label();
+			this.addDescriptionLabel = new Label();
 			this.comboAddType = new ComboBox();
-			this.control855 = new Label();
+			this.addTypeLabel = new Label();
 			this.folderDelTabPage = new TabPage();
-			this.control968 = new Label();
+			this.delFidTypeLabel = new Label();
 			this.delFidTextBox = new TextBox();
-			this.control857 = new Label();
-			this.control858 = new Label();
+			this.delFidLabel = new Label();
+			this.delDescriptionLabel = new Label();
 			this.comboDelType = new ComboBox();
-			this.control859 = new Label();
+			this.delTypeLabel = new Label();
 			this.folderUpdateTabPage = new TabPage();
-			this.control969 = new Label();
+			this.updateFidTypeLabel = new Label();
 			this.updateNameTextBox = new TextBox();
-			this.control863 = new Label();
+			this.updateNameLabel = new Label();
 			this.updateFidTextBox = new TextBox();
-			this.control860 = new Label();
-			this.control861 = new Label();
+			this.updateFidLabel = new Label();
+			this.updateDescriptionLabel = new Label();
 			this.comboUpdateType = new ComboBox();
-			this.control862 = new Label();
+			this.updateTypeLabel = new Label();
 			this.galleryListTabPage = new TabPage();
-			this.control974 = new Label();
-			this.control970 = new Label();
+			this.startTypeLabel = new Label();
+			this.limitTypeLabel = new Label();
 			this.comboSortDir = new ComboBox();
 			this.comboSortBy = new ComboBox();
 			this.comboGalleryType = new ComboBox();
 			this.checkSearchTerm = new CheckBox();
 			this.checkSortDir = new CheckBox();
 			this.checkSortBy = new CheckBox();
-			this.control864 = new Label();
+			this.galleryDescriptionLabel = new Label();
 			this.searchTermTextBox = new TextBox();
 			this.limitTextBox = new TextBox();
 			this.startTextBox = new TextBox();
 			this.checkLimit = new CheckBox();
 			this.checkStart = new CheckBox();
 			this.checkType = new CheckBox();
-			this.control669 = new Button();
-			this.control973 = new Label();
-			this.control982 = new Panel();
-			this.control971 = new Label();
-			this.control972 = new Label();
-			this.control804 = new Button();
-			this.control805 = new Button();
-			this.control806 = new Button();
-			this.control374.SuspendLayout();
-			this.control781.SuspendLayout();
+			this.backButton = new Button();
+			this.hintLabel = new Label();
+			this.headerPanel = new Panel();
+			this.headerTextLabel = new Label();
+			this.headerTitleLabel = new Label();
+			this.helpButton = new Button();
+			this.finishButton = new Button();
+			this.cancelButton = new Button();
+			this.mainTabControl.SuspendLayout();
+			this.mainTabPage.SuspendLayout();
 			this.methodTabControl.SuspendLayout();
 			this.foldersListTabPage.SuspendLayout();
 			this.folderAddTabPage.SuspendLayout();
 			this.folderDelTabPage.SuspendLayout();
 			this.folderUpdateTabPage.SuspendLayout();
 			this.galleryListTabPage.SuspendLayout();
-			this.control982.SuspendLayout();
+			this.headerPanel.SuspendLayout();
 			this.SuspendLayout();
 			//
-			//control374
+			//mainTabControl
 			//
-			this.control374.Alignment = TabAlignment.Bottom;
-			this.control374.Controls.Add(this.control781);
-			this.control374.Dock = DockStyle.Top;
-			this.control374.Location = new Point(0, 0);
-			this.control374.Name = Localization.NativeLoader.DecryptString(32720);
-			this.control374.SelectedIndex = 0;
-			this.control374.Size = new Size(784, 544);
-			this.control374.TabIndex = 2;
+			this.mainTabControl.Alignment = TabAlignment.Bottom;
+			this.mainTabControl.Controls.Add(this.mainTabPage);
+			this.mainTabControl.Dock = DockStyle.Top;
+			this.mainTabControl.Location = new Point(0, 0);
+			this.mainTabControl.Name = Localization.NativeLoader.DecryptString(32720);
+			this.mainTabControl.SelectedIndex = 0;
+			this.mainTabControl.Size = new Size(784, 544);
+			this.mainTabControl.TabIndex = 2;
 			//
-			//control781
+			//mainTabPage
 			//
-			this.control781.BackColor = Color.Transparent;
-			this.control781.Controls.Add(this.galleryListRadio);
-			this.control781.Controls.Add(this.proModeControlThree);
-			this.control781.Controls.Add(this.proModeControlTwo);
-			this.control781.Controls.Add(this.proModeControlOne);
-			this.control781.Controls.Add(this.foldersListRadio);
-			this.control781.Controls.Add(this.methodTabControl);
-			this.control781.Controls.Add(this.control669);
-			this.control781.Controls.Add(this.control973);
-			this.control781.Controls.Add(this.control982);
-			this.control781.Controls.Add(this.control804);
-			this.control781.Controls.Add(this.control805);
-			this.control781.Controls.Add(this.control806);
-			this.control781.Location = new Point(4, 4);
-			this.control781.Name = Localization.NativeLoader.DecryptString(32746);
-			this.control781.Padding = new Padding(3);
-			this.control781.Size = new Size(776, 516);
-			this.control781.TabIndex = 101;
-			this.control781.Text = Localization.NativeLoader.DecryptString(32766);
+			this.mainTabPage.BackColor = Color.Transparent;
+			this.mainTabPage.Controls.Add(this.galleryListRadio);
+			this.mainTabPage.Controls.Add(this.proModeControlThree);
+			this.mainTabPage.Controls.Add(this.proModeControlTwo);
+			this.mainTabPage.Controls.Add(this.proModeControlOne);
+			this.mainTabPage.Controls.Add(this.foldersListRadio);
+			this.mainTabPage.Controls.Add(this.methodTabControl);
+			this.mainTabPage.Controls.Add(this.backButton);
+			this.mainTabPage.Controls.Add(this.hintLabel);
+			this.mainTabPage.Controls.Add(this.headerPanel);
+			this.mainTabPage.Controls.Add(this.helpButton);
+			this.mainTabPage.Controls.Add(this.finishButton);
+			this.mainTabPage.Controls.Add(this.cancelButton);
+			this.mainTabPage.Location = new Point(4, 4);
+			this.mainTabPage.Name = Localization.NativeLoader.DecryptString(32746);
+			this.mainTabPage.Padding = new Padding(3);
+			this.mainTabPage.Size = new Size(776, 516);
+			this.mainTabPage.TabIndex = 101;
+			this.mainTabPage.Text = Localization.NativeLoader.DecryptString(32766);
 			//
 			//galleryListRadio
 			//
@@ -194,9 +194,9 @@ namespace evlaTra
 			//foldersListTabPage
 			//
 			this.foldersListTabPage.BackColor = Color.Transparent;
-			this.foldersListTabPage.Controls.Add(this.control852);
+			this.foldersListTabPage.Controls.Add(this.listDescriptionLabel);
 			this.foldersListTabPage.Controls.Add(this.comboList);
-			this.foldersListTabPage.Controls.Add(this.control851);
+			this.foldersListTabPage.Controls.Add(this.listTypeLabel);
 			this.foldersListTabPage.ForeColor = SystemColors.ControlText;
 			this.foldersListTabPage.Location = new Point(4, 4);
 			this.foldersListTabPage.Name = Localization.NativeLoader.DecryptString(33092);
@@ -205,17 +205,17 @@ namespace evlaTra
 			this.foldersListTabPage.TabIndex = 0;
 			this.foldersListTabPage.Text = Localization.NativeLoader.DecryptString(33112);
 			//
-			//control852
+			//listDescriptionLabel
 			//
-			this.control852.BackColor = Color.Transparent;
-			this.control852.Font = new Font(Localization.NativeLoader.DecryptString(33118), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control852.ForeColor = Color.DimGray;
-			this.control852.Location = new Point(341, 13);
-			this.control852.Margin = new Padding(20, 10, 20, 0);
-			this.control852.Name = Localization.NativeLoader.DecryptString(33162);
-			this.control852.Size = new Size(351, 34);
-			this.control852.TabIndex = 179;
-			this.control852.Text = Localization.NativeLoader.DecryptString(33180);
+			this.listDescriptionLabel.BackColor = Color.Transparent;
+			this.listDescriptionLabel.Font = new Font(Localization.NativeLoader.DecryptString(33118), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.listDescriptionLabel.ForeColor = Color.DimGray;
+			this.listDescriptionLabel.Location = new Point(341, 13);
+			this.listDescriptionLabel.Margin = new Padding(20, 10, 20, 0);
+			this.listDescriptionLabel.Name = Localization.NativeLoader.DecryptString(33162);
+			this.listDescriptionLabel.Size = new Size(351, 34);
+			this.listDescriptionLabel.TabIndex = 179;
+			this.listDescriptionLabel.Text = Localization.NativeLoader.DecryptString(33180);
 			//
 			//comboList
 			//
@@ -229,22 +229,22 @@ namespace evlaTra
 			this.comboList.Size = new Size(175, 23);
 			this.comboList.TabIndex = 1;
 			//
-			//control851
+			//listTypeLabel
 			//
-			this.control851.AutoSize = true;
-			this.control851.Location = new Point(22, 23);
-			this.control851.Name = Localization.NativeLoader.DecryptString(33354);
-			this.control851.Size = new Size(29, 15);
-			this.control851.TabIndex = 0;
-			this.control851.Text = Localization.NativeLoader.DecryptString(33372);
+			this.listTypeLabel.AutoSize = true;
+			this.listTypeLabel.Location = new Point(22, 23);
+			this.listTypeLabel.Name = Localization.NativeLoader.DecryptString(33354);
+			this.listTypeLabel.Size = new Size(29, 15);
+			this.listTypeLabel.TabIndex = 0;
+			this.listTypeLabel.Text = Localization.NativeLoader.DecryptString(33372);
 			//
 			//folderAddTabPage
 			//
 			this.folderAddTabPage.Controls.Add(this.addNameTextBox);
-			this.folderAddTabPage.Controls.Add(this.control856);
-			this.folderAddTabPage.Controls.Add(this.control853);
+			this.folderAddTabPage.Controls.Add(this.addNameLabel);
+			this.folderAddTabPage.Controls.Add(this.addDescriptionLabel);
 			this.folderAddTabPage.Controls.Add(this.comboAddType);
-			this.folderAddTabPage.Controls.Add(this.control855);
+			this.folderAddTabPage.Controls.Add(this.addTypeLabel);
 			this.folderAddTabPage.Location = new Point(4, 4);
 			this.folderAddTabPage.Name = Localization.NativeLoader.DecryptString(33384);
 			this.folderAddTabPage.Padding = new Padding(3);
@@ -260,27 +260,27 @@ namespace evlaTra
 			this.addNameTextBox.Size = new Size(175, 21);
 			this.addNameTextBox.TabIndex = 184;
 			//
-			//control856
+			//addNameLabel
 			//
-			this.control856.AutoSize = true;
-			this.control856.ForeColor = SystemColors.ControlText;
-			this.control856.Location = new Point(23, 22);
-			this.control856.Name = Localization.NativeLoader.DecryptString(33432);
-			this.control856.Size = new Size(39, 15);
-			this.control856.TabIndex = 183;
-			this.control856.Text = Localization.NativeLoader.DecryptString(33450);
+			this.addNameLabel.AutoSize = true;
+			this.addNameLabel.ForeColor = SystemColors.ControlText;
+			this.addNameLabel.Location = new Point(23, 22);
+			this.addNameLabel.Name = Localization.NativeLoader.DecryptString(33432);
+			this.addNameLabel.Size = new Size(39, 15);
+			this.addNameLabel.TabIndex = 183;
+			this.addNameLabel.Text = Localization.NativeLoader.DecryptString(33450);
 			//
-			//control853
+			//addDescriptionLabel
 			//
-			this.control853.BackColor = Color.Transparent;
-			this.control853.Font = new Font(Localization.NativeLoader.DecryptString(33462), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control853.ForeColor = Color.DimGray;
-			this.control853.Location = new Point(341, 19);
-			this.control853.Margin = new Padding(20, 10, 20, 0);
-			this.control853.Name = Localization.NativeLoader.DecryptString(33506);
-			this.control853.Size = new Size(351, 34);
-			this.control853.TabIndex = 182;
-			this.control853.Text = Localization.NativeLoader.DecryptString(33524);
+			this.addDescriptionLabel.BackColor = Color.Transparent;
+			this.addDescriptionLabel.Font = new Font(Localization.NativeLoader.DecryptString(33462), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.addDescriptionLabel.ForeColor = Color.DimGray;
+			this.addDescriptionLabel.Location = new Point(341, 19);
+			this.addDescriptionLabel.Margin = new Padding(20, 10, 20, 0);
+			this.addDescriptionLabel.Name = Localization.NativeLoader.DecryptString(33506);
+			this.addDescriptionLabel.Size = new Size(351, 34);
+			this.addDescriptionLabel.TabIndex = 182;
+			this.addDescriptionLabel.Text = Localization.NativeLoader.DecryptString(33524);
 			//
 			//comboAddType
 			//
@@ -294,24 +294,24 @@ namespace evlaTra
 			this.comboAddType.Size = new Size(175, 23);
 			this.comboAddType.TabIndex = 181;
 			//
-			//control855
+			//addTypeLabel
 			//
-			this.control855.AutoSize = true;
-			this.control855.ForeColor = SystemColors.ControlText;
-			this.control855.Location = new Point(23, 49);
-			this.control855.Name = Localization.NativeLoader.DecryptString(33698);
-			this.control855.Size = new Size(29, 15);
-			this.control855.TabIndex = 180;
-			this.control855.Text = Localization.NativeLoader.DecryptString(33716);
+			this.addTypeLabel.AutoSize = true;
+			this.addTypeLabel.ForeColor = SystemColors.ControlText;
+			this.addTypeLabel.Location = new Point(23, 49);
+			this.addTypeLabel.Name = Localization.NativeLoader.DecryptString(33698);
+			this.addTypeLabel.Size = new Size(29, 15);
+			this.addTypeLabel.TabIndex = 180;
+			this.addTypeLabel.Text = Localization.NativeLoader.DecryptString(33716);
 			//
 			//folderDelTabPage
 			//
-			this.folderDelTabPage.Controls.Add(this.control968);
+			this.folderDelTabPage.Controls.Add(this.delFidTypeLabel);
 			this.folderDelTabPage.Controls.Add(this.delFidTextBox);
-			this.folderDelTabPage.Controls.Add(this.control857);
-			this.folderDelTabPage.Controls.Add(this.control858);
+			this.folderDelTabPage.Controls.Add(this.delFidLabel);
+			this.folderDelTabPage.Controls.Add(this.delDescriptionLabel);
 			this.folderDelTabPage.Controls.Add(this.comboDelType);
-			this.folderDelTabPage.Controls.Add(this.control859);
+			this.folderDelTabPage.Controls.Add(this.delTypeLabel);
 			this.folderDelTabPage.Location = new Point(4, 4);
 			this.folderDelTabPage.Name = Localization.NativeLoader.DecryptString(33728);
 			this.folderDelTabPage.Padding = new Padding(3);
@@ -320,18 +320,18 @@ namespace evlaTra
 			this.folderDelTabPage.Text = Localization.NativeLoader.DecryptString(33748);
 			this.folderDelTabPage.UseVisualStyleBackColor = true;
 			//
-			//control968
+			//delFidTypeLabel
 			//
-			this.control968.AutoSize = true;
-			this.control968.BackColor = Color.Transparent;
-			this.control968.Font = new Font(Localization.NativeLoader.DecryptString(33754), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control968.ForeColor = Color.DimGray;
-			this.control968.Location = new Point(247, 22);
-			this.control968.Margin = new Padding(20, 10, 20, 0);
-			this.control968.Name = Localization.NativeLoader.DecryptString(33798);
-			this.control968.Size = new Size(22, 15);
-			this.control968.TabIndex = 226;
-			this.control968.Text = Localization.NativeLoader.DecryptString(33814);
+			this.delFidTypeLabel.AutoSize = true;
+			this.delFidTypeLabel.BackColor = Color.Transparent;
+			this.delFidTypeLabel.Font = new Font(Localization.NativeLoader.DecryptString(33754), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.delFidTypeLabel.ForeColor = Color.DimGray;
+			this.delFidTypeLabel.Location = new Point(247, 22);
+			this.delFidTypeLabel.Margin = new Padding(20, 10, 20, 0);
+			this.delFidTypeLabel.Name = Localization.NativeLoader.DecryptString(33798);
+			this.delFidTypeLabel.Size = new Size(22, 15);
+			this.delFidTypeLabel.TabIndex = 226;
+			this.delFidTypeLabel.Text = Localization.NativeLoader.DecryptString(33814);
 			//
 			//delFidTextBox
 			//
@@ -340,27 +340,27 @@ namespace evlaTra
 			this.delFidTextBox.Size = new Size(175, 21);
 			this.delFidTextBox.TabIndex = 189;
 			//
-			//control857
+			//delFidLabel
 			//
-			this.control857.AutoSize = true;
-			this.control857.ForeColor = SystemColors.ControlText;
-			this.control857.Location = new Point(22, 22);
-			this.control857.Name = Localization.NativeLoader.DecryptString(33846);
-			this.control857.Size = new Size(20, 15);
-			this.control857.TabIndex = 188;
-			this.control857.Text = Localization.NativeLoader.DecryptString(33864);
+			this.delFidLabel.AutoSize = true;
+			this.delFidLabel.ForeColor = SystemColors.ControlText;
+			this.delFidLabel.Location = new Point(22, 22);
+			this.delFidLabel.Name = Localization.NativeLoader.DecryptString(33846);
+			this.delFidLabel.Size = new Size(20, 15);
+			this.delFidLabel.TabIndex = 188;
+			this.delFidLabel.Text = Localization.NativeLoader.DecryptString(33864);
 			//
-			//control858
+			//delDescriptionLabel
 			//
-			this.control858.BackColor = Color.Transparent;
-			this.control858.Font = new Font(Localization.NativeLoader.DecryptString(33874), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control858.ForeColor = Color.DimGray;
-			this.control858.Location = new Point(340, 19);
-			this.control858.Margin = new Padding(20, 10, 20, 0);
-			this.control858.Name = Localization.NativeLoader.DecryptString(33918);
-			this.control858.Size = new Size(351, 34);
-			this.control858.TabIndex = 187;
-			this.control858.Text = Localization.NativeLoader.DecryptString(33936);
+			this.delDescriptionLabel.BackColor = Color.Transparent;
+			this.delDescriptionLabel.Font = new Font(Localization.NativeLoader.DecryptString(33874), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.delDescriptionLabel.ForeColor = Color.DimGray;
+			this.delDescriptionLabel.Location = new Point(340, 19);
+			this.delDescriptionLabel.Margin = new Padding(20, 10, 20, 0);
+			this.delDescriptionLabel.Name = Localization.NativeLoader.DecryptString(33918);
+			this.delDescriptionLabel.Size = new Size(351, 34);
+			this.delDescriptionLabel.TabIndex = 187;
+			this.delDescriptionLabel.Text = Localization.NativeLoader.DecryptString(33936);
 			//
 			//comboDelType
 			//
@@ -374,26 +374,26 @@ namespace evlaTra
 			this.comboDelType.Size = new Size(175, 23);
 			this.comboDelType.TabIndex = 186;
 			//
-			//control859
+			//delTypeLabel
 			//
-			this.control859.AutoSize = true;
-			this.control859.ForeColor = SystemColors.ControlText;
-			this.control859.Location = new Point(22, 49);
-			this.control859.Name = Localization.NativeLoader.DecryptString(34110);
-			this.control859.Size = new Size(29, 15);
-			this.control859.TabIndex = 185;
-			this.control859.Text = Localization.NativeLoader.DecryptString(34128);
+			this.delTypeLabel.AutoSize = true;
+			this.delTypeLabel.ForeColor = SystemColors.ControlText;
+			this.delTypeLabel.Location = new Point(22, 49);
+			this.delTypeLabel.Name = Localization.NativeLoader.DecryptString(34110);
+			this.delTypeLabel.Size = new Size(29, 15);
+			this.delTypeLabel.TabIndex = 185;
+			this.delTypeLabel.Text = Localization.NativeLoader.DecryptString(34128);
 			//
 			//folderUpdateTabPage
 			//
-			this.folderUpdateTabPage.Controls.Add(this.control969);
+			this.folderUpdateTabPage.Controls.Add(this.updateFidTypeLabel);
 			this.folderUpdateTabPage.Controls.Add(this.updateNameTextBox);
-			this.folderUpdateTabPage.Controls.Add(this.control863);
+			this.folderUpdateTabPage.Controls.Add(this.updateNameLabel);
 			this.folderUpdateTabPage.Controls.Add(this.updateFidTextBox);
-			this.folderUpdateTabPage.Controls.Add(this.control860);
-			this.folderUpdateTabPage.Controls.Add(this.control861);
+			this.folderUpdateTabPage.Controls.Add(this.updateFidLabel);
+			this.folderUpdateTabPage.Controls.Add(this.updateDescriptionLabel);
 			this.folderUpdateTabPage.Controls.Add(this.comboUpdateType);
-			this.folderUpdateTabPage.Controls.Add(this.control862);
+			this.folderUpdateTabPage.Controls.Add(this.updateTypeLabel);
 			this.folderUpdateTabPage.Location = new Point(4, 4);
 			this.folderUpdateTabPage.Name = Localization.NativeLoader.DecryptString(34140);
 			this.folderUpdateTabPage.Padding = new Padding(3);
@@ -402,18 +402,18 @@ namespace evlaTra
 			this.folderUpdateTabPage.Text = Localization.NativeLoader.DecryptString(34160);
 			this.folderUpdateTabPage.UseVisualStyleBackColor = true;
 			//
-			//control969
+			//updateFidTypeLabel
 			//
-			this.control969.AutoSize = true;
-			this.control969.BackColor = Color.Transparent;
-			this.control969.Font = new Font(Localization.NativeLoader.DecryptString(34166), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control969.ForeColor = Color.DimGray;
-			this.control969.Location = new Point(248, 22);
-			this.control969.Margin = new Padding(20, 10, 20, 0);
-			this.control969.Name = Localization.NativeLoader.DecryptString(34210);
-			this.control969.Size = new Size(22, 15);
-			this.control969.TabIndex = 226;
-			this.control969.Text = Localization.NativeLoader.DecryptString(34226);
+			this.updateFidTypeLabel.AutoSize = true;
+			this.updateFidTypeLabel.BackColor = Color.Transparent;
+			this.updateFidTypeLabel.Font = new Font(Localization.NativeLoader.DecryptString(34166), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.updateFidTypeLabel.ForeColor = Color.DimGray;
+			this.updateFidTypeLabel.Location = new Point(248, 22);
+			this.updateFidTypeLabel.Margin = new Padding(20, 10, 20, 0);
+			this.updateFidTypeLabel.Name = Localization.NativeLoader.DecryptString(34210);
+			this.updateFidTypeLabel.Size = new Size(22, 15);
+			this.updateFidTypeLabel.TabIndex = 226;
+			this.updateFidTypeLabel.Text = Localization.NativeLoader.DecryptString(34226);
 			//
 			//updateNameTextBox
 			//
@@ -422,15 +422,15 @@ namespace evlaTra
 			this.updateNameTextBox.Size = new Size(175, 21);
 			this.updateNameTextBox.TabIndex = 191;
 			//
-			//control863
+			//updateNameLabel
 			//
-			this.control863.AutoSize = true;
-			this.control863.ForeColor = SystemColors.ControlText;
-			this.control863.Location = new Point(22, 49);
-			this.control863.Name = Localization.NativeLoader.DecryptString(34258);
-			this.control863.Size = new Size(39, 15);
-			this.control863.TabIndex = 190;
-			this.control863.Text = Localization.NativeLoader.DecryptString(34276);
+			this.updateNameLabel.AutoSize = true;
+			this.updateNameLabel.ForeColor = SystemColors.ControlText;
+			this.updateNameLabel.Location = new Point(22, 49);
+			this.updateNameLabel.Name = Localization.NativeLoader.DecryptString(34258);
+			this.updateNameLabel.Size = new Size(39, 15);
+			this.updateNameLabel.TabIndex = 190;
+			this.updateNameLabel.Text = Localization.NativeLoader.DecryptString(34276);
 			//
 			//updateFidTextBox
 			//
@@ -439,27 +439,27 @@ namespace evlaTra
 			this.updateFidTextBox.Size = new Size(175, 21);
 			this.updateFidTextBox.TabIndex = 189;
 			//
-			//control860
+			//updateFidLabel
 			//
-			this.control860.AutoSize = true;
-			this.control860.ForeColor = SystemColors.ControlText;
-			this.control860.Location = new Point(22, 22);
-			this.control860.Name = Localization.NativeLoader.DecryptString(34310);
-			this.control860.Size = new Size(20, 15);
-			this.control860.TabIndex = 188;
-			this.control860.Text = Localization.NativeLoader.DecryptString(34328);
+			this.updateFidLabel.AutoSize = true;
+			this.updateFidLabel.ForeColor = SystemColors.ControlText;
+			this.updateFidLabel.Location = new Point(22, 22);
+			this.updateFidLabel.Name = Localization.NativeLoader.DecryptString(34310);
+			this.updateFidLabel.Size = new Size(20, 15);
+			this.updateFidLabel.TabIndex = 188;
+			this.updateFidLabel.Text = Localization.NativeLoader.DecryptString(34328);
 			//
-			//control861
+			//updateDescriptionLabel
 			//
-			this.control861.BackColor = Color.Transparent;
-			this.control861.Font = new Font(Localization.NativeLoader.DecryptString(34338), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control861.ForeColor = Color.DimGray;
-			this.control861.Location = new Point(340, 19);
-			this.control861.Margin = new Padding(20, 10, 20, 0);
-			this.control861.Name = Localization.NativeLoader.DecryptString(34382);
-			this.control861.Size = new Size(351, 34);
-			this.control861.TabIndex = 187;
-			this.control861.Text = Localization.NativeLoader.DecryptString(34400);
+			this.updateDescriptionLabel.BackColor = Color.Transparent;
+			this.updateDescriptionLabel.Font = new Font(Localization.NativeLoader.DecryptString(34338), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.updateDescriptionLabel.ForeColor = Color.DimGray;
+			this.updateDescriptionLabel.Location = new Point(340, 19);
+			this.updateDescriptionLabel.Margin = new Padding(20, 10, 20, 0);
+			this.updateDescriptionLabel.Name = Localization.NativeLoader.DecryptString(34382);
+			this.updateDescriptionLabel.Size = new Size(351, 34);
+			this.updateDescriptionLabel.TabIndex = 187;
+			this.updateDescriptionLabel.Text = Localization.NativeLoader.DecryptString(34400);
 			//
 			//comboUpdateType
 			//
@@ -473,27 +473,27 @@ namespace evlaTra
 			this.comboUpdateType.Size = new Size(175, 23);
 			this.comboUpdateType.TabIndex = 186;
 			//
-			//control862
+			//updateTypeLabel
 			//
-			this.control862.AutoSize = true;
-			this.control862.ForeColor = SystemColors.ControlText;
-			this.control862.Location = new Point(22, 76);
-			this.control862.Name = Localization.NativeLoader.DecryptString(34574);
-			this.control862.Size = new Size(29, 15);
-			this.control862.TabIndex = 185;
-			this.control862.Text = Localization.NativeLoader.DecryptString(34592);
+			this.updateTypeLabel.AutoSize = true;
+			this.updateTypeLabel.ForeColor = SystemColors.ControlText;
+			this.updateTypeLabel.Location = new Point(22, 76);
+			this.updateTypeLabel.Name = Localization.NativeLoader.DecryptString(34574);
+			this.updateTypeLabel.Size = new Size(29, 15);
+			this.updateTypeLabel.TabIndex = 185;
+			this.updateTypeLabel.Text = Localization.NativeLoader.DecryptString(34592);
 			//
 			//galleryListTabPage
 			//
-			this.galleryListTabPage.Controls.Add(this.control974);
-			this.galleryListTabPage.Controls.Add(this.control970);
+			this.galleryListTabPage.Controls.Add(this.startTypeLabel);
+			this.galleryListTabPage.Controls.Add(this.limitTypeLabel);
 			this.galleryListTabPage.Controls.Add(this.comboSortDir);
 			this.galleryListTabPage.Controls.Add(this.comboSortBy);
 			this.galleryListTabPage.Controls.Add(this.comboGalleryType);
 			this.galleryListTabPage.Controls.Add(this.checkSearchTerm);
 			this.galleryListTabPage.Controls.Add(this.checkSortDir);
 			this.galleryListTabPage.Controls.Add(this.checkSortBy);
-			this.galleryListTabPage.Controls.Add(this.control864);
+			this.galleryListTabPage.Controls.Add(this.galleryDescriptionLabel);
 			this.galleryListTabPage.Controls.Add(this.searchTermTextBox);
 			this.galleryListTabPage.Controls.Add(this.limitTextBox);
 			this.galleryListTabPage.Controls.Add(this.startTextBox);
@@ -508,31 +508,31 @@ namespace evlaTra
 			this.galleryListTabPage.Text = Localization.NativeLoader.DecryptString(34624);
 			this.galleryListTabPage.UseVisualStyleBackColor = true;
 			//
-			//control974
+			//startTypeLabel
 			//
-			this.control974.AutoSize = true;
-			this.control974.BackColor = Color.Transparent;
-			this.control974.Font = new Font(Localization.NativeLoader.DecryptString(34630), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control974.ForeColor = Color.DimGray;
-			this.control974.Location = new Point(274, 55);
-			this.control974.Margin = new Padding(20, 10, 20, 0);
-			this.control974.Name = Localization.NativeLoader.DecryptString(34674);
-			this.control974.Size = new Size(22, 15);
-			this.control974.TabIndex = 227;
-			this.control974.Text = Localization.NativeLoader.DecryptString(34690);
+			this.startTypeLabel.AutoSize = true;
+			this.startTypeLabel.BackColor = Color.Transparent;
+			this.startTypeLabel.Font = new Font(Localization.NativeLoader.DecryptString(34630), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.startTypeLabel.ForeColor = Color.DimGray;
+			this.startTypeLabel.Location = new Point(274, 55);
+			this.startTypeLabel.Margin = new Padding(20, 10, 20, 0);
+			this.startTypeLabel.Name = Localization.NativeLoader.DecryptString(34674);
+			this.startTypeLabel.Size = new Size(22, 15);
+			this.startTypeLabel.TabIndex = 227;
+			this.startTypeLabel.Text = Localization.NativeLoader.DecryptString(34690);
 			//
-			//control970
+			//limitTypeLabel
 			//
-			this.control970.AutoSize = true;
-			this.control970.BackColor = Color.Transparent;
-			this.control970.Font = new Font(Localization.NativeLoader.DecryptString(34700), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control970.ForeColor = Color.DimGray;
-			this.control970.Location = new Point(274, 82);
-			this.control970.Margin = new Padding(20, 10, 20, 0);
-			this.control970.Name = Localization.NativeLoader.DecryptString(34744);
-			this.control970.Size = new Size(77, 15);
-			this.control970.TabIndex = 226;
-			this.control970.Text = Localization.NativeLoader.DecryptString(34760);
+			this.limitTypeLabel.AutoSize = true;
+			this.limitTypeLabel.BackColor = Color.Transparent;
+			this.limitTypeLabel.Font = new Font(Localization.NativeLoader.DecryptString(34700), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.limitTypeLabel.ForeColor = Color.DimGray;
+			this.limitTypeLabel.Location = new Point(274, 82);
+			this.limitTypeLabel.Margin = new Padding(20, 10, 20, 0);
+			this.limitTypeLabel.Name = Localization.NativeLoader.DecryptString(34744);
+			this.limitTypeLabel.Size = new Size(77, 15);
+			this.limitTypeLabel.TabIndex = 226;
+			this.limitTypeLabel.Text = Localization.NativeLoader.DecryptString(34760);
 			//
 			//comboSortDir
 			//
@@ -604,17 +604,17 @@ namespace evlaTra
 			this.checkSortBy.Text = Localization.NativeLoader.DecryptString(35098);
 			this.checkSortBy.UseVisualStyleBackColor = true;
 			//
-			//control864
+			//galleryDescriptionLabel
 			//
-			this.control864.BackColor = Color.Transparent;
-			this.control864.Font = new Font(Localization.NativeLoader.DecryptString(35116), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control864.ForeColor = Color.DimGray;
-			this.control864.Location = new Point(389, 20);
-			this.control864.Margin = new Padding(20, 10, 20, 0);
-			this.control864.Name = Localization.NativeLoader.DecryptString(35160);
-			this.control864.Size = new Size(303, 24);
-			this.control864.TabIndex = 185;
-			this.control864.Text = Localization.NativeLoader.DecryptString(35178);
+			this.galleryDescriptionLabel.BackColor = Color.Transparent;
+			this.galleryDescriptionLabel.Font = new Font(Localization.NativeLoader.DecryptString(35116), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.galleryDescriptionLabel.ForeColor = Color.DimGray;
+			this.galleryDescriptionLabel.Location = new Point(389, 20);
+			this.galleryDescriptionLabel.Margin = new Padding(20, 10, 20, 0);
+			this.galleryDescriptionLabel.Name = Localization.NativeLoader.DecryptString(35160);
+			this.galleryDescriptionLabel.Size = new Size(303, 24);
+			this.galleryDescriptionLabel.TabIndex = 185;
+			this.galleryDescriptionLabel.Text = Localization.NativeLoader.DecryptString(35178);
 			//
 			//searchTermTextBox
 			//
@@ -672,125 +672,125 @@ namespace evlaTra
 			this.checkType.Text = Localization.NativeLoader.DecryptString(35438);
 			this.checkType.UseVisualStyleBackColor = true;
 			//
-			//control669
+			//backButton
 			//
-			this.control669.DialogResult = DialogResult.Abort;
-			this.control669.Font = new Font(Localization.NativeLoader.DecryptString(35450), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control669.ForeColor = SystemColors.ControlText;
-			this.control669.Location = new Point(612, 487);
-			this.control669.Name = Localization.NativeLoader.DecryptString(35494);
-			this.control669.Size = new Size(75, 23);
-			this.control669.TabIndex = 243;
-			this.control669.Tag = Localization.NativeLoader.DecryptString(35514);
-			this.control669.Text = Localization.NativeLoader.DecryptString(35526);
-			this.control669.UseVisualStyleBackColor = true;
-			this.control669.Click += new EventHandler(this.OnFooterClick);
+			this.backButton.DialogResult = DialogResult.Abort;
+			this.backButton.Font = new Font(Localization.NativeLoader.DecryptString(35450), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.backButton.ForeColor = SystemColors.ControlText;
+			this.backButton.Location = new Point(612, 487);
+			this.backButton.Name = Localization.NativeLoader.DecryptString(35494);
+			this.backButton.Size = new Size(75, 23);
+			this.backButton.TabIndex = 243;
+			this.backButton.Tag = Localization.NativeLoader.DecryptString(35514);
+			this.backButton.Text = Localization.NativeLoader.DecryptString(35526);
+			this.backButton.UseVisualStyleBackColor = true;
+			this.backButton.Click += new EventHandler(this.OnFooterClick);
 			//
-			//control973
+			//hintLabel
 			//
-			this.control973.BackColor = Color.Transparent;
-			this.control973.Font = new Font(Localization.NativeLoader.DecryptString(35542), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control973.ForeColor = Color.DimGray;
-			this.control973.Location = new Point(25, 68);
-			this.control973.Margin = new Padding(20, 10, 20, 0);
-			this.control973.Name = Localization.NativeLoader.DecryptString(35586);
-			this.control973.Size = new Size(726, 34);
-			this.control973.TabIndex = 178;
-			this.control973.Text = Localization.NativeLoader.DecryptString(35602);
+			this.hintLabel.BackColor = Color.Transparent;
+			this.hintLabel.Font = new Font(Localization.NativeLoader.DecryptString(35542), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.hintLabel.ForeColor = Color.DimGray;
+			this.hintLabel.Location = new Point(25, 68);
+			this.hintLabel.Margin = new Padding(20, 10, 20, 0);
+			this.hintLabel.Name = Localization.NativeLoader.DecryptString(35586);
+			this.hintLabel.Size = new Size(726, 34);
+			this.hintLabel.TabIndex = 178;
+			this.hintLabel.Text = Localization.NativeLoader.DecryptString(35602);
 			//
-			//control982
+			//headerPanel
 			//
-			this.control982.BackColor = Color.FromArgb(192, 255, 192);
-			this.control982.Controls.Add(this.control971);
-			this.control982.Controls.Add(this.control972);
-			this.control982.Dock = DockStyle.Top;
-			this.control982.Font = new Font(Localization.NativeLoader.DecryptString(35994), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control982.Location = new Point(3, 3);
-			this.control982.Margin = new Padding(0);
-			this.control982.Name = Localization.NativeLoader.DecryptString(36038);
-			this.control982.Padding = new Padding(10);
-			this.control982.Size = new Size(770, 55);
-			this.control982.TabIndex = 113;
+			this.headerPanel.BackColor = Color.FromArgb(192, 255, 192);
+			this.headerPanel.Controls.Add(this.headerTextLabel);
+			this.headerPanel.Controls.Add(this.headerTitleLabel);
+			this.headerPanel.Dock = DockStyle.Top;
+			this.headerPanel.Font = new Font(Localization.NativeLoader.DecryptString(35994), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.headerPanel.Location = new Point(3, 3);
+			this.headerPanel.Margin = new Padding(0);
+			this.headerPanel.Name = Localization.NativeLoader.DecryptString(36038);
+			this.headerPanel.Padding = new Padding(10);
+			this.headerPanel.Size = new Size(770, 55);
+			this.headerPanel.TabIndex = 113;
 			//
-			//control971
+			//headerTextLabel
 			//
-			this.control971.BackColor = Color.Transparent;
-			this.control971.Font = new Font(Localization.NativeLoader.DecryptString(36054), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control971.ForeColor = SystemColors.ControlText;
-			this.control971.Location = new Point(146, 10);
-			this.control971.Margin = new Padding(0);
-			this.control971.Name = Localization.NativeLoader.DecryptString(36098);
-			this.control971.Size = new Size(598, 34);
-			this.control971.TabIndex = 100;
-			this.control971.Text = Localization.NativeLoader.DecryptString(36114);
+			this.headerTextLabel.BackColor = Color.Transparent;
+			this.headerTextLabel.Font = new Font(Localization.NativeLoader.DecryptString(36054), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.headerTextLabel.ForeColor = SystemColors.ControlText;
+			this.headerTextLabel.Location = new Point(146, 10);
+			this.headerTextLabel.Margin = new Padding(0);
+			this.headerTextLabel.Name = Localization.NativeLoader.DecryptString(36098);
+			this.headerTextLabel.Size = new Size(598, 34);
+			this.headerTextLabel.TabIndex = 100;
+			this.headerTextLabel.Text = Localization.NativeLoader.DecryptString(36114);
 			//
-			//control972
+			//headerTitleLabel
 			//
-			this.control972.BackColor = Color.Transparent;
-			this.control972.Font = new Font(Localization.NativeLoader.DecryptString(36318), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			this.control972.ForeColor = SystemColors.ControlText;
-			this.control972.Location = new Point(1, 1);
-			this.control972.Margin = new Padding(10);
-			this.control972.Name = Localization.NativeLoader.DecryptString(36362);
-			this.control972.Size = new Size(135, 53);
-			this.control972.TabIndex = 99;
-			this.control972.Text = Localization.NativeLoader.DecryptString(36378);
-			this.control972.TextAlign = ContentAlignment.MiddleCenter;
+			this.headerTitleLabel.BackColor = Color.Transparent;
+			this.headerTitleLabel.Font = new Font(Localization.NativeLoader.DecryptString(36318), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.headerTitleLabel.ForeColor = SystemColors.ControlText;
+			this.headerTitleLabel.Location = new Point(1, 1);
+			this.headerTitleLabel.Margin = new Padding(10);
+			this.headerTitleLabel.Name = Localization.NativeLoader.DecryptString(36362);
+			this.headerTitleLabel.Size = new Size(135, 53);
+			this.headerTitleLabel.TabIndex = 99;
+			this.headerTitleLabel.Text = Localization.NativeLoader.DecryptString(36378);
+			this.headerTitleLabel.TextAlign = ContentAlignment.MiddleCenter;
 			//
-			//control804
+			//helpButton
 			//
-			this.control804.Font = new Font(Localization.NativeLoader.DecryptString(36396), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control804.ForeColor = SystemColors.ControlText;
-			this.control804.Location = new Point(8, 487);
-			this.control804.Name = Localization.NativeLoader.DecryptString(36440);
-			this.control804.Size = new Size(75, 23);
-			this.control804.TabIndex = 112;
-			this.control804.Tag = Localization.NativeLoader.DecryptString(36458);
-			this.control804.Text = Localization.NativeLoader.DecryptString(36472);
-			this.control804.UseVisualStyleBackColor = true;
-			this.control804.Click += new EventHandler(this.OnFooterClick);
+			this.helpButton.Font = new Font(Localization.NativeLoader.DecryptString(36396), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.helpButton.ForeColor = SystemColors.ControlText;
+			this.helpButton.Location = new Point(8, 487);
+			this.helpButton.Name = Localization.NativeLoader.DecryptString(36440);
+			this.helpButton.Size = new Size(75, 23);
+			this.helpButton.TabIndex = 112;
+			this.helpButton.Tag = Localization.NativeLoader.DecryptString(36458);
+			this.helpButton.Text = Localization.NativeLoader.DecryptString(36472);
+			this.helpButton.UseVisualStyleBackColor = true;
+			this.helpButton.Click += new EventHandler(this.OnFooterClick);
 			//
-			//control805
+			//finishButton
 			//
-			this.control805.Font = new Font(Localization.NativeLoader.DecryptString(36484), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control805.ForeColor = SystemColors.ControlText;
-			this.control805.Location = new Point(693, 487);
-			this.control805.Name = Localization.NativeLoader.DecryptString(36528);
-			this.control805.Size = new Size(75, 23);
-			this.control805.TabIndex = 110;
-			this.control805.Tag = Localization.NativeLoader.DecryptString(36546);
-			this.control805.Text = Localization.NativeLoader.DecryptString(36564);
-			this.control805.UseVisualStyleBackColor = true;
-			this.control805.Click += new EventHandler(this.OnFooterClick);
+			this.finishButton.Font = new Font(Localization.NativeLoader.DecryptString(36484), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.finishButton.ForeColor = SystemColors.ControlText;
+			this.finishButton.Location = new Point(693, 487);
+			this.finishButton.Name = Localization.NativeLoader.DecryptString(36528);
+			this.finishButton.Size = new Size(75, 23);
+			this.finishButton.TabIndex = 110;
+			this.finishButton.Tag = Localization.NativeLoader.DecryptString(36546);
+			this.finishButton.Text = Localization.NativeLoader.DecryptString(36564);
+			this.finishButton.UseVisualStyleBackColor = true;
+			this.finishButton.Click += new EventHandler(this.OnFooterClick);
 			//
-			//control806
+			//cancelButton
 			//
-			this.control806.DialogResult = DialogResult.Cancel;
-			this.control806.Font = new Font(Localization.NativeLoader.DecryptString(36580), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control806.ForeColor = SystemColors.ControlText;
-			this.control806.Location = new Point(531, 487);
-			this.control806.Name = Localization.NativeLoader.DecryptString(36624);
-			this.control806.Size = new Size(75, 23);
-			this.control806.TabIndex = 111;
-			this.control806.Tag = Localization.NativeLoader.DecryptString(36642);
-			this.control806.Text = Localization.NativeLoader.DecryptString(36658);
-			this.control806.UseVisualStyleBackColor = true;
-			this.control806.Click += new EventHandler(this.OnFooterClick);
+			this.cancelButton.DialogResult = DialogResult.Cancel;
+			this.cancelButton.Font = new Font(Localization.NativeLoader.DecryptString(36580), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.cancelButton.ForeColor = SystemColors.ControlText;
+			this.cancelButton.Location = new Point(531, 487);
+			this.cancelButton.Name = Localization.NativeLoader.DecryptString(36624);
+			this.cancelButton.Size = new Size(75, 23);
+			this.cancelButton.TabIndex = 111;
+			this.cancelButton.Tag = Localization.NativeLoader.DecryptString(36642);
+			this.cancelButton.Text = Localization.NativeLoader.DecryptString(36658);
+			this.cancelButton.UseVisualStyleBackColor = true;
+			this.cancelButton.Click += new EventHandler(this.OnFooterClick);
 			//
 			//ConnectorSetupForm
 			//
 			this.AutoScaleMode = AutoScaleMode.None;
 			this.ClientSize = new Size(784, 558);
-			this.Controls.Add(this.control374);
+			this.Controls.Add(this.mainTabControl);
 			this.Font = new Font(Localization.NativeLoader.DecryptString(36674), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.ForeColor = Color.Black;
 			this.FormBorderStyle = FormBorderStyle.FixedDialog;
 			this.Margin = new Padding(4);
 			this.Name = Localization.NativeLoader.DecryptString(36718);
 			this.Text = Localization.NativeLoader.DecryptString(36746);
-			this.control374.ResumeLayout(false);
-			this.control781.ResumeLayout(false);
-			this.control781.PerformLayout();
+			this.mainTabControl.ResumeLayout(false);
+			this.mainTabPage.ResumeLayout(false);
+			this.mainTabPage.PerformLayout();
 			this.methodTabControl.ResumeLayout(false);
 			this.foldersListTabPage.ResumeLayout(false);
 			this.foldersListTabPage.PerformLayout();
@@ -802,7 +802,7 @@ namespace evlaTra
 			this.folderUpdateTabPage.PerformLayout();
 			this.galleryListTabPage.ResumeLayout(false);
 			this.galleryListTabPage.PerformLayout();
-			this.control982.ResumeLayout(false);
+			this.headerPanel.ResumeLayout(false);
 			this.ResumeLayout(false);
 		}
 	}

@@ -99,27 +99,27 @@ namespace evlaTra
             string text = ReadVariable(Localization.NativeLoader.DecryptString(32228));
             if (text == Localization.NativeLoader.DecryptString(32244))
             {
-                this.control374.SelectedTab = this.control781;
+                this.mainTabControl.SelectedTab = this.mainTabPage;
                 this.foldersListRadio.Checked = true;
                 this.LoadComboValue(Localization.NativeLoader.DecryptString(32272), this.comboList);
             }
             else if (text == Localization.NativeLoader.DecryptString(32284))
             {
-                this.control374.SelectedTab = this.control781;
+                this.mainTabControl.SelectedTab = this.mainTabPage;
                 this.proModeControlOne.Checked = true;
                 this.LoadTextValue(Localization.NativeLoader.DecryptString(32310), this.addNameTextBox);
                 this.LoadComboValue(Localization.NativeLoader.DecryptString(32322), this.comboAddType);
             }
             else if (text == Localization.NativeLoader.DecryptString(32334))
             {
-                this.control374.SelectedTab = this.control781;
+                this.mainTabControl.SelectedTab = this.mainTabPage;
                 this.proModeControlTwo.Checked = true;
                 this.LoadTextValue(Localization.NativeLoader.DecryptString(32360), this.delFidTextBox);
                 this.LoadComboValue(Localization.NativeLoader.DecryptString(32370), this.comboDelType);
             }
             else if (text == Localization.NativeLoader.DecryptString(32382))
             {
-                this.control374.SelectedTab = this.control781;
+                this.mainTabControl.SelectedTab = this.mainTabPage;
                 this.proModeControlThree.Checked = true;
                 this.LoadTextValue(Localization.NativeLoader.DecryptString(32414), this.updateFidTextBox);
                 this.LoadTextValue(Localization.NativeLoader.DecryptString(32424), this.updateNameTextBox);
@@ -127,7 +127,7 @@ namespace evlaTra
             }
             else if (text == Localization.NativeLoader.DecryptString(32448))
             {
-                this.control374.SelectedTab = this.control781;
+                this.mainTabControl.SelectedTab = this.mainTabPage;
                 this.galleryListRadio.Checked = true;
                 this.LoadCheckedComboValue(Localization.NativeLoader.DecryptString(32476), this.checkType, this.comboGalleryType);
                 this.LoadCheckedTextValue(Localization.NativeLoader.DecryptString(32488), this.checkStart, this.startTextBox);

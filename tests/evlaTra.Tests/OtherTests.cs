@@ -88,7 +88,7 @@ namespace evlaTra.Tests
             {
                 exported = ExportFromHub<MailChimpSettingsForm3>("exportButton");
                 shownTerm = Get<TextBox>(sub, "searchTermTextBox").Text;
-                Call(sub, "OnFooterClick", Get<Button>(sub, "control805"), EventArgs.Empty);
+                Call(sub, "OnFooterClick", Get<Button>(sub, "finishButton"), EventArgs.Empty);
             });
 
             Assert.Equal("[Term]", shownTerm);
