@@ -10,41 +10,41 @@ namespace evlaTra {
         private string currentMethod;
         private System.Windows.Forms.TabControl tabControlMain;
         private System.Windows.Forms.TabPage tabPageActions;
-        private System.Windows.Forms.RadioButton radioAction7;
-        private System.Windows.Forms.RadioButton radioAction6;
-        private System.Windows.Forms.RadioButton radioAction5;
-        private System.Windows.Forms.RadioButton radioAction4;
-        private System.Windows.Forms.RadioButton radioAction3;
-        private System.Windows.Forms.RadioButton radioAction2;
-        private System.Windows.Forms.RadioButton radioAction1;
+        private System.Windows.Forms.RadioButton radioProfile;
+        private System.Windows.Forms.RadioButton radioLogins;
+        private System.Windows.Forms.RadioButton radioLoginRevoke;
+        private System.Windows.Forms.RadioButton radioInvites;
+        private System.Windows.Forms.RadioButton radioInviteRevoke;
+        private System.Windows.Forms.RadioButton radioInviteResend;
+        private System.Windows.Forms.RadioButton radioInvite;
         private System.Windows.Forms.TabControl tabControlParameters;
-        private System.Windows.Forms.TabPage tabPageAction1;
-        private System.Windows.Forms.ComboBox comboAction1Option;
-        private System.Windows.Forms.TextBox textAction1Extra;
-        private System.Windows.Forms.CheckBox checkAction1Extra;
-        private System.Windows.Forms.CheckBox checkAction1Option;
-        private System.Windows.Forms.Label labelAction1Field;
-        private System.Windows.Forms.TextBox textAction1Value;
-        private System.Windows.Forms.Label labelAction1Info;
-        private System.Windows.Forms.TabPage tabPageAction2;
-        private System.Windows.Forms.Label labelAction2Field;
-        private System.Windows.Forms.TextBox textAction2Value;
-        private System.Windows.Forms.Label labelAction2Info;
-        private System.Windows.Forms.TabPage tabPageAction3;
-        private System.Windows.Forms.Label labelAction3Field;
-        private System.Windows.Forms.TextBox textAction3Value;
-        private System.Windows.Forms.Label labelAction3Info;
-        private System.Windows.Forms.TabPage tabPageAction4;
-        private System.Windows.Forms.Label labelAction4Info;
-        private System.Windows.Forms.TabPage tabPageAction5;
-        private System.Windows.Forms.Label labelAction5Field;
-        private System.Windows.Forms.TextBox textAction5Value;
-        private System.Windows.Forms.Label labelAction5Info;
-        private System.Windows.Forms.TabPage tabPageAction6;
-        private System.Windows.Forms.Label labelAction6Info;
-        private System.Windows.Forms.TabPage tabPageAction7;
-        private System.Windows.Forms.Label labelAction7Info;
-        private System.Windows.Forms.Button buttonAbort;
+        private System.Windows.Forms.TabPage tabPageInvite;
+        private System.Windows.Forms.ComboBox comboInviteRole;
+        private System.Windows.Forms.TextBox textInviteMsg;
+        private System.Windows.Forms.CheckBox checkInviteMsg;
+        private System.Windows.Forms.CheckBox checkInviteRole;
+        private System.Windows.Forms.Label labelInviteEmail;
+        private System.Windows.Forms.TextBox textInviteEmail;
+        private System.Windows.Forms.Label labelInviteInfo;
+        private System.Windows.Forms.TabPage tabPageInviteResend;
+        private System.Windows.Forms.Label labelInviteResendEmail;
+        private System.Windows.Forms.TextBox textInviteResendEmail;
+        private System.Windows.Forms.Label labelInviteResendInfo;
+        private System.Windows.Forms.TabPage tabPageInviteRevoke;
+        private System.Windows.Forms.Label labelInviteRevokeEmail;
+        private System.Windows.Forms.TextBox textInviteRevokeEmail;
+        private System.Windows.Forms.Label labelInviteRevokeInfo;
+        private System.Windows.Forms.TabPage tabPageInvites;
+        private System.Windows.Forms.Label labelInvitesInfo;
+        private System.Windows.Forms.TabPage tabPageLoginRevoke;
+        private System.Windows.Forms.Label labelLoginRevokeUsername;
+        private System.Windows.Forms.TextBox textLoginRevokeUsername;
+        private System.Windows.Forms.Label labelLoginRevokeInfo;
+        private System.Windows.Forms.TabPage tabPageLogins;
+        private System.Windows.Forms.Label labelLoginsInfo;
+        private System.Windows.Forms.TabPage tabPageProfile;
+        private System.Windows.Forms.Label labelProfileInfo;
+        private System.Windows.Forms.Button buttonBack;
         private System.Windows.Forms.Label labelHint;
         private System.Windows.Forms.Panel panelHeader;
         private System.Windows.Forms.Label labelHeaderText;
@@ -55,41 +55,41 @@ namespace evlaTra {
         private void InitializeComponent() {
             this.tabControlMain = new System.Windows.Forms.TabControl();
             this.tabPageActions = new System.Windows.Forms.TabPage();
-            this.radioAction7 = new System.Windows.Forms.RadioButton();
-            this.radioAction6 = new System.Windows.Forms.RadioButton();
-            this.radioAction5 = new System.Windows.Forms.RadioButton();
-            this.radioAction4 = new System.Windows.Forms.RadioButton();
-            this.radioAction3 = new System.Windows.Forms.RadioButton();
-            this.radioAction2 = new System.Windows.Forms.RadioButton();
-            this.radioAction1 = new System.Windows.Forms.RadioButton();
+            this.radioProfile = new System.Windows.Forms.RadioButton();
+            this.radioLogins = new System.Windows.Forms.RadioButton();
+            this.radioLoginRevoke = new System.Windows.Forms.RadioButton();
+            this.radioInvites = new System.Windows.Forms.RadioButton();
+            this.radioInviteRevoke = new System.Windows.Forms.RadioButton();
+            this.radioInviteResend = new System.Windows.Forms.RadioButton();
+            this.radioInvite = new System.Windows.Forms.RadioButton();
             this.tabControlParameters = new System.Windows.Forms.TabControl();
-            this.tabPageAction1 = new System.Windows.Forms.TabPage();
-            this.comboAction1Option = new System.Windows.Forms.ComboBox();
-            this.textAction1Extra = new System.Windows.Forms.TextBox();
-            this.checkAction1Extra = new System.Windows.Forms.CheckBox();
-            this.checkAction1Option = new System.Windows.Forms.CheckBox();
-            this.labelAction1Field = new System.Windows.Forms.Label();
-            this.textAction1Value = new System.Windows.Forms.TextBox();
-            this.labelAction1Info = new System.Windows.Forms.Label();
-            this.tabPageAction2 = new System.Windows.Forms.TabPage();
-            this.labelAction2Field = new System.Windows.Forms.Label();
-            this.textAction2Value = new System.Windows.Forms.TextBox();
-            this.labelAction2Info = new System.Windows.Forms.Label();
-            this.tabPageAction3 = new System.Windows.Forms.TabPage();
-            this.labelAction3Field = new System.Windows.Forms.Label();
-            this.textAction3Value = new System.Windows.Forms.TextBox();
-            this.labelAction3Info = new System.Windows.Forms.Label();
-            this.tabPageAction4 = new System.Windows.Forms.TabPage();
-            this.labelAction4Info = new System.Windows.Forms.Label();
-            this.tabPageAction5 = new System.Windows.Forms.TabPage();
-            this.labelAction5Field = new System.Windows.Forms.Label();
-            this.textAction5Value = new System.Windows.Forms.TextBox();
-            this.labelAction5Info = new System.Windows.Forms.Label();
-            this.tabPageAction6 = new System.Windows.Forms.TabPage();
-            this.labelAction6Info = new System.Windows.Forms.Label();
-            this.tabPageAction7 = new System.Windows.Forms.TabPage();
-            this.labelAction7Info = new System.Windows.Forms.Label();
-            this.buttonAbort = new System.Windows.Forms.Button();
+            this.tabPageInvite = new System.Windows.Forms.TabPage();
+            this.comboInviteRole = new System.Windows.Forms.ComboBox();
+            this.textInviteMsg = new System.Windows.Forms.TextBox();
+            this.checkInviteMsg = new System.Windows.Forms.CheckBox();
+            this.checkInviteRole = new System.Windows.Forms.CheckBox();
+            this.labelInviteEmail = new System.Windows.Forms.Label();
+            this.textInviteEmail = new System.Windows.Forms.TextBox();
+            this.labelInviteInfo = new System.Windows.Forms.Label();
+            this.tabPageInviteResend = new System.Windows.Forms.TabPage();
+            this.labelInviteResendEmail = new System.Windows.Forms.Label();
+            this.textInviteResendEmail = new System.Windows.Forms.TextBox();
+            this.labelInviteResendInfo = new System.Windows.Forms.Label();
+            this.tabPageInviteRevoke = new System.Windows.Forms.TabPage();
+            this.labelInviteRevokeEmail = new System.Windows.Forms.Label();
+            this.textInviteRevokeEmail = new System.Windows.Forms.TextBox();
+            this.labelInviteRevokeInfo = new System.Windows.Forms.Label();
+            this.tabPageInvites = new System.Windows.Forms.TabPage();
+            this.labelInvitesInfo = new System.Windows.Forms.Label();
+            this.tabPageLoginRevoke = new System.Windows.Forms.TabPage();
+            this.labelLoginRevokeUsername = new System.Windows.Forms.Label();
+            this.textLoginRevokeUsername = new System.Windows.Forms.TextBox();
+            this.labelLoginRevokeInfo = new System.Windows.Forms.Label();
+            this.tabPageLogins = new System.Windows.Forms.TabPage();
+            this.labelLoginsInfo = new System.Windows.Forms.Label();
+            this.tabPageProfile = new System.Windows.Forms.TabPage();
+            this.labelProfileInfo = new System.Windows.Forms.Label();
+            this.buttonBack = new System.Windows.Forms.Button();
             this.labelHint = new System.Windows.Forms.Label();
             this.panelHeader = new System.Windows.Forms.Panel();
             this.labelHeaderText = new System.Windows.Forms.Label();
@@ -100,13 +100,13 @@ namespace evlaTra {
             this.tabControlMain.SuspendLayout();
             this.tabPageActions.SuspendLayout();
             this.tabControlParameters.SuspendLayout();
-            this.tabPageAction1.SuspendLayout();
-            this.tabPageAction2.SuspendLayout();
-            this.tabPageAction3.SuspendLayout();
-            this.tabPageAction4.SuspendLayout();
-            this.tabPageAction5.SuspendLayout();
-            this.tabPageAction6.SuspendLayout();
-            this.tabPageAction7.SuspendLayout();
+            this.tabPageInvite.SuspendLayout();
+            this.tabPageInviteResend.SuspendLayout();
+            this.tabPageInviteRevoke.SuspendLayout();
+            this.tabPageInvites.SuspendLayout();
+            this.tabPageLoginRevoke.SuspendLayout();
+            this.tabPageLogins.SuspendLayout();
+            this.tabPageProfile.SuspendLayout();
             this.panelHeader.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -123,15 +123,15 @@ namespace evlaTra {
             // 
             // tabPageActions
             // 
-            this.tabPageActions.Controls.Add(this.radioAction7);
-            this.tabPageActions.Controls.Add(this.radioAction6);
-            this.tabPageActions.Controls.Add(this.radioAction5);
-            this.tabPageActions.Controls.Add(this.radioAction4);
-            this.tabPageActions.Controls.Add(this.radioAction3);
-            this.tabPageActions.Controls.Add(this.radioAction2);
-            this.tabPageActions.Controls.Add(this.radioAction1);
+            this.tabPageActions.Controls.Add(this.radioProfile);
+            this.tabPageActions.Controls.Add(this.radioLogins);
+            this.tabPageActions.Controls.Add(this.radioLoginRevoke);
+            this.tabPageActions.Controls.Add(this.radioInvites);
+            this.tabPageActions.Controls.Add(this.radioInviteRevoke);
+            this.tabPageActions.Controls.Add(this.radioInviteResend);
+            this.tabPageActions.Controls.Add(this.radioInvite);
             this.tabPageActions.Controls.Add(this.tabControlParameters);
-            this.tabPageActions.Controls.Add(this.buttonAbort);
+            this.tabPageActions.Controls.Add(this.buttonBack);
             this.tabPageActions.Controls.Add(this.labelHint);
             this.tabPageActions.Controls.Add(this.panelHeader);
             this.tabPageActions.Controls.Add(this.buttonHelp);
@@ -145,111 +145,111 @@ namespace evlaTra {
             this.tabPageActions.Text = NativeLoader.DecryptString(56904);
             this.tabPageActions.UseVisualStyleBackColor = true;
             // 
-            // radioAction7
+            // radioProfile
             // 
-            this.radioAction7.AutoSize = true;
-            this.radioAction7.ForeColor = System.Drawing.Color.Black;
-            this.radioAction7.Location = new System.Drawing.Point(53, 193);
-            this.radioAction7.Name = NativeLoader.DecryptString(56924);
-            this.radioAction7.Size = new System.Drawing.Size(92, 19);
-            this.radioAction7.TabIndex = 266;
-            this.radioAction7.TabStop = true;
-            this.radioAction7.Text = NativeLoader.DecryptString(56952);
-            this.radioAction7.UseVisualStyleBackColor = true;
-            this.radioAction7.CheckedChanged += new System.EventHandler(this.ShowProfileTab);
+            this.radioProfile.AutoSize = true;
+            this.radioProfile.ForeColor = System.Drawing.Color.Black;
+            this.radioProfile.Location = new System.Drawing.Point(53, 193);
+            this.radioProfile.Name = NativeLoader.DecryptString(56924);
+            this.radioProfile.Size = new System.Drawing.Size(92, 19);
+            this.radioProfile.TabIndex = 266;
+            this.radioProfile.TabStop = true;
+            this.radioProfile.Text = NativeLoader.DecryptString(56952);
+            this.radioProfile.UseVisualStyleBackColor = true;
+            this.radioProfile.CheckedChanged += new System.EventHandler(this.ShowProfileTab);
             // 
-            // radioAction6
+            // radioLogins
             // 
-            this.radioAction6.AutoSize = true;
-            this.radioAction6.ForeColor = System.Drawing.Color.Black;
-            this.radioAction6.Location = new System.Drawing.Point(53, 168);
-            this.radioAction6.Name = NativeLoader.DecryptString(56982);
-            this.radioAction6.Size = new System.Drawing.Size(91, 19);
-            this.radioAction6.TabIndex = 265;
-            this.radioAction6.TabStop = true;
-            this.radioAction6.Text = NativeLoader.DecryptString(57012);
-            this.radioAction6.UseVisualStyleBackColor = true;
-            this.radioAction6.CheckedChanged += new System.EventHandler(this.ShowLoginsTab);
+            this.radioLogins.AutoSize = true;
+            this.radioLogins.ForeColor = System.Drawing.Color.Black;
+            this.radioLogins.Location = new System.Drawing.Point(53, 168);
+            this.radioLogins.Name = NativeLoader.DecryptString(56982);
+            this.radioLogins.Size = new System.Drawing.Size(91, 19);
+            this.radioLogins.TabIndex = 265;
+            this.radioLogins.TabStop = true;
+            this.radioLogins.Text = NativeLoader.DecryptString(57012);
+            this.radioLogins.UseVisualStyleBackColor = true;
+            this.radioLogins.CheckedChanged += new System.EventHandler(this.ShowLoginsTab);
             // 
-            // radioAction5
+            // radioLoginRevoke
             // 
-            this.radioAction5.AutoSize = true;
-            this.radioAction5.Enabled = false;
-            this.radioAction5.ForeColor = System.Drawing.Color.DarkRed;
-            this.radioAction5.Location = new System.Drawing.Point(601, 168);
-            this.radioAction5.Name = NativeLoader.DecryptString(57040);
-            this.radioAction5.Size = new System.Drawing.Size(124, 19);
-            this.radioAction5.TabIndex = 264;
-            this.radioAction5.TabStop = true;
-            this.radioAction5.Text = NativeLoader.DecryptString(57070);
-            this.radioAction5.UseVisualStyleBackColor = true;
-            this.radioAction5.CheckedChanged += new System.EventHandler(this.ShowLoginRevokeTab);
+            this.radioLoginRevoke.AutoSize = true;
+            this.radioLoginRevoke.Enabled = false;
+            this.radioLoginRevoke.ForeColor = System.Drawing.Color.DarkRed;
+            this.radioLoginRevoke.Location = new System.Drawing.Point(601, 168);
+            this.radioLoginRevoke.Name = NativeLoader.DecryptString(57040);
+            this.radioLoginRevoke.Size = new System.Drawing.Size(124, 19);
+            this.radioLoginRevoke.TabIndex = 264;
+            this.radioLoginRevoke.TabStop = true;
+            this.radioLoginRevoke.Text = NativeLoader.DecryptString(57070);
+            this.radioLoginRevoke.UseVisualStyleBackColor = true;
+            this.radioLoginRevoke.CheckedChanged += new System.EventHandler(this.ShowLoginRevokeTab);
             // 
-            // radioAction4
+            // radioInvites
             // 
-            this.radioAction4.AutoSize = true;
-            this.radioAction4.ForeColor = System.Drawing.Color.Black;
-            this.radioAction4.Location = new System.Drawing.Point(53, 143);
-            this.radioAction4.Name = NativeLoader.DecryptString(57110);
-            this.radioAction4.Size = new System.Drawing.Size(92, 19);
-            this.radioAction4.TabIndex = 263;
-            this.radioAction4.TabStop = true;
-            this.radioAction4.Text = NativeLoader.DecryptString(57140);
-            this.radioAction4.UseVisualStyleBackColor = true;
-            this.radioAction4.CheckedChanged += new System.EventHandler(this.ShowInvitesTab);
+            this.radioInvites.AutoSize = true;
+            this.radioInvites.ForeColor = System.Drawing.Color.Black;
+            this.radioInvites.Location = new System.Drawing.Point(53, 143);
+            this.radioInvites.Name = NativeLoader.DecryptString(57110);
+            this.radioInvites.Size = new System.Drawing.Size(92, 19);
+            this.radioInvites.TabIndex = 263;
+            this.radioInvites.TabStop = true;
+            this.radioInvites.Text = NativeLoader.DecryptString(57140);
+            this.radioInvites.UseVisualStyleBackColor = true;
+            this.radioInvites.CheckedChanged += new System.EventHandler(this.ShowInvitesTab);
             // 
-            // radioAction3
+            // radioInviteRevoke
             // 
-            this.radioAction3.AutoSize = true;
-            this.radioAction3.Enabled = false;
-            this.radioAction3.ForeColor = System.Drawing.Color.DarkRed;
-            this.radioAction3.Location = new System.Drawing.Point(600, 143);
-            this.radioAction3.Name = NativeLoader.DecryptString(57170);
-            this.radioAction3.Size = new System.Drawing.Size(125, 19);
-            this.radioAction3.TabIndex = 262;
-            this.radioAction3.TabStop = true;
-            this.radioAction3.Text = NativeLoader.DecryptString(57200);
-            this.radioAction3.UseVisualStyleBackColor = true;
-            this.radioAction3.CheckedChanged += new System.EventHandler(this.ShowInviteRevokeTab);
+            this.radioInviteRevoke.AutoSize = true;
+            this.radioInviteRevoke.Enabled = false;
+            this.radioInviteRevoke.ForeColor = System.Drawing.Color.DarkRed;
+            this.radioInviteRevoke.Location = new System.Drawing.Point(600, 143);
+            this.radioInviteRevoke.Name = NativeLoader.DecryptString(57170);
+            this.radioInviteRevoke.Size = new System.Drawing.Size(125, 19);
+            this.radioInviteRevoke.TabIndex = 262;
+            this.radioInviteRevoke.TabStop = true;
+            this.radioInviteRevoke.Text = NativeLoader.DecryptString(57200);
+            this.radioInviteRevoke.UseVisualStyleBackColor = true;
+            this.radioInviteRevoke.CheckedChanged += new System.EventHandler(this.ShowInviteRevokeTab);
             // 
-            // radioAction2
+            // radioInviteResend
             // 
-            this.radioAction2.AutoSize = true;
-            this.radioAction2.Enabled = false;
-            this.radioAction2.ForeColor = System.Drawing.Color.OrangeRed;
-            this.radioAction2.Location = new System.Drawing.Point(408, 143);
-            this.radioAction2.Name = NativeLoader.DecryptString(57242);
-            this.radioAction2.Size = new System.Drawing.Size(127, 19);
-            this.radioAction2.TabIndex = 261;
-            this.radioAction2.TabStop = true;
-            this.radioAction2.Text = NativeLoader.DecryptString(57272);
-            this.radioAction2.UseVisualStyleBackColor = true;
-            this.radioAction2.CheckedChanged += new System.EventHandler(this.ShowInviteResendTab);
+            this.radioInviteResend.AutoSize = true;
+            this.radioInviteResend.Enabled = false;
+            this.radioInviteResend.ForeColor = System.Drawing.Color.OrangeRed;
+            this.radioInviteResend.Location = new System.Drawing.Point(408, 143);
+            this.radioInviteResend.Name = NativeLoader.DecryptString(57242);
+            this.radioInviteResend.Size = new System.Drawing.Size(127, 19);
+            this.radioInviteResend.TabIndex = 261;
+            this.radioInviteResend.TabStop = true;
+            this.radioInviteResend.Text = NativeLoader.DecryptString(57272);
+            this.radioInviteResend.UseVisualStyleBackColor = true;
+            this.radioInviteResend.CheckedChanged += new System.EventHandler(this.ShowInviteResendTab);
             // 
-            // radioAction1
+            // radioInvite
             // 
-            this.radioAction1.AutoSize = true;
-            this.radioAction1.Enabled = false;
-            this.radioAction1.ForeColor = System.Drawing.Color.DarkGreen;
-            this.radioAction1.Location = new System.Drawing.Point(243, 143);
-            this.radioAction1.Name = NativeLoader.DecryptString(57314);
-            this.radioAction1.Size = new System.Drawing.Size(86, 19);
-            this.radioAction1.TabIndex = 260;
-            this.radioAction1.TabStop = true;
-            this.radioAction1.Text = NativeLoader.DecryptString(57344);
-            this.radioAction1.UseVisualStyleBackColor = true;
-            this.radioAction1.CheckedChanged += new System.EventHandler(this.ShowInviteTab);
+            this.radioInvite.AutoSize = true;
+            this.radioInvite.Enabled = false;
+            this.radioInvite.ForeColor = System.Drawing.Color.DarkGreen;
+            this.radioInvite.Location = new System.Drawing.Point(243, 143);
+            this.radioInvite.Name = NativeLoader.DecryptString(57314);
+            this.radioInvite.Size = new System.Drawing.Size(86, 19);
+            this.radioInvite.TabIndex = 260;
+            this.radioInvite.TabStop = true;
+            this.radioInvite.Text = NativeLoader.DecryptString(57344);
+            this.radioInvite.UseVisualStyleBackColor = true;
+            this.radioInvite.CheckedChanged += new System.EventHandler(this.ShowInviteTab);
             // 
             // tabControlParameters
             // 
             this.tabControlParameters.Alignment = System.Windows.Forms.TabAlignment.Bottom;
-            this.tabControlParameters.Controls.Add(this.tabPageAction1);
-            this.tabControlParameters.Controls.Add(this.tabPageAction2);
-            this.tabControlParameters.Controls.Add(this.tabPageAction3);
-            this.tabControlParameters.Controls.Add(this.tabPageAction4);
-            this.tabControlParameters.Controls.Add(this.tabPageAction5);
-            this.tabControlParameters.Controls.Add(this.tabPageAction6);
-            this.tabControlParameters.Controls.Add(this.tabPageAction7);
+            this.tabControlParameters.Controls.Add(this.tabPageInvite);
+            this.tabControlParameters.Controls.Add(this.tabPageInviteResend);
+            this.tabControlParameters.Controls.Add(this.tabPageInviteRevoke);
+            this.tabControlParameters.Controls.Add(this.tabPageInvites);
+            this.tabControlParameters.Controls.Add(this.tabPageLoginRevoke);
+            this.tabControlParameters.Controls.Add(this.tabPageLogins);
+            this.tabControlParameters.Controls.Add(this.tabPageProfile);
             this.tabControlParameters.ItemSize = new System.Drawing.Size(20, 20);
             this.tabControlParameters.Location = new System.Drawing.Point(28, 230);
             this.tabControlParameters.Name = NativeLoader.DecryptString(57372);
@@ -258,304 +258,304 @@ namespace evlaTra {
             this.tabControlParameters.Size = new System.Drawing.Size(723, 251);
             this.tabControlParameters.TabIndex = 253;
             // 
-            // tabPageAction1
+            // tabPageInvite
             // 
-            this.tabPageAction1.BackColor = System.Drawing.Color.Transparent;
-            this.tabPageAction1.Controls.Add(this.comboAction1Option);
-            this.tabPageAction1.Controls.Add(this.textAction1Extra);
-            this.tabPageAction1.Controls.Add(this.checkAction1Extra);
-            this.tabPageAction1.Controls.Add(this.checkAction1Option);
-            this.tabPageAction1.Controls.Add(this.labelAction1Field);
-            this.tabPageAction1.Controls.Add(this.textAction1Value);
-            this.tabPageAction1.Controls.Add(this.labelAction1Info);
-            this.tabPageAction1.ForeColor = System.Drawing.Color.Black;
-            this.tabPageAction1.Location = new System.Drawing.Point(4, 4);
-            this.tabPageAction1.Name = NativeLoader.DecryptString(57398);
-            this.tabPageAction1.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPageAction1.Size = new System.Drawing.Size(715, 223);
-            this.tabPageAction1.TabIndex = 0;
-            this.tabPageAction1.Text = NativeLoader.DecryptString(57418);
+            this.tabPageInvite.BackColor = System.Drawing.Color.Transparent;
+            this.tabPageInvite.Controls.Add(this.comboInviteRole);
+            this.tabPageInvite.Controls.Add(this.textInviteMsg);
+            this.tabPageInvite.Controls.Add(this.checkInviteMsg);
+            this.tabPageInvite.Controls.Add(this.checkInviteRole);
+            this.tabPageInvite.Controls.Add(this.labelInviteEmail);
+            this.tabPageInvite.Controls.Add(this.textInviteEmail);
+            this.tabPageInvite.Controls.Add(this.labelInviteInfo);
+            this.tabPageInvite.ForeColor = System.Drawing.Color.Black;
+            this.tabPageInvite.Location = new System.Drawing.Point(4, 4);
+            this.tabPageInvite.Name = NativeLoader.DecryptString(57398);
+            this.tabPageInvite.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageInvite.Size = new System.Drawing.Size(715, 223);
+            this.tabPageInvite.TabIndex = 0;
+            this.tabPageInvite.Text = NativeLoader.DecryptString(57418);
             // 
-            // comboAction1Option
+            // comboInviteRole
             // 
-            this.comboAction1Option.FormattingEnabled = true;
-            this.comboAction1Option.Items.AddRange(new object[] {
+            this.comboInviteRole.FormattingEnabled = true;
+            this.comboInviteRole.Items.AddRange(new object[] {
             NativeLoader.DecryptString(57424),
             NativeLoader.DecryptString(57440),
             NativeLoader.DecryptString(57456),
             NativeLoader.DecryptString(57474)});
-            this.comboAction1Option.Location = new System.Drawing.Point(97, 40);
-            this.comboAction1Option.Name = NativeLoader.DecryptString(57488);
-            this.comboAction1Option.Size = new System.Drawing.Size(175, 23);
-            this.comboAction1Option.TabIndex = 207;
-            this.comboAction1Option.Text = NativeLoader.DecryptString(57512);
+            this.comboInviteRole.Location = new System.Drawing.Point(97, 40);
+            this.comboInviteRole.Name = NativeLoader.DecryptString(57488);
+            this.comboInviteRole.Size = new System.Drawing.Size(175, 23);
+            this.comboInviteRole.TabIndex = 207;
+            this.comboInviteRole.Text = NativeLoader.DecryptString(57512);
             // 
-            // textAction1Extra
+            // textInviteMsg
             // 
-            this.textAction1Extra.Location = new System.Drawing.Point(97, 69);
-            this.textAction1Extra.Name = NativeLoader.DecryptString(57528);
-            this.textAction1Extra.Size = new System.Drawing.Size(595, 21);
-            this.textAction1Extra.TabIndex = 206;
+            this.textInviteMsg.Location = new System.Drawing.Point(97, 69);
+            this.textInviteMsg.Name = NativeLoader.DecryptString(57528);
+            this.textInviteMsg.Size = new System.Drawing.Size(595, 21);
+            this.textInviteMsg.TabIndex = 206;
             // 
-            // checkAction1Extra
+            // checkInviteMsg
             // 
-            this.checkAction1Extra.AutoSize = true;
-            this.checkAction1Extra.ForeColor = System.Drawing.Color.Black;
-            this.checkAction1Extra.Location = new System.Drawing.Point(21, 71);
-            this.checkAction1Extra.Name = NativeLoader.DecryptString(57550);
-            this.checkAction1Extra.Size = new System.Drawing.Size(50, 19);
-            this.checkAction1Extra.TabIndex = 205;
-            this.checkAction1Extra.Text = NativeLoader.DecryptString(57574);
-            this.checkAction1Extra.UseVisualStyleBackColor = true;
+            this.checkInviteMsg.AutoSize = true;
+            this.checkInviteMsg.ForeColor = System.Drawing.Color.Black;
+            this.checkInviteMsg.Location = new System.Drawing.Point(21, 71);
+            this.checkInviteMsg.Name = NativeLoader.DecryptString(57550);
+            this.checkInviteMsg.Size = new System.Drawing.Size(50, 19);
+            this.checkInviteMsg.TabIndex = 205;
+            this.checkInviteMsg.Text = NativeLoader.DecryptString(57574);
+            this.checkInviteMsg.UseVisualStyleBackColor = true;
             // 
-            // checkAction1Option
+            // checkInviteRole
             // 
-            this.checkAction1Option.AutoSize = true;
-            this.checkAction1Option.ForeColor = System.Drawing.Color.Black;
-            this.checkAction1Option.Location = new System.Drawing.Point(21, 42);
-            this.checkAction1Option.Name = NativeLoader.DecryptString(57584);
-            this.checkAction1Option.Size = new System.Drawing.Size(47, 19);
-            this.checkAction1Option.TabIndex = 204;
-            this.checkAction1Option.Text = NativeLoader.DecryptString(57608);
-            this.checkAction1Option.UseVisualStyleBackColor = true;
+            this.checkInviteRole.AutoSize = true;
+            this.checkInviteRole.ForeColor = System.Drawing.Color.Black;
+            this.checkInviteRole.Location = new System.Drawing.Point(21, 42);
+            this.checkInviteRole.Name = NativeLoader.DecryptString(57584);
+            this.checkInviteRole.Size = new System.Drawing.Size(47, 19);
+            this.checkInviteRole.TabIndex = 204;
+            this.checkInviteRole.Text = NativeLoader.DecryptString(57608);
+            this.checkInviteRole.UseVisualStyleBackColor = true;
             // 
-            // labelAction1Field
+            // labelInviteEmail
             // 
-            this.labelAction1Field.AutoSize = true;
-            this.labelAction1Field.ForeColor = System.Drawing.Color.Black;
-            this.labelAction1Field.Location = new System.Drawing.Point(18, 16);
-            this.labelAction1Field.Name = NativeLoader.DecryptString(57620);
-            this.labelAction1Field.Size = new System.Drawing.Size(38, 15);
-            this.labelAction1Field.TabIndex = 203;
-            this.labelAction1Field.Text = NativeLoader.DecryptString(57638);
+            this.labelInviteEmail.AutoSize = true;
+            this.labelInviteEmail.ForeColor = System.Drawing.Color.Black;
+            this.labelInviteEmail.Location = new System.Drawing.Point(18, 16);
+            this.labelInviteEmail.Name = NativeLoader.DecryptString(57620);
+            this.labelInviteEmail.Size = new System.Drawing.Size(38, 15);
+            this.labelInviteEmail.TabIndex = 203;
+            this.labelInviteEmail.Text = NativeLoader.DecryptString(57638);
             // 
-            // textAction1Value
+            // textInviteEmail
             // 
-            this.textAction1Value.Location = new System.Drawing.Point(97, 13);
-            this.textAction1Value.Name = NativeLoader.DecryptString(57652);
-            this.textAction1Value.Size = new System.Drawing.Size(175, 21);
-            this.textAction1Value.TabIndex = 202;
+            this.textInviteEmail.Location = new System.Drawing.Point(97, 13);
+            this.textInviteEmail.Name = NativeLoader.DecryptString(57652);
+            this.textInviteEmail.Size = new System.Drawing.Size(175, 21);
+            this.textInviteEmail.TabIndex = 202;
             // 
-            // labelAction1Info
+            // labelInviteInfo
             // 
-            this.labelAction1Info.BackColor = System.Drawing.Color.Transparent;
-            this.labelAction1Info.Font = new System.Drawing.Font(NativeLoader.DecryptString(57674), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelAction1Info.ForeColor = System.Drawing.Color.ForestGreen;
-            this.labelAction1Info.Location = new System.Drawing.Point(300, 13);
-            this.labelAction1Info.Margin = new System.Windows.Forms.Padding(20, 10, 20, 0);
-            this.labelAction1Info.Name = NativeLoader.DecryptString(57718);
-            this.labelAction1Info.Size = new System.Drawing.Size(392, 34);
-            this.labelAction1Info.TabIndex = 201;
-            this.labelAction1Info.Text = NativeLoader.DecryptString(57736);
+            this.labelInviteInfo.BackColor = System.Drawing.Color.Transparent;
+            this.labelInviteInfo.Font = new System.Drawing.Font(NativeLoader.DecryptString(57674), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelInviteInfo.ForeColor = System.Drawing.Color.ForestGreen;
+            this.labelInviteInfo.Location = new System.Drawing.Point(300, 13);
+            this.labelInviteInfo.Margin = new System.Windows.Forms.Padding(20, 10, 20, 0);
+            this.labelInviteInfo.Name = NativeLoader.DecryptString(57718);
+            this.labelInviteInfo.Size = new System.Drawing.Size(392, 34);
+            this.labelInviteInfo.TabIndex = 201;
+            this.labelInviteInfo.Text = NativeLoader.DecryptString(57736);
             // 
-            // tabPageAction2
+            // tabPageInviteResend
             // 
-            this.tabPageAction2.Controls.Add(this.labelAction2Field);
-            this.tabPageAction2.Controls.Add(this.textAction2Value);
-            this.tabPageAction2.Controls.Add(this.labelAction2Info);
-            this.tabPageAction2.Location = new System.Drawing.Point(4, 4);
-            this.tabPageAction2.Name = NativeLoader.DecryptString(57800);
-            this.tabPageAction2.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPageAction2.Size = new System.Drawing.Size(715, 223);
-            this.tabPageAction2.TabIndex = 1;
-            this.tabPageAction2.Text = NativeLoader.DecryptString(57820);
-            this.tabPageAction2.UseVisualStyleBackColor = true;
+            this.tabPageInviteResend.Controls.Add(this.labelInviteResendEmail);
+            this.tabPageInviteResend.Controls.Add(this.textInviteResendEmail);
+            this.tabPageInviteResend.Controls.Add(this.labelInviteResendInfo);
+            this.tabPageInviteResend.Location = new System.Drawing.Point(4, 4);
+            this.tabPageInviteResend.Name = NativeLoader.DecryptString(57800);
+            this.tabPageInviteResend.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageInviteResend.Size = new System.Drawing.Size(715, 223);
+            this.tabPageInviteResend.TabIndex = 1;
+            this.tabPageInviteResend.Text = NativeLoader.DecryptString(57820);
+            this.tabPageInviteResend.UseVisualStyleBackColor = true;
             // 
-            // labelAction2Field
+            // labelInviteResendEmail
             // 
-            this.labelAction2Field.AutoSize = true;
-            this.labelAction2Field.ForeColor = System.Drawing.Color.Black;
-            this.labelAction2Field.Location = new System.Drawing.Point(18, 16);
-            this.labelAction2Field.Name = NativeLoader.DecryptString(57826);
-            this.labelAction2Field.Size = new System.Drawing.Size(38, 15);
-            this.labelAction2Field.TabIndex = 206;
-            this.labelAction2Field.Text = NativeLoader.DecryptString(57844);
+            this.labelInviteResendEmail.AutoSize = true;
+            this.labelInviteResendEmail.ForeColor = System.Drawing.Color.Black;
+            this.labelInviteResendEmail.Location = new System.Drawing.Point(18, 16);
+            this.labelInviteResendEmail.Name = NativeLoader.DecryptString(57826);
+            this.labelInviteResendEmail.Size = new System.Drawing.Size(38, 15);
+            this.labelInviteResendEmail.TabIndex = 206;
+            this.labelInviteResendEmail.Text = NativeLoader.DecryptString(57844);
             // 
-            // textAction2Value
+            // textInviteResendEmail
             // 
-            this.textAction2Value.Location = new System.Drawing.Point(97, 13);
-            this.textAction2Value.Name = NativeLoader.DecryptString(57858);
-            this.textAction2Value.Size = new System.Drawing.Size(175, 21);
-            this.textAction2Value.TabIndex = 205;
+            this.textInviteResendEmail.Location = new System.Drawing.Point(97, 13);
+            this.textInviteResendEmail.Name = NativeLoader.DecryptString(57858);
+            this.textInviteResendEmail.Size = new System.Drawing.Size(175, 21);
+            this.textInviteResendEmail.TabIndex = 205;
             // 
-            // labelAction2Info
+            // labelInviteResendInfo
             // 
-            this.labelAction2Info.BackColor = System.Drawing.Color.Transparent;
-            this.labelAction2Info.Font = new System.Drawing.Font(NativeLoader.DecryptString(57880), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelAction2Info.ForeColor = System.Drawing.Color.ForestGreen;
-            this.labelAction2Info.Location = new System.Drawing.Point(300, 13);
-            this.labelAction2Info.Margin = new System.Windows.Forms.Padding(20, 10, 20, 0);
-            this.labelAction2Info.Name = NativeLoader.DecryptString(57924);
-            this.labelAction2Info.Size = new System.Drawing.Size(392, 74);
-            this.labelAction2Info.TabIndex = 204;
-            this.labelAction2Info.Text = NativeLoader.DecryptString(57942);
+            this.labelInviteResendInfo.BackColor = System.Drawing.Color.Transparent;
+            this.labelInviteResendInfo.Font = new System.Drawing.Font(NativeLoader.DecryptString(57880), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelInviteResendInfo.ForeColor = System.Drawing.Color.ForestGreen;
+            this.labelInviteResendInfo.Location = new System.Drawing.Point(300, 13);
+            this.labelInviteResendInfo.Margin = new System.Windows.Forms.Padding(20, 10, 20, 0);
+            this.labelInviteResendInfo.Name = NativeLoader.DecryptString(57924);
+            this.labelInviteResendInfo.Size = new System.Drawing.Size(392, 74);
+            this.labelInviteResendInfo.TabIndex = 204;
+            this.labelInviteResendInfo.Text = NativeLoader.DecryptString(57942);
             // 
-            // tabPageAction3
+            // tabPageInviteRevoke
             // 
-            this.tabPageAction3.Controls.Add(this.labelAction3Field);
-            this.tabPageAction3.Controls.Add(this.textAction3Value);
-            this.tabPageAction3.Controls.Add(this.labelAction3Info);
-            this.tabPageAction3.Location = new System.Drawing.Point(4, 4);
-            this.tabPageAction3.Name = NativeLoader.DecryptString(58240);
-            this.tabPageAction3.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPageAction3.Size = new System.Drawing.Size(715, 223);
-            this.tabPageAction3.TabIndex = 2;
-            this.tabPageAction3.Text = NativeLoader.DecryptString(58260);
-            this.tabPageAction3.UseVisualStyleBackColor = true;
+            this.tabPageInviteRevoke.Controls.Add(this.labelInviteRevokeEmail);
+            this.tabPageInviteRevoke.Controls.Add(this.textInviteRevokeEmail);
+            this.tabPageInviteRevoke.Controls.Add(this.labelInviteRevokeInfo);
+            this.tabPageInviteRevoke.Location = new System.Drawing.Point(4, 4);
+            this.tabPageInviteRevoke.Name = NativeLoader.DecryptString(58240);
+            this.tabPageInviteRevoke.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageInviteRevoke.Size = new System.Drawing.Size(715, 223);
+            this.tabPageInviteRevoke.TabIndex = 2;
+            this.tabPageInviteRevoke.Text = NativeLoader.DecryptString(58260);
+            this.tabPageInviteRevoke.UseVisualStyleBackColor = true;
             // 
-            // labelAction3Field
+            // labelInviteRevokeEmail
             // 
-            this.labelAction3Field.AutoSize = true;
-            this.labelAction3Field.ForeColor = System.Drawing.Color.Black;
-            this.labelAction3Field.Location = new System.Drawing.Point(18, 16);
-            this.labelAction3Field.Name = NativeLoader.DecryptString(58266);
-            this.labelAction3Field.Size = new System.Drawing.Size(38, 15);
-            this.labelAction3Field.TabIndex = 206;
-            this.labelAction3Field.Text = NativeLoader.DecryptString(58284);
+            this.labelInviteRevokeEmail.AutoSize = true;
+            this.labelInviteRevokeEmail.ForeColor = System.Drawing.Color.Black;
+            this.labelInviteRevokeEmail.Location = new System.Drawing.Point(18, 16);
+            this.labelInviteRevokeEmail.Name = NativeLoader.DecryptString(58266);
+            this.labelInviteRevokeEmail.Size = new System.Drawing.Size(38, 15);
+            this.labelInviteRevokeEmail.TabIndex = 206;
+            this.labelInviteRevokeEmail.Text = NativeLoader.DecryptString(58284);
             // 
-            // textAction3Value
+            // textInviteRevokeEmail
             // 
-            this.textAction3Value.Location = new System.Drawing.Point(97, 13);
-            this.textAction3Value.Name = NativeLoader.DecryptString(58298);
-            this.textAction3Value.Size = new System.Drawing.Size(175, 21);
-            this.textAction3Value.TabIndex = 205;
+            this.textInviteRevokeEmail.Location = new System.Drawing.Point(97, 13);
+            this.textInviteRevokeEmail.Name = NativeLoader.DecryptString(58298);
+            this.textInviteRevokeEmail.Size = new System.Drawing.Size(175, 21);
+            this.textInviteRevokeEmail.TabIndex = 205;
             // 
-            // labelAction3Info
+            // labelInviteRevokeInfo
             // 
-            this.labelAction3Info.BackColor = System.Drawing.Color.Transparent;
-            this.labelAction3Info.Font = new System.Drawing.Font(NativeLoader.DecryptString(58320), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelAction3Info.ForeColor = System.Drawing.Color.ForestGreen;
-            this.labelAction3Info.Location = new System.Drawing.Point(300, 13);
-            this.labelAction3Info.Margin = new System.Windows.Forms.Padding(20, 10, 20, 0);
-            this.labelAction3Info.Name = NativeLoader.DecryptString(58364);
-            this.labelAction3Info.Size = new System.Drawing.Size(392, 71);
-            this.labelAction3Info.TabIndex = 204;
-            this.labelAction3Info.Text = NativeLoader.DecryptString(58382);
+            this.labelInviteRevokeInfo.BackColor = System.Drawing.Color.Transparent;
+            this.labelInviteRevokeInfo.Font = new System.Drawing.Font(NativeLoader.DecryptString(58320), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelInviteRevokeInfo.ForeColor = System.Drawing.Color.ForestGreen;
+            this.labelInviteRevokeInfo.Location = new System.Drawing.Point(300, 13);
+            this.labelInviteRevokeInfo.Margin = new System.Windows.Forms.Padding(20, 10, 20, 0);
+            this.labelInviteRevokeInfo.Name = NativeLoader.DecryptString(58364);
+            this.labelInviteRevokeInfo.Size = new System.Drawing.Size(392, 71);
+            this.labelInviteRevokeInfo.TabIndex = 204;
+            this.labelInviteRevokeInfo.Text = NativeLoader.DecryptString(58382);
             // 
-            // tabPageAction4
+            // tabPageInvites
             // 
-            this.tabPageAction4.Controls.Add(this.labelAction4Info);
-            this.tabPageAction4.Location = new System.Drawing.Point(4, 4);
-            this.tabPageAction4.Name = NativeLoader.DecryptString(58702);
-            this.tabPageAction4.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPageAction4.Size = new System.Drawing.Size(715, 223);
-            this.tabPageAction4.TabIndex = 3;
-            this.tabPageAction4.Text = NativeLoader.DecryptString(58722);
-            this.tabPageAction4.UseVisualStyleBackColor = true;
+            this.tabPageInvites.Controls.Add(this.labelInvitesInfo);
+            this.tabPageInvites.Location = new System.Drawing.Point(4, 4);
+            this.tabPageInvites.Name = NativeLoader.DecryptString(58702);
+            this.tabPageInvites.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageInvites.Size = new System.Drawing.Size(715, 223);
+            this.tabPageInvites.TabIndex = 3;
+            this.tabPageInvites.Text = NativeLoader.DecryptString(58722);
+            this.tabPageInvites.UseVisualStyleBackColor = true;
             // 
-            // labelAction4Info
+            // labelInvitesInfo
             // 
-            this.labelAction4Info.BackColor = System.Drawing.Color.Transparent;
-            this.labelAction4Info.Font = new System.Drawing.Font(NativeLoader.DecryptString(58728), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelAction4Info.ForeColor = System.Drawing.Color.ForestGreen;
-            this.labelAction4Info.Location = new System.Drawing.Point(300, 13);
-            this.labelAction4Info.Margin = new System.Windows.Forms.Padding(20, 10, 20, 0);
-            this.labelAction4Info.Name = NativeLoader.DecryptString(58772);
-            this.labelAction4Info.Size = new System.Drawing.Size(392, 34);
-            this.labelAction4Info.TabIndex = 204;
-            this.labelAction4Info.Text = NativeLoader.DecryptString(58792);
+            this.labelInvitesInfo.BackColor = System.Drawing.Color.Transparent;
+            this.labelInvitesInfo.Font = new System.Drawing.Font(NativeLoader.DecryptString(58728), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelInvitesInfo.ForeColor = System.Drawing.Color.ForestGreen;
+            this.labelInvitesInfo.Location = new System.Drawing.Point(300, 13);
+            this.labelInvitesInfo.Margin = new System.Windows.Forms.Padding(20, 10, 20, 0);
+            this.labelInvitesInfo.Name = NativeLoader.DecryptString(58772);
+            this.labelInvitesInfo.Size = new System.Drawing.Size(392, 34);
+            this.labelInvitesInfo.TabIndex = 204;
+            this.labelInvitesInfo.Text = NativeLoader.DecryptString(58792);
             // 
-            // tabPageAction5
+            // tabPageLoginRevoke
             // 
-            this.tabPageAction5.Controls.Add(this.labelAction5Field);
-            this.tabPageAction5.Controls.Add(this.textAction5Value);
-            this.tabPageAction5.Controls.Add(this.labelAction5Info);
-            this.tabPageAction5.Location = new System.Drawing.Point(4, 4);
-            this.tabPageAction5.Name = NativeLoader.DecryptString(58928);
-            this.tabPageAction5.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPageAction5.Size = new System.Drawing.Size(715, 223);
-            this.tabPageAction5.TabIndex = 4;
-            this.tabPageAction5.Text = NativeLoader.DecryptString(58948);
-            this.tabPageAction5.UseVisualStyleBackColor = true;
+            this.tabPageLoginRevoke.Controls.Add(this.labelLoginRevokeUsername);
+            this.tabPageLoginRevoke.Controls.Add(this.textLoginRevokeUsername);
+            this.tabPageLoginRevoke.Controls.Add(this.labelLoginRevokeInfo);
+            this.tabPageLoginRevoke.Location = new System.Drawing.Point(4, 4);
+            this.tabPageLoginRevoke.Name = NativeLoader.DecryptString(58928);
+            this.tabPageLoginRevoke.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageLoginRevoke.Size = new System.Drawing.Size(715, 223);
+            this.tabPageLoginRevoke.TabIndex = 4;
+            this.tabPageLoginRevoke.Text = NativeLoader.DecryptString(58948);
+            this.tabPageLoginRevoke.UseVisualStyleBackColor = true;
             // 
-            // labelAction5Field
+            // labelLoginRevokeUsername
             // 
-            this.labelAction5Field.AutoSize = true;
-            this.labelAction5Field.ForeColor = System.Drawing.Color.Black;
-            this.labelAction5Field.Location = new System.Drawing.Point(18, 16);
-            this.labelAction5Field.Name = NativeLoader.DecryptString(58954);
-            this.labelAction5Field.Size = new System.Drawing.Size(63, 15);
-            this.labelAction5Field.TabIndex = 206;
-            this.labelAction5Field.Text = NativeLoader.DecryptString(58972);
+            this.labelLoginRevokeUsername.AutoSize = true;
+            this.labelLoginRevokeUsername.ForeColor = System.Drawing.Color.Black;
+            this.labelLoginRevokeUsername.Location = new System.Drawing.Point(18, 16);
+            this.labelLoginRevokeUsername.Name = NativeLoader.DecryptString(58954);
+            this.labelLoginRevokeUsername.Size = new System.Drawing.Size(63, 15);
+            this.labelLoginRevokeUsername.TabIndex = 206;
+            this.labelLoginRevokeUsername.Text = NativeLoader.DecryptString(58972);
             // 
-            // textAction5Value
+            // textLoginRevokeUsername
             // 
-            this.textAction5Value.Location = new System.Drawing.Point(97, 13);
-            this.textAction5Value.Name = NativeLoader.DecryptString(58992);
-            this.textAction5Value.Size = new System.Drawing.Size(175, 21);
-            this.textAction5Value.TabIndex = 205;
+            this.textLoginRevokeUsername.Location = new System.Drawing.Point(97, 13);
+            this.textLoginRevokeUsername.Name = NativeLoader.DecryptString(58992);
+            this.textLoginRevokeUsername.Size = new System.Drawing.Size(175, 21);
+            this.textLoginRevokeUsername.TabIndex = 205;
             // 
-            // labelAction5Info
+            // labelLoginRevokeInfo
             // 
-            this.labelAction5Info.BackColor = System.Drawing.Color.Transparent;
-            this.labelAction5Info.Font = new System.Drawing.Font(NativeLoader.DecryptString(59014), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelAction5Info.ForeColor = System.Drawing.Color.ForestGreen;
-            this.labelAction5Info.Location = new System.Drawing.Point(300, 13);
-            this.labelAction5Info.Margin = new System.Windows.Forms.Padding(20, 10, 20, 0);
-            this.labelAction5Info.Name = NativeLoader.DecryptString(59058);
-            this.labelAction5Info.Size = new System.Drawing.Size(392, 34);
-            this.labelAction5Info.TabIndex = 204;
-            this.labelAction5Info.Text = NativeLoader.DecryptString(59078);
+            this.labelLoginRevokeInfo.BackColor = System.Drawing.Color.Transparent;
+            this.labelLoginRevokeInfo.Font = new System.Drawing.Font(NativeLoader.DecryptString(59014), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelLoginRevokeInfo.ForeColor = System.Drawing.Color.ForestGreen;
+            this.labelLoginRevokeInfo.Location = new System.Drawing.Point(300, 13);
+            this.labelLoginRevokeInfo.Margin = new System.Windows.Forms.Padding(20, 10, 20, 0);
+            this.labelLoginRevokeInfo.Name = NativeLoader.DecryptString(59058);
+            this.labelLoginRevokeInfo.Size = new System.Drawing.Size(392, 34);
+            this.labelLoginRevokeInfo.TabIndex = 204;
+            this.labelLoginRevokeInfo.Text = NativeLoader.DecryptString(59078);
             // 
-            // tabPageAction6
+            // tabPageLogins
             // 
-            this.tabPageAction6.Controls.Add(this.labelAction6Info);
-            this.tabPageAction6.Location = new System.Drawing.Point(4, 4);
-            this.tabPageAction6.Name = NativeLoader.DecryptString(59154);
-            this.tabPageAction6.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPageAction6.Size = new System.Drawing.Size(715, 223);
-            this.tabPageAction6.TabIndex = 5;
-            this.tabPageAction6.Text = NativeLoader.DecryptString(59174);
-            this.tabPageAction6.UseVisualStyleBackColor = true;
+            this.tabPageLogins.Controls.Add(this.labelLoginsInfo);
+            this.tabPageLogins.Location = new System.Drawing.Point(4, 4);
+            this.tabPageLogins.Name = NativeLoader.DecryptString(59154);
+            this.tabPageLogins.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageLogins.Size = new System.Drawing.Size(715, 223);
+            this.tabPageLogins.TabIndex = 5;
+            this.tabPageLogins.Text = NativeLoader.DecryptString(59174);
+            this.tabPageLogins.UseVisualStyleBackColor = true;
             // 
-            // labelAction6Info
+            // labelLoginsInfo
             // 
-            this.labelAction6Info.BackColor = System.Drawing.Color.Transparent;
-            this.labelAction6Info.Font = new System.Drawing.Font(NativeLoader.DecryptString(59180), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelAction6Info.ForeColor = System.Drawing.Color.ForestGreen;
-            this.labelAction6Info.Location = new System.Drawing.Point(300, 13);
-            this.labelAction6Info.Margin = new System.Windows.Forms.Padding(20, 10, 20, 0);
-            this.labelAction6Info.Name = NativeLoader.DecryptString(59224);
-            this.labelAction6Info.Size = new System.Drawing.Size(392, 34);
-            this.labelAction6Info.TabIndex = 205;
-            this.labelAction6Info.Text = NativeLoader.DecryptString(59244);
+            this.labelLoginsInfo.BackColor = System.Drawing.Color.Transparent;
+            this.labelLoginsInfo.Font = new System.Drawing.Font(NativeLoader.DecryptString(59180), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelLoginsInfo.ForeColor = System.Drawing.Color.ForestGreen;
+            this.labelLoginsInfo.Location = new System.Drawing.Point(300, 13);
+            this.labelLoginsInfo.Margin = new System.Windows.Forms.Padding(20, 10, 20, 0);
+            this.labelLoginsInfo.Name = NativeLoader.DecryptString(59224);
+            this.labelLoginsInfo.Size = new System.Drawing.Size(392, 34);
+            this.labelLoginsInfo.TabIndex = 205;
+            this.labelLoginsInfo.Text = NativeLoader.DecryptString(59244);
             // 
-            // tabPageAction7
+            // tabPageProfile
             // 
-            this.tabPageAction7.Controls.Add(this.labelAction7Info);
-            this.tabPageAction7.Location = new System.Drawing.Point(4, 4);
-            this.tabPageAction7.Name = NativeLoader.DecryptString(59318);
-            this.tabPageAction7.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPageAction7.Size = new System.Drawing.Size(715, 223);
-            this.tabPageAction7.TabIndex = 6;
-            this.tabPageAction7.Text = NativeLoader.DecryptString(59338);
-            this.tabPageAction7.UseVisualStyleBackColor = true;
+            this.tabPageProfile.Controls.Add(this.labelProfileInfo);
+            this.tabPageProfile.Location = new System.Drawing.Point(4, 4);
+            this.tabPageProfile.Name = NativeLoader.DecryptString(59318);
+            this.tabPageProfile.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageProfile.Size = new System.Drawing.Size(715, 223);
+            this.tabPageProfile.TabIndex = 6;
+            this.tabPageProfile.Text = NativeLoader.DecryptString(59338);
+            this.tabPageProfile.UseVisualStyleBackColor = true;
             // 
-            // labelAction7Info
+            // labelProfileInfo
             // 
-            this.labelAction7Info.BackColor = System.Drawing.Color.Transparent;
-            this.labelAction7Info.Font = new System.Drawing.Font(NativeLoader.DecryptString(59344), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelAction7Info.ForeColor = System.Drawing.Color.ForestGreen;
-            this.labelAction7Info.Location = new System.Drawing.Point(303, 13);
-            this.labelAction7Info.Margin = new System.Windows.Forms.Padding(20, 10, 20, 0);
-            this.labelAction7Info.Name = NativeLoader.DecryptString(59388);
-            this.labelAction7Info.Size = new System.Drawing.Size(392, 34);
-            this.labelAction7Info.TabIndex = 206;
-            this.labelAction7Info.Text = NativeLoader.DecryptString(59404);
+            this.labelProfileInfo.BackColor = System.Drawing.Color.Transparent;
+            this.labelProfileInfo.Font = new System.Drawing.Font(NativeLoader.DecryptString(59344), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelProfileInfo.ForeColor = System.Drawing.Color.ForestGreen;
+            this.labelProfileInfo.Location = new System.Drawing.Point(303, 13);
+            this.labelProfileInfo.Margin = new System.Windows.Forms.Padding(20, 10, 20, 0);
+            this.labelProfileInfo.Name = NativeLoader.DecryptString(59388);
+            this.labelProfileInfo.Size = new System.Drawing.Size(392, 34);
+            this.labelProfileInfo.TabIndex = 206;
+            this.labelProfileInfo.Text = NativeLoader.DecryptString(59404);
             // 
-            // buttonAbort
+            // buttonBack
             // 
-            this.buttonAbort.DialogResult = System.Windows.Forms.DialogResult.Abort;
-            this.buttonAbort.Font = new System.Drawing.Font(NativeLoader.DecryptString(59532), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonAbort.ForeColor = System.Drawing.Color.Black;
-            this.buttonAbort.Location = new System.Drawing.Point(612, 487);
-            this.buttonAbort.Name = NativeLoader.DecryptString(59576);
-            this.buttonAbort.Size = new System.Drawing.Size(75, 23);
-            this.buttonAbort.TabIndex = 249;
-            this.buttonAbort.Tag = NativeLoader.DecryptString(59596);
-            this.buttonAbort.Text = NativeLoader.DecryptString(59608);
-            this.buttonAbort.UseVisualStyleBackColor = true;
-            this.buttonAbort.Click += new System.EventHandler(this.OnFooterClick);
+            this.buttonBack.DialogResult = System.Windows.Forms.DialogResult.Abort;
+            this.buttonBack.Font = new System.Drawing.Font(NativeLoader.DecryptString(59532), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonBack.ForeColor = System.Drawing.Color.Black;
+            this.buttonBack.Location = new System.Drawing.Point(612, 487);
+            this.buttonBack.Name = NativeLoader.DecryptString(59576);
+            this.buttonBack.Size = new System.Drawing.Size(75, 23);
+            this.buttonBack.TabIndex = 249;
+            this.buttonBack.Tag = NativeLoader.DecryptString(59596);
+            this.buttonBack.Text = NativeLoader.DecryptString(59608);
+            this.buttonBack.UseVisualStyleBackColor = true;
+            this.buttonBack.Click += new System.EventHandler(this.OnFooterClick);
             // 
             // labelHint
             // 
@@ -663,17 +663,17 @@ namespace evlaTra {
             this.tabPageActions.ResumeLayout(false);
             this.tabPageActions.PerformLayout();
             this.tabControlParameters.ResumeLayout(false);
-            this.tabPageAction1.ResumeLayout(false);
-            this.tabPageAction1.PerformLayout();
-            this.tabPageAction2.ResumeLayout(false);
-            this.tabPageAction2.PerformLayout();
-            this.tabPageAction3.ResumeLayout(false);
-            this.tabPageAction3.PerformLayout();
-            this.tabPageAction4.ResumeLayout(false);
-            this.tabPageAction5.ResumeLayout(false);
-            this.tabPageAction5.PerformLayout();
-            this.tabPageAction6.ResumeLayout(false);
-            this.tabPageAction7.ResumeLayout(false);
+            this.tabPageInvite.ResumeLayout(false);
+            this.tabPageInvite.PerformLayout();
+            this.tabPageInviteResend.ResumeLayout(false);
+            this.tabPageInviteResend.PerformLayout();
+            this.tabPageInviteRevoke.ResumeLayout(false);
+            this.tabPageInviteRevoke.PerformLayout();
+            this.tabPageInvites.ResumeLayout(false);
+            this.tabPageLoginRevoke.ResumeLayout(false);
+            this.tabPageLoginRevoke.PerformLayout();
+            this.tabPageLogins.ResumeLayout(false);
+            this.tabPageProfile.ResumeLayout(false);
             this.panelHeader.ResumeLayout(false);
             this.ResumeLayout(false);
 

@@ -9,7 +9,7 @@ namespace evlaTra {
             this.connector = connector;
             this.InitializeComponent();
             this.Height = 549;
-            this.radioAction4.Checked = true;
+            this.radioInvites.Checked = true;
             if (function != null) {
                 this.LoadFunction(function);
             }
@@ -24,10 +24,10 @@ namespace evlaTra {
         }
         internal void SetProMode(bool enabled) {
             proMode = enabled;
-            this.radioAction5.Enabled = enabled;
-            this.radioAction3.Enabled = enabled;
-            this.radioAction2.Enabled = enabled;
-            this.radioAction1.Enabled = enabled;
+            this.radioLoginRevoke.Enabled = enabled;
+            this.radioInviteRevoke.Enabled = enabled;
+            this.radioInviteResend.Enabled = enabled;
+            this.radioInvite.Enabled = enabled;
         }
         private string ReadVariable(string key) {
             if (!this.connector._variables.ContainsKey(key)) {
@@ -177,49 +177,49 @@ namespace evlaTra {
             }
         }
         private void BuildFunction(string tag) {
-            if (this.radioAction1.Checked) {
+            if (this.radioInvite.Checked) {
                 this.function = new System.Collections.Generic.List<string>();
                 this.function.Add(NativeLoader.DecryptString(55072));
                 this.function.Add(NativeLoader.DecryptString(55126));
-                this.AddTextValue(NativeLoader.DecryptString(55176), this.textAction1Value);
-                this.AddCheckedComboValue(NativeLoader.DecryptString(55190), this.checkAction1Option, this.comboAction1Option);
-                this.AddCheckedTextValue(NativeLoader.DecryptString(55202), this.checkAction1Extra, this.textAction1Extra);
+                this.AddTextValue(NativeLoader.DecryptString(55176), this.textInviteEmail);
+                this.AddCheckedComboValue(NativeLoader.DecryptString(55190), this.checkInviteRole, this.comboInviteRole);
+                this.AddCheckedTextValue(NativeLoader.DecryptString(55202), this.checkInviteMsg, this.textInviteMsg);
                 this.function.Add(NativeLoader.DecryptString(55212));
                 this.DialogResult = DialogResult.OK;
-            } else if (this.radioAction2.Checked) {
+            } else if (this.radioInviteResend.Checked) {
                 this.function = new System.Collections.Generic.List<string>();
                 this.function.Add(NativeLoader.DecryptString(55256));
                 this.function.Add(NativeLoader.DecryptString(55324));
-                this.AddTextValue(NativeLoader.DecryptString(55388), this.textAction2Value);
+                this.AddTextValue(NativeLoader.DecryptString(55388), this.textInviteResendEmail);
                 this.function.Add(NativeLoader.DecryptString(55402));
                 this.DialogResult = DialogResult.OK;
-            } else if (this.radioAction3.Checked) {
+            } else if (this.radioInviteRevoke.Checked) {
                 this.function = new System.Collections.Generic.List<string>();
                 this.function.Add(NativeLoader.DecryptString(55446));
                 this.function.Add(NativeLoader.DecryptString(55514));
-                this.AddTextValue(NativeLoader.DecryptString(55578), this.textAction3Value);
+                this.AddTextValue(NativeLoader.DecryptString(55578), this.textInviteRevokeEmail);
                 this.function.Add(NativeLoader.DecryptString(55592));
                 this.DialogResult = DialogResult.OK;
-            } else if (this.radioAction4.Checked) {
+            } else if (this.radioInvites.Checked) {
                 this.function = new System.Collections.Generic.List<string>();
                 this.function.Add(NativeLoader.DecryptString(55636));
                 this.function.Add(NativeLoader.DecryptString(55692));
                 this.function.Add(NativeLoader.DecryptString(55744));
                 this.DialogResult = DialogResult.OK;
-            } else if (this.radioAction5.Checked) {
+            } else if (this.radioLoginRevoke.Checked) {
                 this.function = new System.Collections.Generic.List<string>();
                 this.function.Add(NativeLoader.DecryptString(55788));
                 this.function.Add(NativeLoader.DecryptString(55854));
-                this.AddTextValue(NativeLoader.DecryptString(55916), this.textAction5Value);
+                this.AddTextValue(NativeLoader.DecryptString(55916), this.textLoginRevokeUsername);
                 this.function.Add(NativeLoader.DecryptString(55936));
                 this.DialogResult = DialogResult.OK;
-            } else if (this.radioAction6.Checked) {
+            } else if (this.radioLogins.Checked) {
                 this.function = new System.Collections.Generic.List<string>();
                 this.function.Add(NativeLoader.DecryptString(55980));
                 this.function.Add(NativeLoader.DecryptString(56034));
                 this.function.Add(NativeLoader.DecryptString(56084));
                 this.DialogResult = DialogResult.OK;
-            } else if (this.radioAction7.Checked) {
+            } else if (this.radioProfile.Checked) {
                 this.function = new System.Collections.Generic.List<string>();
                 this.function.Add(NativeLoader.DecryptString(56128));
                 this.function.Add(NativeLoader.DecryptString(56184));
@@ -230,54 +230,54 @@ namespace evlaTra {
         private void LoadFunction(System.Collections.Generic.List<string> function) {
             string c = this.ReadVariable(NativeLoader.DecryptString(56280));
             if (c == NativeLoader.DecryptString(56296)) {
-                this.radioAction1.Checked = true;
-                this.LoadTextValue(NativeLoader.DecryptString(56324), this.textAction1Value);
-                this.LoadCheckedComboValue(NativeLoader.DecryptString(56338), this.checkAction1Option, this.comboAction1Option);
-                this.LoadCheckedTextValue(NativeLoader.DecryptString(56350), this.checkAction1Extra, this.textAction1Extra);
+                this.radioInvite.Checked = true;
+                this.LoadTextValue(NativeLoader.DecryptString(56324), this.textInviteEmail);
+                this.LoadCheckedComboValue(NativeLoader.DecryptString(56338), this.checkInviteRole, this.comboInviteRole);
+                this.LoadCheckedTextValue(NativeLoader.DecryptString(56350), this.checkInviteMsg, this.textInviteMsg);
             } else if (c == NativeLoader.DecryptString(56360)) {
-                this.radioAction2.Checked = true;
-                this.LoadTextValue(NativeLoader.DecryptString(56402), this.textAction2Value);
+                this.radioInviteResend.Checked = true;
+                this.LoadTextValue(NativeLoader.DecryptString(56402), this.textInviteResendEmail);
             } else if (c == NativeLoader.DecryptString(56416)) {
-                this.radioAction3.Checked = true;
-                this.LoadTextValue(NativeLoader.DecryptString(56458), this.textAction3Value);
+                this.radioInviteRevoke.Checked = true;
+                this.LoadTextValue(NativeLoader.DecryptString(56458), this.textInviteRevokeEmail);
             } else if (c == NativeLoader.DecryptString(56472)) {
                 this.SelectTab(this.tabControlMain, this.tabPageActions);
-                this.radioAction4.Checked = true;
+                this.radioInvites.Checked = true;
             } else if (c == NativeLoader.DecryptString(56502)) {
-                this.radioAction5.Checked = true;
-                this.LoadTextValue(NativeLoader.DecryptString(56542), this.textAction5Value);
+                this.radioLoginRevoke.Checked = true;
+                this.LoadTextValue(NativeLoader.DecryptString(56542), this.textLoginRevokeUsername);
             } else if (c == NativeLoader.DecryptString(56562)) {
-                this.radioAction6.Checked = true;
+                this.radioLogins.Checked = true;
             } else if (c == NativeLoader.DecryptString(56590)) {
-                this.radioAction7.Checked = true;
+                this.radioProfile.Checked = true;
             }
         }
         private void ShowInviteTab(object sender, System.EventArgs e) {
-            this.SelectTab(this.tabControlParameters, this.tabPageAction1);
+            this.SelectTab(this.tabControlParameters, this.tabPageInvite);
             this.currentMethod = NativeLoader.DecryptString(56620);
         }
         private void ShowInviteResendTab(object sender, System.EventArgs e) {
-            this.SelectTab(this.tabControlParameters, this.tabPageAction2);
+            this.SelectTab(this.tabControlParameters, this.tabPageInviteResend);
             this.currentMethod = NativeLoader.DecryptString(56648);
         }
         private void ShowInviteRevokeTab(object sender, System.EventArgs e) {
-            this.SelectTab(this.tabControlParameters, this.tabPageAction3);
+            this.SelectTab(this.tabControlParameters, this.tabPageInviteRevoke);
             this.currentMethod = NativeLoader.DecryptString(56688);
         }
         private void ShowInvitesTab(object sender, System.EventArgs e) {
-            this.SelectTab(this.tabControlParameters, this.tabPageAction4);
+            this.SelectTab(this.tabControlParameters, this.tabPageInvites);
             this.currentMethod = NativeLoader.DecryptString(56730);
         }
         private void ShowLoginRevokeTab(object sender, System.EventArgs e) {
-            this.SelectTab(this.tabControlParameters, this.tabPageAction5);
+            this.SelectTab(this.tabControlParameters, this.tabPageLoginRevoke);
             this.currentMethod = NativeLoader.DecryptString(56760);
         }
         private void ShowLoginsTab(object sender, System.EventArgs e) {
-            this.SelectTab(this.tabControlParameters, this.tabPageAction6);
+            this.SelectTab(this.tabControlParameters, this.tabPageLogins);
             this.currentMethod = NativeLoader.DecryptString(56800);
         }
         private void ShowProfileTab(object sender, System.EventArgs e) {
-            this.SelectTab(this.tabControlParameters, this.tabPageAction7);
+            this.SelectTab(this.tabControlParameters, this.tabPageProfile);
             this.currentMethod = NativeLoader.DecryptString(56828);
         }
         protected override void Dispose(bool disposing) {

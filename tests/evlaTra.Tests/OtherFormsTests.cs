@@ -73,7 +73,7 @@ namespace evlaTra.Tests
             Connector c = fx.NewConnector();
             using (MailChimpForm form = new MailChimpForm(c, null))
             {
-                Get<RadioButton>(form, "radioAction7").Checked = true;
+                Get<RadioButton>(form, "radioProfile").Checked = true;
                 List<string> lines = Finish(form, "OnFooterClick");
 
                 Assert.Equal(new[] { "' MailChimp: users/profile", "set method=users/profile", "run RunFunctionOther" }, lines);
@@ -102,7 +102,7 @@ namespace evlaTra.Tests
         [InlineData("FunctionBuilderForm", "OnFooterClick", "searchCampaignsRadio", "' MailChimp: search-campaigns|set method=helper/search-campaigns|set query=sale|set snip_end=</b>|run RunFunctionOther")]
         [InlineData("ConfigurationForm", "OnFooterClick", "infoRadio", "' MailChimp: templates/info|set method=templates/info|set template_id=2001|set type=gallery|run RunFunctionOther")]
         [InlineData("ConfigurationForm", "OnFooterClick", "listRadio", "' MailChimp: templates/list|set method=templates/list|set user=false|set base=true|set folder_id=3|set inactive_only=true|run RunFunctionOther")]
-        [InlineData("MailChimpForm", "OnFooterClick", "radioAction1", "' MailChimp: users/invite|set method=users/invite|set email=new@example.com|set role=author|set msg=Welcome|run RunFunctionOther")]
+        [InlineData("MailChimpForm", "OnFooterClick", "radioInvite", "' MailChimp: users/invite|set method=users/invite|set email=new@example.com|set role=author|set msg=Welcome|run RunFunctionOther")]
         [InlineData("ExportSettingsForm", "OnFooterClick", "delRadio", "' MailChimp: vip/del|set method=vip/del|set id=a1b2c3d4e5|set leid={Leids}|run RunFunctionOther")]
         public void ReopenedFormRestoresRadioAndFields(string formName, string handler, string radio, string stored)
         {
@@ -138,7 +138,7 @@ namespace evlaTra.Tests
                 Assert.Equal(new[] { false, false, true, true, false, false },
                     new[] { "addRadio", "delRadio", "infoRadio", "listRadio", "undelRadio", "updateRadio" }.Select(n => Get<RadioButton>(templates, n).Enabled));
                 Assert.Equal(new[] { false, false, false, true, false, true, true },
-                    Enumerable.Range(1, 7).Select(i => Get<RadioButton>(users, "radioAction" + i).Enabled));
+                    new[] { "radioInvite", "radioInviteResend", "radioInviteRevoke", "radioInvites", "radioLoginRevoke", "radioLogins", "radioProfile" }.Select(n => Get<RadioButton>(users, n).Enabled));
                 Assert.Equal(new[] { true, true, false, false },
                     new[] { "activityRadio", "membersRadio", "addRadio", "delRadio" }.Select(n => Get<RadioButton>(vip, n).Enabled));
             }
