@@ -13,9 +13,9 @@ namespace evlaTra
 			this.mainTabControl = new TabControl();
 			this.mainTabPage = new TabPage();
 			this.galleryListRadio = new RadioButton();
-			this.proModeControlThree = new RadioButton();
-			this.proModeControlTwo = new RadioButton();
-			this.proModeControlOne = new RadioButton();
+			this.folderUpdateRadio = new RadioButton();
+			this.folderDelRadio = new RadioButton();
+			this.folderAddRadio = new RadioButton();
 			this.foldersListRadio = new RadioButton();
 			this.methodTabControl = new TabControl();
 			this.foldersListTabPage = new TabPage();
@@ -94,9 +94,9 @@ namespace evlaTra
 			//
 			this.mainTabPage.BackColor = Color.Transparent;
 			this.mainTabPage.Controls.Add(this.galleryListRadio);
-			this.mainTabPage.Controls.Add(this.proModeControlThree);
-			this.mainTabPage.Controls.Add(this.proModeControlTwo);
-			this.mainTabPage.Controls.Add(this.proModeControlOne);
+			this.mainTabPage.Controls.Add(this.folderUpdateRadio);
+			this.mainTabPage.Controls.Add(this.folderDelRadio);
+			this.mainTabPage.Controls.Add(this.folderAddRadio);
 			this.mainTabPage.Controls.Add(this.foldersListRadio);
 			this.mainTabPage.Controls.Add(this.methodTabControl);
 			this.mainTabPage.Controls.Add(this.backButton);
@@ -124,44 +124,44 @@ namespace evlaTra
 			this.galleryListRadio.UseVisualStyleBackColor = true;
 			this.galleryListRadio.CheckedChanged += new EventHandler(this.ShowGalleryListTab);
 			//
-			//proModeControlThree
+			//folderUpdateRadio
 			//
-			this.proModeControlThree.AutoSize = true;
-			this.proModeControlThree.Enabled = false;
-			this.proModeControlThree.ForeColor = Color.SlateGray;
-			this.proModeControlThree.Location = new Point(424, 119);
-			this.proModeControlThree.Name = Localization.NativeLoader.DecryptString(32842);
-			this.proModeControlThree.Size = new Size(103, 19);
-			this.proModeControlThree.TabIndex = 256;
-			this.proModeControlThree.Text = Localization.NativeLoader.DecryptString(32870);
-			this.proModeControlThree.UseVisualStyleBackColor = true;
-			this.proModeControlThree.CheckedChanged += new EventHandler(this.ShowFolderUpdateTab);
+			this.folderUpdateRadio.AutoSize = true;
+			this.folderUpdateRadio.Enabled = false;
+			this.folderUpdateRadio.ForeColor = Color.SlateGray;
+			this.folderUpdateRadio.Location = new Point(424, 119);
+			this.folderUpdateRadio.Name = Localization.NativeLoader.DecryptString(32842);
+			this.folderUpdateRadio.Size = new Size(103, 19);
+			this.folderUpdateRadio.TabIndex = 256;
+			this.folderUpdateRadio.Text = Localization.NativeLoader.DecryptString(32870);
+			this.folderUpdateRadio.UseVisualStyleBackColor = true;
+			this.folderUpdateRadio.CheckedChanged += new EventHandler(this.ShowFolderUpdateTab);
 			//
-			//proModeControlTwo
+			//folderDelRadio
 			//
-			this.proModeControlTwo.AutoSize = true;
-			this.proModeControlTwo.Enabled = false;
-			this.proModeControlTwo.ForeColor = Color.DarkGray;
-			this.proModeControlTwo.Location = new Point(631, 119);
-			this.proModeControlTwo.Name = Localization.NativeLoader.DecryptString(32902);
-			this.proModeControlTwo.Size = new Size(82, 19);
-			this.proModeControlTwo.TabIndex = 255;
-			this.proModeControlTwo.Text = Localization.NativeLoader.DecryptString(32930);
-			this.proModeControlTwo.UseVisualStyleBackColor = true;
-			this.proModeControlTwo.CheckedChanged += new EventHandler(this.ShowFolderDelTab);
+			this.folderDelRadio.AutoSize = true;
+			this.folderDelRadio.Enabled = false;
+			this.folderDelRadio.ForeColor = Color.DarkGray;
+			this.folderDelRadio.Location = new Point(631, 119);
+			this.folderDelRadio.Name = Localization.NativeLoader.DecryptString(32902);
+			this.folderDelRadio.Size = new Size(82, 19);
+			this.folderDelRadio.TabIndex = 255;
+			this.folderDelRadio.Text = Localization.NativeLoader.DecryptString(32930);
+			this.folderDelRadio.UseVisualStyleBackColor = true;
+			this.folderDelRadio.CheckedChanged += new EventHandler(this.ShowFolderDelTab);
 			//
-			//proModeControlOne
+			//folderAddRadio
 			//
-			this.proModeControlOne.AutoSize = true;
-			this.proModeControlOne.Enabled = false;
-			this.proModeControlOne.ForeColor = Color.Gray;
-			this.proModeControlOne.Location = new Point(233, 119);
-			this.proModeControlOne.Name = Localization.NativeLoader.DecryptString(32956);
-			this.proModeControlOne.Size = new Size(86, 19);
-			this.proModeControlOne.TabIndex = 254;
-			this.proModeControlOne.Text = Localization.NativeLoader.DecryptString(32984);
-			this.proModeControlOne.UseVisualStyleBackColor = true;
-			this.proModeControlOne.CheckedChanged += new EventHandler(this.ShowFolderAddTab);
+			this.folderAddRadio.AutoSize = true;
+			this.folderAddRadio.Enabled = false;
+			this.folderAddRadio.ForeColor = Color.Gray;
+			this.folderAddRadio.Location = new Point(233, 119);
+			this.folderAddRadio.Name = Localization.NativeLoader.DecryptString(32956);
+			this.folderAddRadio.Size = new Size(86, 19);
+			this.folderAddRadio.TabIndex = 254;
+			this.folderAddRadio.Text = Localization.NativeLoader.DecryptString(32984);
+			this.folderAddRadio.UseVisualStyleBackColor = true;
+			this.folderAddRadio.CheckedChanged += new EventHandler(this.ShowFolderAddTab);
 			//
 			//foldersListRadio
 			//

@@ -47,7 +47,7 @@ namespace evlaTra
                 this.function.Add(Localization.NativeLoader.DecryptString(31408));
                 base.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
-            else if (this.proModeControlOne.Checked)
+            else if (this.folderAddRadio.Checked)
             {
                 this.function = new List<string>();
                 this.function.Add(Localization.NativeLoader.DecryptString(31452));
@@ -57,7 +57,7 @@ namespace evlaTra
                 this.function.Add(Localization.NativeLoader.DecryptString(31576));
                 base.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
-            else if (this.proModeControlTwo.Checked)
+            else if (this.folderDelRadio.Checked)
             {
                 this.function = new List<string>();
                 this.function.Add(Localization.NativeLoader.DecryptString(31620));
@@ -67,7 +67,7 @@ namespace evlaTra
                 this.function.Add(Localization.NativeLoader.DecryptString(31742));
                 base.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
-            else if (this.proModeControlThree.Checked)
+            else if (this.folderUpdateRadio.Checked)
             {
                 this.function = new List<string>();
                 this.function.Add(Localization.NativeLoader.DecryptString(31786));
@@ -106,21 +106,21 @@ namespace evlaTra
             else if (text == Localization.NativeLoader.DecryptString(32284))
             {
                 this.mainTabControl.SelectedTab = this.mainTabPage;
-                this.proModeControlOne.Checked = true;
+                this.folderAddRadio.Checked = true;
                 this.LoadTextValue(Localization.NativeLoader.DecryptString(32310), this.addNameTextBox);
                 this.LoadComboValue(Localization.NativeLoader.DecryptString(32322), this.comboAddType);
             }
             else if (text == Localization.NativeLoader.DecryptString(32334))
             {
                 this.mainTabControl.SelectedTab = this.mainTabPage;
-                this.proModeControlTwo.Checked = true;
+                this.folderDelRadio.Checked = true;
                 this.LoadTextValue(Localization.NativeLoader.DecryptString(32360), this.delFidTextBox);
                 this.LoadComboValue(Localization.NativeLoader.DecryptString(32370), this.comboDelType);
             }
             else if (text == Localization.NativeLoader.DecryptString(32382))
             {
                 this.mainTabControl.SelectedTab = this.mainTabPage;
-                this.proModeControlThree.Checked = true;
+                this.folderUpdateRadio.Checked = true;
                 this.LoadTextValue(Localization.NativeLoader.DecryptString(32414), this.updateFidTextBox);
                 this.LoadTextValue(Localization.NativeLoader.DecryptString(32424), this.updateNameTextBox);
                 this.LoadComboValue(Localization.NativeLoader.DecryptString(32436), this.comboUpdateType);

@@ -22,9 +22,9 @@ namespace evlaTra
         Button backButton;
         TabControl methodTabControl;
         TabPage foldersListTabPage;
-        RadioButton proModeControlThree;
-        RadioButton proModeControlTwo;
-        RadioButton proModeControlOne;
+        RadioButton folderUpdateRadio;
+        RadioButton folderDelRadio;
+        RadioButton folderAddRadio;
         RadioButton foldersListRadio;
         TabPage folderAddTabPage;
         TabPage folderDelTabPage;
@@ -91,9 +91,9 @@ namespace evlaTra
         internal void SetProMode(bool enabled)
         {
             proMode = enabled;
-            ((System.Windows.Forms.RadioButton)proModeControlTwo).Enabled = enabled;
-            ((System.Windows.Forms.RadioButton)proModeControlOne).Enabled = enabled;
-            ((System.Windows.Forms.RadioButton)proModeControlThree).Enabled = enabled;
+            ((System.Windows.Forms.RadioButton)folderDelRadio).Enabled = enabled;
+            ((System.Windows.Forms.RadioButton)folderAddRadio).Enabled = enabled;
+            ((System.Windows.Forms.RadioButton)folderUpdateRadio).Enabled = enabled;
         }
         private string ReadVariable(string name)
         {
