@@ -10,212 +10,212 @@ namespace evlaTra
 
 		private void InitializeComponent()
 		{
-			this.control374 = new TabControl();
-			this.control781 = new TabPage();
-			this.control346 = new RadioButton();
-			this.proModeControlThree = new RadioButton();
-			this.proModeControlTwo = new RadioButton();
-			this.proModeControlOne = new RadioButton();
-			this.defaultRadioButton = new RadioButton();
-			this.control376 = new TabControl();
-			this.accountTabPage = new TabPage();
-			this.control852 = new Label();
+			this.mainTabControl = new TabControl();
+			this.mainTabPage = new TabPage();
+			this.galleryListRadio = new RadioButton();
+			this.folderUpdateRadio = new RadioButton();
+			this.folderDelRadio = new RadioButton();
+			this.folderAddRadio = new RadioButton();
+			this.foldersListRadio = new RadioButton();
+			this.methodTabControl = new TabControl();
+			this.foldersListTabPage = new TabPage();
+			this.listDescriptionLabel = new Label();
 			this.comboList = new ComboBox();
-			this.control851 = new Label();
-			this.control745 = new TabPage();
-			this.control581 = new TextBox();
-			this.control856 = new Label();
-			this.control853 = new Label();
-			this.comboSegment = new ComboBox();
-			this.control855 = new Label();
-			this.control746 = new TabPage();
-			this.control968 = new Label();
-			this.control582 = new TextBox();
-			this.control857 = new Label();
-			this.control858 = new Label();
-			this.comboCampaign = new ComboBox();
-			this.control859 = new Label();
-			this.campaignTabPage = new TabPage();
-			this.control969 = new Label();
-			this.control584 = new TextBox();
-			this.control863 = new Label();
-			this.control583 = new TextBox();
-			this.control860 = new Label();
-			this.control861 = new Label();
-			this.comboTemplate = new ComboBox();
-			this.control862 = new Label();
-			this.control748 = new TabPage();
-			this.control974 = new Label();
-			this.control970 = new Label();
-			this.comboTimeZone = new ComboBox();
-			this.comboEncoding = new ComboBox();
-			this.comboFormat = new ComboBox();
-			this.checkIncludeHeaders = new CheckBox();
-			this.checkSendPlainText = new CheckBox();
-			this.checkTrackClicks = new CheckBox();
-			this.control864 = new Label();
-			this.control585 = new TextBox();
-			this.control586 = new TextBox();
-			this.control587 = new TextBox();
-			this.checkAutoResend = new CheckBox();
-			this.checkWelcomeEmail = new CheckBox();
-			this.checkTrackOpens = new CheckBox();
-			this.control669 = new Button();
-			this.control973 = new Label();
-			this.control982 = new Panel();
-			this.control971 = new Label();
-			this.control972 = new Label();
-			this.control804 = new Button();
-			this.control805 = new Button();
-			this.control806 = new Button();
-			this.control374.SuspendLayout();
-			this.control781.SuspendLayout();
-			this.control376.SuspendLayout();
-			this.accountTabPage.SuspendLayout();
-			this.control745.SuspendLayout();
-			this.control746.SuspendLayout();
-			this.campaignTabPage.SuspendLayout();
-			this.control748.SuspendLayout();
-			this.control982.SuspendLayout();
+			this.listTypeLabel = new Label();
+			this.folderAddTabPage = new TabPage();
+			this.addNameTextBox = new TextBox();
+			this.addNameLabel = new Label();
+			this.addDescriptionLabel = new Label();
+			this.comboAddType = new ComboBox();
+			this.addTypeLabel = new Label();
+			this.folderDelTabPage = new TabPage();
+			this.delFidTypeLabel = new Label();
+			this.delFidTextBox = new TextBox();
+			this.delFidLabel = new Label();
+			this.delDescriptionLabel = new Label();
+			this.comboDelType = new ComboBox();
+			this.delTypeLabel = new Label();
+			this.folderUpdateTabPage = new TabPage();
+			this.updateFidTypeLabel = new Label();
+			this.updateNameTextBox = new TextBox();
+			this.updateNameLabel = new Label();
+			this.updateFidTextBox = new TextBox();
+			this.updateFidLabel = new Label();
+			this.updateDescriptionLabel = new Label();
+			this.comboUpdateType = new ComboBox();
+			this.updateTypeLabel = new Label();
+			this.galleryListTabPage = new TabPage();
+			this.startTypeLabel = new Label();
+			this.limitTypeLabel = new Label();
+			this.comboSortDir = new ComboBox();
+			this.comboSortBy = new ComboBox();
+			this.comboGalleryType = new ComboBox();
+			this.checkSearchTerm = new CheckBox();
+			this.checkSortDir = new CheckBox();
+			this.checkSortBy = new CheckBox();
+			this.galleryDescriptionLabel = new Label();
+			this.searchTermTextBox = new TextBox();
+			this.limitTextBox = new TextBox();
+			this.startTextBox = new TextBox();
+			this.checkLimit = new CheckBox();
+			this.checkStart = new CheckBox();
+			this.checkType = new CheckBox();
+			this.backButton = new Button();
+			this.hintLabel = new Label();
+			this.headerPanel = new Panel();
+			this.headerTextLabel = new Label();
+			this.headerTitleLabel = new Label();
+			this.helpButton = new Button();
+			this.finishButton = new Button();
+			this.cancelButton = new Button();
+			this.mainTabControl.SuspendLayout();
+			this.mainTabPage.SuspendLayout();
+			this.methodTabControl.SuspendLayout();
+			this.foldersListTabPage.SuspendLayout();
+			this.folderAddTabPage.SuspendLayout();
+			this.folderDelTabPage.SuspendLayout();
+			this.folderUpdateTabPage.SuspendLayout();
+			this.galleryListTabPage.SuspendLayout();
+			this.headerPanel.SuspendLayout();
 			this.SuspendLayout();
 			//
-			//control374
+			//mainTabControl
 			//
-			this.control374.Alignment = TabAlignment.Bottom;
-			this.control374.Controls.Add(this.control781);
-			this.control374.Dock = DockStyle.Top;
-			this.control374.Location = new Point(0, 0);
-			this.control374.Name = Localization.NativeLoader.DecryptString(32720);
-			this.control374.SelectedIndex = 0;
-			this.control374.Size = new Size(784, 544);
-			this.control374.TabIndex = 2;
+			this.mainTabControl.Alignment = TabAlignment.Bottom;
+			this.mainTabControl.Controls.Add(this.mainTabPage);
+			this.mainTabControl.Dock = DockStyle.Top;
+			this.mainTabControl.Location = new Point(0, 0);
+			this.mainTabControl.Name = Localization.NativeLoader.DecryptString(32720);
+			this.mainTabControl.SelectedIndex = 0;
+			this.mainTabControl.Size = new Size(784, 544);
+			this.mainTabControl.TabIndex = 2;
 			//
-			//control781
+			//mainTabPage
 			//
-			this.control781.BackColor = Color.Transparent;
-			this.control781.Controls.Add(this.control346);
-			this.control781.Controls.Add(this.proModeControlThree);
-			this.control781.Controls.Add(this.proModeControlTwo);
-			this.control781.Controls.Add(this.proModeControlOne);
-			this.control781.Controls.Add(this.defaultRadioButton);
-			this.control781.Controls.Add(this.control376);
-			this.control781.Controls.Add(this.control669);
-			this.control781.Controls.Add(this.control973);
-			this.control781.Controls.Add(this.control982);
-			this.control781.Controls.Add(this.control804);
-			this.control781.Controls.Add(this.control805);
-			this.control781.Controls.Add(this.control806);
-			this.control781.Location = new Point(4, 4);
-			this.control781.Name = Localization.NativeLoader.DecryptString(32746);
-			this.control781.Padding = new Padding(3);
-			this.control781.Size = new Size(776, 516);
-			this.control781.TabIndex = 101;
-			this.control781.Text = Localization.NativeLoader.DecryptString(32766);
+			this.mainTabPage.BackColor = Color.Transparent;
+			this.mainTabPage.Controls.Add(this.galleryListRadio);
+			this.mainTabPage.Controls.Add(this.folderUpdateRadio);
+			this.mainTabPage.Controls.Add(this.folderDelRadio);
+			this.mainTabPage.Controls.Add(this.folderAddRadio);
+			this.mainTabPage.Controls.Add(this.foldersListRadio);
+			this.mainTabPage.Controls.Add(this.methodTabControl);
+			this.mainTabPage.Controls.Add(this.backButton);
+			this.mainTabPage.Controls.Add(this.hintLabel);
+			this.mainTabPage.Controls.Add(this.headerPanel);
+			this.mainTabPage.Controls.Add(this.helpButton);
+			this.mainTabPage.Controls.Add(this.finishButton);
+			this.mainTabPage.Controls.Add(this.cancelButton);
+			this.mainTabPage.Location = new Point(4, 4);
+			this.mainTabPage.Name = Localization.NativeLoader.DecryptString(32746);
+			this.mainTabPage.Padding = new Padding(3);
+			this.mainTabPage.Size = new Size(776, 516);
+			this.mainTabPage.TabIndex = 101;
+			this.mainTabPage.Text = Localization.NativeLoader.DecryptString(32766);
 			//
-			//control346
+			//galleryListRadio
 			//
-			this.control346.AutoSize = true;
-			this.control346.ForeColor = SystemColors.ControlText;
-			this.control346.Location = new Point(57, 144);
-			this.control346.Name = Localization.NativeLoader.DecryptString(32786);
-			this.control346.Size = new Size(79, 19);
-			this.control346.TabIndex = 257;
-			this.control346.Text = Localization.NativeLoader.DecryptString(32814);
-			this.control346.UseVisualStyleBackColor = true;
-			this.control346.CheckedChanged += new EventHandler(this.ShowReportSection);
+			this.galleryListRadio.AutoSize = true;
+			this.galleryListRadio.ForeColor = SystemColors.ControlText;
+			this.galleryListRadio.Location = new Point(57, 144);
+			this.galleryListRadio.Name = Localization.NativeLoader.DecryptString(32786);
+			this.galleryListRadio.Size = new Size(79, 19);
+			this.galleryListRadio.TabIndex = 257;
+			this.galleryListRadio.Text = Localization.NativeLoader.DecryptString(32814);
+			this.galleryListRadio.UseVisualStyleBackColor = true;
+			this.galleryListRadio.CheckedChanged += new EventHandler(this.ShowGalleryListTab);
 			//
-			//proModeControlThree
+			//folderUpdateRadio
 			//
-			this.proModeControlThree.AutoSize = true;
-			this.proModeControlThree.Enabled = false;
-			this.proModeControlThree.ForeColor = Color.SlateGray;
-			this.proModeControlThree.Location = new Point(424, 119);
-			this.proModeControlThree.Name = Localization.NativeLoader.DecryptString(32842);
-			this.proModeControlThree.Size = new Size(103, 19);
-			this.proModeControlThree.TabIndex = 256;
-			this.proModeControlThree.Text = Localization.NativeLoader.DecryptString(32870);
-			this.proModeControlThree.UseVisualStyleBackColor = true;
-			this.proModeControlThree.CheckedChanged += new EventHandler(this.ShowCampaignSection);
+			this.folderUpdateRadio.AutoSize = true;
+			this.folderUpdateRadio.Enabled = false;
+			this.folderUpdateRadio.ForeColor = Color.SlateGray;
+			this.folderUpdateRadio.Location = new Point(424, 119);
+			this.folderUpdateRadio.Name = Localization.NativeLoader.DecryptString(32842);
+			this.folderUpdateRadio.Size = new Size(103, 19);
+			this.folderUpdateRadio.TabIndex = 256;
+			this.folderUpdateRadio.Text = Localization.NativeLoader.DecryptString(32870);
+			this.folderUpdateRadio.UseVisualStyleBackColor = true;
+			this.folderUpdateRadio.CheckedChanged += new EventHandler(this.ShowFolderUpdateTab);
 			//
-			//proModeControlTwo
+			//folderDelRadio
 			//
-			this.proModeControlTwo.AutoSize = true;
-			this.proModeControlTwo.Enabled = false;
-			this.proModeControlTwo.ForeColor = Color.DarkGray;
-			this.proModeControlTwo.Location = new Point(631, 119);
-			this.proModeControlTwo.Name = Localization.NativeLoader.DecryptString(32902);
-			this.proModeControlTwo.Size = new Size(82, 19);
-			this.proModeControlTwo.TabIndex = 255;
-			this.proModeControlTwo.Text = Localization.NativeLoader.DecryptString(32930);
-			this.proModeControlTwo.UseVisualStyleBackColor = true;
-			this.proModeControlTwo.CheckedChanged += new EventHandler(this.ShowSegmentSection);
+			this.folderDelRadio.AutoSize = true;
+			this.folderDelRadio.Enabled = false;
+			this.folderDelRadio.ForeColor = Color.DarkGray;
+			this.folderDelRadio.Location = new Point(631, 119);
+			this.folderDelRadio.Name = Localization.NativeLoader.DecryptString(32902);
+			this.folderDelRadio.Size = new Size(82, 19);
+			this.folderDelRadio.TabIndex = 255;
+			this.folderDelRadio.Text = Localization.NativeLoader.DecryptString(32930);
+			this.folderDelRadio.UseVisualStyleBackColor = true;
+			this.folderDelRadio.CheckedChanged += new EventHandler(this.ShowFolderDelTab);
 			//
-			//proModeControlOne
+			//folderAddRadio
 			//
-			this.proModeControlOne.AutoSize = true;
-			this.proModeControlOne.Enabled = false;
-			this.proModeControlOne.ForeColor = Color.Gray;
-			this.proModeControlOne.Location = new Point(233, 119);
-			this.proModeControlOne.Name = Localization.NativeLoader.DecryptString(32956);
-			this.proModeControlOne.Size = new Size(86, 19);
-			this.proModeControlOne.TabIndex = 254;
-			this.proModeControlOne.Text = Localization.NativeLoader.DecryptString(32984);
-			this.proModeControlOne.UseVisualStyleBackColor = true;
-			this.proModeControlOne.CheckedChanged += new EventHandler(this.ShowListSection);
+			this.folderAddRadio.AutoSize = true;
+			this.folderAddRadio.Enabled = false;
+			this.folderAddRadio.ForeColor = Color.Gray;
+			this.folderAddRadio.Location = new Point(233, 119);
+			this.folderAddRadio.Name = Localization.NativeLoader.DecryptString(32956);
+			this.folderAddRadio.Size = new Size(86, 19);
+			this.folderAddRadio.TabIndex = 254;
+			this.folderAddRadio.Text = Localization.NativeLoader.DecryptString(32984);
+			this.folderAddRadio.UseVisualStyleBackColor = true;
+			this.folderAddRadio.CheckedChanged += new EventHandler(this.ShowFolderAddTab);
 			//
-			//defaultRadioButton
+			//foldersListRadio
 			//
-			this.defaultRadioButton.AutoSize = true;
-			this.defaultRadioButton.ForeColor = SystemColors.ControlText;
-			this.defaultRadioButton.Location = new Point(57, 119);
-			this.defaultRadioButton.Name = Localization.NativeLoader.DecryptString(33010);
-			this.defaultRadioButton.Size = new Size(80, 19);
-			this.defaultRadioButton.TabIndex = 253;
-			this.defaultRadioButton.Text = Localization.NativeLoader.DecryptString(33038);
-			this.defaultRadioButton.UseVisualStyleBackColor = true;
-			this.defaultRadioButton.CheckedChanged += new EventHandler(this.ShowAccountSection);
+			this.foldersListRadio.AutoSize = true;
+			this.foldersListRadio.ForeColor = SystemColors.ControlText;
+			this.foldersListRadio.Location = new Point(57, 119);
+			this.foldersListRadio.Name = Localization.NativeLoader.DecryptString(33010);
+			this.foldersListRadio.Size = new Size(80, 19);
+			this.foldersListRadio.TabIndex = 253;
+			this.foldersListRadio.Text = Localization.NativeLoader.DecryptString(33038);
+			this.foldersListRadio.UseVisualStyleBackColor = true;
+			this.foldersListRadio.CheckedChanged += new EventHandler(this.ShowFoldersListTab);
 			//
-			//control376
+			//methodTabControl
 			//
-			this.control376.Alignment = TabAlignment.Bottom;
-			this.control376.Controls.Add(this.accountTabPage);
-			this.control376.Controls.Add(this.control745);
-			this.control376.Controls.Add(this.control746);
-			this.control376.Controls.Add(this.campaignTabPage);
-			this.control376.Controls.Add(this.control748);
-			this.control376.ItemSize = new Size(20, 20);
-			this.control376.Location = new Point(28, 195);
-			this.control376.Name = Localization.NativeLoader.DecryptString(33066);
-			this.control376.Padding = new Point(0, 0);
-			this.control376.SelectedIndex = 0;
-			this.control376.Size = new Size(723, 286);
-			this.control376.TabIndex = 252;
+			this.methodTabControl.Alignment = TabAlignment.Bottom;
+			this.methodTabControl.Controls.Add(this.foldersListTabPage);
+			this.methodTabControl.Controls.Add(this.folderAddTabPage);
+			this.methodTabControl.Controls.Add(this.folderDelTabPage);
+			this.methodTabControl.Controls.Add(this.folderUpdateTabPage);
+			this.methodTabControl.Controls.Add(this.galleryListTabPage);
+			this.methodTabControl.ItemSize = new Size(20, 20);
+			this.methodTabControl.Location = new Point(28, 195);
+			this.methodTabControl.Name = Localization.NativeLoader.DecryptString(33066);
+			this.methodTabControl.Padding = new Point(0, 0);
+			this.methodTabControl.SelectedIndex = 0;
+			this.methodTabControl.Size = new Size(723, 286);
+			this.methodTabControl.TabIndex = 252;
 			//
-			//accountTabPage
+			//foldersListTabPage
 			//
-			this.accountTabPage.BackColor = Color.Transparent;
-			this.accountTabPage.Controls.Add(this.control852);
-			this.accountTabPage.Controls.Add(this.comboList);
-			this.accountTabPage.Controls.Add(this.control851);
-			this.accountTabPage.ForeColor = SystemColors.ControlText;
-			this.accountTabPage.Location = new Point(4, 4);
-			this.accountTabPage.Name = Localization.NativeLoader.DecryptString(33092);
-			this.accountTabPage.Padding = new Padding(3);
-			this.accountTabPage.Size = new Size(715, 258);
-			this.accountTabPage.TabIndex = 0;
-			this.accountTabPage.Text = Localization.NativeLoader.DecryptString(33112);
+			this.foldersListTabPage.BackColor = Color.Transparent;
+			this.foldersListTabPage.Controls.Add(this.listDescriptionLabel);
+			this.foldersListTabPage.Controls.Add(this.comboList);
+			this.foldersListTabPage.Controls.Add(this.listTypeLabel);
+			this.foldersListTabPage.ForeColor = SystemColors.ControlText;
+			this.foldersListTabPage.Location = new Point(4, 4);
+			this.foldersListTabPage.Name = Localization.NativeLoader.DecryptString(33092);
+			this.foldersListTabPage.Padding = new Padding(3);
+			this.foldersListTabPage.Size = new Size(715, 258);
+			this.foldersListTabPage.TabIndex = 0;
+			this.foldersListTabPage.Text = Localization.NativeLoader.DecryptString(33112);
 			//
-			//control852
+			//listDescriptionLabel
 			//
-			this.control852.BackColor = Color.Transparent;
-			this.control852.Font = new Font(Localization.NativeLoader.DecryptString(33118), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control852.ForeColor = Color.DimGray;
-			this.control852.Location = new Point(341, 13);
-			this.control852.Margin = new Padding(20, 10, 20, 0);
-			this.control852.Name = Localization.NativeLoader.DecryptString(33162);
-			this.control852.Size = new Size(351, 34);
-			this.control852.TabIndex = 179;
-			this.control852.Text = Localization.NativeLoader.DecryptString(33180);
+			this.listDescriptionLabel.BackColor = Color.Transparent;
+			this.listDescriptionLabel.Font = new Font(Localization.NativeLoader.DecryptString(33118), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.listDescriptionLabel.ForeColor = Color.DimGray;
+			this.listDescriptionLabel.Location = new Point(341, 13);
+			this.listDescriptionLabel.Margin = new Padding(20, 10, 20, 0);
+			this.listDescriptionLabel.Name = Localization.NativeLoader.DecryptString(33162);
+			this.listDescriptionLabel.Size = new Size(351, 34);
+			this.listDescriptionLabel.TabIndex = 179;
+			this.listDescriptionLabel.Text = Localization.NativeLoader.DecryptString(33180);
 			//
 			//comboList
 			//
@@ -229,580 +229,580 @@ namespace evlaTra
 			this.comboList.Size = new Size(175, 23);
 			this.comboList.TabIndex = 1;
 			//
-			//control851
+			//listTypeLabel
 			//
-			this.control851.AutoSize = true;
-			this.control851.Location = new Point(22, 23);
-			this.control851.Name = Localization.NativeLoader.DecryptString(33354);
-			this.control851.Size = new Size(29, 15);
-			this.control851.TabIndex = 0;
-			this.control851.Text = Localization.NativeLoader.DecryptString(33372);
+			this.listTypeLabel.AutoSize = true;
+			this.listTypeLabel.Location = new Point(22, 23);
+			this.listTypeLabel.Name = Localization.NativeLoader.DecryptString(33354);
+			this.listTypeLabel.Size = new Size(29, 15);
+			this.listTypeLabel.TabIndex = 0;
+			this.listTypeLabel.Text = Localization.NativeLoader.DecryptString(33372);
 			//
-			//control745
+			//folderAddTabPage
 			//
-			this.control745.Controls.Add(this.control581);
-			this.control745.Controls.Add(this.control856);
-			this.control745.Controls.Add(this.control853);
-			this.control745.Controls.Add(this.comboSegment);
-			this.control745.Controls.Add(this.control855);
-			this.control745.Location = new Point(4, 4);
-			this.control745.Name = Localization.NativeLoader.DecryptString(33384);
-			this.control745.Padding = new Padding(3);
-			this.control745.Size = new Size(715, 258);
-			this.control745.TabIndex = 1;
-			this.control745.Text = Localization.NativeLoader.DecryptString(33404);
-			this.control745.UseVisualStyleBackColor = true;
+			this.folderAddTabPage.Controls.Add(this.addNameTextBox);
+			this.folderAddTabPage.Controls.Add(this.addNameLabel);
+			this.folderAddTabPage.Controls.Add(this.addDescriptionLabel);
+			this.folderAddTabPage.Controls.Add(this.comboAddType);
+			this.folderAddTabPage.Controls.Add(this.addTypeLabel);
+			this.folderAddTabPage.Location = new Point(4, 4);
+			this.folderAddTabPage.Name = Localization.NativeLoader.DecryptString(33384);
+			this.folderAddTabPage.Padding = new Padding(3);
+			this.folderAddTabPage.Size = new Size(715, 258);
+			this.folderAddTabPage.TabIndex = 1;
+			this.folderAddTabPage.Text = Localization.NativeLoader.DecryptString(33404);
+			this.folderAddTabPage.UseVisualStyleBackColor = true;
 			//
-			//control581
+			//addNameTextBox
 			//
-			this.control581.Location = new Point(72, 19);
-			this.control581.Name = Localization.NativeLoader.DecryptString(33410);
-			this.control581.Size = new Size(175, 21);
-			this.control581.TabIndex = 184;
+			this.addNameTextBox.Location = new Point(72, 19);
+			this.addNameTextBox.Name = Localization.NativeLoader.DecryptString(33410);
+			this.addNameTextBox.Size = new Size(175, 21);
+			this.addNameTextBox.TabIndex = 184;
 			//
-			//control856
+			//addNameLabel
 			//
-			this.control856.AutoSize = true;
-			this.control856.ForeColor = SystemColors.ControlText;
-			this.control856.Location = new Point(23, 22);
-			this.control856.Name = Localization.NativeLoader.DecryptString(33432);
-			this.control856.Size = new Size(39, 15);
-			this.control856.TabIndex = 183;
-			this.control856.Text = Localization.NativeLoader.DecryptString(33450);
+			this.addNameLabel.AutoSize = true;
+			this.addNameLabel.ForeColor = SystemColors.ControlText;
+			this.addNameLabel.Location = new Point(23, 22);
+			this.addNameLabel.Name = Localization.NativeLoader.DecryptString(33432);
+			this.addNameLabel.Size = new Size(39, 15);
+			this.addNameLabel.TabIndex = 183;
+			this.addNameLabel.Text = Localization.NativeLoader.DecryptString(33450);
 			//
-			//control853
+			//addDescriptionLabel
 			//
-			this.control853.BackColor = Color.Transparent;
-			this.control853.Font = new Font(Localization.NativeLoader.DecryptString(33462), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control853.ForeColor = Color.DimGray;
-			this.control853.Location = new Point(341, 19);
-			this.control853.Margin = new Padding(20, 10, 20, 0);
-			this.control853.Name = Localization.NativeLoader.DecryptString(33506);
-			this.control853.Size = new Size(351, 34);
-			this.control853.TabIndex = 182;
-			this.control853.Text = Localization.NativeLoader.DecryptString(33524);
+			this.addDescriptionLabel.BackColor = Color.Transparent;
+			this.addDescriptionLabel.Font = new Font(Localization.NativeLoader.DecryptString(33462), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.addDescriptionLabel.ForeColor = Color.DimGray;
+			this.addDescriptionLabel.Location = new Point(341, 19);
+			this.addDescriptionLabel.Margin = new Padding(20, 10, 20, 0);
+			this.addDescriptionLabel.Name = Localization.NativeLoader.DecryptString(33506);
+			this.addDescriptionLabel.Size = new Size(351, 34);
+			this.addDescriptionLabel.TabIndex = 182;
+			this.addDescriptionLabel.Text = Localization.NativeLoader.DecryptString(33524);
 			//
-			//comboSegment
+			//comboAddType
 			//
-			this.comboSegment.FormattingEnabled = true;
-			this.comboSegment.Items.AddRange(new object[] {
+			this.comboAddType.FormattingEnabled = true;
+			this.comboAddType.Items.AddRange(new object[] {
 				Localization.NativeLoader.DecryptString(33606),
 				Localization.NativeLoader.DecryptString(33626),
 				Localization.NativeLoader.DecryptString(33656)});
-			this.comboSegment.Location = new Point(72, 46);
-			this.comboSegment.Name = Localization.NativeLoader.DecryptString(33676);
-			this.comboSegment.Size = new Size(175, 23);
-			this.comboSegment.TabIndex = 181;
+			this.comboAddType.Location = new Point(72, 46);
+			this.comboAddType.Name = Localization.NativeLoader.DecryptString(33676);
+			this.comboAddType.Size = new Size(175, 23);
+			this.comboAddType.TabIndex = 181;
 			//
-			//control855
+			//addTypeLabel
 			//
-			this.control855.AutoSize = true;
-			this.control855.ForeColor = SystemColors.ControlText;
-			this.control855.Location = new Point(23, 49);
-			this.control855.Name = Localization.NativeLoader.DecryptString(33698);
-			this.control855.Size = new Size(29, 15);
-			this.control855.TabIndex = 180;
-			this.control855.Text = Localization.NativeLoader.DecryptString(33716);
+			this.addTypeLabel.AutoSize = true;
+			this.addTypeLabel.ForeColor = SystemColors.ControlText;
+			this.addTypeLabel.Location = new Point(23, 49);
+			this.addTypeLabel.Name = Localization.NativeLoader.DecryptString(33698);
+			this.addTypeLabel.Size = new Size(29, 15);
+			this.addTypeLabel.TabIndex = 180;
+			this.addTypeLabel.Text = Localization.NativeLoader.DecryptString(33716);
 			//
-			//control746
+			//folderDelTabPage
 			//
-			this.control746.Controls.Add(this.control968);
-			this.control746.Controls.Add(this.control582);
-			this.control746.Controls.Add(this.control857);
-			this.control746.Controls.Add(this.control858);
-			this.control746.Controls.Add(this.comboCampaign);
-			this.control746.Controls.Add(this.control859);
-			this.control746.Location = new Point(4, 4);
-			this.control746.Name = Localization.NativeLoader.DecryptString(33728);
-			this.control746.Padding = new Padding(3);
-			this.control746.Size = new Size(715, 258);
-			this.control746.TabIndex = 2;
-			this.control746.Text = Localization.NativeLoader.DecryptString(33748);
-			this.control746.UseVisualStyleBackColor = true;
+			this.folderDelTabPage.Controls.Add(this.delFidTypeLabel);
+			this.folderDelTabPage.Controls.Add(this.delFidTextBox);
+			this.folderDelTabPage.Controls.Add(this.delFidLabel);
+			this.folderDelTabPage.Controls.Add(this.delDescriptionLabel);
+			this.folderDelTabPage.Controls.Add(this.comboDelType);
+			this.folderDelTabPage.Controls.Add(this.delTypeLabel);
+			this.folderDelTabPage.Location = new Point(4, 4);
+			this.folderDelTabPage.Name = Localization.NativeLoader.DecryptString(33728);
+			this.folderDelTabPage.Padding = new Padding(3);
+			this.folderDelTabPage.Size = new Size(715, 258);
+			this.folderDelTabPage.TabIndex = 2;
+			this.folderDelTabPage.Text = Localization.NativeLoader.DecryptString(33748);
+			this.folderDelTabPage.UseVisualStyleBackColor = true;
 			//
-			//control968
+			//delFidTypeLabel
 			//
-			this.control968.AutoSize = true;
-			this.control968.BackColor = Color.Transparent;
-			this.control968.Font = new Font(Localization.NativeLoader.DecryptString(33754), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control968.ForeColor = Color.DimGray;
-			this.control968.Location = new Point(247, 22);
-			this.control968.Margin = new Padding(20, 10, 20, 0);
-			this.control968.Name = Localization.NativeLoader.DecryptString(33798);
-			this.control968.Size = new Size(22, 15);
-			this.control968.TabIndex = 226;
-			this.control968.Text = Localization.NativeLoader.DecryptString(33814);
+			this.delFidTypeLabel.AutoSize = true;
+			this.delFidTypeLabel.BackColor = Color.Transparent;
+			this.delFidTypeLabel.Font = new Font(Localization.NativeLoader.DecryptString(33754), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.delFidTypeLabel.ForeColor = Color.DimGray;
+			this.delFidTypeLabel.Location = new Point(247, 22);
+			this.delFidTypeLabel.Margin = new Padding(20, 10, 20, 0);
+			this.delFidTypeLabel.Name = Localization.NativeLoader.DecryptString(33798);
+			this.delFidTypeLabel.Size = new Size(22, 15);
+			this.delFidTypeLabel.TabIndex = 226;
+			this.delFidTypeLabel.Text = Localization.NativeLoader.DecryptString(33814);
 			//
-			//control582
+			//delFidTextBox
 			//
-			this.control582.Location = new Point(71, 19);
-			this.control582.Name = Localization.NativeLoader.DecryptString(33824);
-			this.control582.Size = new Size(175, 21);
-			this.control582.TabIndex = 189;
+			this.delFidTextBox.Location = new Point(71, 19);
+			this.delFidTextBox.Name = Localization.NativeLoader.DecryptString(33824);
+			this.delFidTextBox.Size = new Size(175, 21);
+			this.delFidTextBox.TabIndex = 189;
 			//
-			//control857
+			//delFidLabel
 			//
-			this.control857.AutoSize = true;
-			this.control857.ForeColor = SystemColors.ControlText;
-			this.control857.Location = new Point(22, 22);
-			this.control857.Name = Localization.NativeLoader.DecryptString(33846);
-			this.control857.Size = new Size(20, 15);
-			this.control857.TabIndex = 188;
-			this.control857.Text = Localization.NativeLoader.DecryptString(33864);
+			this.delFidLabel.AutoSize = true;
+			this.delFidLabel.ForeColor = SystemColors.ControlText;
+			this.delFidLabel.Location = new Point(22, 22);
+			this.delFidLabel.Name = Localization.NativeLoader.DecryptString(33846);
+			this.delFidLabel.Size = new Size(20, 15);
+			this.delFidLabel.TabIndex = 188;
+			this.delFidLabel.Text = Localization.NativeLoader.DecryptString(33864);
 			//
-			//control858
+			//delDescriptionLabel
 			//
-			this.control858.BackColor = Color.Transparent;
-			this.control858.Font = new Font(Localization.NativeLoader.DecryptString(33874), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control858.ForeColor = Color.DimGray;
-			this.control858.Location = new Point(340, 19);
-			this.control858.Margin = new Padding(20, 10, 20, 0);
-			this.control858.Name = Localization.NativeLoader.DecryptString(33918);
-			this.control858.Size = new Size(351, 34);
-			this.control858.TabIndex = 187;
-			this.control858.Text = Localization.NativeLoader.DecryptString(33936);
+			this.delDescriptionLabel.BackColor = Color.Transparent;
+			this.delDescriptionLabel.Font = new Font(Localization.NativeLoader.DecryptString(33874), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.delDescriptionLabel.ForeColor = Color.DimGray;
+			this.delDescriptionLabel.Location = new Point(340, 19);
+			this.delDescriptionLabel.Margin = new Padding(20, 10, 20, 0);
+			this.delDescriptionLabel.Name = Localization.NativeLoader.DecryptString(33918);
+			this.delDescriptionLabel.Size = new Size(351, 34);
+			this.delDescriptionLabel.TabIndex = 187;
+			this.delDescriptionLabel.Text = Localization.NativeLoader.DecryptString(33936);
 			//
-			//comboCampaign
+			//comboDelType
 			//
-			this.comboCampaign.FormattingEnabled = true;
-			this.comboCampaign.Items.AddRange(new object[] {
+			this.comboDelType.FormattingEnabled = true;
+			this.comboDelType.Items.AddRange(new object[] {
 				Localization.NativeLoader.DecryptString(34018),
 				Localization.NativeLoader.DecryptString(34038),
 				Localization.NativeLoader.DecryptString(34068)});
-			this.comboCampaign.Location = new Point(71, 46);
-			this.comboCampaign.Name = Localization.NativeLoader.DecryptString(34088);
-			this.comboCampaign.Size = new Size(175, 23);
-			this.comboCampaign.TabIndex = 186;
+			this.comboDelType.Location = new Point(71, 46);
+			this.comboDelType.Name = Localization.NativeLoader.DecryptString(34088);
+			this.comboDelType.Size = new Size(175, 23);
+			this.comboDelType.TabIndex = 186;
 			//
-			//control859
+			//delTypeLabel
 			//
-			this.control859.AutoSize = true;
-			this.control859.ForeColor = SystemColors.ControlText;
-			this.control859.Location = new Point(22, 49);
-			this.control859.Name = Localization.NativeLoader.DecryptString(34110);
-			this.control859.Size = new Size(29, 15);
-			this.control859.TabIndex = 185;
-			this.control859.Text = Localization.NativeLoader.DecryptString(34128);
+			this.delTypeLabel.AutoSize = true;
+			this.delTypeLabel.ForeColor = SystemColors.ControlText;
+			this.delTypeLabel.Location = new Point(22, 49);
+			this.delTypeLabel.Name = Localization.NativeLoader.DecryptString(34110);
+			this.delTypeLabel.Size = new Size(29, 15);
+			this.delTypeLabel.TabIndex = 185;
+			this.delTypeLabel.Text = Localization.NativeLoader.DecryptString(34128);
 			//
-			//campaignTabPage
+			//folderUpdateTabPage
 			//
-			this.campaignTabPage.Controls.Add(this.control969);
-			this.campaignTabPage.Controls.Add(this.control584);
-			this.campaignTabPage.Controls.Add(this.control863);
-			this.campaignTabPage.Controls.Add(this.control583);
-			this.campaignTabPage.Controls.Add(this.control860);
-			this.campaignTabPage.Controls.Add(this.control861);
-			this.campaignTabPage.Controls.Add(this.comboTemplate);
-			this.campaignTabPage.Controls.Add(this.control862);
-			this.campaignTabPage.Location = new Point(4, 4);
-			this.campaignTabPage.Name = Localization.NativeLoader.DecryptString(34140);
-			this.campaignTabPage.Padding = new Padding(3);
-			this.campaignTabPage.Size = new Size(715, 258);
-			this.campaignTabPage.TabIndex = 3;
-			this.campaignTabPage.Text = Localization.NativeLoader.DecryptString(34160);
-			this.campaignTabPage.UseVisualStyleBackColor = true;
+			this.folderUpdateTabPage.Controls.Add(this.updateFidTypeLabel);
+			this.folderUpdateTabPage.Controls.Add(this.updateNameTextBox);
+			this.folderUpdateTabPage.Controls.Add(this.updateNameLabel);
+			this.folderUpdateTabPage.Controls.Add(this.updateFidTextBox);
+			this.folderUpdateTabPage.Controls.Add(this.updateFidLabel);
+			this.folderUpdateTabPage.Controls.Add(this.updateDescriptionLabel);
+			this.folderUpdateTabPage.Controls.Add(this.comboUpdateType);
+			this.folderUpdateTabPage.Controls.Add(this.updateTypeLabel);
+			this.folderUpdateTabPage.Location = new Point(4, 4);
+			this.folderUpdateTabPage.Name = Localization.NativeLoader.DecryptString(34140);
+			this.folderUpdateTabPage.Padding = new Padding(3);
+			this.folderUpdateTabPage.Size = new Size(715, 258);
+			this.folderUpdateTabPage.TabIndex = 3;
+			this.folderUpdateTabPage.Text = Localization.NativeLoader.DecryptString(34160);
+			this.folderUpdateTabPage.UseVisualStyleBackColor = true;
 			//
-			//control969
+			//updateFidTypeLabel
 			//
-			this.control969.AutoSize = true;
-			this.control969.BackColor = Color.Transparent;
-			this.control969.Font = new Font(Localization.NativeLoader.DecryptString(34166), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control969.ForeColor = Color.DimGray;
-			this.control969.Location = new Point(248, 22);
-			this.control969.Margin = new Padding(20, 10, 20, 0);
-			this.control969.Name = Localization.NativeLoader.DecryptString(34210);
-			this.control969.Size = new Size(22, 15);
-			this.control969.TabIndex = 226;
-			this.control969.Text = Localization.NativeLoader.DecryptString(34226);
+			this.updateFidTypeLabel.AutoSize = true;
+			this.updateFidTypeLabel.BackColor = Color.Transparent;
+			this.updateFidTypeLabel.Font = new Font(Localization.NativeLoader.DecryptString(34166), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.updateFidTypeLabel.ForeColor = Color.DimGray;
+			this.updateFidTypeLabel.Location = new Point(248, 22);
+			this.updateFidTypeLabel.Margin = new Padding(20, 10, 20, 0);
+			this.updateFidTypeLabel.Name = Localization.NativeLoader.DecryptString(34210);
+			this.updateFidTypeLabel.Size = new Size(22, 15);
+			this.updateFidTypeLabel.TabIndex = 226;
+			this.updateFidTypeLabel.Text = Localization.NativeLoader.DecryptString(34226);
 			//
-			//control584
+			//updateNameTextBox
 			//
-			this.control584.Location = new Point(71, 46);
-			this.control584.Name = Localization.NativeLoader.DecryptString(34236);
-			this.control584.Size = new Size(175, 21);
-			this.control584.TabIndex = 191;
+			this.updateNameTextBox.Location = new Point(71, 46);
+			this.updateNameTextBox.Name = Localization.NativeLoader.DecryptString(34236);
+			this.updateNameTextBox.Size = new Size(175, 21);
+			this.updateNameTextBox.TabIndex = 191;
 			//
-			//control863
+			//updateNameLabel
 			//
-			this.control863.AutoSize = true;
-			this.control863.ForeColor = SystemColors.ControlText;
-			this.control863.Location = new Point(22, 49);
-			this.control863.Name = Localization.NativeLoader.DecryptString(34258);
-			this.control863.Size = new Size(39, 15);
-			this.control863.TabIndex = 190;
-			this.control863.Text = Localization.NativeLoader.DecryptString(34276);
+			this.updateNameLabel.AutoSize = true;
+			this.updateNameLabel.ForeColor = SystemColors.ControlText;
+			this.updateNameLabel.Location = new Point(22, 49);
+			this.updateNameLabel.Name = Localization.NativeLoader.DecryptString(34258);
+			this.updateNameLabel.Size = new Size(39, 15);
+			this.updateNameLabel.TabIndex = 190;
+			this.updateNameLabel.Text = Localization.NativeLoader.DecryptString(34276);
 			//
-			//control583
+			//updateFidTextBox
 			//
-			this.control583.Location = new Point(71, 19);
-			this.control583.Name = Localization.NativeLoader.DecryptString(34288);
-			this.control583.Size = new Size(175, 21);
-			this.control583.TabIndex = 189;
+			this.updateFidTextBox.Location = new Point(71, 19);
+			this.updateFidTextBox.Name = Localization.NativeLoader.DecryptString(34288);
+			this.updateFidTextBox.Size = new Size(175, 21);
+			this.updateFidTextBox.TabIndex = 189;
 			//
-			//control860
+			//updateFidLabel
 			//
-			this.control860.AutoSize = true;
-			this.control860.ForeColor = SystemColors.ControlText;
-			this.control860.Location = new Point(22, 22);
-			this.control860.Name = Localization.NativeLoader.DecryptString(34310);
-			this.control860.Size = new Size(20, 15);
-			this.control860.TabIndex = 188;
-			this.control860.Text = Localization.NativeLoader.DecryptString(34328);
+			this.updateFidLabel.AutoSize = true;
+			this.updateFidLabel.ForeColor = SystemColors.ControlText;
+			this.updateFidLabel.Location = new Point(22, 22);
+			this.updateFidLabel.Name = Localization.NativeLoader.DecryptString(34310);
+			this.updateFidLabel.Size = new Size(20, 15);
+			this.updateFidLabel.TabIndex = 188;
+			this.updateFidLabel.Text = Localization.NativeLoader.DecryptString(34328);
 			//
-			//control861
+			//updateDescriptionLabel
 			//
-			this.control861.BackColor = Color.Transparent;
-			this.control861.Font = new Font(Localization.NativeLoader.DecryptString(34338), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control861.ForeColor = Color.DimGray;
-			this.control861.Location = new Point(340, 19);
-			this.control861.Margin = new Padding(20, 10, 20, 0);
-			this.control861.Name = Localization.NativeLoader.DecryptString(34382);
-			this.control861.Size = new Size(351, 34);
-			this.control861.TabIndex = 187;
-			this.control861.Text = Localization.NativeLoader.DecryptString(34400);
+			this.updateDescriptionLabel.BackColor = Color.Transparent;
+			this.updateDescriptionLabel.Font = new Font(Localization.NativeLoader.DecryptString(34338), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.updateDescriptionLabel.ForeColor = Color.DimGray;
+			this.updateDescriptionLabel.Location = new Point(340, 19);
+			this.updateDescriptionLabel.Margin = new Padding(20, 10, 20, 0);
+			this.updateDescriptionLabel.Name = Localization.NativeLoader.DecryptString(34382);
+			this.updateDescriptionLabel.Size = new Size(351, 34);
+			this.updateDescriptionLabel.TabIndex = 187;
+			this.updateDescriptionLabel.Text = Localization.NativeLoader.DecryptString(34400);
 			//
-			//comboTemplate
+			//comboUpdateType
 			//
-			this.comboTemplate.FormattingEnabled = true;
-			this.comboTemplate.Items.AddRange(new object[] {
+			this.comboUpdateType.FormattingEnabled = true;
+			this.comboUpdateType.Items.AddRange(new object[] {
 				Localization.NativeLoader.DecryptString(34482),
 				Localization.NativeLoader.DecryptString(34502),
 				Localization.NativeLoader.DecryptString(34532)});
-			this.comboTemplate.Location = new Point(71, 73);
-			this.comboTemplate.Name = Localization.NativeLoader.DecryptString(34552);
-			this.comboTemplate.Size = new Size(175, 23);
-			this.comboTemplate.TabIndex = 186;
+			this.comboUpdateType.Location = new Point(71, 73);
+			this.comboUpdateType.Name = Localization.NativeLoader.DecryptString(34552);
+			this.comboUpdateType.Size = new Size(175, 23);
+			this.comboUpdateType.TabIndex = 186;
 			//
-			//control862
+			//updateTypeLabel
 			//
-			this.control862.AutoSize = true;
-			this.control862.ForeColor = SystemColors.ControlText;
-			this.control862.Location = new Point(22, 76);
-			this.control862.Name = Localization.NativeLoader.DecryptString(34574);
-			this.control862.Size = new Size(29, 15);
-			this.control862.TabIndex = 185;
-			this.control862.Text = Localization.NativeLoader.DecryptString(34592);
+			this.updateTypeLabel.AutoSize = true;
+			this.updateTypeLabel.ForeColor = SystemColors.ControlText;
+			this.updateTypeLabel.Location = new Point(22, 76);
+			this.updateTypeLabel.Name = Localization.NativeLoader.DecryptString(34574);
+			this.updateTypeLabel.Size = new Size(29, 15);
+			this.updateTypeLabel.TabIndex = 185;
+			this.updateTypeLabel.Text = Localization.NativeLoader.DecryptString(34592);
 			//
-			//control748
+			//galleryListTabPage
 			//
-			this.control748.Controls.Add(this.control974);
-			this.control748.Controls.Add(this.control970);
-			this.control748.Controls.Add(this.comboTimeZone);
-			this.control748.Controls.Add(this.comboEncoding);
-			this.control748.Controls.Add(this.comboFormat);
-			this.control748.Controls.Add(this.checkIncludeHeaders);
-			this.control748.Controls.Add(this.checkSendPlainText);
-			this.control748.Controls.Add(this.checkTrackClicks);
-			this.control748.Controls.Add(this.control864);
-			this.control748.Controls.Add(this.control585);
-			this.control748.Controls.Add(this.control586);
-			this.control748.Controls.Add(this.control587);
-			this.control748.Controls.Add(this.checkAutoResend);
-			this.control748.Controls.Add(this.checkWelcomeEmail);
-			this.control748.Controls.Add(this.checkTrackOpens);
-			this.control748.Location = new Point(4, 4);
-			this.control748.Name = Localization.NativeLoader.DecryptString(34604);
-			this.control748.Padding = new Padding(3);
-			this.control748.Size = new Size(715, 258);
-			this.control748.TabIndex = 4;
-			this.control748.Text = Localization.NativeLoader.DecryptString(34624);
-			this.control748.UseVisualStyleBackColor = true;
+			this.galleryListTabPage.Controls.Add(this.startTypeLabel);
+			this.galleryListTabPage.Controls.Add(this.limitTypeLabel);
+			this.galleryListTabPage.Controls.Add(this.comboSortDir);
+			this.galleryListTabPage.Controls.Add(this.comboSortBy);
+			this.galleryListTabPage.Controls.Add(this.comboGalleryType);
+			this.galleryListTabPage.Controls.Add(this.checkSearchTerm);
+			this.galleryListTabPage.Controls.Add(this.checkSortDir);
+			this.galleryListTabPage.Controls.Add(this.checkSortBy);
+			this.galleryListTabPage.Controls.Add(this.galleryDescriptionLabel);
+			this.galleryListTabPage.Controls.Add(this.searchTermTextBox);
+			this.galleryListTabPage.Controls.Add(this.limitTextBox);
+			this.galleryListTabPage.Controls.Add(this.startTextBox);
+			this.galleryListTabPage.Controls.Add(this.checkLimit);
+			this.galleryListTabPage.Controls.Add(this.checkStart);
+			this.galleryListTabPage.Controls.Add(this.checkType);
+			this.galleryListTabPage.Location = new Point(4, 4);
+			this.galleryListTabPage.Name = Localization.NativeLoader.DecryptString(34604);
+			this.galleryListTabPage.Padding = new Padding(3);
+			this.galleryListTabPage.Size = new Size(715, 258);
+			this.galleryListTabPage.TabIndex = 4;
+			this.galleryListTabPage.Text = Localization.NativeLoader.DecryptString(34624);
+			this.galleryListTabPage.UseVisualStyleBackColor = true;
 			//
-			//control974
+			//startTypeLabel
 			//
-			this.control974.AutoSize = true;
-			this.control974.BackColor = Color.Transparent;
-			this.control974.Font = new Font(Localization.NativeLoader.DecryptString(34630), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control974.ForeColor = Color.DimGray;
-			this.control974.Location = new Point(274, 55);
-			this.control974.Margin = new Padding(20, 10, 20, 0);
-			this.control974.Name = Localization.NativeLoader.DecryptString(34674);
-			this.control974.Size = new Size(22, 15);
-			this.control974.TabIndex = 227;
-			this.control974.Text = Localization.NativeLoader.DecryptString(34690);
+			this.startTypeLabel.AutoSize = true;
+			this.startTypeLabel.BackColor = Color.Transparent;
+			this.startTypeLabel.Font = new Font(Localization.NativeLoader.DecryptString(34630), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.startTypeLabel.ForeColor = Color.DimGray;
+			this.startTypeLabel.Location = new Point(274, 55);
+			this.startTypeLabel.Margin = new Padding(20, 10, 20, 0);
+			this.startTypeLabel.Name = Localization.NativeLoader.DecryptString(34674);
+			this.startTypeLabel.Size = new Size(22, 15);
+			this.startTypeLabel.TabIndex = 227;
+			this.startTypeLabel.Text = Localization.NativeLoader.DecryptString(34690);
 			//
-			//control970
+			//limitTypeLabel
 			//
-			this.control970.AutoSize = true;
-			this.control970.BackColor = Color.Transparent;
-			this.control970.Font = new Font(Localization.NativeLoader.DecryptString(34700), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control970.ForeColor = Color.DimGray;
-			this.control970.Location = new Point(274, 82);
-			this.control970.Margin = new Padding(20, 10, 20, 0);
-			this.control970.Name = Localization.NativeLoader.DecryptString(34744);
-			this.control970.Size = new Size(77, 15);
-			this.control970.TabIndex = 226;
-			this.control970.Text = Localization.NativeLoader.DecryptString(34760);
+			this.limitTypeLabel.AutoSize = true;
+			this.limitTypeLabel.BackColor = Color.Transparent;
+			this.limitTypeLabel.Font = new Font(Localization.NativeLoader.DecryptString(34700), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.limitTypeLabel.ForeColor = Color.DimGray;
+			this.limitTypeLabel.Location = new Point(274, 82);
+			this.limitTypeLabel.Margin = new Padding(20, 10, 20, 0);
+			this.limitTypeLabel.Name = Localization.NativeLoader.DecryptString(34744);
+			this.limitTypeLabel.Size = new Size(77, 15);
+			this.limitTypeLabel.TabIndex = 226;
+			this.limitTypeLabel.Text = Localization.NativeLoader.DecryptString(34760);
 			//
-			//comboTimeZone
+			//comboSortDir
 			//
-			this.comboTimeZone.FormattingEnabled = true;
-			this.comboTimeZone.Items.AddRange(new object[] {
+			this.comboSortDir.FormattingEnabled = true;
+			this.comboSortDir.Items.AddRange(new object[] {
 				Localization.NativeLoader.DecryptString(34786),
 				Localization.NativeLoader.DecryptString(34796)});
-			this.comboTimeZone.Location = new Point(122, 135);
-			this.comboTimeZone.Name = Localization.NativeLoader.DecryptString(34808);
-			this.comboTimeZone.Size = new Size(150, 23);
-			this.comboTimeZone.TabIndex = 191;
-			this.comboTimeZone.Text = Localization.NativeLoader.DecryptString(34830);
+			this.comboSortDir.Location = new Point(122, 135);
+			this.comboSortDir.Name = Localization.NativeLoader.DecryptString(34808);
+			this.comboSortDir.Size = new Size(150, 23);
+			this.comboSortDir.TabIndex = 191;
+			this.comboSortDir.Text = Localization.NativeLoader.DecryptString(34830);
 			//
-			//comboEncoding
+			//comboSortBy
 			//
-			this.comboEncoding.FormattingEnabled = true;
-			this.comboEncoding.Items.AddRange(new object[] {
+			this.comboSortBy.FormattingEnabled = true;
+			this.comboSortBy.Items.AddRange(new object[] {
 				Localization.NativeLoader.DecryptString(34842),
 				Localization.NativeLoader.DecryptString(34854),
 				Localization.NativeLoader.DecryptString(34866)});
-			this.comboEncoding.Location = new Point(122, 106);
-			this.comboEncoding.Name = Localization.NativeLoader.DecryptString(34878);
-			this.comboEncoding.Size = new Size(150, 23);
-			this.comboEncoding.TabIndex = 190;
-			this.comboEncoding.Text = Localization.NativeLoader.DecryptString(34900);
+			this.comboSortBy.Location = new Point(122, 106);
+			this.comboSortBy.Name = Localization.NativeLoader.DecryptString(34878);
+			this.comboSortBy.Size = new Size(150, 23);
+			this.comboSortBy.TabIndex = 190;
+			this.comboSortBy.Text = Localization.NativeLoader.DecryptString(34900);
 			//
-			//comboFormat
+			//comboGalleryType
 			//
-			this.comboFormat.FormattingEnabled = true;
-			this.comboFormat.Items.AddRange(new object[] {
+			this.comboGalleryType.FormattingEnabled = true;
+			this.comboGalleryType.Items.AddRange(new object[] {
 				Localization.NativeLoader.DecryptString(34912),
 				Localization.NativeLoader.DecryptString(34928)});
-			this.comboFormat.Location = new Point(122, 23);
-			this.comboFormat.Name = Localization.NativeLoader.DecryptString(34942);
-			this.comboFormat.Size = new Size(150, 23);
-			this.comboFormat.TabIndex = 189;
-			this.comboFormat.Text = Localization.NativeLoader.DecryptString(34964);
+			this.comboGalleryType.Location = new Point(122, 23);
+			this.comboGalleryType.Name = Localization.NativeLoader.DecryptString(34942);
+			this.comboGalleryType.Size = new Size(150, 23);
+			this.comboGalleryType.TabIndex = 189;
+			this.comboGalleryType.Text = Localization.NativeLoader.DecryptString(34964);
 			//
-			//checkIncludeHeaders
+			//checkSearchTerm
 			//
-			this.checkIncludeHeaders.AutoSize = true;
-			this.checkIncludeHeaders.ForeColor = SystemColors.ControlText;
-			this.checkIncludeHeaders.Location = new Point(25, 166);
-			this.checkIncludeHeaders.Name = Localization.NativeLoader.DecryptString(34980);
-			this.checkIncludeHeaders.Size = new Size(91, 19);
-			this.checkIncludeHeaders.TabIndex = 188;
-			this.checkIncludeHeaders.Text = Localization.NativeLoader.DecryptString(35004);
-			this.checkIncludeHeaders.UseVisualStyleBackColor = true;
+			this.checkSearchTerm.AutoSize = true;
+			this.checkSearchTerm.ForeColor = SystemColors.ControlText;
+			this.checkSearchTerm.Location = new Point(25, 166);
+			this.checkSearchTerm.Name = Localization.NativeLoader.DecryptString(34980);
+			this.checkSearchTerm.Size = new Size(91, 19);
+			this.checkSearchTerm.TabIndex = 188;
+			this.checkSearchTerm.Text = Localization.NativeLoader.DecryptString(35004);
+			this.checkSearchTerm.UseVisualStyleBackColor = true;
 			//
-			//checkSendPlainText
+			//checkSortDir
 			//
-			this.checkSendPlainText.AutoSize = true;
-			this.checkSendPlainText.ForeColor = SystemColors.ControlText;
-			this.checkSendPlainText.Location = new Point(25, 137);
-			this.checkSendPlainText.Name = Localization.NativeLoader.DecryptString(35030);
-			this.checkSendPlainText.Size = new Size(63, 19);
-			this.checkSendPlainText.TabIndex = 187;
-			this.checkSendPlainText.Text = Localization.NativeLoader.DecryptString(35054);
-			this.checkSendPlainText.UseVisualStyleBackColor = true;
+			this.checkSortDir.AutoSize = true;
+			this.checkSortDir.ForeColor = SystemColors.ControlText;
+			this.checkSortDir.Location = new Point(25, 137);
+			this.checkSortDir.Name = Localization.NativeLoader.DecryptString(35030);
+			this.checkSortDir.Size = new Size(63, 19);
+			this.checkSortDir.TabIndex = 187;
+			this.checkSortDir.Text = Localization.NativeLoader.DecryptString(35054);
+			this.checkSortDir.UseVisualStyleBackColor = true;
 			//
-			//checkTrackClicks
+			//checkSortBy
 			//
-			this.checkTrackClicks.AutoSize = true;
-			this.checkTrackClicks.ForeColor = SystemColors.ControlText;
-			this.checkTrackClicks.Location = new Point(25, 108);
-			this.checkTrackClicks.Name = Localization.NativeLoader.DecryptString(35074);
-			this.checkTrackClicks.Size = new Size(61, 19);
-			this.checkTrackClicks.TabIndex = 186;
-			this.checkTrackClicks.Text = Localization.NativeLoader.DecryptString(35098);
-			this.checkTrackClicks.UseVisualStyleBackColor = true;
+			this.checkSortBy.AutoSize = true;
+			this.checkSortBy.ForeColor = SystemColors.ControlText;
+			this.checkSortBy.Location = new Point(25, 108);
+			this.checkSortBy.Name = Localization.NativeLoader.DecryptString(35074);
+			this.checkSortBy.Size = new Size(61, 19);
+			this.checkSortBy.TabIndex = 186;
+			this.checkSortBy.Text = Localization.NativeLoader.DecryptString(35098);
+			this.checkSortBy.UseVisualStyleBackColor = true;
 			//
-			//control864
+			//galleryDescriptionLabel
 			//
-			this.control864.BackColor = Color.Transparent;
-			this.control864.Font = new Font(Localization.NativeLoader.DecryptString(35116), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control864.ForeColor = Color.DimGray;
-			this.control864.Location = new Point(389, 20);
-			this.control864.Margin = new Padding(20, 10, 20, 0);
-			this.control864.Name = Localization.NativeLoader.DecryptString(35160);
-			this.control864.Size = new Size(303, 24);
-			this.control864.TabIndex = 185;
-			this.control864.Text = Localization.NativeLoader.DecryptString(35178);
+			this.galleryDescriptionLabel.BackColor = Color.Transparent;
+			this.galleryDescriptionLabel.Font = new Font(Localization.NativeLoader.DecryptString(35116), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.galleryDescriptionLabel.ForeColor = Color.DimGray;
+			this.galleryDescriptionLabel.Location = new Point(389, 20);
+			this.galleryDescriptionLabel.Margin = new Padding(20, 10, 20, 0);
+			this.galleryDescriptionLabel.Name = Localization.NativeLoader.DecryptString(35160);
+			this.galleryDescriptionLabel.Size = new Size(303, 24);
+			this.galleryDescriptionLabel.TabIndex = 185;
+			this.galleryDescriptionLabel.Text = Localization.NativeLoader.DecryptString(35178);
 			//
-			//control585
+			//searchTermTextBox
 			//
-			this.control585.Location = new Point(122, 164);
-			this.control585.Name = Localization.NativeLoader.DecryptString(35258);
-			this.control585.Size = new Size(150, 21);
-			this.control585.TabIndex = 184;
+			this.searchTermTextBox.Location = new Point(122, 164);
+			this.searchTermTextBox.Name = Localization.NativeLoader.DecryptString(35258);
+			this.searchTermTextBox.Size = new Size(150, 21);
+			this.searchTermTextBox.TabIndex = 184;
 			//
-			//control586
+			//limitTextBox
 			//
-			this.control586.Location = new Point(122, 79);
-			this.control586.Name = Localization.NativeLoader.DecryptString(35280);
-			this.control586.Size = new Size(150, 21);
-			this.control586.TabIndex = 183;
-			this.control586.Text = Localization.NativeLoader.DecryptString(35302);
+			this.limitTextBox.Location = new Point(122, 79);
+			this.limitTextBox.Name = Localization.NativeLoader.DecryptString(35280);
+			this.limitTextBox.Size = new Size(150, 21);
+			this.limitTextBox.TabIndex = 183;
+			this.limitTextBox.Text = Localization.NativeLoader.DecryptString(35302);
 			//
-			//control587
+			//startTextBox
 			//
-			this.control587.Location = new Point(122, 52);
-			this.control587.Name = Localization.NativeLoader.DecryptString(35310);
-			this.control587.Size = new Size(150, 21);
-			this.control587.TabIndex = 182;
-			this.control587.Text = Localization.NativeLoader.DecryptString(35332);
+			this.startTextBox.Location = new Point(122, 52);
+			this.startTextBox.Name = Localization.NativeLoader.DecryptString(35310);
+			this.startTextBox.Size = new Size(150, 21);
+			this.startTextBox.TabIndex = 182;
+			this.startTextBox.Text = Localization.NativeLoader.DecryptString(35332);
 			//
-			//checkAutoResend
+			//checkLimit
 			//
-			this.checkAutoResend.AutoSize = true;
-			this.checkAutoResend.ForeColor = SystemColors.ControlText;
-			this.checkAutoResend.Location = new Point(25, 81);
-			this.checkAutoResend.Name = Localization.NativeLoader.DecryptString(35338);
-			this.checkAutoResend.Size = new Size(49, 19);
-			this.checkAutoResend.TabIndex = 181;
-			this.checkAutoResend.Text = Localization.NativeLoader.DecryptString(35362);
-			this.checkAutoResend.UseVisualStyleBackColor = true;
+			this.checkLimit.AutoSize = true;
+			this.checkLimit.ForeColor = SystemColors.ControlText;
+			this.checkLimit.Location = new Point(25, 81);
+			this.checkLimit.Name = Localization.NativeLoader.DecryptString(35338);
+			this.checkLimit.Size = new Size(49, 19);
+			this.checkLimit.TabIndex = 181;
+			this.checkLimit.Text = Localization.NativeLoader.DecryptString(35362);
+			this.checkLimit.UseVisualStyleBackColor = true;
 			//
-			//checkWelcomeEmail
+			//checkStart
 			//
-			this.checkWelcomeEmail.AutoSize = true;
-			this.checkWelcomeEmail.ForeColor = SystemColors.ControlText;
-			this.checkWelcomeEmail.Location = new Point(25, 54);
-			this.checkWelcomeEmail.Name = Localization.NativeLoader.DecryptString(35376);
-			this.checkWelcomeEmail.Size = new Size(49, 19);
-			this.checkWelcomeEmail.TabIndex = 180;
-			this.checkWelcomeEmail.Text = Localization.NativeLoader.DecryptString(35400);
-			this.checkWelcomeEmail.UseVisualStyleBackColor = true;
+			this.checkStart.AutoSize = true;
+			this.checkStart.ForeColor = SystemColors.ControlText;
+			this.checkStart.Location = new Point(25, 54);
+			this.checkStart.Name = Localization.NativeLoader.DecryptString(35376);
+			this.checkStart.Size = new Size(49, 19);
+			this.checkStart.TabIndex = 180;
+			this.checkStart.Text = Localization.NativeLoader.DecryptString(35400);
+			this.checkStart.UseVisualStyleBackColor = true;
 			//
-			//checkTrackOpens
+			//checkType
 			//
-			this.checkTrackOpens.AutoSize = true;
-			this.checkTrackOpens.ForeColor = SystemColors.ControlText;
-			this.checkTrackOpens.Location = new Point(25, 25);
-			this.checkTrackOpens.Name = Localization.NativeLoader.DecryptString(35414);
-			this.checkTrackOpens.Size = new Size(48, 19);
-			this.checkTrackOpens.TabIndex = 179;
-			this.checkTrackOpens.Text = Localization.NativeLoader.DecryptString(35438);
-			this.checkTrackOpens.UseVisualStyleBackColor = true;
+			this.checkType.AutoSize = true;
+			this.checkType.ForeColor = SystemColors.ControlText;
+			this.checkType.Location = new Point(25, 25);
+			this.checkType.Name = Localization.NativeLoader.DecryptString(35414);
+			this.checkType.Size = new Size(48, 19);
+			this.checkType.TabIndex = 179;
+			this.checkType.Text = Localization.NativeLoader.DecryptString(35438);
+			this.checkType.UseVisualStyleBackColor = true;
 			//
-			//control669
+			//backButton
 			//
-			this.control669.DialogResult = DialogResult.Abort;
-			this.control669.Font = new Font(Localization.NativeLoader.DecryptString(35450), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control669.ForeColor = SystemColors.ControlText;
-			this.control669.Location = new Point(612, 487);
-			this.control669.Name = Localization.NativeLoader.DecryptString(35494);
-			this.control669.Size = new Size(75, 23);
-			this.control669.TabIndex = 243;
-			this.control669.Tag = Localization.NativeLoader.DecryptString(35514);
-			this.control669.Text = Localization.NativeLoader.DecryptString(35526);
-			this.control669.UseVisualStyleBackColor = true;
-			this.control669.Click += new EventHandler(this.OnSubmitClicked);
+			this.backButton.DialogResult = DialogResult.Abort;
+			this.backButton.Font = new Font(Localization.NativeLoader.DecryptString(35450), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.backButton.ForeColor = SystemColors.ControlText;
+			this.backButton.Location = new Point(612, 487);
+			this.backButton.Name = Localization.NativeLoader.DecryptString(35494);
+			this.backButton.Size = new Size(75, 23);
+			this.backButton.TabIndex = 243;
+			this.backButton.Tag = Localization.NativeLoader.DecryptString(35514);
+			this.backButton.Text = Localization.NativeLoader.DecryptString(35526);
+			this.backButton.UseVisualStyleBackColor = true;
+			this.backButton.Click += new EventHandler(this.OnFooterClick);
 			//
-			//control973
+			//hintLabel
 			//
-			this.control973.BackColor = Color.Transparent;
-			this.control973.Font = new Font(Localization.NativeLoader.DecryptString(35542), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control973.ForeColor = Color.DimGray;
-			this.control973.Location = new Point(25, 68);
-			this.control973.Margin = new Padding(20, 10, 20, 0);
-			this.control973.Name = Localization.NativeLoader.DecryptString(35586);
-			this.control973.Size = new Size(726, 34);
-			this.control973.TabIndex = 178;
-			this.control973.Text = Localization.NativeLoader.DecryptString(35602);
+			this.hintLabel.BackColor = Color.Transparent;
+			this.hintLabel.Font = new Font(Localization.NativeLoader.DecryptString(35542), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.hintLabel.ForeColor = Color.DimGray;
+			this.hintLabel.Location = new Point(25, 68);
+			this.hintLabel.Margin = new Padding(20, 10, 20, 0);
+			this.hintLabel.Name = Localization.NativeLoader.DecryptString(35586);
+			this.hintLabel.Size = new Size(726, 34);
+			this.hintLabel.TabIndex = 178;
+			this.hintLabel.Text = Localization.NativeLoader.DecryptString(35602);
 			//
-			//control982
+			//headerPanel
 			//
-			this.control982.BackColor = Color.FromArgb(192, 255, 192);
-			this.control982.Controls.Add(this.control971);
-			this.control982.Controls.Add(this.control972);
-			this.control982.Dock = DockStyle.Top;
-			this.control982.Font = new Font(Localization.NativeLoader.DecryptString(35994), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control982.Location = new Point(3, 3);
-			this.control982.Margin = new Padding(0);
-			this.control982.Name = Localization.NativeLoader.DecryptString(36038);
-			this.control982.Padding = new Padding(10);
-			this.control982.Size = new Size(770, 55);
-			this.control982.TabIndex = 113;
+			this.headerPanel.BackColor = Color.FromArgb(192, 255, 192);
+			this.headerPanel.Controls.Add(this.headerTextLabel);
+			this.headerPanel.Controls.Add(this.headerTitleLabel);
+			this.headerPanel.Dock = DockStyle.Top;
+			this.headerPanel.Font = new Font(Localization.NativeLoader.DecryptString(35994), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.headerPanel.Location = new Point(3, 3);
+			this.headerPanel.Margin = new Padding(0);
+			this.headerPanel.Name = Localization.NativeLoader.DecryptString(36038);
+			this.headerPanel.Padding = new Padding(10);
+			this.headerPanel.Size = new Size(770, 55);
+			this.headerPanel.TabIndex = 113;
 			//
-			//control971
+			//headerTextLabel
 			//
-			this.control971.BackColor = Color.Transparent;
-			this.control971.Font = new Font(Localization.NativeLoader.DecryptString(36054), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control971.ForeColor = SystemColors.ControlText;
-			this.control971.Location = new Point(146, 10);
-			this.control971.Margin = new Padding(0);
-			this.control971.Name = Localization.NativeLoader.DecryptString(36098);
-			this.control971.Size = new Size(598, 34);
-			this.control971.TabIndex = 100;
-			this.control971.Text = Localization.NativeLoader.DecryptString(36114);
+			this.headerTextLabel.BackColor = Color.Transparent;
+			this.headerTextLabel.Font = new Font(Localization.NativeLoader.DecryptString(36054), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.headerTextLabel.ForeColor = SystemColors.ControlText;
+			this.headerTextLabel.Location = new Point(146, 10);
+			this.headerTextLabel.Margin = new Padding(0);
+			this.headerTextLabel.Name = Localization.NativeLoader.DecryptString(36098);
+			this.headerTextLabel.Size = new Size(598, 34);
+			this.headerTextLabel.TabIndex = 100;
+			this.headerTextLabel.Text = Localization.NativeLoader.DecryptString(36114);
 			//
-			//control972
+			//headerTitleLabel
 			//
-			this.control972.BackColor = Color.Transparent;
-			this.control972.Font = new Font(Localization.NativeLoader.DecryptString(36318), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			this.control972.ForeColor = SystemColors.ControlText;
-			this.control972.Location = new Point(1, 1);
-			this.control972.Margin = new Padding(10);
-			this.control972.Name = Localization.NativeLoader.DecryptString(36362);
-			this.control972.Size = new Size(135, 53);
-			this.control972.TabIndex = 99;
-			this.control972.Text = Localization.NativeLoader.DecryptString(36378);
-			this.control972.TextAlign = ContentAlignment.MiddleCenter;
+			this.headerTitleLabel.BackColor = Color.Transparent;
+			this.headerTitleLabel.Font = new Font(Localization.NativeLoader.DecryptString(36318), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.headerTitleLabel.ForeColor = SystemColors.ControlText;
+			this.headerTitleLabel.Location = new Point(1, 1);
+			this.headerTitleLabel.Margin = new Padding(10);
+			this.headerTitleLabel.Name = Localization.NativeLoader.DecryptString(36362);
+			this.headerTitleLabel.Size = new Size(135, 53);
+			this.headerTitleLabel.TabIndex = 99;
+			this.headerTitleLabel.Text = Localization.NativeLoader.DecryptString(36378);
+			this.headerTitleLabel.TextAlign = ContentAlignment.MiddleCenter;
 			//
-			//control804
+			//helpButton
 			//
-			this.control804.Font = new Font(Localization.NativeLoader.DecryptString(36396), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control804.ForeColor = SystemColors.ControlText;
-			this.control804.Location = new Point(8, 487);
-			this.control804.Name = Localization.NativeLoader.DecryptString(36440);
-			this.control804.Size = new Size(75, 23);
-			this.control804.TabIndex = 112;
-			this.control804.Tag = Localization.NativeLoader.DecryptString(36458);
-			this.control804.Text = Localization.NativeLoader.DecryptString(36472);
-			this.control804.UseVisualStyleBackColor = true;
-			this.control804.Click += new EventHandler(this.OnSubmitClicked);
+			this.helpButton.Font = new Font(Localization.NativeLoader.DecryptString(36396), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.helpButton.ForeColor = SystemColors.ControlText;
+			this.helpButton.Location = new Point(8, 487);
+			this.helpButton.Name = Localization.NativeLoader.DecryptString(36440);
+			this.helpButton.Size = new Size(75, 23);
+			this.helpButton.TabIndex = 112;
+			this.helpButton.Tag = Localization.NativeLoader.DecryptString(36458);
+			this.helpButton.Text = Localization.NativeLoader.DecryptString(36472);
+			this.helpButton.UseVisualStyleBackColor = true;
+			this.helpButton.Click += new EventHandler(this.OnFooterClick);
 			//
-			//control805
+			//finishButton
 			//
-			this.control805.Font = new Font(Localization.NativeLoader.DecryptString(36484), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control805.ForeColor = SystemColors.ControlText;
-			this.control805.Location = new Point(693, 487);
-			this.control805.Name = Localization.NativeLoader.DecryptString(36528);
-			this.control805.Size = new Size(75, 23);
-			this.control805.TabIndex = 110;
-			this.control805.Tag = Localization.NativeLoader.DecryptString(36546);
-			this.control805.Text = Localization.NativeLoader.DecryptString(36564);
-			this.control805.UseVisualStyleBackColor = true;
-			this.control805.Click += new EventHandler(this.OnSubmitClicked);
+			this.finishButton.Font = new Font(Localization.NativeLoader.DecryptString(36484), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.finishButton.ForeColor = SystemColors.ControlText;
+			this.finishButton.Location = new Point(693, 487);
+			this.finishButton.Name = Localization.NativeLoader.DecryptString(36528);
+			this.finishButton.Size = new Size(75, 23);
+			this.finishButton.TabIndex = 110;
+			this.finishButton.Tag = Localization.NativeLoader.DecryptString(36546);
+			this.finishButton.Text = Localization.NativeLoader.DecryptString(36564);
+			this.finishButton.UseVisualStyleBackColor = true;
+			this.finishButton.Click += new EventHandler(this.OnFooterClick);
 			//
-			//control806
+			//cancelButton
 			//
-			this.control806.DialogResult = DialogResult.Cancel;
-			this.control806.Font = new Font(Localization.NativeLoader.DecryptString(36580), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.control806.ForeColor = SystemColors.ControlText;
-			this.control806.Location = new Point(531, 487);
-			this.control806.Name = Localization.NativeLoader.DecryptString(36624);
-			this.control806.Size = new Size(75, 23);
-			this.control806.TabIndex = 111;
-			this.control806.Tag = Localization.NativeLoader.DecryptString(36642);
-			this.control806.Text = Localization.NativeLoader.DecryptString(36658);
-			this.control806.UseVisualStyleBackColor = true;
-			this.control806.Click += new EventHandler(this.OnSubmitClicked);
+			this.cancelButton.DialogResult = DialogResult.Cancel;
+			this.cancelButton.Font = new Font(Localization.NativeLoader.DecryptString(36580), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.cancelButton.ForeColor = SystemColors.ControlText;
+			this.cancelButton.Location = new Point(531, 487);
+			this.cancelButton.Name = Localization.NativeLoader.DecryptString(36624);
+			this.cancelButton.Size = new Size(75, 23);
+			this.cancelButton.TabIndex = 111;
+			this.cancelButton.Tag = Localization.NativeLoader.DecryptString(36642);
+			this.cancelButton.Text = Localization.NativeLoader.DecryptString(36658);
+			this.cancelButton.UseVisualStyleBackColor = true;
+			this.cancelButton.Click += new EventHandler(this.OnFooterClick);
 			//
 			//ConnectorSetupForm
 			//
 			this.AutoScaleMode = AutoScaleMode.None;
 			this.ClientSize = new Size(784, 558);
-			this.Controls.Add(this.control374);
+			this.Controls.Add(this.mainTabControl);
 			this.Font = new Font(Localization.NativeLoader.DecryptString(36674), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.ForeColor = Color.Black;
 			this.FormBorderStyle = FormBorderStyle.FixedDialog;
 			this.Margin = new Padding(4);
 			this.Name = Localization.NativeLoader.DecryptString(36718);
 			this.Text = Localization.NativeLoader.DecryptString(36746);
-			this.control374.ResumeLayout(false);
-			this.control781.ResumeLayout(false);
-			this.control781.PerformLayout();
-			this.control376.ResumeLayout(false);
-			this.accountTabPage.ResumeLayout(false);
-			this.accountTabPage.PerformLayout();
-			this.control745.ResumeLayout(false);
-			this.control745.PerformLayout();
-			this.control746.ResumeLayout(false);
-			this.control746.PerformLayout();
-			this.campaignTabPage.ResumeLayout(false);
-			this.campaignTabPage.PerformLayout();
-			this.control748.ResumeLayout(false);
-			this.control748.PerformLayout();
-			this.control982.ResumeLayout(false);
+			this.mainTabControl.ResumeLayout(false);
+			this.mainTabPage.ResumeLayout(false);
+			this.mainTabPage.PerformLayout();
+			this.methodTabControl.ResumeLayout(false);
+			this.foldersListTabPage.ResumeLayout(false);
+			this.foldersListTabPage.PerformLayout();
+			this.folderAddTabPage.ResumeLayout(false);
+			this.folderAddTabPage.PerformLayout();
+			this.folderDelTabPage.ResumeLayout(false);
+			this.folderDelTabPage.PerformLayout();
+			this.folderUpdateTabPage.ResumeLayout(false);
+			this.folderUpdateTabPage.PerformLayout();
+			this.galleryListTabPage.ResumeLayout(false);
+			this.galleryListTabPage.PerformLayout();
+			this.headerPanel.ResumeLayout(false);
 			this.ResumeLayout(false);
 		}
 	}

@@ -5,102 +5,102 @@ namespace evlaTra
 {
     internal partial class ConnectorSetupForm : System.Windows.Forms.Form
     {
-        object owner;
-        List<string> mappings;
+        evlaTra connector;
+        List<string> function;
         bool proMode;
-        object currentValue;
-        object components;
-        TabControl control374;
-        TabPage control781;
-        Panel control982;
-        Label control971;
-        Label control972;
-        Button control804;
-        Button control805;
-        Button control806;
-        Label control973;
-        Button control669;
-        TabControl control376;
-        TabPage accountTabPage;
-        RadioButton proModeControlThree;
-        RadioButton proModeControlTwo;
-        RadioButton proModeControlOne;
-        RadioButton defaultRadioButton;
-        TabPage control745;
-        TabPage control746;
-        TabPage campaignTabPage;
-        Label control852;
+        string currentMethod;
+        System.ComponentModel.IContainer components;
+        TabControl mainTabControl;
+        TabPage mainTabPage;
+        Panel headerPanel;
+        Label headerTextLabel;
+        Label headerTitleLabel;
+        Button helpButton;
+        Button finishButton;
+        Button cancelButton;
+        Label hintLabel;
+        Button backButton;
+        TabControl methodTabControl;
+        TabPage foldersListTabPage;
+        RadioButton folderUpdateRadio;
+        RadioButton folderDelRadio;
+        RadioButton folderAddRadio;
+        RadioButton foldersListRadio;
+        TabPage folderAddTabPage;
+        TabPage folderDelTabPage;
+        TabPage folderUpdateTabPage;
+        Label listDescriptionLabel;
         ComboBox comboList;
-        Label control851;
-        TextBox control581;
-        Label control856;
-        Label control853;
-        ComboBox comboSegment;
-        Label control855;
-        TextBox control582;
-        Label control857;
-        Label control858;
-        ComboBox comboCampaign;
-        Label control859;
-        TextBox control584;
-        Label control863;
-        TextBox control583;
-        Label control860;
-        Label control861;
-        ComboBox comboTemplate;
-        Label control862;
-        RadioButton control346;
-        TabPage control748;
-        ComboBox comboTimeZone;
-        ComboBox comboEncoding;
-        ComboBox comboFormat;
-        CheckBox checkIncludeHeaders;
-        CheckBox checkSendPlainText;
-        CheckBox checkTrackClicks;
-        Label control864;
-        TextBox control585;
-        TextBox control586;
-        TextBox control587;
-        CheckBox checkAutoResend;
-        CheckBox checkWelcomeEmail;
-        CheckBox checkTrackOpens;
-        Label control968;
-        Label control969;
-        Label control974;
-        Label control970;
-        internal ConnectorSetupForm(evlaTra ae, List<string> selection)
+        Label listTypeLabel;
+        TextBox addNameTextBox;
+        Label addNameLabel;
+        Label addDescriptionLabel;
+        ComboBox comboAddType;
+        Label addTypeLabel;
+        TextBox delFidTextBox;
+        Label delFidLabel;
+        Label delDescriptionLabel;
+        ComboBox comboDelType;
+        Label delTypeLabel;
+        TextBox updateNameTextBox;
+        Label updateNameLabel;
+        TextBox updateFidTextBox;
+        Label updateFidLabel;
+        Label updateDescriptionLabel;
+        ComboBox comboUpdateType;
+        Label updateTypeLabel;
+        RadioButton galleryListRadio;
+        TabPage galleryListTabPage;
+        ComboBox comboSortDir;
+        ComboBox comboSortBy;
+        ComboBox comboGalleryType;
+        CheckBox checkSearchTerm;
+        CheckBox checkSortDir;
+        CheckBox checkSortBy;
+        Label galleryDescriptionLabel;
+        TextBox searchTermTextBox;
+        TextBox limitTextBox;
+        TextBox startTextBox;
+        CheckBox checkLimit;
+        CheckBox checkStart;
+        CheckBox checkType;
+        Label delFidTypeLabel;
+        Label updateFidTypeLabel;
+        Label startTypeLabel;
+        Label limitTypeLabel;
+        internal ConnectorSetupForm(evlaTra connector, List<string> function)
         {
-            currentValue = "";
-            owner = ae;
+            currentMethod = "";
+            this.connector = connector;
             InitializeComponent();
             this.Height = 549;
-            ((System.Windows.Forms.RadioButton)defaultRadioButton).Checked = true;
-            if (selection != null) { RestoreProviderSelection(selection); }
+            foldersListRadio.Checked = true;
+            if (function != null) { LoadFunction(function); }
         }
         internal ConnectorSetupForm()
         {
-            currentValue = "";
+            currentMethod = "";
             InitializeComponent();
             Close();
         }
         internal List<string> GetFunction()
         {
-            return mappings;
+            return function;
 
         }
         internal void SetProMode(bool enabled)
         {
             proMode = enabled;
-            ((System.Windows.Forms.RadioButton)proModeControlTwo).Enabled = enabled;
-            ((System.Windows.Forms.RadioButton)proModeControlOne).Enabled = enabled;
-            ((System.Windows.Forms.RadioButton)proModeControlThree).Enabled = enabled;
+            ((System.Windows.Forms.RadioButton)folderDelRadio).Enabled = enabled;
+            ((System.Windows.Forms.RadioButton)folderAddRadio).Enabled = enabled;
+            ((System.Windows.Forms.RadioButton)folderUpdateRadio).Enabled = enabled;
         }
-        private string GetVariableValue(string name)
+        private string ReadVariable(string name)
         {
             object value;
-            if (((evlaTra)owner)._variables.ContainsKey(name))
+            if (connector._variables.ContainsKey(name))
             {
-                value = ((evlaTra)owner)._variables[name];
+                value = connector._variables[name];
                 if (value.GetType() == typeof(string))
                 {
                     return (string)value;
@@ -113,21 +113,21 @@ namespace evlaTra
             }
             return "";
         }
-        private void OnSubmitClicked(object sender, EventArgs e)
+        private void OnFooterClick(object sender, EventArgs e)
         {
             string name = ((System.Windows.Forms.Control)sender).Tag.ToString();
             if (name == "Cancel") { Close(); return; }
             if (name.StartsWith("Help"))
             {
-                using BrowserForm browser = new BrowserForm((string)currentValue, (string)((evlaTra)owner).ListId);
+                using BrowserForm browser = new BrowserForm(currentMethod, connector.ListId);
                 browser.ShowDialog();
                 return;
             }
             if (name == "Back") { return; }
-            if (name.StartsWith("Finish")) { CollectValidationMessages(name); return; }
+            if (name.StartsWith("Finish")) { BuildFunction(name); return; }
             return;
         }
-        private void tab(TabControl tc, TabPage tp)
+        private void SelectTab(TabControl tc, TabPage tp)
         {
             int index = tc.TabCount - 1;
             while (index >= 0)
@@ -141,87 +141,87 @@ namespace evlaTra
         private string WrapInBraces(string p)
         {
             if (p.Length > 1 && p.StartsWith("[") && p.EndsWith("]")) { return '{' + p.Substring(1, p.Length - 2) + '}'; }
-            return (string)p;
+            return p;
         }
         private string WrapInBrackets(string p)
         {
             if (p.Length > 1 && p.StartsWith("{") && p.EndsWith("}")) { return '[' + p.Substring(1, p.Length - 2) + ']'; }
-            return (string)p;
+            return p;
         }
-        private void AddComboMapping(string p, System.Windows.Forms.ComboBox cb)
+        private void AddComboValue(string p, System.Windows.Forms.ComboBox cb)
         {
-            mappings.Add("set " + p + "=" + (string)((System.Windows.Forms.Control)cb).Text);
+            function.Add("set " + p + "=" + cb.Text);
         }
-        private void AddListBoxMappings(string p, System.Windows.Forms.ListBox lb)
+        private void AddListValues(string p, System.Windows.Forms.ListBox lb)
         {
             int i = 0;
-            while (i < ((System.Windows.Forms.ListBox)lb).SelectedItems.Count)
+            while (i < lb.SelectedItems.Count)
             {
-                mappings.Add("<param name=\"" + p + "\">" + ((System.Windows.Forms.ListBox)lb).SelectedItems[i].ToString());
+                function.Add("<param name=\"" + p + "\">" + lb.SelectedItems[i].ToString());
                 i += 1;
             }
         }
-        private void AddTextMapping(string p, System.Windows.Forms.TextBox tb)
+        private void AddTextValue(string p, System.Windows.Forms.TextBox tb)
         {
             string pp;
-            pp = WrapInBraces((string)((System.Windows.Forms.TextBox)tb).Text);
-            if (!(string.IsNullOrEmpty(pp))) mappings.Add("set " + p + "=" + pp);
+            pp = WrapInBraces(tb.Text);
+            if (!(string.IsNullOrEmpty(pp))) function.Add("set " + p + "=" + pp);
         }
-        private void AddCheckedComboMapping(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.ComboBox tb)
+        private void AddCheckedComboValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.ComboBox tb)
         {
-            if (((System.Windows.Forms.CheckBox)cb).Checked) mappings.Add("set " + p + "=" + (string)((System.Windows.Forms.ComboBox)tb).Text);
+            if (cb.Checked) function.Add("set " + p + "=" + tb.Text);
         }
-        private void AddCheckedDateMapping(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.DateTimePicker tb)
+        private void AddCheckedDateValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.DateTimePicker tb)
         {
-            if (((System.Windows.Forms.CheckBox)cb).Checked) mappings.Add("<param name=\"" + p + "\">" + tb.Text);
+            if (cb.Checked) function.Add("<param name=\"" + p + "\">" + tb.Text);
         }
-        private void AddRadioMapping(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.RadioButton rb1, System.Windows.Forms.RadioButton rb2)
+        private void AddRadioValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.RadioButton rb1, System.Windows.Forms.RadioButton rb2)
         {
-            if (((System.Windows.Forms.CheckBox)cb).Checked)
+            if (cb.Checked)
             {
-                if (((System.Windows.Forms.RadioButton)rb1).Checked) { mappings.Add("<param name=\"" + p + "\">true</param>"); return; }
-                if (((System.Windows.Forms.RadioButton)rb2).Checked) { mappings.Add("<param name=\"" + p + "\">false</param>"); return; }
+                if (rb1.Checked) { function.Add("<param name=\"" + p + "\">true</param>"); return; }
+                if (rb2.Checked) { function.Add("<param name=\"" + p + "\">false</param>"); return; }
             }
         }
-        private void AddCheckedTextMapping(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.TextBox tb)
+        private void AddCheckedTextValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.TextBox tb)
         {
             string text = "";
-            if (((System.Windows.Forms.CheckBox)cb).Checked)
+            if (cb.Checked)
             {
-                text = WrapInBraces((string)((System.Windows.Forms.TextBox)tb).Text);
-                mappings.Add("set " + p + "=" + text);
+                text = WrapInBraces(tb.Text);
+                function.Add("set " + p + "=" + text);
             }
         }
-        private void AddRadioTextMapping(string p, System.Windows.Forms.RadioButton rb, System.Windows.Forms.TextBox tb)
+        private void AddRadioTextValue(string p, System.Windows.Forms.RadioButton rb, System.Windows.Forms.TextBox tb)
         {
             string pp = "";
-            if (((System.Windows.Forms.RadioButton)rb).Checked)
+            if (rb.Checked)
             {
-                pp = WrapInBraces((string)((System.Windows.Forms.TextBox)tb).Text);
-                mappings.Add("<param name=\"" + p + "\"><![CDATA[" + pp);
+                pp = WrapInBraces(tb.Text);
+                function.Add("<param name=\"" + p + "\"><![CDATA[" + pp);
             }
         }
-        private void ApplyComboValue(string p, System.Windows.Forms.ComboBox cb)
+        private void LoadComboValue(string p, System.Windows.Forms.ComboBox cb)
         {
-            if (!(string.IsNullOrEmpty(GetVariableValue(p))))
+            if (!(string.IsNullOrEmpty(ReadVariable(p))))
             {
-                ((System.Windows.Forms.ComboBox)cb).Text = GetVariableValue(p);
+                cb.Text = ReadVariable(p);
             }
         }
-        private void ApplyListBoxValue(string p, System.Windows.Forms.ListBox lb)
+        private void LoadListValues(string p, System.Windows.Forms.ListBox lb)
         {
             object value;
             string item;
             int index;
             bool found;
-            if (((evlaTra)owner)._variables.ContainsKey(p))
+            if (connector._variables.ContainsKey(p))
             {
-                value = ((evlaTra)owner)._variables[p];
+                value = connector._variables[p];
                 index = 0;
-                while (index < ((System.Windows.Forms.ListBox)lb).Items.Count)
+                while (index < lb.Items.Count)
                 {
                     found = false;
-                    item = ((System.Windows.Forms.ListBox)lb).Items[index].ToString();
+                    item = lb.Items[index].ToString();
                     if (value.GetType() == typeof(string))
                     {
                         if ((string)value == item) found = true;
@@ -237,48 +237,48 @@ namespace evlaTra
                     {
                         found = true;
                     }
-                    if (found) ((System.Windows.Forms.ListBox)lb).SetSelected(index, true);
+                    if (found) lb.SetSelected(index, true);
                     index += 1;
                 }
             }
         }
-        private void ApplyTextValue(string p, System.Windows.Forms.TextBox tb)
+        private void LoadTextValue(string p, System.Windows.Forms.TextBox tb)
         {
-            if (!(string.IsNullOrEmpty(GetVariableValue(p))))
+            if (!(string.IsNullOrEmpty(ReadVariable(p))))
             {
-                ((System.Windows.Forms.TextBox)tb).Text = WrapInBrackets(GetVariableValue(p));
+                tb.Text = WrapInBrackets(ReadVariable(p));
             }
         }
-        private void ApplyCheckedComboValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.ComboBox combo)
+        private void LoadCheckedComboValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.ComboBox combo)
         {
-            if (!(string.IsNullOrEmpty(GetVariableValue(p))))
+            if (!(string.IsNullOrEmpty(ReadVariable(p))))
             {
-                ((System.Windows.Forms.CheckBox)cb).Checked = true;
-                ((System.Windows.Forms.ComboBox)combo).Text = GetVariableValue(p);
+                cb.Checked = true;
+                combo.Text = ReadVariable(p);
             }
         }
-        private void ApplyCheckedDateValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.DateTimePicker picker)
+        private void LoadCheckedDateValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.DateTimePicker picker)
         {
-            if (!(string.IsNullOrEmpty(GetVariableValue(p))))
+            if (!(string.IsNullOrEmpty(ReadVariable(p))))
             {
-                ((System.Windows.Forms.CheckBox)cb).Checked = true;
-                ((System.Windows.Forms.DateTimePicker)picker).Text = GetVariableValue(p);
+                cb.Checked = true;
+                picker.Text = ReadVariable(p);
             }
         }
-        private void ApplyRadioValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.RadioButton trueButton, System.Windows.Forms.RadioButton falseButton)
+        private void LoadRadioValue(string p, System.Windows.Forms.CheckBox cb, System.Windows.Forms.RadioButton trueButton, System.Windows.Forms.RadioButton falseButton)
         {
             string value;
-            if (!(string.IsNullOrEmpty(GetVariableValue(p))))
+            if (!(string.IsNullOrEmpty(ReadVariable(p))))
             {
-                ((System.Windows.Forms.CheckBox)cb).Checked = true;
-                value = GetVariableValue(p);
+                cb.Checked = true;
+                value = ReadVariable(p);
                 if (value == "true")
                 {
-                    ((System.Windows.Forms.RadioButton)trueButton).Checked = true;
+                    trueButton.Checked = true;
                 }
                 else
                 {
-                    ((System.Windows.Forms.RadioButton)falseButton).Checked = true;
+                    falseButton.Checked = true;
                 }
             }
         }

@@ -27,9 +27,9 @@ namespace evlaTra.Tests
             Connector c = fx.NewConnector();
             List<string> lines = Wizard<MailChimpSettingsForm3, ConnectorForm>(c.RunWizardOther, "functionComboBox", StubFixture.MainAccount, "connectorButton_Click", form =>
             {
-                Get<TextBox>(form, "control70").Text = StubFixture.SaleCampaignId;
-                Get<CheckBox>(form, "control74").Checked = true;
-                Finish(form, "OnToolClick", Get<Button>(form, "control11"));
+                Get<TextBox>(form, "cidTextBox").Text = StubFixture.SaleCampaignId;
+                Get<CheckBox>(form, "cidCheckBox").Checked = true;
+                Finish(form, "OnFooterClick", Get<Button>(form, "finishButton"));
             });
 
             Assert.Equal(new[] { "' MailChimp: ecomm/orders", "set account=" + StubFixture.MainAccount, "set method=ecomm/orders",
@@ -87,8 +87,8 @@ namespace evlaTra.Tests
             List<string> function = Reedit<ConnectorSetupForm>(c.RunWizardOther, stored, sub =>
             {
                 exported = ExportFromHub<MailChimpSettingsForm3>("exportButton");
-                shownTerm = Get<TextBox>(sub, "control585").Text;
-                Call(sub, "OnSubmitClicked", Get<Button>(sub, "control805"), EventArgs.Empty);
+                shownTerm = Get<TextBox>(sub, "searchTermTextBox").Text;
+                Call(sub, "OnFooterClick", Get<Button>(sub, "finishButton"), EventArgs.Empty);
             });
 
             Assert.Equal("[Term]", shownTerm);
