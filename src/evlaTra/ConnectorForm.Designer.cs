@@ -12,8 +12,8 @@ namespace evlaTra
             this.mainTabControl = new System.Windows.Forms.TabControl();
             this.mainTabPage = new System.Windows.Forms.TabPage();
             this.ordersRadio = new System.Windows.Forms.RadioButton();
-            this.proModeRadio = new System.Windows.Forms.RadioButton();
-            this.basicModeRadio = new System.Windows.Forms.RadioButton();
+            this.orderDelRadio = new System.Windows.Forms.RadioButton();
+            this.orderAddRadio = new System.Windows.Forms.RadioButton();
             this.methodTabControl = new System.Windows.Forms.TabControl();
             this.orderAddTabPage = new System.Windows.Forms.TabPage();
             this.campaignIdPickerButton = new System.Windows.Forms.Button();
@@ -112,8 +112,8 @@ namespace evlaTra
 
             this.mainTabPage.BackColor = System.Drawing.Color.Transparent;
             this.mainTabPage.Controls.Add(this.ordersRadio);
-            this.mainTabPage.Controls.Add(this.proModeRadio);
-            this.mainTabPage.Controls.Add(this.basicModeRadio);
+            this.mainTabPage.Controls.Add(this.orderDelRadio);
+            this.mainTabPage.Controls.Add(this.orderAddRadio);
             this.mainTabPage.Controls.Add(this.methodTabControl);
             this.mainTabPage.Controls.Add(this.backButton);
             this.mainTabPage.Controls.Add(this.helpButton);
@@ -139,29 +139,29 @@ namespace evlaTra
             this.ordersRadio.UseVisualStyleBackColor = true;
             this.ordersRadio.CheckedChanged += new System.EventHandler(this.ShowOrdersTab);
 
-            this.proModeRadio.AutoSize = true;
-            this.proModeRadio.Enabled = false;
-            this.proModeRadio.ForeColor = System.Drawing.Color.DarkBlue;
-            this.proModeRadio.Location = new System.Drawing.Point(568, 115);
-            this.proModeRadio.Name = NativeLoader.DecryptString(72100);
-            this.proModeRadio.Size = new System.Drawing.Size(119, 19);
-            this.proModeRadio.TabIndex = 256;
-            this.proModeRadio.TabStop = true;
-            this.proModeRadio.Text = NativeLoader.DecryptString(72128);
-            this.proModeRadio.UseVisualStyleBackColor = true;
-            this.proModeRadio.CheckedChanged += new System.EventHandler(this.ShowOrderDelTab);
+            this.orderDelRadio.AutoSize = true;
+            this.orderDelRadio.Enabled = false;
+            this.orderDelRadio.ForeColor = System.Drawing.Color.DarkBlue;
+            this.orderDelRadio.Location = new System.Drawing.Point(568, 115);
+            this.orderDelRadio.Name = NativeLoader.DecryptString(72100);
+            this.orderDelRadio.Size = new System.Drawing.Size(119, 19);
+            this.orderDelRadio.TabIndex = 256;
+            this.orderDelRadio.TabStop = true;
+            this.orderDelRadio.Text = NativeLoader.DecryptString(72128);
+            this.orderDelRadio.UseVisualStyleBackColor = true;
+            this.orderDelRadio.CheckedChanged += new System.EventHandler(this.ShowOrderDelTab);
 
-            this.basicModeRadio.AutoSize = true;
-            this.basicModeRadio.Enabled = false;
-            this.basicModeRadio.ForeColor = System.Drawing.Color.DarkGreen;
-            this.basicModeRadio.Location = new System.Drawing.Point(319, 115);
-            this.basicModeRadio.Name = NativeLoader.DecryptString(72162);
-            this.basicModeRadio.Size = new System.Drawing.Size(123, 19);
-            this.basicModeRadio.TabIndex = 255;
-            this.basicModeRadio.TabStop = true;
-            this.basicModeRadio.Text = NativeLoader.DecryptString(72190);
-            this.basicModeRadio.UseVisualStyleBackColor = true;
-            this.basicModeRadio.CheckedChanged += new System.EventHandler(this.ShowOrderAddTab);
+            this.orderAddRadio.AutoSize = true;
+            this.orderAddRadio.Enabled = false;
+            this.orderAddRadio.ForeColor = System.Drawing.Color.DarkGreen;
+            this.orderAddRadio.Location = new System.Drawing.Point(319, 115);
+            this.orderAddRadio.Name = NativeLoader.DecryptString(72162);
+            this.orderAddRadio.Size = new System.Drawing.Size(123, 19);
+            this.orderAddRadio.TabIndex = 255;
+            this.orderAddRadio.TabStop = true;
+            this.orderAddRadio.Text = NativeLoader.DecryptString(72190);
+            this.orderAddRadio.UseVisualStyleBackColor = true;
+            this.orderAddRadio.CheckedChanged += new System.EventHandler(this.ShowOrderAddTab);
 
             this.methodTabControl.Alignment = System.Windows.Forms.TabAlignment.Bottom;
             this.methodTabControl.Controls.Add(this.orderAddTabPage);

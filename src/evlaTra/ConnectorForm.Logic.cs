@@ -57,7 +57,7 @@ namespace evlaTra
 
         private void BuildFunction(String tag)
         {
-            if (basicModeRadio.Checked)
+            if (orderAddRadio.Checked)
             {
                 function = new List<String>();
                 function.Add(NativeLoader.DecryptString(70450));
@@ -83,7 +83,7 @@ namespace evlaTra
                 function.Add(NativeLoader.DecryptString(70906));
                 this.DialogResult = DialogResult.OK;
             }
-            else if (proModeRadio.Checked)
+            else if (orderDelRadio.Checked)
             {
                 function = new List<String>();
                 function.Add(NativeLoader.DecryptString(70950));
@@ -113,7 +113,7 @@ namespace evlaTra
             if (mode == NativeLoader.DecryptString(71354))
             {
                 SelectTab(mainTabControl, mainTabPage);
-                basicModeRadio.Checked = true;
+                orderAddRadio.Checked = true;
                 LoadTextValue(NativeLoader.DecryptString(71388), orderIdTextBox);
                 LoadCheckedTextValue(NativeLoader.DecryptString(71396), campaignIdCheckBox, campaignIdTextBox);
                 LoadCheckedTextValue(NativeLoader.DecryptString(71422), emailIdCheckBox, emailIdTextBox);
@@ -136,7 +136,7 @@ namespace evlaTra
             else if (mode == NativeLoader.DecryptString(71728))
             {
                 SelectTab(mainTabControl, mainTabPage);
-                proModeRadio.Checked = true;
+                orderDelRadio.Checked = true;
                 LoadTextValue(NativeLoader.DecryptString(71762), delStoreIdTextBox);
                 LoadTextValue(NativeLoader.DecryptString(71782), delOrderIdTextBox);
             }

@@ -12,7 +12,7 @@ namespace evlaTra
         List<string> function;
         bool proMode;
         string currentMethod; System.ComponentModel.IContainer components; TabControl mainTabControl; TabPage mainTabPage; Panel headerPanel;
-        Label headerTextLabel, headerTitleLabel; Button finishButton, cancelButton, helpButton; Label hintLabel; Button backButton; RadioButton ordersRadio, proModeRadio, basicModeRadio; TabControl methodTabControl; TabPage orderAddTabPage, orderDelTabPage, ordersTabPage; TextBox costTextBox, qtyTextBox, categoryNameTextBox, categoryIdTextBox, productNameTextBox, skuTextBox, productIdTextBox; Label categoryNameLabel, categoryIdLabel, productNameLabel, productIdLabel; CheckBox costCheckBox, qtyCheckBox;
+        Label headerTextLabel, headerTitleLabel; Button finishButton, cancelButton, helpButton; Label hintLabel; Button backButton; RadioButton ordersRadio, orderDelRadio, orderAddRadio; TabControl methodTabControl; TabPage orderAddTabPage, orderDelTabPage, ordersTabPage; TextBox costTextBox, qtyTextBox, categoryNameTextBox, categoryIdTextBox, productNameTextBox, skuTextBox, productIdTextBox; Label categoryNameLabel, categoryIdLabel, productNameLabel, productIdLabel; CheckBox costCheckBox, qtyCheckBox;
         CheckBox skuCheckBox, lineNumCheckBox; DateTimePicker orderDatePicker; Label storeIdLabel; TextBox lineNumTextBox;
         TextBox storeNameTextBox, storeIdTextBox, taxTextBox, shippingTextBox, totalTextBox, emailTextBox, emailIdTextBox, campaignIdTextBox; Label totalLabel; CheckBox storeNameCheckBox, taxCheckBox, shippingCheckBox, orderDateCheckBox, emailCheckBox, emailIdCheckBox, campaignIdCheckBox; TextBox orderIdTextBox; Label orderIdLabel; GroupBox orderDetailsGroupBox;
         Label orderAddDescriptionLabel, orderDelDescriptionLabel, delOrderIdLabel; TextBox delOrderIdTextBox, delStoreIdTextBox; Label delStoreIdLabel, ordersDescriptionLabel; DateTimePicker sinceDatePicker; TextBox limitTextBox, startTextBox;
@@ -40,8 +40,8 @@ namespace evlaTra
         internal void SetProMode(bool value)
         {
             proMode = value;
-            ((Control)basicModeRadio).Enabled = value;
-            ((Control)proModeRadio).Enabled = value;
+            ((Control)orderAddRadio).Enabled = value;
+            ((Control)orderDelRadio).Enabled = value;
         }
 
         private string ReadVariable(string key)

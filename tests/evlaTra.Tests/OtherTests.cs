@@ -102,8 +102,8 @@ namespace evlaTra.Tests
             Connector c = fx.NewConnector();
             ConnectorForm form = new ConnectorForm(c, null);
             form.SetProMode(false);
-            Assert.False(Get<RadioButton>(form, "basicModeRadio").Enabled);
-            Assert.False(Get<RadioButton>(form, "proModeRadio").Enabled);
+            Assert.False(Get<RadioButton>(form, "orderAddRadio").Enabled);
+            Assert.False(Get<RadioButton>(form, "orderDelRadio").Enabled);
 
             c._variables = new Dictionary<string, object> { { "method", "ecomm/order-del" }, { "store_id", "store1" }, { "order_id", "ORD-1001" } };
             Assert.Null(c.RunFunctionOther(null));
