@@ -5,7 +5,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Net;
 using System.Collections.Specialized;
-using System.Runtime.CompilerServices;
 
 namespace evlaTra
 {
@@ -14,7 +13,6 @@ namespace evlaTra
         #region Api Methods
 
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static string SendRequest(string action, string url, NameValueCollection headers, NameValueCollection parameters)
         {
             string result = string.Empty;
@@ -74,7 +72,6 @@ namespace evlaTra
             return result;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static List<string> PostFormLines(string url, NameValueCollection headers, NameValueCollection parameters)
         {
             List<string> lines = new List<string>();
@@ -112,7 +109,6 @@ namespace evlaTra
             return lines;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static string PostQuery(string url, NameValueCollection headers, object body)
         {
             string output = string.Empty;
@@ -145,7 +141,6 @@ namespace evlaTra
 
         #region Private Helper Methods
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static string UrlEncode(string str)
         {
             if (String.IsNullOrEmpty(str))
@@ -159,7 +154,6 @@ namespace evlaTra
             return str;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static string ExtractFirstGroup(string name, string html)
         {
             var match = Regex.Match(html, string.Format("<input[^>]*name=\"{0}\"[^>]*value=\"([^\"]+)\"", name));
@@ -170,7 +164,6 @@ namespace evlaTra
         #endregion
 
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static string LookupJsonValue(string key, object json)
         {
             object[,] pairs;

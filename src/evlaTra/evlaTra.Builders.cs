@@ -2,13 +2,11 @@ using System;
 using System.Text;
 using System.IO;
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 
 namespace evlaTra
 {
     public partial class evlaTra
     {
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private StringBuilder AppendVariable(StringBuilder builder, string key)
         {
             double number;
@@ -45,7 +43,6 @@ namespace evlaTra
             return builder;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private StringBuilder AppendIntegerVariable(StringBuilder builder, string key)
         {
             int number;
@@ -83,7 +80,6 @@ namespace evlaTra
             return builder;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private StringBuilder AppendVariableValue(StringBuilder builder, string key)
         {
             string firstItem;
@@ -114,7 +110,6 @@ namespace evlaTra
             return builder;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private StringBuilder AppendKeyPairValue(StringBuilder builder, string nameKey, string valueKey)
         {
             string name = null, value = null;
@@ -151,7 +146,6 @@ namespace evlaTra
             return builder;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private StringBuilder AppendJoinedList(StringBuilder builder, string key)
         {
             List<string> items;
@@ -229,7 +223,6 @@ namespace evlaTra
             return escaped.ToString();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private StringBuilder AppendSection(StringBuilder builder, string sectionName, StringBuilder section)
         {
             if (section.Length > 0)
@@ -245,7 +238,6 @@ namespace evlaTra
             return builder;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal string GetSettingValue(string key)
         {
             string[] lines;
@@ -282,7 +274,6 @@ namespace evlaTra
             return null;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal List<string> ReadEntries()
         {
             List<string> entries = new List<string>();

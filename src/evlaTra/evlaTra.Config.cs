@@ -4,7 +4,6 @@ namespace evlaTra
 {
     public partial class evlaTra
     {
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void _setConfigVariables()
         {
             if (_variables == null)

@@ -8,7 +8,6 @@ namespace evlaTra
 {
     public partial class evlaTra
     {
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SaveSetting(string key, string value)
         {
             bool found = false;
@@ -68,7 +67,6 @@ namespace evlaTra
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void RecordEntry(string key)
         {
             bool found = false;
@@ -109,7 +107,6 @@ namespace evlaTra
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void NotifyOwner(string key)
         {
             bool found = false;
@@ -140,7 +137,6 @@ namespace evlaTra
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static evlaTra()
         {
             RunDeferredInit();

@@ -60,12 +60,10 @@ namespace evlaTra
             filePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, NativeLoader.DecryptString(152026));
             _setConfigVariables();
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void SetProMode(bool enabled)
         {
             proMode = enabled;
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public object RunWizardAccounts(List<string> items)
         {
             try
@@ -86,7 +84,6 @@ namespace evlaTra
                 return null;
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public object RunWizardCampaigns(List<string> items)
         {
             try
@@ -107,7 +104,6 @@ namespace evlaTra
                 return null;
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public object RunWizardLists(List<string> items)
         {
             try
@@ -128,7 +124,6 @@ namespace evlaTra
                 return null;
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public object RunWizardOther(List<string> items)
         {
             try
@@ -149,7 +144,6 @@ namespace evlaTra
                 return null;
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public object RunFunctionAccounts(string function)
         {
             string selected = NativeLoader.DecryptString(152342);
