@@ -6,12 +6,12 @@ namespace evlaTra
 
     public partial class evlaTra
     {
-        internal static object JoinStrings(object c) => 
-            string.Concat((string[]) c);
+        internal static string JoinStrings(string[] parts) => 
+            string.Concat(parts);
 
-        internal static void AppendToFile(object c, object e)
+        internal static void AppendToFile(string path, string text)
         {
-            File.AppendAllText((string) c, (string) e);
+            File.AppendAllText(path, text);
         }
 
         internal static void RunDeferredInit()
@@ -19,16 +19,16 @@ namespace evlaTra
             EmbeddedResources.ResourceLoader.EnsureInitialized();
         }
 
-        internal static object GetCurrentAssembly() => 
+        internal static Assembly GetCurrentAssembly() => 
             Assembly.GetExecutingAssembly();
 
-        internal static object GetAssemblyFullName(object c) => 
-            ((Assembly) c).FullName;
+        internal static string GetAssemblyFullName(Assembly assembly) => 
+            assembly.FullName;
 
-        internal static object GetAssemblyVersion(object c) => 
-            ((AssemblyName) c).Version;
+        internal static Version GetAssemblyVersion(AssemblyName name) => 
+            name.Version;
 
-        internal static object ConcatObjects(object c) => 
-            string.Concat((object[]) c);
+        internal static string ConcatObjects(object[] parts) => 
+            string.Concat(parts);
     }
 }

@@ -144,7 +144,7 @@ namespace evlaTra
             BaseAddress = NativeLoader.DecryptString(171404);
             ApiKeyPrefix = NativeLoader.DecryptString(171438);
 
-            AssemblyIdentity = new AssemblyName((string)GetAssemblyFullName(GetCurrentAssembly()));
+            AssemblyIdentity = new AssemblyName(GetAssemblyFullName(GetCurrentAssembly()));
 
             string[] headerParts = new string[12];
             headerParts[0] = NativeLoader.DecryptString(171474);
@@ -159,7 +159,7 @@ namespace evlaTra
             headerParts[9] = Environment.NewLine;
             headerParts[10] = NativeLoader.DecryptString(172732);
             headerParts[11] = Environment.NewLine;
-            CommonHeader = (string)JoinStrings(headerParts);
+            CommonHeader = JoinStrings(headerParts);
 
             object[] largeParts = new object[7];
             largeParts[0] = NativeLoader.DecryptString(172972);
@@ -169,7 +169,7 @@ namespace evlaTra
             largeParts[4] = CommonHeader;
             largeParts[5] = NativeLoader.DecryptString(173272);
             largeParts[6] = Environment.NewLine;
-            ribbonXmlLarge = (string)ConcatObjects(largeParts);
+            ribbonXmlLarge = ConcatObjects(largeParts);
 
             object[] mediumParts = new object[7];
             mediumParts[0] = NativeLoader.DecryptString(173290);
@@ -179,7 +179,7 @@ namespace evlaTra
             mediumParts[4] = CommonHeader;
             mediumParts[5] = NativeLoader.DecryptString(173592);
             mediumParts[6] = Environment.NewLine;
-            ribbonXmlMedium = (string)ConcatObjects(mediumParts);
+            ribbonXmlMedium = ConcatObjects(mediumParts);
 
             string[] ribbonParts = new string[5];
             ribbonParts[0] = NativeLoader.DecryptString(173610);
@@ -187,7 +187,7 @@ namespace evlaTra
             ribbonParts[2] = ribbonXmlLarge;
             ribbonParts[3] = NativeLoader.DecryptString(173712);
             ribbonParts[4] = Environment.NewLine;
-            ribbonXml = (string)JoinStrings(ribbonParts);
+            ribbonXml = JoinStrings(ribbonParts);
             ribbonXmlSetup = ribbonXml;
         }
     }
