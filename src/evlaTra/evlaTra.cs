@@ -68,13 +68,11 @@ namespace evlaTra
         {
             try
             {
-                using ListPickerForm _new = new ListPickerForm(this, items);
-                _new.SetProMode(proMode);
-                System.Windows.Forms.DialogResult _dr = _new.ShowDialog();
-                if (_dr == System.Windows.Forms.DialogResult.OK)
+                using ListPickerForm form = new ListPickerForm(this, items);
+                form.SetProMode(proMode);
+                if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    Object _reply = _new.GetFunction();
-                    return _reply;
+                    return form.GetFunction();
                 }
                 return null;
             }
@@ -88,13 +86,11 @@ namespace evlaTra
         {
             try
             {
-                using FunctionForm _new = new FunctionForm(this, items);
-                _new.SetProMode(proMode);
-                System.Windows.Forms.DialogResult _dr = _new.ShowDialog();
-                if (_dr == System.Windows.Forms.DialogResult.OK)
+                using FunctionForm form = new FunctionForm(this, items);
+                form.SetProMode(proMode);
+                if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    Object _reply = _new.GetFunction();
-                    return _reply;
+                    return form.GetFunction();
                 }
                 return null;
             }
@@ -108,13 +104,11 @@ namespace evlaTra
         {
             try
             {
-                using MailChimpForm2 _new = new MailChimpForm2(this, items);
-                _new.SetProMode(proMode);
-                System.Windows.Forms.DialogResult _dr = _new.ShowDialog();
-                if (_dr == System.Windows.Forms.DialogResult.OK)
+                using MailChimpForm2 form = new MailChimpForm2(this, items);
+                form.SetProMode(proMode);
+                if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    Object _reply = _new.GetFunction();
-                    return _reply;
+                    return form.GetFunction();
                 }
                 return null;
             }
@@ -128,13 +122,11 @@ namespace evlaTra
         {
             try
             {
-                using MailChimpSettingsForm3 _new = new MailChimpSettingsForm3(this, items);
-                _new.SetProMode(proMode);
-                System.Windows.Forms.DialogResult _dr = _new.ShowDialog();
-                if (_dr == System.Windows.Forms.DialogResult.OK)
+                using MailChimpSettingsForm3 form = new MailChimpSettingsForm3(this, items);
+                form.SetProMode(proMode);
+                if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    Object _reply = _new.GetFunction();
-                    return _reply;
+                    return form.GetFunction();
                 }
                 return null;
             }
