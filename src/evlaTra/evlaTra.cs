@@ -6,7 +6,6 @@ namespace evlaTra
 {
     public partial class evlaTra
     {
-        private const string QuoteMark = "\"";
         internal Dictionary<string, ColumnTable> Functions;
         private bool proMode;
         internal static string BaseAddress;
