@@ -7,7 +7,7 @@ namespace evlaTra
 {
     public partial class evlaTra
     {
-        private StringBuilder AppendVariable(StringBuilder builder, string key)
+        private StringBuilder AppendNumberVariable(StringBuilder builder, string key)
         {
             double number;
             string text;

@@ -53,8 +53,8 @@ namespace evlaTra
                     section = AppendVariableValue(section, NativeLoader.DecryptString(152784));
                     section = AppendVariableValue(section, NativeLoader.DecryptString(152802));
                     section = AppendVariableValue(section, NativeLoader.DecryptString(152834));
-                    section = AppendOptionalVariable(section, NativeLoader.DecryptString(152862));
-                    section = AppendOptionalVariable(section, NativeLoader.DecryptString(152890));
+                    section = AppendBooleanVariable(section, NativeLoader.DecryptString(152862));
+                    section = AppendBooleanVariable(section, NativeLoader.DecryptString(152890));
                     body = AppendSection(body, NativeLoader.DecryptString(152904), section);
                     body = AppendIntegerVariable(body, NativeLoader.DecryptString(152922));
                     body = AppendIntegerVariable(body, NativeLoader.DecryptString(152936));

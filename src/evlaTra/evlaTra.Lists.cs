@@ -145,16 +145,16 @@ namespace evlaTra
 					List<StringBuilder> addressList = new List<StringBuilder>();
 					foreach (string address in lst)
 					{
-						addressList = Builder(addressList, address, "campaign_defaults[address_" + address);
+						addressList = AddNamedVariableItem(addressList, address, "campaign_defaults[address_" + address);
 					}
 					List<StringBuilder> contact = new List<StringBuilder>();
-					contact = ChildBuilder(contact, "email", fieldsList);
+					contact = AddNestedItem(contact, "email", fieldsList);
 					contact = AddVariableItem(contact, "email_type");
-					contact = ChildBuilder(contact, "merge_vars", addressList);
+					contact = AddNestedItem(contact, "merge_vars", addressList);
 					builder = AppendItemList(builder, "batch", contact);
-					builder = AppendOptionalVariable(builder, "double_optin");
-					builder = AppendOptionalVariable(builder, "update_existing");
-					builder = AppendOptionalVariable(builder, "replace_interests");
+					builder = AppendBooleanVariable(builder, "double_optin");
+					builder = AppendBooleanVariable(builder, "update_existing");
+					builder = AppendBooleanVariable(builder, "replace_interests");
 					builder.Append("");
 					jsonDecodeListFormat = "";
 				} else if (string.Equals(type, "lists/batch-unsubscribe") && proMode)
@@ -216,9 +216,9 @@ namespace evlaTra
 					fieldsList = AddVariableItem(fieldsList, "euid");
 					fieldsList = AddVariableItem(fieldsList, "leid");
 					builder = AppendItemList(builder, "batch", fieldsList);
-					builder = AppendOptionalVariable(builder, "delete_member");
-					builder = AppendOptionalVariable(builder, "send_goodbye");
-					builder = AppendOptionalVariable(builder, "send_notify");
+					builder = AppendBooleanVariable(builder, "delete_member");
+					builder = AppendBooleanVariable(builder, "send_goodbye");
+					builder = AppendBooleanVariable(builder, "send_notify");
 					builder.Append("");
 					jsonDecodeListFormat = "";
 				} else if (string.Equals(type, "lists/clients"))
@@ -287,7 +287,7 @@ namespace evlaTra
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
 					builder = AppendVariableValue(builder, "id");
-					builder = AppendOptionalVariable(builder, "counts");
+					builder = AppendBooleanVariable(builder, "counts");
 					builder.Append("");
 					jsonDecodeListFormat = "";
 				} else if (string.Equals(type, "lists/list"))
@@ -301,7 +301,7 @@ namespace evlaTra
 					mergeVars = AppendVariableValue(mergeVars, "from_subject");
 					mergeVars = AppendVariableValue(mergeVars, "created_before");
 					mergeVars = AppendVariableValue(mergeVars, "created_after");
-					mergeVars = AppendOptionalVariable(mergeVars, "exact");
+					mergeVars = AppendBooleanVariable(mergeVars, "exact");
 					builder = AppendSection(builder, "filters", mergeVars);
 					builder = AppendIntegerVariable(builder, "start");
 					builder = AppendIntegerVariable(builder, "limit");
@@ -334,7 +334,7 @@ namespace evlaTra
 					optsList = AddVariableItem(optsList, "email");
 					optsList = AddVariableItem(optsList, "euid");
 					optsList = AddVariableItem(optsList, "leid");
-					optsList = IndexBuilders(optsList);
+					optsList = WrapItemsInBraces(optsList);
 					builder = AppendItemList(builder, "emails", optsList);
 					builder.Append("");
 					jsonDecodeListFormat = "data";
@@ -360,9 +360,9 @@ namespace evlaTra
 					builder = AppendVariableValue(builder, "name");
 					StringBuilder opts = new StringBuilder();
 					opts = AppendVariableValue(opts, "field_type");
-					opts = AppendOptionalVariable(opts, "req");
-					opts = AppendOptionalVariable(opts, "public");
-					opts = AppendOptionalVariable(opts, "show");
+					opts = AppendBooleanVariable(opts, "req");
+					opts = AppendBooleanVariable(opts, "public");
+					opts = AppendBooleanVariable(opts, "show");
 					opts = AppendIntegerVariable(opts, "order");
 					opts = AppendVariableValue(opts, "default_value");
 					opts = AppendVariableValue(opts, "helptext");
@@ -403,9 +403,9 @@ namespace evlaTra
 					builder = AppendVariableValue(builder, "tag");
 					StringBuilder opts = new StringBuilder();
 					opts = AppendVariableValue(opts, "field_type");
-					opts = AppendOptionalVariable(opts, "req");
-					opts = AppendOptionalVariable(opts, "public");
-					opts = AppendOptionalVariable(opts, "show");
+					opts = AppendBooleanVariable(opts, "req");
+					opts = AppendBooleanVariable(opts, "public");
+					opts = AppendBooleanVariable(opts, "show");
 					opts = AppendIntegerVariable(opts, "order");
 					opts = AppendVariableValue(opts, "default_value");
 					opts = AppendVariableValue(opts, "helptext");
@@ -488,7 +488,7 @@ namespace evlaTra
 					optsList = AddVariableItem(optsList, "email");
 					optsList = AddVariableItem(optsList, "euid");
 					optsList = AddVariableItem(optsList, "leid");
-					optsList = IndexBuilders(optsList);
+					optsList = WrapItemsInBraces(optsList);
 					builder = AppendItemList(builder, "batch", optsList);
 					builder.Append("");
 					jsonDecodeListFormat = "";
@@ -501,7 +501,7 @@ namespace evlaTra
 					optsList = AddVariableItem(optsList, "email");
 					optsList = AddVariableItem(optsList, "euid");
 					optsList = AddVariableItem(optsList, "leid");
-					optsList = IndexBuilders(optsList);
+					optsList = WrapItemsInBraces(optsList);
 					builder = AppendItemList(builder, "batch", optsList);
 					builder.Append("");
 					jsonDecodeListFormat = "";
@@ -537,10 +537,10 @@ namespace evlaTra
 					varOptions = AppendKeyPairValue(varOptions, "merge_tag7", "merge_value7");
 					builder = AppendSection(builder, "merge_vars", varOptions);
 					builder = AppendVariableValue(builder, "email_type");
-					builder = AppendOptionalVariable(builder, "double_optin");
-					builder = AppendOptionalVariable(builder, "update_existing");
-					builder = AppendOptionalVariable(builder, "replace_interests");
-					builder = AppendOptionalVariable(builder, "send_welcome");
+					builder = AppendBooleanVariable(builder, "double_optin");
+					builder = AppendBooleanVariable(builder, "update_existing");
+					builder = AppendBooleanVariable(builder, "replace_interests");
+					builder = AppendBooleanVariable(builder, "send_welcome");
 					builder.Append("");
 					jsonDecodeListFormat = "";
 				} else if (string.Equals(type, "lists/unsubscribe") && proMode)
@@ -552,9 +552,9 @@ namespace evlaTra
 					optsSection = AppendVariableValue(optsSection, "euid");
 					optsSection = AppendVariableValue(optsSection, "leid");
 					builder = AppendSection(builder, "email", optsSection);
-					builder = AppendOptionalVariable(builder, "delete_member");
-					builder = AppendOptionalVariable(builder, "send_goodbye");
-					builder = AppendOptionalVariable(builder, "send_notify");
+					builder = AppendBooleanVariable(builder, "delete_member");
+					builder = AppendBooleanVariable(builder, "send_goodbye");
+					builder = AppendBooleanVariable(builder, "send_notify");
 					builder.Append("");
 					jsonDecodeListFormat = "";
 				} else if (string.Equals(type, "lists/update-member") && proMode)
@@ -576,7 +576,7 @@ namespace evlaTra
 					varOptions = AppendKeyPairValue(varOptions, "merge_tag7", "merge_value7");
 					builder = AppendSection(builder, "merge_vars", varOptions);
 					builder = AppendVariableValue(builder, "email_type");
-					builder = AppendOptionalVariable(builder, "replace_interests");
+					builder = AppendBooleanVariable(builder, "replace_interests");
 					builder.Append("");
 					jsonDecodeListFormat = "";
 				} else if (string.Equals(type, "lists/webhook-add") && proMode)
@@ -585,17 +585,17 @@ namespace evlaTra
 					builder = AppendVariableValue(builder, "id");
 					builder = AppendVariableValue(builder, "url");
 					StringBuilder absplit = new StringBuilder();
-					absplit = AppendOptionalVariable(absplit, "subscribe");
-					absplit = AppendOptionalVariable(absplit, "unsubscribe");
-					absplit = AppendOptionalVariable(absplit, "profile");
-					absplit = AppendOptionalVariable(absplit, "cleaned");
-					absplit = AppendOptionalVariable(absplit, "upemail");
-					absplit = AppendOptionalVariable(absplit, "campaign");
+					absplit = AppendBooleanVariable(absplit, "subscribe");
+					absplit = AppendBooleanVariable(absplit, "unsubscribe");
+					absplit = AppendBooleanVariable(absplit, "profile");
+					absplit = AppendBooleanVariable(absplit, "cleaned");
+					absplit = AppendBooleanVariable(absplit, "upemail");
+					absplit = AppendBooleanVariable(absplit, "campaign");
 					builder = AppendSection(builder, "actions", absplit);
 					StringBuilder absplitOptions = new StringBuilder();
-					absplitOptions = AppendOptionalVariable(absplitOptions, "user");
-					absplitOptions = AppendOptionalVariable(absplitOptions, "admin");
-					absplitOptions = AppendOptionalVariable(absplitOptions, "api");
+					absplitOptions = AppendBooleanVariable(absplitOptions, "user");
+					absplitOptions = AppendBooleanVariable(absplitOptions, "admin");
+					absplitOptions = AppendBooleanVariable(absplitOptions, "api");
 					builder = AppendSection(builder, "sources", absplitOptions);
 					builder.Append("");
 					jsonDecodeListFormat = "";

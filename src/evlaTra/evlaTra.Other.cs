@@ -59,22 +59,22 @@ namespace evlaTra
                     fields = AppendVariableValue(fields, NativeLoader.DecryptString(165496));
                     fields = AppendVariableValue(fields, NativeLoader.DecryptString(165522));
                     fields = AppendVariableValue(fields, NativeLoader.DecryptString(165542));
-                    fields = AppendVariable(fields, NativeLoader.DecryptString(165556));
+                    fields = AppendNumberVariable(fields, NativeLoader.DecryptString(165556));
                     fields = AppendVariableValue(fields, NativeLoader.DecryptString(165570));
-                    fields = AppendVariable(fields, NativeLoader.DecryptString(165594));
-                    fields = AppendVariable(fields, NativeLoader.DecryptString(165614));
+                    fields = AppendNumberVariable(fields, NativeLoader.DecryptString(165594));
+                    fields = AppendNumberVariable(fields, NativeLoader.DecryptString(165614));
                     fields = AppendVariableValue(fields, NativeLoader.DecryptString(165624));
                     fields = AppendVariableValue(fields, NativeLoader.DecryptString(165644));
                     List<StringBuilder> items = new List<StringBuilder>();
-                    items = AddVariableValueItem(items, NativeLoader.DecryptString(165668));
-                    items = AddVariableValueItem(items, NativeLoader.DecryptString(165688));
+                    items = AddIntegerVariableItem(items, NativeLoader.DecryptString(165668));
+                    items = AddIntegerVariableItem(items, NativeLoader.DecryptString(165688));
                     items = AddVariableItem(items, NativeLoader.DecryptString(165712));
                     items = AddVariableItem(items, NativeLoader.DecryptString(165722));
-                    items = AddVariableValueItem(items, NativeLoader.DecryptString(165750));
+                    items = AddIntegerVariableItem(items, NativeLoader.DecryptString(165750));
                     items = AddVariableItem(items, NativeLoader.DecryptString(165776));
-                    items = AddIntegerVariableItem(items, NativeLoader.DecryptString(165806));
-                    items = AddIntegerVariableItem(items, NativeLoader.DecryptString(165816));
-                    items = IndexBuilders(items);
+                    items = AddNumberVariableItem(items, NativeLoader.DecryptString(165806));
+                    items = AddNumberVariableItem(items, NativeLoader.DecryptString(165816));
+                    items = WrapItemsInBraces(items);
                     fields = AppendItemList(fields, NativeLoader.DecryptString(165828), items);
                     query = AppendSection(query, NativeLoader.DecryptString(165842), fields);
                     query.Append(NativeLoader.DecryptString(165856));
@@ -190,7 +190,7 @@ namespace evlaTra
                 {
                     query.Append(NativeLoader.DecryptString(167316) + apiKey + NativeLoader.DecryptString(167342));
                     query = AppendVariableValue(query, NativeLoader.DecryptString(167348));
-                    query = AppendOptionalVariable(query, NativeLoader.DecryptString(167360));
+                    query = AppendBooleanVariable(query, NativeLoader.DecryptString(167360));
                     query.Append(NativeLoader.DecryptString(167382));
                     resultKey = "";
                 }
@@ -264,15 +264,15 @@ namespace evlaTra
                 {
                     query.Append(NativeLoader.DecryptString(168308) + apiKey + NativeLoader.DecryptString(168334));
                     StringBuilder options = new StringBuilder();
-                    options = AppendOptionalVariable(options, NativeLoader.DecryptString(168340));
-                    options = AppendOptionalVariable(options, NativeLoader.DecryptString(168352));
-                    options = AppendOptionalVariable(options, NativeLoader.DecryptString(168370));
+                    options = AppendBooleanVariable(options, NativeLoader.DecryptString(168340));
+                    options = AppendBooleanVariable(options, NativeLoader.DecryptString(168352));
+                    options = AppendBooleanVariable(options, NativeLoader.DecryptString(168370));
                     query = AppendSection(query, NativeLoader.DecryptString(168382), options);
                     StringBuilder content = new StringBuilder();
                     content = AppendVariableValue(content, NativeLoader.DecryptString(168396));
                     content = AppendVariableValue(content, NativeLoader.DecryptString(168416));
-                    content = AppendOptionalVariable(content, NativeLoader.DecryptString(168438));
-                    content = AppendOptionalVariable(content, NativeLoader.DecryptString(168474));
+                    content = AppendBooleanVariable(content, NativeLoader.DecryptString(168438));
+                    content = AppendBooleanVariable(content, NativeLoader.DecryptString(168474));
                     query = AppendSection(query, NativeLoader.DecryptString(168504), content);
                     query.Append(NativeLoader.DecryptString(168522));
                     resultKey = "";

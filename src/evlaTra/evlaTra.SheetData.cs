@@ -73,7 +73,7 @@ namespace evlaTra
       return nvc;
     }
 
-    private List<StringBuilder> _appendListStr(List<StringBuilder> sbList, string key)
+    private List<StringBuilder> AddTrueVariableItem(List<StringBuilder> sbList, string key)
     {
       if (_variables.ContainsKey(key))
       {
@@ -127,7 +127,7 @@ namespace evlaTra
       return sbList;
     }
 
-    private List<StringBuilder> AddIntegerVariableItem(List<StringBuilder> sbList, string key)
+    private List<StringBuilder> AddNumberVariableItem(List<StringBuilder> sbList, string key)
     {
       if (_variables.ContainsKey(key) && (_variables[key].GetType() == typeof(List<string>)))
       {
@@ -180,7 +180,7 @@ namespace evlaTra
       return sbList;
     }
 
-    private List<StringBuilder> AddVariableValueItem(List<StringBuilder> sbList, string key)
+    private List<StringBuilder> AddIntegerVariableItem(List<StringBuilder> sbList, string key)
     {
       if (_variables.ContainsKey(key) && (_variables[key].GetType() == typeof(List<string>)))
       {
@@ -276,7 +276,7 @@ namespace evlaTra
       return sbList;
     }
 
-    private List<StringBuilder> Builder(List<StringBuilder> sbList, string sStore, string key)
+    private List<StringBuilder> AddNamedVariableItem(List<StringBuilder> sbList, string name, string key)
     {
       if (_variables.ContainsKey(key) && (_variables[key].GetType() == typeof(List<string>)))
       {
@@ -291,12 +291,12 @@ namespace evlaTra
               if (sbList[n].Length > 0)
                 sbList[n].Append(',');
 
-              sbList[n].Append('"').Append(sStore).Append("\":\"").Append(EscapeJsonString(_variablesValue[n])).Append("\"");
+              sbList[n].Append('"').Append(name).Append("\":\"").Append(EscapeJsonString(_variablesValue[n])).Append("\"");
             }
             else
             {
               sbList.Add(new StringBuilder(32)
-                      .Append('"').Append(sStore).Append("\":\"").Append(EscapeJsonString(_variablesValue[n])).Append("\""));
+                      .Append('"').Append(name).Append("\":\"").Append(EscapeJsonString(_variablesValue[n])).Append("\""));
             }
           }
         }
@@ -312,12 +312,12 @@ namespace evlaTra
             if (sbList[0].Length > 0)
               sbList[0].Append(',');
 
-            sbList[0].Append('"').Append(sStore).Append("\":\"").Append(EscapeJsonString(_variablesValue)).Append("\"");
+            sbList[0].Append('"').Append(name).Append("\":\"").Append(EscapeJsonString(_variablesValue)).Append("\"");
           }
           else
           {
             sbList.Add(new StringBuilder(32)
-                    .Append('"').Append(sStore).Append("\":\"").Append(EscapeJsonString(_variablesValue)).Append("\""));
+                    .Append('"').Append(name).Append("\":\"").Append(EscapeJsonString(_variablesValue)).Append("\""));
           }
         }
       }
@@ -325,41 +325,41 @@ namespace evlaTra
       return sbList;
     }
 
-    private List<StringBuilder> ChildBuilder(List<StringBuilder> baseList, string character, List<StringBuilder> jointList)
+    private List<StringBuilder> AddNestedItem(List<StringBuilder> items, string name, List<StringBuilder> children)
     {
-      for (int n = 0; n < baseList.Count; n++)
+      for (int n = 0; n < items.Count; n++)
       {
-        if (n < jointList.Count
-          && jointList[n].Length > 0)
+        if (n < children.Count
+          && children[n].Length > 0)
         {
-          if (baseList[n].Length > 0)
+          if (items[n].Length > 0)
           {
-            baseList[n].Append(",\"").Append(character).Append("\":{").Append(jointList[n]).Append("}");
+            items[n].Append(",\"").Append(name).Append("\":{").Append(children[n]).Append("}");
           }
           else
           {
-            baseList[n].Append("\"").Append(character).Append("\":{").Append(jointList[n]).Append("}");
+            items[n].Append("\"").Append(name).Append("\":{").Append(children[n]).Append("}");
           }
         }
       }
 
-      if (jointList.Count > baseList.Count)
+      if (children.Count > items.Count)
       {
-        for (int n = baseList.Count; n < jointList.Count; n++)
+        for (int n = items.Count; n < children.Count; n++)
         {
-          if (jointList[n].Length > 0)
+          if (children[n].Length > 0)
           {
             StringBuilder newSb = new StringBuilder();
-            newSb.Append("\"").Append(character).Append("\":{").Append(jointList[n]).Append("}");
-            baseList.Add(newSb);
+            newSb.Append("\"").Append(name).Append("\":{").Append(children[n]).Append("}");
+            items.Add(newSb);
           }
         }
       }
 
-      return baseList;
+      return items;
     }
 
-    private List<StringBuilder> IndexBuilders(List<StringBuilder> sbList)
+    private List<StringBuilder> WrapItemsInBraces(List<StringBuilder> sbList)
     {
       for (int n = 0; n < sbList.Count; n++)
       {
@@ -391,7 +391,7 @@ namespace evlaTra
       return toSb;
     }
 
-    private StringBuilder AppendOptionalVariable(StringBuilder toSb, string key)
+    private StringBuilder AppendBooleanVariable(StringBuilder toSb, string key)
     {
       if (_variables.ContainsKey(key))
       {

@@ -67,17 +67,17 @@ namespace evlaTra.Tests
             try
             {
                 var email = (List<StringBuilder>)Call(c, "AddVariableItem", new List<StringBuilder>(), "email");
-                var merges = (List<StringBuilder>)Call(c, "Builder", new List<StringBuilder>(), "FNAME", "fname");
-                var rows = (List<StringBuilder>)Call(c, "ChildBuilder", new List<StringBuilder>(), "email", email);
-                rows = (List<StringBuilder>)Call(c, "ChildBuilder", rows, "merge_vars", merges);
-                rows = (List<StringBuilder>)Call(c, "AddIntegerVariableItem", rows, "qty");
-                rows = (List<StringBuilder>)Call(c, "AddVariableValueItem", rows, "line_num");
-                rows = (List<StringBuilder>)Call(c, "_appendListStr", rows, "vip");
+                var merges = (List<StringBuilder>)Call(c, "AddNamedVariableItem", new List<StringBuilder>(), "FNAME", "fname");
+                var rows = (List<StringBuilder>)Call(c, "AddNestedItem", new List<StringBuilder>(), "email", email);
+                rows = (List<StringBuilder>)Call(c, "AddNestedItem", rows, "merge_vars", merges);
+                rows = (List<StringBuilder>)Call(c, "AddNumberVariableItem", rows, "qty");
+                rows = (List<StringBuilder>)Call(c, "AddIntegerVariableItem", rows, "line_num");
+                rows = (List<StringBuilder>)Call(c, "AddTrueVariableItem", rows, "vip");
                 var body = new StringBuilder("\"apikey\":\"k\"");
-                body = (StringBuilder)Call(c, "AppendItemList", body, "batch", Call(c, "IndexBuilders", rows));
-                body = (StringBuilder)Call(c, "AppendVariable", body, "total");
-                body = (StringBuilder)Call(c, "AppendOptionalVariable", body, "double_optin");
-                body = (StringBuilder)Call(c, "AppendOptionalVariable", body, "update_existing");
+                body = (StringBuilder)Call(c, "AppendItemList", body, "batch", Call(c, "WrapItemsInBraces", rows));
+                body = (StringBuilder)Call(c, "AppendNumberVariable", body, "total");
+                body = (StringBuilder)Call(c, "AppendBooleanVariable", body, "double_optin");
+                body = (StringBuilder)Call(c, "AppendBooleanVariable", body, "update_existing");
 
                 var json = Json("{" + body + "}");
                 var batch = (object[])json["batch"];
