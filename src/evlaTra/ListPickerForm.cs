@@ -9,50 +9,50 @@ namespace evlaTra
 {
     internal class ListPickerForm : Form
     {
-        private evlaTra ae;
-        private List<string> result;
+        private evlaTra connector;
+        private List<string> function;
         private bool proMode = false;
 
         private IContainer components = null;
         private Label lblTitle;
-        private GroupBox grpSelection;
+        private GroupBox grpAccounts;
         private Label lblSelectionHint;
-        private Button btnUpper;
-        private Button btnLower;
-        private ListBox lbDefaults;
+        private Button btnDefault;
+        private Button btnDelete;
+        private ListBox lbAccounts;
         private Label lblEntries;
-        private GroupBox grpSettings;
+        private GroupBox grpKey;
         private Label lblName;
         private TextBox txtName;
         private Label lblStatus;
-        private TextBox txtInfo;
+        private TextBox txtKeyHint;
         private Label lblKey;
         private TextBox txtKey;
         private Button btnSave;
-        private Button btnFooterLeft;
-        private Button btnFooterRight;
+        private Button btnHelp;
+        private Button btnClose;
         private Label lblDescription;
         private Label lblHint;
         private Panel pnlHeader;
-        private Button Button1;
+        private Button btnUseSelected;
 
-        internal ListPickerForm(evlaTra ae, List<string> existingValues)
-            : this(ae)
+        internal ListPickerForm(evlaTra connector, List<string> existingValues)
+            : this(connector)
         {
-            if (existingValues != null) Button1.Enabled = true; // 14.10.2015 - wenn es eine existierenden Wert gibt, Bereinigen Schaltfläche immer aktivieren
+            if (existingValues != null) btnUseSelected.Enabled = true; // 14.10.2015 - wenn es eine existierenden Wert gibt, Bereinigen Schaltfläche immer aktivieren
         }
 
         internal ListPickerForm(evlaTra connector) : base()
         {
             InitializeComponent();
-            ae = connector;
+            this.connector = connector;
             this.DialogResult = DialogResult.Cancel;
-            LoadEntries();
+            LoadAccounts();
         }
 
         internal List<string> GetFunction()
         {
-            return result;
+            return function;
         }
 
         internal void SetProMode(bool enabled)
@@ -60,7 +60,7 @@ namespace evlaTra
             proMode = enabled;
         }
 
-        private void btn_OK_Click(object sender, EventArgs e)
+        private void OnButtonClick(object sender, EventArgs e)
         {
             string tag = ((Control)sender).Tag.ToString();
 
@@ -70,7 +70,7 @@ namespace evlaTra
             }
             else if (tag == Localization.NativeLoader.DecryptString(148608))
             {
-                var browser = new BrowserForm(Localization.NativeLoader.DecryptString(148620), (string)ae.ListId);
+                var browser = new BrowserForm(Localization.NativeLoader.DecryptString(148620), connector.ListId);
                 browser.Show();
             }
             else if (tag == Localization.NativeLoader.DecryptString(148640))
@@ -81,96 +81,96 @@ namespace evlaTra
             {
                 if (txtKey.Text.Length > 20)
                 {
-                    ae.SaveSetting(txtName.Text.Trim(), txtKey.Text.Trim());
+                    connector.SaveSetting(txtName.Text.Trim(), txtKey.Text.Trim());
                     lblStatus.Text = Localization.NativeLoader.DecryptString(148668);
-                    LoadEntries();
+                    LoadAccounts();
                 }
             }
             else if (tag == Localization.NativeLoader.DecryptString(148682))
             {
-                if (lbDefaults.SelectedItem != null)
+                if (lbAccounts.SelectedItem != null)
                 {
-                    string selected = lbDefaults.SelectedItem.ToString();
-                    ae.NotifyOwner(selected);
-                    LoadEntries();
+                    string selected = lbAccounts.SelectedItem.ToString();
+                    connector.NotifyOwner(selected);
+                    LoadAccounts();
                 }
             }
             else if (tag == Localization.NativeLoader.DecryptString(148698))
             {
-                if (lbDefaults.SelectedItem != null)
+                if (lbAccounts.SelectedItem != null)
                 {
-                    string selected = lbDefaults.SelectedItem.ToString();
+                    string selected = lbAccounts.SelectedItem.ToString();
                     if (!selected.StartsWith(Localization.NativeLoader.DecryptString(148716)))
                     {
-                        ae.RecordEntry(selected);
+                        connector.RecordEntry(selected);
                     }
-                    LoadEntries();
+                    LoadAccounts();
                 }
             }
             else if (tag == Localization.NativeLoader.DecryptString(148722))
             {
-                if (lbDefaults.SelectedItem != null)
+                if (lbAccounts.SelectedItem != null)
                 {
-                    string selected = lbDefaults.SelectedItem.ToString();
+                    string selected = lbAccounts.SelectedItem.ToString();
                     if (!selected.StartsWith(Localization.NativeLoader.DecryptString(148750)))
                     {
-                        ae.RecordEntry(selected);
+                        connector.RecordEntry(selected);
                     }
-                    LoadEntries();
+                    LoadAccounts();
 
                     if (selected.StartsWith(Localization.NativeLoader.DecryptString(148756)))
                     {
-                        add(selected.Substring(1));
+                        BuildFunction(selected.Substring(1));
                     }
                     else
                     {
-                        add(selected);
+                        BuildFunction(selected);
                     }
                 }
             }
         }
 
-        private void LoadEntries()
+        private void LoadAccounts()
         {
-            lbDefaults.Items.Clear();
+            lbAccounts.Items.Clear();
             List<string> entries = new List<string>();
-            foreach (string entry in ae.ReadEntries())
+            foreach (string entry in connector.ReadEntries())
             {
                 entries.Add(entry);
             }
             entries.Sort();
             foreach (string entry in entries)
             {
-                lbDefaults.Items.Add(entry);
+                lbAccounts.Items.Add(entry);
                 if (entry.StartsWith(Localization.NativeLoader.DecryptString(148762)))
                 {
                     txtName.Text = entry.Substring(1);
                 }
             }
-            txtKey.Text = ae.GetSettingValue(Localization.NativeLoader.DecryptString(148768));
+            txtKey.Text = connector.GetSettingValue(Localization.NativeLoader.DecryptString(148768));
         }
 
-        private void add(string value)
+        private void BuildFunction(string account)
         {
-            result = new List<string>();
-            result.Add(Localization.NativeLoader.DecryptString(148774) + value);
-            result.Add(Localization.NativeLoader.DecryptString(148820) + value);
-            result.Add(Localization.NativeLoader.DecryptString(148848));
+            function = new List<string>();
+            function.Add(Localization.NativeLoader.DecryptString(148774) + account);
+            function.Add(Localization.NativeLoader.DecryptString(148820) + account);
+            function.Add(Localization.NativeLoader.DecryptString(148848));
             DialogResult = DialogResult.OK;
         }
 
-        private void lbDefaults_SelectedIndexChanged(object sender, EventArgs e)
+        private void lbAccounts_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (lbDefaults.SelectedItem != null)
+            if (lbAccounts.SelectedItem != null)
             {
-                btnLower.Enabled = true;
-                btnUpper.Enabled = true;
-                Button1.Enabled = true;
+                btnDelete.Enabled = true;
+                btnDefault.Enabled = true;
+                btnUseSelected.Enabled = true;
             }
             else
             {
-                btnLower.Enabled = false;
-                btnUpper.Enabled = false;
+                btnDelete.Enabled = false;
+                btnDefault.Enabled = false;
             }
         }
 
@@ -186,28 +186,28 @@ namespace evlaTra
         private void InitializeComponent()
         {
             this.lblTitle = new Label();
-            this.grpSelection = new GroupBox();
-            this.Button1 = new Button();
+            this.grpAccounts = new GroupBox();
+            this.btnUseSelected = new Button();
             this.lblSelectionHint = new Label();
-            this.btnUpper = new Button();
-            this.btnLower = new Button();
-            this.lbDefaults = new ListBox();
+            this.btnDefault = new Button();
+            this.btnDelete = new Button();
+            this.lbAccounts = new ListBox();
             this.lblEntries = new Label();
-            this.grpSettings = new GroupBox();
+            this.grpKey = new GroupBox();
             this.lblName = new Label();
             this.txtName = new TextBox();
             this.lblStatus = new Label();
-            this.txtInfo = new TextBox();
+            this.txtKeyHint = new TextBox();
             this.lblKey = new Label();
             this.txtKey = new TextBox();
             this.btnSave = new Button();
-            this.btnFooterLeft = new Button();
-            this.btnFooterRight = new Button();
+            this.btnHelp = new Button();
+            this.btnClose = new Button();
             this.lblDescription = new Label();
             this.lblHint = new Label();
             this.pnlHeader = new Panel();
-            this.grpSelection.SuspendLayout();
-            this.grpSettings.SuspendLayout();
+            this.grpAccounts.SuspendLayout();
+            this.grpKey.SuspendLayout();
             this.pnlHeader.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -224,34 +224,34 @@ namespace evlaTra
             this.lblTitle.Text = Localization.NativeLoader.DecryptString(148964);
             this.lblTitle.TextAlign = ContentAlignment.MiddleCenter;
             // 
-            // grpSelection
+            // grpAccounts
             // 
-            this.grpSelection.Controls.Add(this.Button1);
-            this.grpSelection.Controls.Add(this.lblSelectionHint);
-            this.grpSelection.Controls.Add(this.btnUpper);
-            this.grpSelection.Controls.Add(this.btnLower);
-            this.grpSelection.Controls.Add(this.lbDefaults);
-            this.grpSelection.Controls.Add(this.lblEntries);
-            this.grpSelection.Location = new Point(27, 239);
-            this.grpSelection.Name = Localization.NativeLoader.DecryptString(149006);
-            this.grpSelection.Size = new Size(533, 173);
-            this.grpSelection.TabIndex = 122;
-            this.grpSelection.TabStop = false;
-            this.grpSelection.Text = Localization.NativeLoader.DecryptString(149028);
+            this.grpAccounts.Controls.Add(this.btnUseSelected);
+            this.grpAccounts.Controls.Add(this.lblSelectionHint);
+            this.grpAccounts.Controls.Add(this.btnDefault);
+            this.grpAccounts.Controls.Add(this.btnDelete);
+            this.grpAccounts.Controls.Add(this.lbAccounts);
+            this.grpAccounts.Controls.Add(this.lblEntries);
+            this.grpAccounts.Location = new Point(27, 239);
+            this.grpAccounts.Name = Localization.NativeLoader.DecryptString(149006);
+            this.grpAccounts.Size = new Size(533, 173);
+            this.grpAccounts.TabIndex = 122;
+            this.grpAccounts.TabStop = false;
+            this.grpAccounts.Text = Localization.NativeLoader.DecryptString(149028);
             // 
-            // Button1
+            // btnUseSelected
             // 
-            this.Button1.Enabled = false;
-            this.Button1.ForeColor = Color.Black;
-            this.Button1.Location = new Point(380, 89);
-            this.Button1.Margin = new Padding(3, 3, 20, 3);
-            this.Button1.Name = Localization.NativeLoader.DecryptString(149068);
-            this.Button1.Size = new Size(130, 44);
-            this.Button1.TabIndex = 113;
-            this.Button1.Tag = Localization.NativeLoader.DecryptString(149086);
-            this.Button1.Text = Localization.NativeLoader.DecryptString(149114);
-            this.Button1.UseVisualStyleBackColor = true;
-            this.Button1.Click += new EventHandler(this.btn_OK_Click);
+            this.btnUseSelected.Enabled = false;
+            this.btnUseSelected.ForeColor = Color.Black;
+            this.btnUseSelected.Location = new Point(380, 89);
+            this.btnUseSelected.Margin = new Padding(3, 3, 20, 3);
+            this.btnUseSelected.Name = Localization.NativeLoader.DecryptString(149068);
+            this.btnUseSelected.Size = new Size(130, 44);
+            this.btnUseSelected.TabIndex = 113;
+            this.btnUseSelected.Tag = Localization.NativeLoader.DecryptString(149086);
+            this.btnUseSelected.Text = Localization.NativeLoader.DecryptString(149114);
+            this.btnUseSelected.UseVisualStyleBackColor = true;
+            this.btnUseSelected.Click += new EventHandler(this.OnButtonClick);
             // 
             // lblSelectionHint
             // 
@@ -262,42 +262,42 @@ namespace evlaTra
             this.lblSelectionHint.TabIndex = 111;
             this.lblSelectionHint.Text = Localization.NativeLoader.DecryptString(149182);
             // 
-            // btnUpper
+            // btnDefault
             // 
-            this.btnUpper.ForeColor = Color.Black;
-            this.btnUpper.Location = new Point(380, 60);
-            this.btnUpper.Margin = new Padding(3, 3, 20, 3);
-            this.btnUpper.Name = Localization.NativeLoader.DecryptString(149536);
-            this.btnUpper.Size = new Size(130, 23);
-            this.btnUpper.TabIndex = 110;
-            this.btnUpper.Tag = Localization.NativeLoader.DecryptString(149554);
-            this.btnUpper.Text = Localization.NativeLoader.DecryptString(149572);
-            this.btnUpper.UseVisualStyleBackColor = true;
-            this.btnUpper.Click += new EventHandler(this.btn_OK_Click);
+            this.btnDefault.ForeColor = Color.Black;
+            this.btnDefault.Location = new Point(380, 60);
+            this.btnDefault.Margin = new Padding(3, 3, 20, 3);
+            this.btnDefault.Name = Localization.NativeLoader.DecryptString(149536);
+            this.btnDefault.Size = new Size(130, 23);
+            this.btnDefault.TabIndex = 110;
+            this.btnDefault.Tag = Localization.NativeLoader.DecryptString(149554);
+            this.btnDefault.Text = Localization.NativeLoader.DecryptString(149572);
+            this.btnDefault.UseVisualStyleBackColor = true;
+            this.btnDefault.Click += new EventHandler(this.OnButtonClick);
             // 
-            // btnLower
+            // btnDelete
             // 
-            this.btnLower.ForeColor = Color.Black;
-            this.btnLower.Location = new Point(380, 139);
-            this.btnLower.Margin = new Padding(20, 3, 3, 3);
-            this.btnLower.Name = Localization.NativeLoader.DecryptString(149600);
-            this.btnLower.Size = new Size(130, 23);
-            this.btnLower.TabIndex = 3;
-            this.btnLower.Tag = Localization.NativeLoader.DecryptString(149618);
-            this.btnLower.Text = Localization.NativeLoader.DecryptString(149634);
-            this.btnLower.UseVisualStyleBackColor = true;
-            this.btnLower.Click += new EventHandler(this.btn_OK_Click);
+            this.btnDelete.ForeColor = Color.Black;
+            this.btnDelete.Location = new Point(380, 139);
+            this.btnDelete.Margin = new Padding(20, 3, 3, 3);
+            this.btnDelete.Name = Localization.NativeLoader.DecryptString(149600);
+            this.btnDelete.Size = new Size(130, 23);
+            this.btnDelete.TabIndex = 3;
+            this.btnDelete.Tag = Localization.NativeLoader.DecryptString(149618);
+            this.btnDelete.Text = Localization.NativeLoader.DecryptString(149634);
+            this.btnDelete.UseVisualStyleBackColor = true;
+            this.btnDelete.Click += new EventHandler(this.OnButtonClick);
             // 
-            // lbDefaults
+            // lbAccounts
             // 
-            this.lbDefaults.BorderStyle = BorderStyle.FixedSingle;
-            this.lbDefaults.FormattingEnabled = true;
-            this.lbDefaults.ItemHeight = 15;
-            this.lbDefaults.Location = new Point(173, 40);
-            this.lbDefaults.Name = Localization.NativeLoader.DecryptString(149666);
-            this.lbDefaults.Size = new Size(184, 122);
-            this.lbDefaults.TabIndex = 1;
-            this.lbDefaults.SelectedIndexChanged += new EventHandler(this.lbDefaults_SelectedIndexChanged);
+            this.lbAccounts.BorderStyle = BorderStyle.FixedSingle;
+            this.lbAccounts.FormattingEnabled = true;
+            this.lbAccounts.ItemHeight = 15;
+            this.lbAccounts.Location = new Point(173, 40);
+            this.lbAccounts.Name = Localization.NativeLoader.DecryptString(149666);
+            this.lbAccounts.Size = new Size(184, 122);
+            this.lbAccounts.TabIndex = 1;
+            this.lbAccounts.SelectedIndexChanged += new EventHandler(this.lbAccounts_SelectedIndexChanged);
             // 
             // lblEntries
             // 
@@ -309,21 +309,21 @@ namespace evlaTra
             this.lblEntries.TabIndex = 4;
             this.lblEntries.Text = Localization.NativeLoader.DecryptString(149702);
             // 
-            // grpSettings
+            // grpKey
             // 
-            this.grpSettings.Controls.Add(this.lblName);
-            this.grpSettings.Controls.Add(this.txtName);
-            this.grpSettings.Controls.Add(this.lblStatus);
-            this.grpSettings.Controls.Add(this.txtInfo);
-            this.grpSettings.Controls.Add(this.lblKey);
-            this.grpSettings.Controls.Add(this.txtKey);
-            this.grpSettings.Controls.Add(this.btnSave);
-            this.grpSettings.Location = new Point(27, 115);
-            this.grpSettings.Name = Localization.NativeLoader.DecryptString(149754);
-            this.grpSettings.Size = new Size(533, 107);
-            this.grpSettings.TabIndex = 121;
-            this.grpSettings.TabStop = false;
-            this.grpSettings.Text = Localization.NativeLoader.DecryptString(149776);
+            this.grpKey.Controls.Add(this.lblName);
+            this.grpKey.Controls.Add(this.txtName);
+            this.grpKey.Controls.Add(this.lblStatus);
+            this.grpKey.Controls.Add(this.txtKeyHint);
+            this.grpKey.Controls.Add(this.lblKey);
+            this.grpKey.Controls.Add(this.txtKey);
+            this.grpKey.Controls.Add(this.btnSave);
+            this.grpKey.Location = new Point(27, 115);
+            this.grpKey.Name = Localization.NativeLoader.DecryptString(149754);
+            this.grpKey.Size = new Size(533, 107);
+            this.grpKey.TabIndex = 121;
+            this.grpKey.TabStop = false;
+            this.grpKey.Text = Localization.NativeLoader.DecryptString(149776);
             // 
             // lblName
             // 
@@ -353,19 +353,19 @@ namespace evlaTra
             this.lblStatus.TabIndex = 118;
             this.lblStatus.TextAlign = ContentAlignment.TopCenter;
             // 
-            // txtInfo
+            // txtKeyHint
             // 
-            this.txtInfo.BackColor = Color.WhiteSmoke;
-            this.txtInfo.BorderStyle = BorderStyle.None;
-            this.txtInfo.ForeColor = Color.ForestGreen;
-            this.txtInfo.Location = new Point(107, 75);
-            this.txtInfo.Multiline = true;
-            this.txtInfo.Name = Localization.NativeLoader.DecryptString(149906);
-            this.txtInfo.ReadOnly = true;
-            this.txtInfo.Size = new Size(338, 21);
-            this.txtInfo.TabIndex = 117;
-            this.txtInfo.Text = Localization.NativeLoader.DecryptString(149926);
-            this.txtInfo.TextAlign = HorizontalAlignment.Right;
+            this.txtKeyHint.BackColor = Color.WhiteSmoke;
+            this.txtKeyHint.BorderStyle = BorderStyle.None;
+            this.txtKeyHint.ForeColor = Color.ForestGreen;
+            this.txtKeyHint.Location = new Point(107, 75);
+            this.txtKeyHint.Multiline = true;
+            this.txtKeyHint.Name = Localization.NativeLoader.DecryptString(149906);
+            this.txtKeyHint.ReadOnly = true;
+            this.txtKeyHint.Size = new Size(338, 21);
+            this.txtKeyHint.TabIndex = 117;
+            this.txtKeyHint.Text = Localization.NativeLoader.DecryptString(149926);
+            this.txtKeyHint.TextAlign = HorizontalAlignment.Right;
             // 
             // lblKey
             // 
@@ -396,33 +396,33 @@ namespace evlaTra
             this.btnSave.Tag = Localization.NativeLoader.DecryptString(150196);
             this.btnSave.Text = Localization.NativeLoader.DecryptString(150208);
             this.btnSave.UseVisualStyleBackColor = true;
-            this.btnSave.Click += new EventHandler(this.btn_OK_Click);
+            this.btnSave.Click += new EventHandler(this.OnButtonClick);
             // 
-            // btnFooterLeft
+            // btnHelp
             // 
-            this.btnFooterLeft.Font = new Font(Localization.NativeLoader.DecryptString(150220), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.btnFooterLeft.ForeColor = Color.Black;
-            this.btnFooterLeft.Location = new Point(14, 418);
-            this.btnFooterLeft.Name = Localization.NativeLoader.DecryptString(150264);
-            this.btnFooterLeft.Size = new Size(75, 23);
-            this.btnFooterLeft.TabIndex = 118;
-            this.btnFooterLeft.Tag = Localization.NativeLoader.DecryptString(150278);
-            this.btnFooterLeft.Text = Localization.NativeLoader.DecryptString(150290);
-            this.btnFooterLeft.UseVisualStyleBackColor = true;
-            this.btnFooterLeft.Click += new EventHandler(this.btn_OK_Click);
+            this.btnHelp.Font = new Font(Localization.NativeLoader.DecryptString(150220), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.btnHelp.ForeColor = Color.Black;
+            this.btnHelp.Location = new Point(14, 418);
+            this.btnHelp.Name = Localization.NativeLoader.DecryptString(150264);
+            this.btnHelp.Size = new Size(75, 23);
+            this.btnHelp.TabIndex = 118;
+            this.btnHelp.Tag = Localization.NativeLoader.DecryptString(150278);
+            this.btnHelp.Text = Localization.NativeLoader.DecryptString(150290);
+            this.btnHelp.UseVisualStyleBackColor = true;
+            this.btnHelp.Click += new EventHandler(this.OnButtonClick);
             // 
-            // btnFooterRight
+            // btnClose
             // 
-            this.btnFooterRight.Font = new Font(Localization.NativeLoader.DecryptString(150302), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.btnFooterRight.ForeColor = Color.Black;
-            this.btnFooterRight.Location = new Point(499, 418);
-            this.btnFooterRight.Name = Localization.NativeLoader.DecryptString(150346);
-            this.btnFooterRight.Size = new Size(75, 23);
-            this.btnFooterRight.TabIndex = 117;
-            this.btnFooterRight.Tag = Localization.NativeLoader.DecryptString(150364);
-            this.btnFooterRight.Text = Localization.NativeLoader.DecryptString(150380);
-            this.btnFooterRight.UseVisualStyleBackColor = true;
-            this.btnFooterRight.Click += new EventHandler(this.btn_OK_Click);
+            this.btnClose.Font = new Font(Localization.NativeLoader.DecryptString(150302), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.btnClose.ForeColor = Color.Black;
+            this.btnClose.Location = new Point(499, 418);
+            this.btnClose.Name = Localization.NativeLoader.DecryptString(150346);
+            this.btnClose.Size = new Size(75, 23);
+            this.btnClose.TabIndex = 117;
+            this.btnClose.Tag = Localization.NativeLoader.DecryptString(150364);
+            this.btnClose.Text = Localization.NativeLoader.DecryptString(150380);
+            this.btnClose.UseVisualStyleBackColor = true;
+            this.btnClose.Click += new EventHandler(this.OnButtonClick);
             // 
             // lblDescription
             // 
@@ -467,10 +467,10 @@ namespace evlaTra
             this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.WhiteSmoke;
             this.ClientSize = new Size(584, 450);
-            this.Controls.Add(this.grpSelection);
-            this.Controls.Add(this.grpSettings);
-            this.Controls.Add(this.btnFooterLeft);
-            this.Controls.Add(this.btnFooterRight);
+            this.Controls.Add(this.grpAccounts);
+            this.Controls.Add(this.grpKey);
+            this.Controls.Add(this.btnHelp);
+            this.Controls.Add(this.btnClose);
             this.Controls.Add(this.lblHint);
             this.Controls.Add(this.pnlHeader);
             this.Font = new Font(Localization.NativeLoader.DecryptString(151192), 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -479,10 +479,10 @@ namespace evlaTra
             this.Margin = new Padding(4);
             this.Name = Localization.NativeLoader.DecryptString(151236);
             this.Text = Localization.NativeLoader.DecryptString(151268);
-            this.grpSelection.ResumeLayout(false);
-            this.grpSelection.PerformLayout();
-            this.grpSettings.ResumeLayout(false);
-            this.grpSettings.PerformLayout();
+            this.grpAccounts.ResumeLayout(false);
+            this.grpAccounts.PerformLayout();
+            this.grpKey.ResumeLayout(false);
+            this.grpKey.PerformLayout();
             this.pnlHeader.ResumeLayout(false);
             this.ResumeLayout(false);
         }

@@ -35,7 +35,7 @@ namespace evlaTra.Tests
 
         static void Click(ListPickerForm form, string button)
         {
-            Call(form, "btn_OK_Click", Get<Button>(form, button), EventArgs.Empty);
+            Call(form, "OnButtonClick", Get<Button>(form, button), EventArgs.Empty);
         }
 
         static void Save(ListPickerForm form, string name, string key)
@@ -47,7 +47,7 @@ namespace evlaTra.Tests
 
         static void Select(ListPickerForm form, string entry)
         {
-            Get<ListBox>(form, "lbDefaults").SelectedItem = entry;
+            Get<ListBox>(form, "lbAccounts").SelectedItem = entry;
         }
 
         static string[] Lines()
@@ -65,12 +65,12 @@ namespace evlaTra.Tests
                 Save(form, "main", KeyA);
                 Save(form, "second", KeyB);
                 Select(form, "second");
-                Click(form, "btnUpper");
+                Click(form, "btnDefault");
                 Select(form, "main");
-                Click(form, "btnLower");
+                Click(form, "btnDelete");
                 Save(form, "third", KeyC);
                 Select(form, "#second");
-                Click(form, "Button1");
+                Click(form, "btnUseSelected");
             });
             Assert.Equal(new[] { "' MailChimp account: second", "set account=second", "run RunFunctionAccounts" }, function);
             Assert.Equal(new[] { "#second=" + KeyB, "third=" + KeyC }, Lines());
@@ -98,7 +98,7 @@ namespace evlaTra.Tests
             {
                 Save(form, "short", "0123456789abcdef-us1");
                 Assert.False(File.Exists(SettingsFile));
-                Assert.Empty(Get<ListBox>(form, "lbDefaults").Items);
+                Assert.Empty(Get<ListBox>(form, "lbAccounts").Items);
             }
         }
 
