@@ -9,7 +9,7 @@ namespace evlaTra
         private evlaTra connector;
 
         /// <summary>
-        /// Create a new Select List Form
+        /// Create a new Select Campaign Form
         /// </summary>
         /// <remarks>
         /// <para>
@@ -17,15 +17,15 @@ namespace evlaTra
         /// is required.
         /// </para>
         /// </remarks>
-        public CampaignPickerForm(evlaTra ae)
+        public CampaignPickerForm(evlaTra connector)
         {
-            connector = ae;
+            this.connector = connector;
             InitializeComponent();
 
-            fillVariableList();
+            LoadCampaigns();
         }
 
-        private void fillVariableList()
+        private void LoadCampaigns()
         {
             var campaigns = connector.RunPickerQuery("campaigns/list", "id,create_time,title", connector.RunFunctionCampaigns);
 
@@ -37,17 +37,17 @@ namespace evlaTra
             if (table.StringColumns.Count != 3)
                 return;
 
-            Dictionary<string, string> dict = new Dictionary<string, string>();
-            var keys = table.StringColumns[0];
-            var prefixes = table.StringColumns[1];
-            var names = table.StringColumns[2];
-            for (int i = 0; i < keys.Length; i++)
+            Dictionary<string, string> titlesById = new Dictionary<string, string>();
+            var ids = table.StringColumns[0];
+            var createTimes = table.StringColumns[1];
+            var titles = table.StringColumns[2];
+            for (int i = 0; i < ids.Length; i++)
             {
-                dict.Add(keys[i], prefixes[i].Substring(0, 11) + names[i]);
+                titlesById.Add(ids[i], createTimes[i].Substring(0, 11) + titles[i]);
             }
-            if (dict.Count == 0)
+            if (titlesById.Count == 0)
                 return;
-            listBoxCampaigns.DataSource = new BindingSource(dict, null);
+            listBoxCampaigns.DataSource = new BindingSource(titlesById, null);
             listBoxCampaigns.DisplayMember = "Value";
             listBoxCampaigns.ValueMember = "Key";
 

@@ -7,9 +7,9 @@ namespace evlaTra
     {
         private evlaTra connector;
 
-        internal ListPickerForm2(evlaTra ae) : base("Select a list")
+        internal ListPickerForm2(evlaTra connector) : base("Select a list")
         {
-            connector = ae;
+            this.connector = connector;
             LoadLists();
         }
 
