@@ -15,22 +15,22 @@ namespace evlaTra
 
         private IContainer components = null;
         private Label lblTitle;
-        private GroupBox grpAccounts;
+        private GroupBox grpSelection;
         private Label lblSelectionHint;
         private Button btnDefault;
         private Button btnDelete;
         private ListBox lbAccounts;
         private Label lblEntries;
-        private GroupBox grpKey;
+        private GroupBox grpSettings;
         private Label lblName;
         private TextBox txtName;
         private Label lblStatus;
-        private TextBox txtKeyHint;
+        private TextBox txtInfo;
         private Label lblKey;
         private TextBox txtKey;
         private Button btnSave;
-        private Button btnHelp;
-        private Button btnClose;
+        private Button btnFooterLeft;
+        private Button btnFooterRight;
         private Label lblDescription;
         private Label lblHint;
         private Panel pnlHeader;
@@ -186,28 +186,28 @@ namespace evlaTra
         private void InitializeComponent()
         {
             this.lblTitle = new Label();
-            this.grpAccounts = new GroupBox();
+            this.grpSelection = new GroupBox();
             this.btnUseSelected = new Button();
             this.lblSelectionHint = new Label();
             this.btnDefault = new Button();
             this.btnDelete = new Button();
             this.lbAccounts = new ListBox();
             this.lblEntries = new Label();
-            this.grpKey = new GroupBox();
+            this.grpSettings = new GroupBox();
             this.lblName = new Label();
             this.txtName = new TextBox();
             this.lblStatus = new Label();
-            this.txtKeyHint = new TextBox();
+            this.txtInfo = new TextBox();
             this.lblKey = new Label();
             this.txtKey = new TextBox();
             this.btnSave = new Button();
-            this.btnHelp = new Button();
-            this.btnClose = new Button();
+            this.btnFooterLeft = new Button();
+            this.btnFooterRight = new Button();
             this.lblDescription = new Label();
             this.lblHint = new Label();
             this.pnlHeader = new Panel();
-            this.grpAccounts.SuspendLayout();
-            this.grpKey.SuspendLayout();
+            this.grpSelection.SuspendLayout();
+            this.grpSettings.SuspendLayout();
             this.pnlHeader.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -224,20 +224,20 @@ namespace evlaTra
             this.lblTitle.Text = Localization.NativeLoader.DecryptString(148964);
             this.lblTitle.TextAlign = ContentAlignment.MiddleCenter;
             // 
-            // grpAccounts
+            // grpSelection
             // 
-            this.grpAccounts.Controls.Add(this.btnUseSelected);
-            this.grpAccounts.Controls.Add(this.lblSelectionHint);
-            this.grpAccounts.Controls.Add(this.btnDefault);
-            this.grpAccounts.Controls.Add(this.btnDelete);
-            this.grpAccounts.Controls.Add(this.lbAccounts);
-            this.grpAccounts.Controls.Add(this.lblEntries);
-            this.grpAccounts.Location = new Point(27, 239);
-            this.grpAccounts.Name = Localization.NativeLoader.DecryptString(149006);
-            this.grpAccounts.Size = new Size(533, 173);
-            this.grpAccounts.TabIndex = 122;
-            this.grpAccounts.TabStop = false;
-            this.grpAccounts.Text = Localization.NativeLoader.DecryptString(149028);
+            this.grpSelection.Controls.Add(this.btnUseSelected);
+            this.grpSelection.Controls.Add(this.lblSelectionHint);
+            this.grpSelection.Controls.Add(this.btnDefault);
+            this.grpSelection.Controls.Add(this.btnDelete);
+            this.grpSelection.Controls.Add(this.lbAccounts);
+            this.grpSelection.Controls.Add(this.lblEntries);
+            this.grpSelection.Location = new Point(27, 239);
+            this.grpSelection.Name = Localization.NativeLoader.DecryptString(149006);
+            this.grpSelection.Size = new Size(533, 173);
+            this.grpSelection.TabIndex = 122;
+            this.grpSelection.TabStop = false;
+            this.grpSelection.Text = Localization.NativeLoader.DecryptString(149028);
             // 
             // btnUseSelected
             // 
@@ -309,21 +309,21 @@ namespace evlaTra
             this.lblEntries.TabIndex = 4;
             this.lblEntries.Text = Localization.NativeLoader.DecryptString(149702);
             // 
-            // grpKey
+            // grpSettings
             // 
-            this.grpKey.Controls.Add(this.lblName);
-            this.grpKey.Controls.Add(this.txtName);
-            this.grpKey.Controls.Add(this.lblStatus);
-            this.grpKey.Controls.Add(this.txtKeyHint);
-            this.grpKey.Controls.Add(this.lblKey);
-            this.grpKey.Controls.Add(this.txtKey);
-            this.grpKey.Controls.Add(this.btnSave);
-            this.grpKey.Location = new Point(27, 115);
-            this.grpKey.Name = Localization.NativeLoader.DecryptString(149754);
-            this.grpKey.Size = new Size(533, 107);
-            this.grpKey.TabIndex = 121;
-            this.grpKey.TabStop = false;
-            this.grpKey.Text = Localization.NativeLoader.DecryptString(149776);
+            this.grpSettings.Controls.Add(this.lblName);
+            this.grpSettings.Controls.Add(this.txtName);
+            this.grpSettings.Controls.Add(this.lblStatus);
+            this.grpSettings.Controls.Add(this.txtInfo);
+            this.grpSettings.Controls.Add(this.lblKey);
+            this.grpSettings.Controls.Add(this.txtKey);
+            this.grpSettings.Controls.Add(this.btnSave);
+            this.grpSettings.Location = new Point(27, 115);
+            this.grpSettings.Name = Localization.NativeLoader.DecryptString(149754);
+            this.grpSettings.Size = new Size(533, 107);
+            this.grpSettings.TabIndex = 121;
+            this.grpSettings.TabStop = false;
+            this.grpSettings.Text = Localization.NativeLoader.DecryptString(149776);
             // 
             // lblName
             // 
@@ -353,19 +353,19 @@ namespace evlaTra
             this.lblStatus.TabIndex = 118;
             this.lblStatus.TextAlign = ContentAlignment.TopCenter;
             // 
-            // txtKeyHint
+            // txtInfo
             // 
-            this.txtKeyHint.BackColor = Color.WhiteSmoke;
-            this.txtKeyHint.BorderStyle = BorderStyle.None;
-            this.txtKeyHint.ForeColor = Color.ForestGreen;
-            this.txtKeyHint.Location = new Point(107, 75);
-            this.txtKeyHint.Multiline = true;
-            this.txtKeyHint.Name = Localization.NativeLoader.DecryptString(149906);
-            this.txtKeyHint.ReadOnly = true;
-            this.txtKeyHint.Size = new Size(338, 21);
-            this.txtKeyHint.TabIndex = 117;
-            this.txtKeyHint.Text = Localization.NativeLoader.DecryptString(149926);
-            this.txtKeyHint.TextAlign = HorizontalAlignment.Right;
+            this.txtInfo.BackColor = Color.WhiteSmoke;
+            this.txtInfo.BorderStyle = BorderStyle.None;
+            this.txtInfo.ForeColor = Color.ForestGreen;
+            this.txtInfo.Location = new Point(107, 75);
+            this.txtInfo.Multiline = true;
+            this.txtInfo.Name = Localization.NativeLoader.DecryptString(149906);
+            this.txtInfo.ReadOnly = true;
+            this.txtInfo.Size = new Size(338, 21);
+            this.txtInfo.TabIndex = 117;
+            this.txtInfo.Text = Localization.NativeLoader.DecryptString(149926);
+            this.txtInfo.TextAlign = HorizontalAlignment.Right;
             // 
             // lblKey
             // 
@@ -398,31 +398,31 @@ namespace evlaTra
             this.btnSave.UseVisualStyleBackColor = true;
             this.btnSave.Click += new EventHandler(this.OnButtonClick);
             // 
-            // btnHelp
+            // btnFooterLeft
             // 
-            this.btnHelp.Font = new Font(Localization.NativeLoader.DecryptString(150220), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.btnHelp.ForeColor = Color.Black;
-            this.btnHelp.Location = new Point(14, 418);
-            this.btnHelp.Name = Localization.NativeLoader.DecryptString(150264);
-            this.btnHelp.Size = new Size(75, 23);
-            this.btnHelp.TabIndex = 118;
-            this.btnHelp.Tag = Localization.NativeLoader.DecryptString(150278);
-            this.btnHelp.Text = Localization.NativeLoader.DecryptString(150290);
-            this.btnHelp.UseVisualStyleBackColor = true;
-            this.btnHelp.Click += new EventHandler(this.OnButtonClick);
+            this.btnFooterLeft.Font = new Font(Localization.NativeLoader.DecryptString(150220), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.btnFooterLeft.ForeColor = Color.Black;
+            this.btnFooterLeft.Location = new Point(14, 418);
+            this.btnFooterLeft.Name = Localization.NativeLoader.DecryptString(150264);
+            this.btnFooterLeft.Size = new Size(75, 23);
+            this.btnFooterLeft.TabIndex = 118;
+            this.btnFooterLeft.Tag = Localization.NativeLoader.DecryptString(150278);
+            this.btnFooterLeft.Text = Localization.NativeLoader.DecryptString(150290);
+            this.btnFooterLeft.UseVisualStyleBackColor = true;
+            this.btnFooterLeft.Click += new EventHandler(this.OnButtonClick);
             // 
-            // btnClose
+            // btnFooterRight
             // 
-            this.btnClose.Font = new Font(Localization.NativeLoader.DecryptString(150302), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.btnClose.ForeColor = Color.Black;
-            this.btnClose.Location = new Point(499, 418);
-            this.btnClose.Name = Localization.NativeLoader.DecryptString(150346);
-            this.btnClose.Size = new Size(75, 23);
-            this.btnClose.TabIndex = 117;
-            this.btnClose.Tag = Localization.NativeLoader.DecryptString(150364);
-            this.btnClose.Text = Localization.NativeLoader.DecryptString(150380);
-            this.btnClose.UseVisualStyleBackColor = true;
-            this.btnClose.Click += new EventHandler(this.OnButtonClick);
+            this.btnFooterRight.Font = new Font(Localization.NativeLoader.DecryptString(150302), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.btnFooterRight.ForeColor = Color.Black;
+            this.btnFooterRight.Location = new Point(499, 418);
+            this.btnFooterRight.Name = Localization.NativeLoader.DecryptString(150346);
+            this.btnFooterRight.Size = new Size(75, 23);
+            this.btnFooterRight.TabIndex = 117;
+            this.btnFooterRight.Tag = Localization.NativeLoader.DecryptString(150364);
+            this.btnFooterRight.Text = Localization.NativeLoader.DecryptString(150380);
+            this.btnFooterRight.UseVisualStyleBackColor = true;
+            this.btnFooterRight.Click += new EventHandler(this.OnButtonClick);
             // 
             // lblDescription
             // 
@@ -467,10 +467,10 @@ namespace evlaTra
             this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.WhiteSmoke;
             this.ClientSize = new Size(584, 450);
-            this.Controls.Add(this.grpAccounts);
-            this.Controls.Add(this.grpKey);
-            this.Controls.Add(this.btnHelp);
-            this.Controls.Add(this.btnClose);
+            this.Controls.Add(this.grpSelection);
+            this.Controls.Add(this.grpSettings);
+            this.Controls.Add(this.btnFooterLeft);
+            this.Controls.Add(this.btnFooterRight);
             this.Controls.Add(this.lblHint);
             this.Controls.Add(this.pnlHeader);
             this.Font = new Font(Localization.NativeLoader.DecryptString(151192), 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -479,10 +479,10 @@ namespace evlaTra
             this.Margin = new Padding(4);
             this.Name = Localization.NativeLoader.DecryptString(151236);
             this.Text = Localization.NativeLoader.DecryptString(151268);
-            this.grpAccounts.ResumeLayout(false);
-            this.grpAccounts.PerformLayout();
-            this.grpKey.ResumeLayout(false);
-            this.grpKey.PerformLayout();
+            this.grpSelection.ResumeLayout(false);
+            this.grpSelection.PerformLayout();
+            this.grpSettings.ResumeLayout(false);
+            this.grpSettings.PerformLayout();
             this.pnlHeader.ResumeLayout(false);
             this.ResumeLayout(false);
         }
