@@ -20,24 +20,24 @@ namespace evlaTra
 				{
 					type = (string)_variables["method"];
 				}
-				string apiKey = "#";
+				string account = "#";
 				if (_variables.ContainsKey("account"))
 				{
-					apiKey = (string)_variables["account"];
+					account = (string)_variables["account"];
 				}
-				string authToken = GetSettingValue(apiKey);
+				string authToken = GetSettingValue(account);
 				string url = null;
 				if (!string.IsNullOrEmpty(authToken))
 				{
-					string baseURI;
+					string dataCenter;
 					if (authToken.Contains('-'))
 					{
-						baseURI = authToken.Substring(authToken.LastIndexOf('-') + 1);
+						dataCenter = authToken.Substring(authToken.LastIndexOf('-') + 1);
 					} else
 					{
 						return null;
 					}
-					url = string.Format("https://{0}.api.mailchimp.com", baseURI);
+					url = string.Format("https://{0}.api.mailchimp.com", dataCenter);
 				}
 				StringBuilder builder = new StringBuilder();
 				string jsonDecodeListFormat = null;
@@ -60,98 +60,98 @@ namespace evlaTra
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
 					builder = AppendVariableValue(builder, "id");
-					string fieldsValue = "";
+					string sheetName = "";
 					if (_variables.ContainsKey("selectOptions"))
 					{
-						fieldsValue = (string)_variables["selectOptions"];
+						sheetName = (string)_variables["selectOptions"];
 					}
-					List<string> lst = new List<string>();
-					if (fieldsValue.Contains("sheet:"))
+					List<string> mergeTags = new List<string>();
+					if (sheetName.Contains("sheet:"))
 					{
-						fieldsValue = fieldsValue.Substring(6);
+						sheetName = sheetName.Substring(6);
 					} else
 					{
-						fieldsValue = BaseAddress;
+						sheetName = BaseAddress;
 					}
-					if (Functions.ContainsKey(fieldsValue))
+					if (Functions.ContainsKey(sheetName))
 					{
-						ColumnTable egGrid = Functions[fieldsValue];
-						for (int i = 0; i < egGrid.ColumnNames.Count; i++)
+						ColumnTable sheet = Functions[sheetName];
+						for (int i = 0; i < sheet.ColumnNames.Count; i++)
 						{
-							if (string.Equals(egGrid.ColumnNames[i], "email", StringComparison.OrdinalIgnoreCase))
+							if (string.Equals(sheet.ColumnNames[i], "email", StringComparison.OrdinalIgnoreCase))
 							{
-								if (egGrid.ColumnKinds[i] == 1)
+								if (sheet.ColumnKinds[i] == 1)
 								{
-									List<string> titleValues = egGrid.StringColumns[i].ToList();
+									List<string> emailValues = sheet.StringColumns[i].ToList();
 									if (_variables.ContainsKey("email"))
 									{
 										_variables.Remove("email");
 									}
-									_variables.Add("email", titleValues);
+									_variables.Add("email", emailValues);
 								}
-							} else if (string.Equals(egGrid.ColumnNames[i], "euid", StringComparison.OrdinalIgnoreCase))
+							} else if (string.Equals(sheet.ColumnNames[i], "euid", StringComparison.OrdinalIgnoreCase))
 							{
-								if (egGrid.ColumnKinds[i] == 1)
+								if (sheet.ColumnKinds[i] == 1)
 								{
-									List<string> reminderValues = egGrid.StringColumns[i].ToList();
+									List<string> euidValues = sheet.StringColumns[i].ToList();
 									if (_variables.ContainsKey("euid"))
 									{
 										_variables.Remove("euid");
 									}
-									_variables.Add("euid", reminderValues);
+									_variables.Add("euid", euidValues);
 								}
-							} else if (string.Equals(egGrid.ColumnNames[i], "leid", StringComparison.OrdinalIgnoreCase))
+							} else if (string.Equals(sheet.ColumnNames[i], "leid", StringComparison.OrdinalIgnoreCase))
 							{
-								if (egGrid.ColumnKinds[i] == 1)
+								if (sheet.ColumnKinds[i] == 1)
 								{
-									List<string> companyValues = egGrid.StringColumns[i].ToList();
+									List<string> leidValues = sheet.StringColumns[i].ToList();
 									if (_variables.ContainsKey("leid"))
 									{
 										_variables.Remove("leid");
 									}
-									_variables.Add("leid", companyValues);
+									_variables.Add("leid", leidValues);
 								}
-							} else if (egGrid.ColumnNames[i].StartsWith("merge_vars.", StringComparison.OrdinalIgnoreCase))
+							} else if (sheet.ColumnNames[i].StartsWith("merge_vars.", StringComparison.OrdinalIgnoreCase))
 							{
-								string address = egGrid.ColumnNames[i].Substring(11);
-								if (!lst.Contains(address))
+								string mergeTag = sheet.ColumnNames[i].Substring(11);
+								if (!mergeTags.Contains(mergeTag))
 								{
-									lst.Add(address);
+									mergeTags.Add(mergeTag);
 								}
-								if (egGrid.ColumnKinds[i] == 1)
+								if (sheet.ColumnKinds[i] == 1)
 								{
-									List<string> addressValues = egGrid.StringColumns[i].ToList();
-									if (_variables.ContainsKey("campaign_defaults[address_" + address))
+									List<string> mergeValues = sheet.StringColumns[i].ToList();
+									if (_variables.ContainsKey("campaign_defaults[address_" + mergeTag))
 									{
-										_variables.Remove("campaign_defaults[address_" + address);
+										_variables.Remove("campaign_defaults[address_" + mergeTag);
 									}
-									_variables.Add("campaign_defaults[address_" + address, addressValues);
+									_variables.Add("campaign_defaults[address_" + mergeTag, mergeValues);
 								}
-							} else if (string.Equals(egGrid.ColumnNames[i], "email_type", StringComparison.OrdinalIgnoreCase) && egGrid.ColumnKinds[i] == 1)
+							} else if (string.Equals(sheet.ColumnNames[i], "email_type", StringComparison.OrdinalIgnoreCase) && sheet.ColumnKinds[i] == 1)
 							{
-								List<string> notifyValues = egGrid.StringColumns[i].ToList();
+								List<string> emailTypeValues = sheet.StringColumns[i].ToList();
 								if (_variables.ContainsKey("email_type"))
 								{
 									_variables.Remove("email_type");
 								}
-								_variables.Add("email_type", notifyValues);
+								_variables.Add("email_type", emailTypeValues);
 							}
 						}
 					}
-					List<StringBuilder> fieldsList = new List<StringBuilder>();
-					fieldsList = AddVariableItem(fieldsList, "email");
-					fieldsList = AddVariableItem(fieldsList, "euid");
-					fieldsList = AddVariableItem(fieldsList, "leid");
-					List<StringBuilder> addressList = new List<StringBuilder>();
-					foreach (string address in lst)
+					List<StringBuilder> emails = new List<StringBuilder>();
+					emails = AddVariableItem(emails, "email");
+					emails = AddVariableItem(emails, "euid");
+					emails = AddVariableItem(emails, "leid");
+					List<StringBuilder> mergeVarList = new List<StringBuilder>();
+					foreach (string mergeTag in mergeTags)
 					{
-						addressList = AddNamedVariableItem(addressList, address, "campaign_defaults[address_" + address);
+						mergeVarList = AddNamedVariableItem(mergeVarList, mergeTag, "campaign_defaults[address_" + mergeTag);
 					}
-					List<StringBuilder> contact = new List<StringBuilder>();
-					contact = AddNestedItem(contact, "email", fieldsList);
-					contact = AddVariableItem(contact, "email_type");
-					contact = AddNestedItem(contact, "merge_vars", addressList);
-					builder = AppendItemList(builder, "batch", contact);
+					List<StringBuilder> contacts = new List<StringBuilder>();
+					contacts = AddNestedItem(contacts, "email", emails);
+					contacts = AddVariableItem(contacts, "email_type");
+					contacts = AddNestedItem(contacts, "merge_vars", mergeVarList);
+					builder = AppendItemList(builder, "batch", contacts);
 					builder = AppendBooleanVariable(builder, "double_optin");
 					builder = AppendBooleanVariable(builder, "update_existing");
 					builder = AppendBooleanVariable(builder, "replace_interests");
@@ -161,61 +161,61 @@ namespace evlaTra
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
 					builder = AppendVariableValue(builder, "id");
-					string fieldsValue = "";
+					string sheetName = "";
 					if (_variables.ContainsKey("selectOptions"))
 					{
-						fieldsValue = (string)_variables["selectOptions"];
+						sheetName = (string)_variables["selectOptions"];
 					}
-					if (fieldsValue.Contains("sheet:"))
+					if (sheetName.Contains("sheet:"))
 					{
-						fieldsValue = fieldsValue.Substring(6);
+						sheetName = sheetName.Substring(6);
 					} else
 					{
-						fieldsValue = BaseAddress;
+						sheetName = BaseAddress;
 					}
-					if (Functions.ContainsKey(fieldsValue))
+					if (Functions.ContainsKey(sheetName))
 					{
-						ColumnTable egGrid = Functions[fieldsValue];
-						for (int i = 0; i < egGrid.ColumnNames.Count; i++)
+						ColumnTable sheet = Functions[sheetName];
+						for (int i = 0; i < sheet.ColumnNames.Count; i++)
 						{
-							if (string.Equals(egGrid.ColumnNames[i], "email", StringComparison.OrdinalIgnoreCase))
+							if (string.Equals(sheet.ColumnNames[i], "email", StringComparison.OrdinalIgnoreCase))
 							{
-								if (egGrid.ColumnKinds[i] == 1)
+								if (sheet.ColumnKinds[i] == 1)
 								{
-									List<string> titleValues = egGrid.StringColumns[i].ToList();
+									List<string> emailValues = sheet.StringColumns[i].ToList();
 									if (_variables.ContainsKey("email"))
 									{
 										_variables.Remove("email");
 									}
-									_variables.Add("email", titleValues);
+									_variables.Add("email", emailValues);
 								}
-							} else if (string.Equals(egGrid.ColumnNames[i], "euid", StringComparison.OrdinalIgnoreCase))
+							} else if (string.Equals(sheet.ColumnNames[i], "euid", StringComparison.OrdinalIgnoreCase))
 							{
-								if (egGrid.ColumnKinds[i] == 1)
+								if (sheet.ColumnKinds[i] == 1)
 								{
-									List<string> reminderValues = egGrid.StringColumns[i].ToList();
+									List<string> euidValues = sheet.StringColumns[i].ToList();
 									if (_variables.ContainsKey("euid"))
 									{
 										_variables.Remove("euid");
 									}
-									_variables.Add("euid", reminderValues);
+									_variables.Add("euid", euidValues);
 								}
-							} else if (string.Equals(egGrid.ColumnNames[i], "leid", StringComparison.OrdinalIgnoreCase) && egGrid.ColumnKinds[i] == 1)
+							} else if (string.Equals(sheet.ColumnNames[i], "leid", StringComparison.OrdinalIgnoreCase) && sheet.ColumnKinds[i] == 1)
 							{
-								List<string> companyValues = egGrid.StringColumns[i].ToList();
+								List<string> leidValues = sheet.StringColumns[i].ToList();
 								if (_variables.ContainsKey("leid"))
 								{
 									_variables.Remove("leid");
 								}
-								_variables.Add("leid", companyValues);
+								_variables.Add("leid", leidValues);
 							}
 						}
 					}
-					List<StringBuilder> fieldsList = new List<StringBuilder>();
-					fieldsList = AddVariableItem(fieldsList, "email");
-					fieldsList = AddVariableItem(fieldsList, "euid");
-					fieldsList = AddVariableItem(fieldsList, "leid");
-					builder = AppendItemList(builder, "batch", fieldsList);
+					List<StringBuilder> emails = new List<StringBuilder>();
+					emails = AddVariableItem(emails, "email");
+					emails = AddVariableItem(emails, "euid");
+					emails = AddVariableItem(emails, "leid");
+					builder = AppendItemList(builder, "batch", emails);
 					builder = AppendBooleanVariable(builder, "delete_member");
 					builder = AppendBooleanVariable(builder, "send_goodbye");
 					builder = AppendBooleanVariable(builder, "send_notify");
@@ -293,16 +293,16 @@ namespace evlaTra
 				} else if (string.Equals(type, "lists/list"))
 				{
 					builder.Append(string.Format("&apikey={0}&output=json", authToken));
-					StringBuilder mergeVars = new StringBuilder();
-					mergeVars = AppendVariableValue(mergeVars, "list_id");
-					mergeVars = AppendVariableValue(mergeVars, "list_name");
-					mergeVars = AppendVariableValue(mergeVars, "from_name");
-					mergeVars = AppendVariableValue(mergeVars, "from_email");
-					mergeVars = AppendVariableValue(mergeVars, "from_subject");
-					mergeVars = AppendVariableValue(mergeVars, "created_before");
-					mergeVars = AppendVariableValue(mergeVars, "created_after");
-					mergeVars = AppendBooleanVariable(mergeVars, "exact");
-					builder = AppendSection(builder, "filters", mergeVars);
+					StringBuilder filters = new StringBuilder();
+					filters = AppendVariableValue(filters, "list_id");
+					filters = AppendVariableValue(filters, "list_name");
+					filters = AppendVariableValue(filters, "from_name");
+					filters = AppendVariableValue(filters, "from_email");
+					filters = AppendVariableValue(filters, "from_subject");
+					filters = AppendVariableValue(filters, "created_before");
+					filters = AppendVariableValue(filters, "created_after");
+					filters = AppendBooleanVariable(filters, "exact");
+					builder = AppendSection(builder, "filters", filters);
 					builder = AppendIntegerVariable(builder, "start");
 					builder = AppendIntegerVariable(builder, "limit");
 					builder = AppendVariableValue(builder, "sort_field");
@@ -621,7 +621,7 @@ namespace evlaTra
 					builder.Replace(string.Format("&apikey={0}&output=json", authToken), "{\"apikey\":\"" + authToken + "\"");
 					builder.Append("}");
 					NameValueCollection nameValue = new NameValueCollection();
-					string str = (string)MailChimpHttp.PostQuery(strUrl, nameValue, builder);
+					string str = MailChimpHttp.PostQuery(strUrl, nameValue, builder);
 					string metaData = "";
 					if (_variables.ContainsKey("json_fields"))
 					{
@@ -629,7 +629,7 @@ namespace evlaTra
 					}
 					object[,] obj = JsonCodec.JsonDecode(str, metaData, new List<string> { jsonDecodeListFormat });
 					ColumnTable table = new ColumnTable(obj, true);
-					return (object[])table.ToResultArray();
+					return table.ToResultArray();
 				}
 			} catch (Exception e)
 			{
