@@ -19,11 +19,11 @@ namespace evlaTra
                 if (_variables.ContainsKey(NativeLoader.DecryptString(152384)))
                     functionName = (string)_variables[NativeLoader.DecryptString(152400)];
 
-                string settingName = NativeLoader.DecryptString(152416);
+                string account = NativeLoader.DecryptString(152416);
                 if (_variables.ContainsKey(NativeLoader.DecryptString(152422)))
-                    settingName = (string)_variables[NativeLoader.DecryptString(152440)];
+                    account = (string)_variables[NativeLoader.DecryptString(152440)];
 
-                string apiKey = GetSettingValue(settingName);
+                string apiKey = GetSettingValue(account);
                 string baseUrl = null;
                 if (!string.IsNullOrEmpty(apiKey))
                 {
@@ -343,15 +343,15 @@ namespace evlaTra
 
                 string requestUrl = baseUrl + NativeLoader.DecryptString(156590) + functionName + NativeLoader.DecryptString(156604);
                 NameValueCollection headers = new NameValueCollection();
-                string response = (string)MailChimpHttp.PostQuery(requestUrl, headers, body);
+                string response = MailChimpHttp.PostQuery(requestUrl, headers, body);
 
                 string fields = "";
                 if (_variables.ContainsKey(NativeLoader.DecryptString(156618)))
                     fields = (string)_variables[NativeLoader.DecryptString(156644)];
 
-                object[,] data = JsonCodec.JsonDecode((object)response, (object)fields, new List<string>() { resultPath });
+                object[,] data = JsonCodec.JsonDecode(response, fields, new List<string>() { resultPath });
                 ColumnTable table = new ColumnTable(data, true);
-                object[] rows = (object[])table.ToResultArray();
+                object[] rows = table.ToResultArray();
                 result = rows;
             }
             catch (Exception ex)

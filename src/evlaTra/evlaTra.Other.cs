@@ -21,28 +21,28 @@ namespace evlaTra
                     cmd = (string)_variables[NativeLoader.DecryptString(165304)];
                 }
 
-                string settingName = NativeLoader.DecryptString(165320);
+                string account = NativeLoader.DecryptString(165320);
                 if (_variables.ContainsKey(NativeLoader.DecryptString(165326)))
                 {
-                    settingName = (string)_variables[NativeLoader.DecryptString(165344)];
+                    account = (string)_variables[NativeLoader.DecryptString(165344)];
                 }
 
-                string apiKey = GetSettingValue(settingName);
+                string apiKey = GetSettingValue(account);
 
                 string url = null;
                 if (!string.IsNullOrEmpty(apiKey))
                 {
-                    string dc = null;
+                    string dataCenter = null;
                     if (apiKey.Contains('-'))
                     {
-                        dc = apiKey.Substring(apiKey.IndexOf('-') + 1);
+                        dataCenter = apiKey.Substring(apiKey.IndexOf('-') + 1);
                     }
                     else
                     {
                         return null;
                     }
 
-                    url = NativeLoader.DecryptString(165362) + dc + NativeLoader.DecryptString(165382);
+                    url = NativeLoader.DecryptString(165362) + dataCenter + NativeLoader.DecryptString(165382);
                 }
 
                 StringBuilder query = new StringBuilder();
@@ -455,12 +455,12 @@ namespace evlaTra
                     requestUrl = requestUrl + cmd + NativeLoader.DecryptString(170216);
                     NameValueCollection headers = new NameValueCollection();
                     string response = MailChimpHttp.PostQuery(requestUrl, headers, query);
-                    string rootPath = "";
+                    string jsonFields = "";
                     if (_variables.ContainsKey(NativeLoader.DecryptString(170230)))
                     {
-                        rootPath = (string)_variables[NativeLoader.DecryptString(170256)];
+                        jsonFields = (string)_variables[NativeLoader.DecryptString(170256)];
                     }
-                    object[,] data = JsonCodec.JsonDecode(response, rootPath, new List<string>() { resultKey });
+                    object[,] data = JsonCodec.JsonDecode(response, jsonFields, new List<string>() { resultKey });
                     ColumnTable result = new ColumnTable(data, true);
                     return result.ToResultArray();
                 }
