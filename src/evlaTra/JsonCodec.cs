@@ -10,7 +10,7 @@ namespace evlaTra
     {
         internal static object[,] JsonDecode(object json, string key)
         {
-            return JsonDecode(json, (object)key, null);
+            return JsonDecode(json, key, null);
         }
 
         internal static object[,] JsonDecode(object json, object columns, List<string> paths)

@@ -167,7 +167,7 @@ namespace evlaTra
         internal static string LookupJsonValue(string key, object json)
         {
             object[,] pairs;
-            pairs = (object[,])JsonCodec.JsonDecode(json, key);
+            pairs = JsonCodec.JsonDecode(json, key);
             if (pairs == null || pairs.GetLength(0) != 2) return null;
             for (int i = 0; i < pairs.GetLength(1); i++)
                 if (pairs[0, i].ToString() == key) return pairs[1, i].ToString();
