@@ -79,46 +79,46 @@ namespace evlaTra
       {
         if (_variables[key].GetType() == typeof(List<string>))
         {
-          List<string> _variablesValue = (List<string>)_variables[key];
+          List<string> values = (List<string>)_variables[key];
 
-          for (int n = 0; n < _variablesValue.Count; n++)
+          for (int n = 0; n < values.Count; n++)
           {
-            if (_variablesValue[n] == "True" ||
-                _variablesValue[n] == "true")
+            if (values[n] == "True" ||
+                values[n] == "true")
             {
               if (n < sbList.Count)
               {
                 if (sbList[n].Length > 0)
                   sbList[n].Append(',');
 
-                sbList[n].Append('"').Append(key).Append("\":").Append(_variablesValue[n].ToLowerInvariant());
+                sbList[n].Append('"').Append(key).Append("\":").Append(values[n].ToLowerInvariant());
               }
               else
               {
                 sbList.Add(new StringBuilder(32)
-                                  .Append('"').Append(key).Append("\":").Append(_variablesValue[n].ToLowerInvariant()));
+                                  .Append('"').Append(key).Append("\":").Append(values[n].ToLowerInvariant()));
               }
             }
           }
         }
         else if (_variables[key].GetType() == typeof(string))
         {
-          string _variablesValue = (string)_variables[key];
+          string value = (string)_variables[key];
 
-          if (_variablesValue == "True" ||
-              _variablesValue == "true")
+          if (value == "True" ||
+              value == "true")
           {
             if (0 < sbList.Count)
             {
               if (sbList[0].Length > 0)
                 sbList[0].Append(',');
 
-              sbList[0].Append('"').Append(key).Append("\":").Append(_variablesValue.ToLowerInvariant());
+              sbList[0].Append('"').Append(key).Append("\":").Append(value.ToLowerInvariant());
             }
             else
             {
               sbList.Add(new StringBuilder(32)
-                                .Append('"').Append(key).Append("\":").Append(_variablesValue.ToLowerInvariant()));
+                                .Append('"').Append(key).Append("\":").Append(value.ToLowerInvariant()));
             }
           }
         }
@@ -131,12 +131,12 @@ namespace evlaTra
     {
       if (_variables.ContainsKey(key) && (_variables[key].GetType() == typeof(List<string>)))
       {
-        List<string> _variablesValue = (List<string>)_variables[key];
+        List<string> values = (List<string>)_variables[key];
 
-        for (int n = 0; n < _variablesValue.Count; n++)
+        for (int n = 0; n < values.Count; n++)
         {
           double result;
-          bool parsed = double.TryParse(_variablesValue[n], out result);
+          bool parsed = double.TryParse(values[n], out result);
           if (parsed)
           {
             if (n < sbList.Count)
@@ -156,10 +156,10 @@ namespace evlaTra
       }
       else if (_variables.ContainsKey(key) && (_variables[key].GetType() == typeof(string)))
       {
-        string _variablesValue = (string)_variables[key];
+        string value = (string)_variables[key];
 
         double result;
-        bool parsed = double.TryParse(_variablesValue, out result);
+        bool parsed = double.TryParse(value, out result);
         if (parsed)
         {
           if (0 < sbList.Count)
@@ -184,12 +184,12 @@ namespace evlaTra
     {
       if (_variables.ContainsKey(key) && (_variables[key].GetType() == typeof(List<string>)))
       {
-        List<string> _variablesValue = (List<string>)_variables[key];
+        List<string> values = (List<string>)_variables[key];
 
-        for (int n = 0; n < _variablesValue.Count; n++)
+        for (int n = 0; n < values.Count; n++)
         {
           int result;
-          bool parsed = int.TryParse(_variablesValue[n], out result);
+          bool parsed = int.TryParse(values[n], out result);
           if (parsed)
           {
             if (n < sbList.Count)
@@ -209,10 +209,10 @@ namespace evlaTra
       }
       else if (_variables.ContainsKey(key) && (_variables[key].GetType() == typeof(string)))
       {
-        string _variablesValue = (string)_variables[key];
+        string value = (string)_variables[key];
 
         int result;
-        bool parsed = int.TryParse(_variablesValue, out result);
+        bool parsed = int.TryParse(value, out result);
         if (parsed)
         {
           if (0 < sbList.Count)
@@ -237,39 +237,39 @@ namespace evlaTra
     {
       if (_variables.ContainsKey(key) && (_variables[key].GetType() == typeof(List<string>)))
       {
-        List<string> _variablesValue = (List<string>)_variables[key];
+        List<string> values = (List<string>)_variables[key];
 
-        for (int n = 0; n < _variablesValue.Count; n++)
+        for (int n = 0; n < values.Count; n++)
         {
           if (n < sbList.Count)
           {
             if (sbList[n].Length > 0)
               sbList[n].Append(',');
 
-            sbList[n].Append('"').Append(key).Append("\":\"").Append(EscapeJsonString(_variablesValue[n])).Append('\"');
+            sbList[n].Append('"').Append(key).Append("\":\"").Append(EscapeJsonString(values[n])).Append('\"');
           }
           else
           {
             sbList.Add(new StringBuilder(32)
-                    .Append('"').Append(key).Append("\":\"").Append(EscapeJsonString(_variablesValue[n])).Append('\"'));
+                    .Append('"').Append(key).Append("\":\"").Append(EscapeJsonString(values[n])).Append('\"'));
           }
         }
       }
       else if (_variables.ContainsKey(key) && (_variables[key].GetType() == typeof(string)))
       {
-        string _variablesValue = (string)_variables[key];
+        string value = (string)_variables[key];
 
         if (0 < sbList.Count)
         {
           if (sbList[0].Length > 0)
             sbList[0].Append(',');
 
-          sbList[0].Append('"').Append(key).Append("\":\"").Append(EscapeJsonString(_variablesValue)).Append('\"');
+          sbList[0].Append('"').Append(key).Append("\":\"").Append(EscapeJsonString(value)).Append('\"');
         }
         else
         {
           sbList.Add(new StringBuilder(32)
-                  .Append('"').Append(key).Append("\":\"").Append(EscapeJsonString(_variablesValue)).Append('\"'));
+                  .Append('"').Append(key).Append("\":\"").Append(EscapeJsonString(value)).Append('\"'));
         }
       }
 
@@ -280,44 +280,44 @@ namespace evlaTra
     {
       if (_variables.ContainsKey(key) && (_variables[key].GetType() == typeof(List<string>)))
       {
-        List<string> _variablesValue = (List<string>)_variables[key];
+        List<string> values = (List<string>)_variables[key];
 
-        for (int n = 0; n < _variablesValue.Count; n++)
+        for (int n = 0; n < values.Count; n++)
         {
-          if (!string.IsNullOrEmpty(_variablesValue[n]))
+          if (!string.IsNullOrEmpty(values[n]))
           {
             if (n < sbList.Count)
             {
               if (sbList[n].Length > 0)
                 sbList[n].Append(',');
 
-              sbList[n].Append('"').Append(name).Append("\":\"").Append(EscapeJsonString(_variablesValue[n])).Append("\"");
+              sbList[n].Append('"').Append(name).Append("\":\"").Append(EscapeJsonString(values[n])).Append("\"");
             }
             else
             {
               sbList.Add(new StringBuilder(32)
-                      .Append('"').Append(name).Append("\":\"").Append(EscapeJsonString(_variablesValue[n])).Append("\""));
+                      .Append('"').Append(name).Append("\":\"").Append(EscapeJsonString(values[n])).Append("\""));
             }
           }
         }
       }
       else if (_variables.ContainsKey(key) && (_variables[key].GetType() == typeof(string)))
       {
-        string _variablesValue = (string)_variables[key];
+        string value = (string)_variables[key];
 
-        if (!string.IsNullOrEmpty(_variablesValue))
+        if (!string.IsNullOrEmpty(value))
         {
           if (0 < sbList.Count)
           {
             if (sbList[0].Length > 0)
               sbList[0].Append(',');
 
-            sbList[0].Append('"').Append(name).Append("\":\"").Append(EscapeJsonString(_variablesValue)).Append("\"");
+            sbList[0].Append('"').Append(name).Append("\":\"").Append(EscapeJsonString(value)).Append("\"");
           }
           else
           {
             sbList.Add(new StringBuilder(32)
-                    .Append('"').Append(name).Append("\":\"").Append(EscapeJsonString(_variablesValue)).Append("\""));
+                    .Append('"').Append(name).Append("\":\"").Append(EscapeJsonString(value)).Append("\""));
           }
         }
       }
@@ -397,28 +397,28 @@ namespace evlaTra
       {
         if (_variables[key].GetType() == typeof(string))
         {
-          string _variablesValue = (string)_variables[key];
+          string value = (string)_variables[key];
 
-          if (_variablesValue == "True" || _variablesValue == "true" ||
-              _variablesValue == "False" || _variablesValue == "false")
+          if (value == "True" || value == "true" ||
+              value == "False" || value == "false")
           {
             if (toSb.Length > 0)
               toSb.Append(',');
 
-            toSb.Append("\"").Append(key).Append("\":").Append(_variablesValue.ToLowerInvariant());
+            toSb.Append("\"").Append(key).Append("\":").Append(value.ToLowerInvariant());
           }
         }
         else if (_variables[key].GetType() == typeof(List<string>))
         {
-          string _variablesValue = ((List<string>)_variables[key])[0];
+          string value = ((List<string>)_variables[key])[0];
 
-          if (_variablesValue == "True" || _variablesValue == "true" ||
-              _variablesValue == "False" || _variablesValue == "false")
+          if (value == "True" || value == "true" ||
+              value == "False" || value == "false")
           {
             if (toSb.Length > 0)
               toSb.Append(',');
 
-            toSb.Append("\"").Append(key).Append("\":").Append(_variablesValue.ToLowerInvariant());
+            toSb.Append("\"").Append(key).Append("\":").Append(value.ToLowerInvariant());
           }
         }
       }
