@@ -154,7 +154,7 @@ namespace evlaTra
             return str;
         }
 
-        internal static string ExtractFirstGroup(string name, string html)
+        internal static string ExtractInputValue(string name, string html)
         {
             var match = Regex.Match(html, string.Format("<input[^>]*name=\"{0}\"[^>]*value=\"([^\"]+)\"", name));
             if (!match.Success) return string.Empty;
