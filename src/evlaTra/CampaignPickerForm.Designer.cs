@@ -41,7 +41,7 @@ namespace evlaTra
             listBoxCampaigns.Items.AddRange(new object[] {
             "aãFactrBrand0"});
             listBoxCampaigns.Location = new System.Drawing.Point(0, 44);
-            listBoxCampaigns.Name = "_727";
+            listBoxCampaigns.Name = "listBoxCampaigns";
             listBoxCampaigns.Size = new System.Drawing.Size(505, 225);
             listBoxCampaigns.TabIndex = 0;
             listBoxCampaigns.DoubleClick += new System.EventHandler(this.listBoxCampaigns_DoubleClick);
@@ -50,7 +50,7 @@ namespace evlaTra
             // 
             labelHint.AutoSize = true;
             labelHint.Location = new System.Drawing.Point(12, 18);
-            labelHint.Name = "_968";
+            labelHint.Name = "labelHint";
             labelHint.Size = new System.Drawing.Size(310, 13);
             labelHint.TabIndex = 3;
             labelHint.Text = "Separate different nodes using two colons (i.e. category::regular::name)";
@@ -59,7 +59,7 @@ namespace evlaTra
             // 
             buttonChoose.DialogResult = System.Windows.Forms.DialogResult.OK;
             buttonChoose.Location = new System.Drawing.Point(407, 12);
-            buttonChoose.Name = "_802";
+            buttonChoose.Name = "buttonChoose";
             buttonChoose.Size = new System.Drawing.Size(86, 25);
             buttonChoose.TabIndex = 2;
             buttonChoose.Text = "Choose";
@@ -86,7 +86,7 @@ namespace evlaTra
             this.Controls.Add(buttonChoose);
             this.Controls.Add(buttonCancel);
             this.Controls.Add(listBoxCampaigns);
-            this.Name = "_162";
+            this.Name = "CampaignPickerForm";
             this.Text = "Select Parent In ";
             this.ResumeLayout(false);
             this.PerformLayout();
