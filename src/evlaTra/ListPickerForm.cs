@@ -9,17 +9,17 @@ namespace evlaTra
 {
     internal class ListPickerForm : Form
     {
-        private evlaTra ae;
-        private List<string> result;
+        private evlaTra connector;
+        private List<string> function;
         private bool proMode = false;
 
         private IContainer components = null;
         private Label lblTitle;
         private GroupBox grpSelection;
         private Label lblSelectionHint;
-        private Button btnUpper;
-        private Button btnLower;
-        private ListBox lbDefaults;
+        private Button btnDefault;
+        private Button btnDelete;
+        private ListBox lbAccounts;
         private Label lblEntries;
         private GroupBox grpSettings;
         private Label lblName;
@@ -34,25 +34,25 @@ namespace evlaTra
         private Label lblDescription;
         private Label lblHint;
         private Panel pnlHeader;
-        private Button Button1;
+        private Button btnUseSelected;
 
-        internal ListPickerForm(evlaTra ae, List<string> existingValues)
-            : this(ae)
+        internal ListPickerForm(evlaTra connector, List<string> existingValues)
+            : this(connector)
         {
-            if (existingValues != null) Button1.Enabled = true; // 14.10.2015 - wenn es eine existierenden Wert gibt, Bereinigen Schaltfläche immer aktivieren
+            if (existingValues != null) btnUseSelected.Enabled = true; // 14.10.2015 - wenn es eine existierenden Wert gibt, Bereinigen Schaltfläche immer aktivieren
         }
 
         internal ListPickerForm(evlaTra connector) : base()
         {
             InitializeComponent();
-            ae = connector;
+            this.connector = connector;
             this.DialogResult = DialogResult.Cancel;
-            LoadEntries();
+            LoadAccounts();
         }
 
         internal List<string> GetFunction()
         {
-            return result;
+            return function;
         }
 
         internal void SetProMode(bool enabled)
@@ -60,7 +60,7 @@ namespace evlaTra
             proMode = enabled;
         }
 
-        private void btn_OK_Click(object sender, EventArgs e)
+        private void OnButtonClick(object sender, EventArgs e)
         {
             string tag = ((Control)sender).Tag.ToString();
 
@@ -70,7 +70,7 @@ namespace evlaTra
             }
             else if (tag == Localization.NativeLoader.DecryptString(148608))
             {
-                var browser = new BrowserForm(Localization.NativeLoader.DecryptString(148620), (string)ae.ListId);
+                var browser = new BrowserForm(Localization.NativeLoader.DecryptString(148620), connector.ListId);
                 browser.Show();
             }
             else if (tag == Localization.NativeLoader.DecryptString(148640))
@@ -81,96 +81,96 @@ namespace evlaTra
             {
                 if (txtKey.Text.Length > 20)
                 {
-                    ae.SaveSetting(txtName.Text.Trim(), txtKey.Text.Trim());
+                    connector.SaveSetting(txtName.Text.Trim(), txtKey.Text.Trim());
                     lblStatus.Text = Localization.NativeLoader.DecryptString(148668);
-                    LoadEntries();
+                    LoadAccounts();
                 }
             }
             else if (tag == Localization.NativeLoader.DecryptString(148682))
             {
-                if (lbDefaults.SelectedItem != null)
+                if (lbAccounts.SelectedItem != null)
                 {
-                    string selected = lbDefaults.SelectedItem.ToString();
-                    ae.NotifyOwner(selected);
-                    LoadEntries();
+                    string selected = lbAccounts.SelectedItem.ToString();
+                    connector.NotifyOwner(selected);
+                    LoadAccounts();
                 }
             }
             else if (tag == Localization.NativeLoader.DecryptString(148698))
             {
-                if (lbDefaults.SelectedItem != null)
+                if (lbAccounts.SelectedItem != null)
                 {
-                    string selected = lbDefaults.SelectedItem.ToString();
+                    string selected = lbAccounts.SelectedItem.ToString();
                     if (!selected.StartsWith(Localization.NativeLoader.DecryptString(148716)))
                     {
-                        ae.RecordEntry(selected);
+                        connector.RecordEntry(selected);
                     }
-                    LoadEntries();
+                    LoadAccounts();
                 }
             }
             else if (tag == Localization.NativeLoader.DecryptString(148722))
             {
-                if (lbDefaults.SelectedItem != null)
+                if (lbAccounts.SelectedItem != null)
                 {
-                    string selected = lbDefaults.SelectedItem.ToString();
+                    string selected = lbAccounts.SelectedItem.ToString();
                     if (!selected.StartsWith(Localization.NativeLoader.DecryptString(148750)))
                     {
-                        ae.RecordEntry(selected);
+                        connector.RecordEntry(selected);
                     }
-                    LoadEntries();
+                    LoadAccounts();
 
                     if (selected.StartsWith(Localization.NativeLoader.DecryptString(148756)))
                     {
-                        add(selected.Substring(1));
+                        BuildFunction(selected.Substring(1));
                     }
                     else
                     {
-                        add(selected);
+                        BuildFunction(selected);
                     }
                 }
             }
         }
 
-        private void LoadEntries()
+        private void LoadAccounts()
         {
-            lbDefaults.Items.Clear();
+            lbAccounts.Items.Clear();
             List<string> entries = new List<string>();
-            foreach (string entry in ae.ReadEntries())
+            foreach (string entry in connector.ReadEntries())
             {
                 entries.Add(entry);
             }
             entries.Sort();
             foreach (string entry in entries)
             {
-                lbDefaults.Items.Add(entry);
+                lbAccounts.Items.Add(entry);
                 if (entry.StartsWith(Localization.NativeLoader.DecryptString(148762)))
                 {
                     txtName.Text = entry.Substring(1);
                 }
             }
-            txtKey.Text = ae.GetSettingValue(Localization.NativeLoader.DecryptString(148768));
+            txtKey.Text = connector.GetSettingValue(Localization.NativeLoader.DecryptString(148768));
         }
 
-        private void add(string value)
+        private void BuildFunction(string account)
         {
-            result = new List<string>();
-            result.Add(Localization.NativeLoader.DecryptString(148774) + value);
-            result.Add(Localization.NativeLoader.DecryptString(148820) + value);
-            result.Add(Localization.NativeLoader.DecryptString(148848));
+            function = new List<string>();
+            function.Add(Localization.NativeLoader.DecryptString(148774) + account);
+            function.Add(Localization.NativeLoader.DecryptString(148820) + account);
+            function.Add(Localization.NativeLoader.DecryptString(148848));
             DialogResult = DialogResult.OK;
         }
 
-        private void lbDefaults_SelectedIndexChanged(object sender, EventArgs e)
+        private void lbAccounts_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (lbDefaults.SelectedItem != null)
+            if (lbAccounts.SelectedItem != null)
             {
-                btnLower.Enabled = true;
-                btnUpper.Enabled = true;
-                Button1.Enabled = true;
+                btnDelete.Enabled = true;
+                btnDefault.Enabled = true;
+                btnUseSelected.Enabled = true;
             }
             else
             {
-                btnLower.Enabled = false;
-                btnUpper.Enabled = false;
+                btnDelete.Enabled = false;
+                btnDefault.Enabled = false;
             }
         }
 
@@ -187,11 +187,11 @@ namespace evlaTra
         {
             this.lblTitle = new Label();
             this.grpSelection = new GroupBox();
-            this.Button1 = new Button();
+            this.btnUseSelected = new Button();
             this.lblSelectionHint = new Label();
-            this.btnUpper = new Button();
-            this.btnLower = new Button();
-            this.lbDefaults = new ListBox();
+            this.btnDefault = new Button();
+            this.btnDelete = new Button();
+            this.lbAccounts = new ListBox();
             this.lblEntries = new Label();
             this.grpSettings = new GroupBox();
             this.lblName = new Label();
@@ -226,11 +226,11 @@ namespace evlaTra
             // 
             // grpSelection
             // 
-            this.grpSelection.Controls.Add(this.Button1);
+            this.grpSelection.Controls.Add(this.btnUseSelected);
             this.grpSelection.Controls.Add(this.lblSelectionHint);
-            this.grpSelection.Controls.Add(this.btnUpper);
-            this.grpSelection.Controls.Add(this.btnLower);
-            this.grpSelection.Controls.Add(this.lbDefaults);
+            this.grpSelection.Controls.Add(this.btnDefault);
+            this.grpSelection.Controls.Add(this.btnDelete);
+            this.grpSelection.Controls.Add(this.lbAccounts);
             this.grpSelection.Controls.Add(this.lblEntries);
             this.grpSelection.Location = new Point(27, 239);
             this.grpSelection.Name = Localization.NativeLoader.DecryptString(149006);
@@ -239,19 +239,19 @@ namespace evlaTra
             this.grpSelection.TabStop = false;
             this.grpSelection.Text = Localization.NativeLoader.DecryptString(149028);
             // 
-            // Button1
+            // btnUseSelected
             // 
-            this.Button1.Enabled = false;
-            this.Button1.ForeColor = Color.Black;
-            this.Button1.Location = new Point(380, 89);
-            this.Button1.Margin = new Padding(3, 3, 20, 3);
-            this.Button1.Name = Localization.NativeLoader.DecryptString(149068);
-            this.Button1.Size = new Size(130, 44);
-            this.Button1.TabIndex = 113;
-            this.Button1.Tag = Localization.NativeLoader.DecryptString(149086);
-            this.Button1.Text = Localization.NativeLoader.DecryptString(149114);
-            this.Button1.UseVisualStyleBackColor = true;
-            this.Button1.Click += new EventHandler(this.btn_OK_Click);
+            this.btnUseSelected.Enabled = false;
+            this.btnUseSelected.ForeColor = Color.Black;
+            this.btnUseSelected.Location = new Point(380, 89);
+            this.btnUseSelected.Margin = new Padding(3, 3, 20, 3);
+            this.btnUseSelected.Name = Localization.NativeLoader.DecryptString(149068);
+            this.btnUseSelected.Size = new Size(130, 44);
+            this.btnUseSelected.TabIndex = 113;
+            this.btnUseSelected.Tag = Localization.NativeLoader.DecryptString(149086);
+            this.btnUseSelected.Text = Localization.NativeLoader.DecryptString(149114);
+            this.btnUseSelected.UseVisualStyleBackColor = true;
+            this.btnUseSelected.Click += new EventHandler(this.OnButtonClick);
             // 
             // lblSelectionHint
             // 
@@ -262,42 +262,42 @@ namespace evlaTra
             this.lblSelectionHint.TabIndex = 111;
             this.lblSelectionHint.Text = Localization.NativeLoader.DecryptString(149182);
             // 
-            // btnUpper
+            // btnDefault
             // 
-            this.btnUpper.ForeColor = Color.Black;
-            this.btnUpper.Location = new Point(380, 60);
-            this.btnUpper.Margin = new Padding(3, 3, 20, 3);
-            this.btnUpper.Name = Localization.NativeLoader.DecryptString(149536);
-            this.btnUpper.Size = new Size(130, 23);
-            this.btnUpper.TabIndex = 110;
-            this.btnUpper.Tag = Localization.NativeLoader.DecryptString(149554);
-            this.btnUpper.Text = Localization.NativeLoader.DecryptString(149572);
-            this.btnUpper.UseVisualStyleBackColor = true;
-            this.btnUpper.Click += new EventHandler(this.btn_OK_Click);
+            this.btnDefault.ForeColor = Color.Black;
+            this.btnDefault.Location = new Point(380, 60);
+            this.btnDefault.Margin = new Padding(3, 3, 20, 3);
+            this.btnDefault.Name = Localization.NativeLoader.DecryptString(149536);
+            this.btnDefault.Size = new Size(130, 23);
+            this.btnDefault.TabIndex = 110;
+            this.btnDefault.Tag = Localization.NativeLoader.DecryptString(149554);
+            this.btnDefault.Text = Localization.NativeLoader.DecryptString(149572);
+            this.btnDefault.UseVisualStyleBackColor = true;
+            this.btnDefault.Click += new EventHandler(this.OnButtonClick);
             // 
-            // btnLower
+            // btnDelete
             // 
-            this.btnLower.ForeColor = Color.Black;
-            this.btnLower.Location = new Point(380, 139);
-            this.btnLower.Margin = new Padding(20, 3, 3, 3);
-            this.btnLower.Name = Localization.NativeLoader.DecryptString(149600);
-            this.btnLower.Size = new Size(130, 23);
-            this.btnLower.TabIndex = 3;
-            this.btnLower.Tag = Localization.NativeLoader.DecryptString(149618);
-            this.btnLower.Text = Localization.NativeLoader.DecryptString(149634);
-            this.btnLower.UseVisualStyleBackColor = true;
-            this.btnLower.Click += new EventHandler(this.btn_OK_Click);
+            this.btnDelete.ForeColor = Color.Black;
+            this.btnDelete.Location = new Point(380, 139);
+            this.btnDelete.Margin = new Padding(20, 3, 3, 3);
+            this.btnDelete.Name = Localization.NativeLoader.DecryptString(149600);
+            this.btnDelete.Size = new Size(130, 23);
+            this.btnDelete.TabIndex = 3;
+            this.btnDelete.Tag = Localization.NativeLoader.DecryptString(149618);
+            this.btnDelete.Text = Localization.NativeLoader.DecryptString(149634);
+            this.btnDelete.UseVisualStyleBackColor = true;
+            this.btnDelete.Click += new EventHandler(this.OnButtonClick);
             // 
-            // lbDefaults
+            // lbAccounts
             // 
-            this.lbDefaults.BorderStyle = BorderStyle.FixedSingle;
-            this.lbDefaults.FormattingEnabled = true;
-            this.lbDefaults.ItemHeight = 15;
-            this.lbDefaults.Location = new Point(173, 40);
-            this.lbDefaults.Name = Localization.NativeLoader.DecryptString(149666);
-            this.lbDefaults.Size = new Size(184, 122);
-            this.lbDefaults.TabIndex = 1;
-            this.lbDefaults.SelectedIndexChanged += new EventHandler(this.lbDefaults_SelectedIndexChanged);
+            this.lbAccounts.BorderStyle = BorderStyle.FixedSingle;
+            this.lbAccounts.FormattingEnabled = true;
+            this.lbAccounts.ItemHeight = 15;
+            this.lbAccounts.Location = new Point(173, 40);
+            this.lbAccounts.Name = Localization.NativeLoader.DecryptString(149666);
+            this.lbAccounts.Size = new Size(184, 122);
+            this.lbAccounts.TabIndex = 1;
+            this.lbAccounts.SelectedIndexChanged += new EventHandler(this.lbAccounts_SelectedIndexChanged);
             // 
             // lblEntries
             // 
@@ -396,7 +396,7 @@ namespace evlaTra
             this.btnSave.Tag = Localization.NativeLoader.DecryptString(150196);
             this.btnSave.Text = Localization.NativeLoader.DecryptString(150208);
             this.btnSave.UseVisualStyleBackColor = true;
-            this.btnSave.Click += new EventHandler(this.btn_OK_Click);
+            this.btnSave.Click += new EventHandler(this.OnButtonClick);
             // 
             // btnFooterLeft
             // 
@@ -409,7 +409,7 @@ namespace evlaTra
             this.btnFooterLeft.Tag = Localization.NativeLoader.DecryptString(150278);
             this.btnFooterLeft.Text = Localization.NativeLoader.DecryptString(150290);
             this.btnFooterLeft.UseVisualStyleBackColor = true;
-            this.btnFooterLeft.Click += new EventHandler(this.btn_OK_Click);
+            this.btnFooterLeft.Click += new EventHandler(this.OnButtonClick);
             // 
             // btnFooterRight
             // 
@@ -422,7 +422,7 @@ namespace evlaTra
             this.btnFooterRight.Tag = Localization.NativeLoader.DecryptString(150364);
             this.btnFooterRight.Text = Localization.NativeLoader.DecryptString(150380);
             this.btnFooterRight.UseVisualStyleBackColor = true;
-            this.btnFooterRight.Click += new EventHandler(this.btn_OK_Click);
+            this.btnFooterRight.Click += new EventHandler(this.OnButtonClick);
             // 
             // lblDescription
             // 

@@ -5,7 +5,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Net;
 using System.Collections.Specialized;
-using System.Runtime.CompilerServices;
 
 namespace evlaTra
 {
@@ -14,7 +13,6 @@ namespace evlaTra
         #region Api Methods
 
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static string SendRequest(string action, string url, NameValueCollection headers, NameValueCollection parameters)
         {
             string result = string.Empty;
@@ -74,7 +72,6 @@ namespace evlaTra
             return result;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static List<string> PostFormLines(string url, NameValueCollection headers, NameValueCollection parameters)
         {
             List<string> lines = new List<string>();
@@ -112,7 +109,6 @@ namespace evlaTra
             return lines;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static string PostQuery(string url, NameValueCollection headers, object body)
         {
             string output = string.Empty;
@@ -145,7 +141,6 @@ namespace evlaTra
 
         #region Private Helper Methods
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static string UrlEncode(string str)
         {
             if (String.IsNullOrEmpty(str))
@@ -159,8 +154,7 @@ namespace evlaTra
             return str;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static string ExtractFirstGroup(string name, string html)
+        internal static string ExtractInputValue(string name, string html)
         {
             var match = Regex.Match(html, string.Format("<input[^>]*name=\"{0}\"[^>]*value=\"([^\"]+)\"", name));
             if (!match.Success) return string.Empty;
@@ -170,11 +164,10 @@ namespace evlaTra
         #endregion
 
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static string LookupJsonValue(string key, object json)
         {
             object[,] pairs;
-            pairs = (object[,])JsonCodec.JsonDecode(json, key);
+            pairs = JsonCodec.JsonDecode(json, key);
             if (pairs == null || pairs.GetLength(0) != 2) return null;
             for (int i = 0; i < pairs.GetLength(1); i++)
                 if (pairs[0, i].ToString() == key) return pairs[1, i].ToString();

@@ -3,40 +3,32 @@ namespace evlaTra
     using System;
     using System.IO;
     using System.Reflection;
-    using System.Runtime.CompilerServices;
 
     public partial class evlaTra
     {
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object JoinStrings(object c) => 
-            string.Concat((string[]) c);
+        internal static string JoinStrings(string[] parts) => 
+            string.Concat(parts);
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void AppendToFile(object c, object e)
+        internal static void AppendToFile(string path, string text)
         {
-            File.AppendAllText((string) c, (string) e);
+            File.AppendAllText(path, text);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void RunDeferredInit()
         {
             EmbeddedResources.ResourceLoader.EnsureInitialized();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetCurrentAssembly() => 
+        internal static Assembly GetCurrentAssembly() => 
             Assembly.GetExecutingAssembly();
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetAssemblyFullName(object c) => 
-            ((Assembly) c).FullName;
+        internal static string GetAssemblyFullName(Assembly assembly) => 
+            assembly.FullName;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetAssemblyVersion(object c) => 
-            ((AssemblyName) c).Version;
+        internal static Version GetAssemblyVersion(AssemblyName name) => 
+            name.Version;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object ConcatObjects(object c) => 
-            string.Concat((object[]) c);
+        internal static string ConcatObjects(object[] parts) => 
+            string.Concat(parts);
     }
 }

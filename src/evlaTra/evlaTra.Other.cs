@@ -21,28 +21,28 @@ namespace evlaTra
                     cmd = (string)_variables[NativeLoader.DecryptString(165304)];
                 }
 
-                string settingName = NativeLoader.DecryptString(165320);
+                string account = NativeLoader.DecryptString(165320);
                 if (_variables.ContainsKey(NativeLoader.DecryptString(165326)))
                 {
-                    settingName = (string)_variables[NativeLoader.DecryptString(165344)];
+                    account = (string)_variables[NativeLoader.DecryptString(165344)];
                 }
 
-                string apiKey = GetSettingValue(settingName);
+                string apiKey = GetSettingValue(account);
 
                 string url = null;
                 if (!string.IsNullOrEmpty(apiKey))
                 {
-                    string dc = null;
+                    string dataCenter = null;
                     if (apiKey.Contains('-'))
                     {
-                        dc = apiKey.Substring(apiKey.IndexOf('-') + 1);
+                        dataCenter = apiKey.Substring(apiKey.IndexOf('-') + 1);
                     }
                     else
                     {
                         return null;
                     }
 
-                    url = NativeLoader.DecryptString(165362) + dc + NativeLoader.DecryptString(165382);
+                    url = NativeLoader.DecryptString(165362) + dataCenter + NativeLoader.DecryptString(165382);
                 }
 
                 StringBuilder query = new StringBuilder();
@@ -59,22 +59,22 @@ namespace evlaTra
                     fields = AppendVariableValue(fields, NativeLoader.DecryptString(165496));
                     fields = AppendVariableValue(fields, NativeLoader.DecryptString(165522));
                     fields = AppendVariableValue(fields, NativeLoader.DecryptString(165542));
-                    fields = AppendVariable(fields, NativeLoader.DecryptString(165556));
+                    fields = AppendNumberVariable(fields, NativeLoader.DecryptString(165556));
                     fields = AppendVariableValue(fields, NativeLoader.DecryptString(165570));
-                    fields = AppendVariable(fields, NativeLoader.DecryptString(165594));
-                    fields = AppendVariable(fields, NativeLoader.DecryptString(165614));
+                    fields = AppendNumberVariable(fields, NativeLoader.DecryptString(165594));
+                    fields = AppendNumberVariable(fields, NativeLoader.DecryptString(165614));
                     fields = AppendVariableValue(fields, NativeLoader.DecryptString(165624));
                     fields = AppendVariableValue(fields, NativeLoader.DecryptString(165644));
                     List<StringBuilder> items = new List<StringBuilder>();
-                    items = AddVariableValueItem(items, NativeLoader.DecryptString(165668));
-                    items = AddVariableValueItem(items, NativeLoader.DecryptString(165688));
+                    items = AddIntegerVariableItem(items, NativeLoader.DecryptString(165668));
+                    items = AddIntegerVariableItem(items, NativeLoader.DecryptString(165688));
                     items = AddVariableItem(items, NativeLoader.DecryptString(165712));
                     items = AddVariableItem(items, NativeLoader.DecryptString(165722));
-                    items = AddVariableValueItem(items, NativeLoader.DecryptString(165750));
+                    items = AddIntegerVariableItem(items, NativeLoader.DecryptString(165750));
                     items = AddVariableItem(items, NativeLoader.DecryptString(165776));
-                    items = AddIntegerVariableItem(items, NativeLoader.DecryptString(165806));
-                    items = AddIntegerVariableItem(items, NativeLoader.DecryptString(165816));
-                    items = IndexBuilders(items);
+                    items = AddNumberVariableItem(items, NativeLoader.DecryptString(165806));
+                    items = AddNumberVariableItem(items, NativeLoader.DecryptString(165816));
+                    items = WrapItemsInBraces(items);
                     fields = AppendItemList(fields, NativeLoader.DecryptString(165828), items);
                     query = AppendSection(query, NativeLoader.DecryptString(165842), fields);
                     query.Append(NativeLoader.DecryptString(165856));
@@ -190,7 +190,7 @@ namespace evlaTra
                 {
                     query.Append(NativeLoader.DecryptString(167316) + apiKey + NativeLoader.DecryptString(167342));
                     query = AppendVariableValue(query, NativeLoader.DecryptString(167348));
-                    query = AppendOptionalVariable(query, NativeLoader.DecryptString(167360));
+                    query = AppendBooleanVariable(query, NativeLoader.DecryptString(167360));
                     query.Append(NativeLoader.DecryptString(167382));
                     resultKey = "";
                 }
@@ -264,15 +264,15 @@ namespace evlaTra
                 {
                     query.Append(NativeLoader.DecryptString(168308) + apiKey + NativeLoader.DecryptString(168334));
                     StringBuilder options = new StringBuilder();
-                    options = AppendOptionalVariable(options, NativeLoader.DecryptString(168340));
-                    options = AppendOptionalVariable(options, NativeLoader.DecryptString(168352));
-                    options = AppendOptionalVariable(options, NativeLoader.DecryptString(168370));
+                    options = AppendBooleanVariable(options, NativeLoader.DecryptString(168340));
+                    options = AppendBooleanVariable(options, NativeLoader.DecryptString(168352));
+                    options = AppendBooleanVariable(options, NativeLoader.DecryptString(168370));
                     query = AppendSection(query, NativeLoader.DecryptString(168382), options);
                     StringBuilder content = new StringBuilder();
                     content = AppendVariableValue(content, NativeLoader.DecryptString(168396));
                     content = AppendVariableValue(content, NativeLoader.DecryptString(168416));
-                    content = AppendOptionalVariable(content, NativeLoader.DecryptString(168438));
-                    content = AppendOptionalVariable(content, NativeLoader.DecryptString(168474));
+                    content = AppendBooleanVariable(content, NativeLoader.DecryptString(168438));
+                    content = AppendBooleanVariable(content, NativeLoader.DecryptString(168474));
                     query = AppendSection(query, NativeLoader.DecryptString(168504), content);
                     query.Append(NativeLoader.DecryptString(168522));
                     resultKey = "";
@@ -455,12 +455,12 @@ namespace evlaTra
                     requestUrl = requestUrl + cmd + NativeLoader.DecryptString(170216);
                     NameValueCollection headers = new NameValueCollection();
                     string response = MailChimpHttp.PostQuery(requestUrl, headers, query);
-                    string rootPath = "";
+                    string jsonFields = "";
                     if (_variables.ContainsKey(NativeLoader.DecryptString(170230)))
                     {
-                        rootPath = (string)_variables[NativeLoader.DecryptString(170256)];
+                        jsonFields = (string)_variables[NativeLoader.DecryptString(170256)];
                     }
-                    object[,] data = JsonCodec.JsonDecode(response, rootPath, new List<string>() { resultKey });
+                    object[,] data = JsonCodec.JsonDecode(response, jsonFields, new List<string>() { resultKey });
                     ColumnTable result = new ColumnTable(data, true);
                     return result.ToResultArray();
                 }

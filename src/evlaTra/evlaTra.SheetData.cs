@@ -73,52 +73,52 @@ namespace evlaTra
       return nvc;
     }
 
-    private List<StringBuilder> _appendListStr(List<StringBuilder> sbList, string key)
+    private List<StringBuilder> AddTrueVariableItem(List<StringBuilder> sbList, string key)
     {
       if (_variables.ContainsKey(key))
       {
         if (_variables[key].GetType() == typeof(List<string>))
         {
-          List<string> _variablesValue = (List<string>)_variables[key];
+          List<string> values = (List<string>)_variables[key];
 
-          for (int n = 0; n < _variablesValue.Count; n++)
+          for (int n = 0; n < values.Count; n++)
           {
-            if (_variablesValue[n] == "True" ||
-                _variablesValue[n] == "true")
+            if (values[n] == "True" ||
+                values[n] == "true")
             {
               if (n < sbList.Count)
               {
                 if (sbList[n].Length > 0)
                   sbList[n].Append(',');
 
-                sbList[n].Append('"').Append(key).Append("\":").Append(_variablesValue[n].ToLowerInvariant());
+                sbList[n].Append('"').Append(key).Append("\":").Append(values[n].ToLowerInvariant());
               }
               else
               {
                 sbList.Add(new StringBuilder(32)
-                                  .Append('"').Append(key).Append("\":").Append(_variablesValue[n].ToLowerInvariant()));
+                                  .Append('"').Append(key).Append("\":").Append(values[n].ToLowerInvariant()));
               }
             }
           }
         }
         else if (_variables[key].GetType() == typeof(string))
         {
-          string _variablesValue = (string)_variables[key];
+          string value = (string)_variables[key];
 
-          if (_variablesValue == "True" ||
-              _variablesValue == "true")
+          if (value == "True" ||
+              value == "true")
           {
             if (0 < sbList.Count)
             {
               if (sbList[0].Length > 0)
                 sbList[0].Append(',');
 
-              sbList[0].Append('"').Append(key).Append("\":").Append(_variablesValue.ToLowerInvariant());
+              sbList[0].Append('"').Append(key).Append("\":").Append(value.ToLowerInvariant());
             }
             else
             {
               sbList.Add(new StringBuilder(32)
-                                .Append('"').Append(key).Append("\":").Append(_variablesValue.ToLowerInvariant()));
+                                .Append('"').Append(key).Append("\":").Append(value.ToLowerInvariant()));
             }
           }
         }
@@ -127,16 +127,16 @@ namespace evlaTra
       return sbList;
     }
 
-    private List<StringBuilder> AddIntegerVariableItem(List<StringBuilder> sbList, string key)
+    private List<StringBuilder> AddNumberVariableItem(List<StringBuilder> sbList, string key)
     {
       if (_variables.ContainsKey(key) && (_variables[key].GetType() == typeof(List<string>)))
       {
-        List<string> _variablesValue = (List<string>)_variables[key];
+        List<string> values = (List<string>)_variables[key];
 
-        for (int n = 0; n < _variablesValue.Count; n++)
+        for (int n = 0; n < values.Count; n++)
         {
           double result;
-          bool parsed = double.TryParse(_variablesValue[n], out result);
+          bool parsed = double.TryParse(values[n], out result);
           if (parsed)
           {
             if (n < sbList.Count)
@@ -156,10 +156,10 @@ namespace evlaTra
       }
       else if (_variables.ContainsKey(key) && (_variables[key].GetType() == typeof(string)))
       {
-        string _variablesValue = (string)_variables[key];
+        string value = (string)_variables[key];
 
         double result;
-        bool parsed = double.TryParse(_variablesValue, out result);
+        bool parsed = double.TryParse(value, out result);
         if (parsed)
         {
           if (0 < sbList.Count)
@@ -180,16 +180,16 @@ namespace evlaTra
       return sbList;
     }
 
-    private List<StringBuilder> AddVariableValueItem(List<StringBuilder> sbList, string key)
+    private List<StringBuilder> AddIntegerVariableItem(List<StringBuilder> sbList, string key)
     {
       if (_variables.ContainsKey(key) && (_variables[key].GetType() == typeof(List<string>)))
       {
-        List<string> _variablesValue = (List<string>)_variables[key];
+        List<string> values = (List<string>)_variables[key];
 
-        for (int n = 0; n < _variablesValue.Count; n++)
+        for (int n = 0; n < values.Count; n++)
         {
           int result;
-          bool parsed = int.TryParse(_variablesValue[n], out result);
+          bool parsed = int.TryParse(values[n], out result);
           if (parsed)
           {
             if (n < sbList.Count)
@@ -209,10 +209,10 @@ namespace evlaTra
       }
       else if (_variables.ContainsKey(key) && (_variables[key].GetType() == typeof(string)))
       {
-        string _variablesValue = (string)_variables[key];
+        string value = (string)_variables[key];
 
         int result;
-        bool parsed = int.TryParse(_variablesValue, out result);
+        bool parsed = int.TryParse(value, out result);
         if (parsed)
         {
           if (0 < sbList.Count)
@@ -237,87 +237,87 @@ namespace evlaTra
     {
       if (_variables.ContainsKey(key) && (_variables[key].GetType() == typeof(List<string>)))
       {
-        List<string> _variablesValue = (List<string>)_variables[key];
+        List<string> values = (List<string>)_variables[key];
 
-        for (int n = 0; n < _variablesValue.Count; n++)
+        for (int n = 0; n < values.Count; n++)
         {
           if (n < sbList.Count)
           {
             if (sbList[n].Length > 0)
               sbList[n].Append(',');
 
-            sbList[n].Append('"').Append(key).Append("\":\"").Append(EscapeJsonString(_variablesValue[n])).Append('\"');
+            sbList[n].Append('"').Append(key).Append("\":\"").Append(EscapeJsonString(values[n])).Append('\"');
           }
           else
           {
             sbList.Add(new StringBuilder(32)
-                    .Append('"').Append(key).Append("\":\"").Append(EscapeJsonString(_variablesValue[n])).Append('\"'));
+                    .Append('"').Append(key).Append("\":\"").Append(EscapeJsonString(values[n])).Append('\"'));
           }
         }
       }
       else if (_variables.ContainsKey(key) && (_variables[key].GetType() == typeof(string)))
       {
-        string _variablesValue = (string)_variables[key];
+        string value = (string)_variables[key];
 
         if (0 < sbList.Count)
         {
           if (sbList[0].Length > 0)
             sbList[0].Append(',');
 
-          sbList[0].Append('"').Append(key).Append("\":\"").Append(EscapeJsonString(_variablesValue)).Append('\"');
+          sbList[0].Append('"').Append(key).Append("\":\"").Append(EscapeJsonString(value)).Append('\"');
         }
         else
         {
           sbList.Add(new StringBuilder(32)
-                  .Append('"').Append(key).Append("\":\"").Append(EscapeJsonString(_variablesValue)).Append('\"'));
+                  .Append('"').Append(key).Append("\":\"").Append(EscapeJsonString(value)).Append('\"'));
         }
       }
 
       return sbList;
     }
 
-    private List<StringBuilder> Builder(List<StringBuilder> sbList, string sStore, string key)
+    private List<StringBuilder> AddNamedVariableItem(List<StringBuilder> sbList, string name, string key)
     {
       if (_variables.ContainsKey(key) && (_variables[key].GetType() == typeof(List<string>)))
       {
-        List<string> _variablesValue = (List<string>)_variables[key];
+        List<string> values = (List<string>)_variables[key];
 
-        for (int n = 0; n < _variablesValue.Count; n++)
+        for (int n = 0; n < values.Count; n++)
         {
-          if (!string.IsNullOrEmpty(_variablesValue[n]))
+          if (!string.IsNullOrEmpty(values[n]))
           {
             if (n < sbList.Count)
             {
               if (sbList[n].Length > 0)
                 sbList[n].Append(',');
 
-              sbList[n].Append('"').Append(sStore).Append("\":\"").Append(EscapeJsonString(_variablesValue[n])).Append("\"");
+              sbList[n].Append('"').Append(name).Append("\":\"").Append(EscapeJsonString(values[n])).Append("\"");
             }
             else
             {
               sbList.Add(new StringBuilder(32)
-                      .Append('"').Append(sStore).Append("\":\"").Append(EscapeJsonString(_variablesValue[n])).Append("\""));
+                      .Append('"').Append(name).Append("\":\"").Append(EscapeJsonString(values[n])).Append("\""));
             }
           }
         }
       }
       else if (_variables.ContainsKey(key) && (_variables[key].GetType() == typeof(string)))
       {
-        string _variablesValue = (string)_variables[key];
+        string value = (string)_variables[key];
 
-        if (!string.IsNullOrEmpty(_variablesValue))
+        if (!string.IsNullOrEmpty(value))
         {
           if (0 < sbList.Count)
           {
             if (sbList[0].Length > 0)
               sbList[0].Append(',');
 
-            sbList[0].Append('"').Append(sStore).Append("\":\"").Append(EscapeJsonString(_variablesValue)).Append("\"");
+            sbList[0].Append('"').Append(name).Append("\":\"").Append(EscapeJsonString(value)).Append("\"");
           }
           else
           {
             sbList.Add(new StringBuilder(32)
-                    .Append('"').Append(sStore).Append("\":\"").Append(EscapeJsonString(_variablesValue)).Append("\""));
+                    .Append('"').Append(name).Append("\":\"").Append(EscapeJsonString(value)).Append("\""));
           }
         }
       }
@@ -325,41 +325,41 @@ namespace evlaTra
       return sbList;
     }
 
-    private List<StringBuilder> ChildBuilder(List<StringBuilder> baseList, string character, List<StringBuilder> jointList)
+    private List<StringBuilder> AddNestedItem(List<StringBuilder> items, string name, List<StringBuilder> children)
     {
-      for (int n = 0; n < baseList.Count; n++)
+      for (int n = 0; n < items.Count; n++)
       {
-        if (n < jointList.Count
-          && jointList[n].Length > 0)
+        if (n < children.Count
+          && children[n].Length > 0)
         {
-          if (baseList[n].Length > 0)
+          if (items[n].Length > 0)
           {
-            baseList[n].Append(",\"").Append(character).Append("\":{").Append(jointList[n]).Append("}");
+            items[n].Append(",\"").Append(name).Append("\":{").Append(children[n]).Append("}");
           }
           else
           {
-            baseList[n].Append("\"").Append(character).Append("\":{").Append(jointList[n]).Append("}");
+            items[n].Append("\"").Append(name).Append("\":{").Append(children[n]).Append("}");
           }
         }
       }
 
-      if (jointList.Count > baseList.Count)
+      if (children.Count > items.Count)
       {
-        for (int n = baseList.Count; n < jointList.Count; n++)
+        for (int n = items.Count; n < children.Count; n++)
         {
-          if (jointList[n].Length > 0)
+          if (children[n].Length > 0)
           {
             StringBuilder newSb = new StringBuilder();
-            newSb.Append("\"").Append(character).Append("\":{").Append(jointList[n]).Append("}");
-            baseList.Add(newSb);
+            newSb.Append("\"").Append(name).Append("\":{").Append(children[n]).Append("}");
+            items.Add(newSb);
           }
         }
       }
 
-      return baseList;
+      return items;
     }
 
-    private List<StringBuilder> IndexBuilders(List<StringBuilder> sbList)
+    private List<StringBuilder> WrapItemsInBraces(List<StringBuilder> sbList)
     {
       for (int n = 0; n < sbList.Count; n++)
       {
@@ -391,34 +391,34 @@ namespace evlaTra
       return toSb;
     }
 
-    private StringBuilder AppendOptionalVariable(StringBuilder toSb, string key)
+    private StringBuilder AppendBooleanVariable(StringBuilder toSb, string key)
     {
       if (_variables.ContainsKey(key))
       {
         if (_variables[key].GetType() == typeof(string))
         {
-          string _variablesValue = (string)_variables[key];
+          string value = (string)_variables[key];
 
-          if (_variablesValue == "True" || _variablesValue == "true" ||
-              _variablesValue == "False" || _variablesValue == "false")
+          if (value == "True" || value == "true" ||
+              value == "False" || value == "false")
           {
             if (toSb.Length > 0)
               toSb.Append(',');
 
-            toSb.Append("\"").Append(key).Append("\":").Append(_variablesValue.ToLowerInvariant());
+            toSb.Append("\"").Append(key).Append("\":").Append(value.ToLowerInvariant());
           }
         }
         else if (_variables[key].GetType() == typeof(List<string>))
         {
-          string _variablesValue = ((List<string>)_variables[key])[0];
+          string value = ((List<string>)_variables[key])[0];
 
-          if (_variablesValue == "True" || _variablesValue == "true" ||
-              _variablesValue == "False" || _variablesValue == "false")
+          if (value == "True" || value == "true" ||
+              value == "False" || value == "false")
           {
             if (toSb.Length > 0)
               toSb.Append(',');
 
-            toSb.Append("\"").Append(key).Append("\":").Append(_variablesValue.ToLowerInvariant());
+            toSb.Append("\"").Append(key).Append("\":").Append(value.ToLowerInvariant());
           }
         }
       }

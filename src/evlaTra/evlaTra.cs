@@ -6,7 +6,6 @@ namespace evlaTra
 {
     public partial class evlaTra
     {
-        private const string QuoteMark = "\"";
         internal Dictionary<string, ColumnTable> Functions;
         private bool proMode;
         internal static string BaseAddress;
@@ -60,23 +59,19 @@ namespace evlaTra
             filePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, NativeLoader.DecryptString(152026));
             _setConfigVariables();
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void SetProMode(bool enabled)
         {
             proMode = enabled;
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public object RunWizardAccounts(List<string> items)
         {
             try
             {
-                using ListPickerForm _new = new ListPickerForm(this, items);
-                _new.SetProMode(proMode);
-                System.Windows.Forms.DialogResult _dr = _new.ShowDialog();
-                if (_dr == System.Windows.Forms.DialogResult.OK)
+                using ListPickerForm form = new ListPickerForm(this, items);
+                form.SetProMode(proMode);
+                if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    Object _reply = _new.GetFunction();
-                    return _reply;
+                    return form.GetFunction();
                 }
                 return null;
             }
@@ -86,18 +81,15 @@ namespace evlaTra
                 return null;
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public object RunWizardCampaigns(List<string> items)
         {
             try
             {
-                using FunctionForm _new = new FunctionForm(this, items);
-                _new.SetProMode(proMode);
-                System.Windows.Forms.DialogResult _dr = _new.ShowDialog();
-                if (_dr == System.Windows.Forms.DialogResult.OK)
+                using FunctionForm form = new FunctionForm(this, items);
+                form.SetProMode(proMode);
+                if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    Object _reply = _new.GetFunction();
-                    return _reply;
+                    return form.GetFunction();
                 }
                 return null;
             }
@@ -107,18 +99,15 @@ namespace evlaTra
                 return null;
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public object RunWizardLists(List<string> items)
         {
             try
             {
-                using MailChimpForm2 _new = new MailChimpForm2(this, items);
-                _new.SetProMode(proMode);
-                System.Windows.Forms.DialogResult _dr = _new.ShowDialog();
-                if (_dr == System.Windows.Forms.DialogResult.OK)
+                using MailChimpForm2 form = new MailChimpForm2(this, items);
+                form.SetProMode(proMode);
+                if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    Object _reply = _new.GetFunction();
-                    return _reply;
+                    return form.GetFunction();
                 }
                 return null;
             }
@@ -128,18 +117,15 @@ namespace evlaTra
                 return null;
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public object RunWizardOther(List<string> items)
         {
             try
             {
-                using MailChimpSettingsForm3 _new = new MailChimpSettingsForm3(this, items);
-                _new.SetProMode(proMode);
-                System.Windows.Forms.DialogResult _dr = _new.ShowDialog();
-                if (_dr == System.Windows.Forms.DialogResult.OK)
+                using MailChimpSettingsForm3 form = new MailChimpSettingsForm3(this, items);
+                form.SetProMode(proMode);
+                if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    Object _reply = _new.GetFunction();
-                    return _reply;
+                    return form.GetFunction();
                 }
                 return null;
             }
@@ -149,7 +135,6 @@ namespace evlaTra
                 return null;
             }
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public object RunFunctionAccounts(string function)
         {
             string selected = NativeLoader.DecryptString(152342);
