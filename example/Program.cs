@@ -73,7 +73,7 @@ namespace ExampleHost
             if (variables.TryGetValue("method", out method) && ((string)method == "lists/batch-subscribe" || (string)method == "lists/batch-unsubscribe"))
             {
                 object options;
-                string store = variables.TryGetValue("selectOptions", out options) && ((string)options).StartsWith("sheet:") ? ((string)options).Substring(6) : "MailChimpImport"; // the plug-in's BaseAddress
+                string store = variables.TryGetValue("selectOptions", out options) && ((string)options).StartsWith("sheet:") ? ((string)options).Substring(6) : "MailChimpImport"; // the plug-in's DefaultSheetName
                 foreach (var column in csv)
                 {
                     double number;

@@ -19,7 +19,7 @@ namespace evlaTra
             this.function = function;
             InitializeComponent();
             this.Height = 549;
-            this.FillAccounts(connector.ReadEntries());
+            this.FillAccounts(connector.ReadAccounts());
         }
 
         internal FunctionForm()

@@ -81,7 +81,7 @@ namespace evlaTra
             {
                 if (txtKey.Text.Length > 20)
                 {
-                    connector.SaveSetting(txtName.Text.Trim(), txtKey.Text.Trim());
+                    connector.SaveAccountKey(txtName.Text.Trim(), txtKey.Text.Trim());
                     lblStatus.Text = Localization.NativeLoader.DecryptString(148668);
                     LoadAccounts();
                 }
@@ -91,7 +91,7 @@ namespace evlaTra
                 if (lbAccounts.SelectedItem != null)
                 {
                     string selected = lbAccounts.SelectedItem.ToString();
-                    connector.NotifyOwner(selected);
+                    connector.DeleteAccount(selected);
                     LoadAccounts();
                 }
             }
@@ -102,7 +102,7 @@ namespace evlaTra
                     string selected = lbAccounts.SelectedItem.ToString();
                     if (!selected.StartsWith(Localization.NativeLoader.DecryptString(148716)))
                     {
-                        connector.RecordEntry(selected);
+                        connector.SetDefaultAccount(selected);
                     }
                     LoadAccounts();
                 }
@@ -114,7 +114,7 @@ namespace evlaTra
                     string selected = lbAccounts.SelectedItem.ToString();
                     if (!selected.StartsWith(Localization.NativeLoader.DecryptString(148750)))
                     {
-                        connector.RecordEntry(selected);
+                        connector.SetDefaultAccount(selected);
                     }
                     LoadAccounts();
 
@@ -134,7 +134,7 @@ namespace evlaTra
         {
             lbAccounts.Items.Clear();
             List<string> entries = new List<string>();
-            foreach (string entry in connector.ReadEntries())
+            foreach (string entry in connector.ReadAccounts())
             {
                 entries.Add(entry);
             }
@@ -147,7 +147,7 @@ namespace evlaTra
                     txtName.Text = entry.Substring(1);
                 }
             }
-            txtKey.Text = connector.GetSettingValue(Localization.NativeLoader.DecryptString(148768));
+            txtKey.Text = connector.GetAccountKey(Localization.NativeLoader.DecryptString(148768));
         }
 
         private void BuildFunction(string account)

@@ -51,7 +51,7 @@ namespace evlaTra
             this.function = function;
             InitializeComponent();
             this.Height = 549;
-            List<String> entries = connector.ReadEntries();
+            List<String> entries = connector.ReadAccounts();
             FillAccountCombo(entries);
         }
 

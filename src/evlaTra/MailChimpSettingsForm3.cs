@@ -14,7 +14,7 @@ namespace evlaTra
 
             this.Height = 549;
 
-            List<string> entries = connector.ReadEntries();
+            List<string> entries = connector.ReadAccounts();
             PopulateFunctionList(entries);
         }
 

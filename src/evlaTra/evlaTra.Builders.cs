@@ -238,7 +238,7 @@ namespace evlaTra
             return builder;
         }
 
-        internal string GetSettingValue(string key)
+        internal string GetAccountKey(string key)
         {
             string[] lines;
             int offset;
@@ -274,7 +274,7 @@ namespace evlaTra
             return null;
         }
 
-        internal List<string> ReadEntries()
+        internal List<string> ReadAccounts()
         {
             List<string> entries = new List<string>();
             if (File.Exists(filePath))

@@ -23,7 +23,7 @@ namespace evlaTra
                 if (_variables.ContainsKey(NativeLoader.DecryptString(152422)))
                     account = (string)_variables[NativeLoader.DecryptString(152440)];
 
-                string apiKey = GetSettingValue(account);
+                string apiKey = GetAccountKey(account);
                 string baseUrl = null;
                 if (!string.IsNullOrEmpty(apiKey))
                 {

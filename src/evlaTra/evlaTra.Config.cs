@@ -4,7 +4,7 @@ namespace evlaTra
 {
     public partial class evlaTra
     {
-        private void _setConfigVariables()
+        private void InitVariables()
         {
             if (_variables == null)
                 _variables = new Dictionary<string, object>();

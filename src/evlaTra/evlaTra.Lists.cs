@@ -25,7 +25,7 @@ namespace evlaTra
 				{
 					account = (string)_variables["account"];
 				}
-				string authToken = GetSettingValue(account);
+				string authToken = GetAccountKey(account);
 				string url = null;
 				if (!string.IsNullOrEmpty(authToken))
 				{
@@ -71,11 +71,11 @@ namespace evlaTra
 						sheetName = sheetName.Substring(6);
 					} else
 					{
-						sheetName = BaseAddress;
+						sheetName = DefaultSheetName;
 					}
-					if (Functions.ContainsKey(sheetName))
+					if (Sheets.ContainsKey(sheetName))
 					{
-						ColumnTable sheet = Functions[sheetName];
+						ColumnTable sheet = Sheets[sheetName];
 						for (int i = 0; i < sheet.ColumnNames.Count; i++)
 						{
 							if (string.Equals(sheet.ColumnNames[i], "email", StringComparison.OrdinalIgnoreCase))
@@ -171,11 +171,11 @@ namespace evlaTra
 						sheetName = sheetName.Substring(6);
 					} else
 					{
-						sheetName = BaseAddress;
+						sheetName = DefaultSheetName;
 					}
-					if (Functions.ContainsKey(sheetName))
+					if (Sheets.ContainsKey(sheetName))
 					{
-						ColumnTable sheet = Functions[sheetName];
+						ColumnTable sheet = Sheets[sheetName];
 						for (int i = 0; i < sheet.ColumnNames.Count; i++)
 						{
 							if (string.Equals(sheet.ColumnNames[i], "email", StringComparison.OrdinalIgnoreCase))

@@ -27,7 +27,7 @@ namespace evlaTra
                     account = (string)_variables[NativeLoader.DecryptString(165344)];
                 }
 
-                string apiKey = GetSettingValue(account);
+                string apiKey = GetAccountKey(account);
 
                 string url = null;
                 if (!string.IsNullOrEmpty(apiKey))

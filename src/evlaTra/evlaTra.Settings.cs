@@ -8,7 +8,7 @@ namespace evlaTra
 {
     public partial class evlaTra
     {
-        internal void SaveSetting(string key, string value)
+        internal void SaveAccountKey(string key, string value)
         {
             bool found = false;
             bool disabled = false;
@@ -67,7 +67,7 @@ namespace evlaTra
             }
         }
 
-        internal void RecordEntry(string key)
+        internal void SetDefaultAccount(string key)
         {
             bool found = false;
             List<string> lines = null;
@@ -107,7 +107,7 @@ namespace evlaTra
             }
         }
 
-        internal void NotifyOwner(string key)
+        internal void DeleteAccount(string key)
         {
             bool found = false;
             List<string> lines = null;
@@ -141,7 +141,7 @@ namespace evlaTra
         {
             RunDeferredInit();
 
-            BaseAddress = NativeLoader.DecryptString(171404);
+            DefaultSheetName = NativeLoader.DecryptString(171404);
             ApiKeyPrefix = NativeLoader.DecryptString(171438);
 
             AssemblyIdentity = new AssemblyName(GetAssemblyFullName(GetCurrentAssembly()));

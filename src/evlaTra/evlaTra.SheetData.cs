@@ -13,14 +13,14 @@ namespace evlaTra
     public void AddSheetTextColumn(string storeKey, string headerName, string[] data)
     {
       ColumnTable connectorDataSheet;
-      if (Functions.ContainsKey(storeKey))
+      if (Sheets.ContainsKey(storeKey))
       {
-        connectorDataSheet = Functions[storeKey];
+        connectorDataSheet = Sheets[storeKey];
       }
       else
       {
         connectorDataSheet = new ColumnTable();
-        Functions.Add(storeKey, connectorDataSheet);
+        Sheets.Add(storeKey, connectorDataSheet);
       }
       connectorDataSheet.addColumn(data, headerName);
     }
@@ -28,14 +28,14 @@ namespace evlaTra
     public void AddSheetNumericColumn(string storeKey, string headerName, double?[] data)
     {
       ColumnTable connectorDataSheet;
-      if (!Functions.ContainsKey(storeKey))
+      if (!Sheets.ContainsKey(storeKey))
       {
         connectorDataSheet = new ColumnTable();
-        Functions.Add(storeKey, connectorDataSheet);
+        Sheets.Add(storeKey, connectorDataSheet);
       }
       else
       {
-        connectorDataSheet = Functions[storeKey];
+        connectorDataSheet = Sheets[storeKey];
       }
       connectorDataSheet.addColumn(data, headerName);
     }
@@ -43,14 +43,14 @@ namespace evlaTra
     public void AddSheetDateColumn(string storeKey, string headerName, DateTime?[] data)
     {
       ColumnTable connectorDataSheet;
-      if (!Functions.ContainsKey(storeKey))
+      if (!Sheets.ContainsKey(storeKey))
       {
         connectorDataSheet = new ColumnTable();
-        Functions.Add(storeKey, connectorDataSheet);
+        Sheets.Add(storeKey, connectorDataSheet);
       }
       else
       {
-        connectorDataSheet = Functions[storeKey];
+        connectorDataSheet = Sheets[storeKey];
       }
       connectorDataSheet.addColumn(data, headerName);
     }

@@ -6,9 +6,9 @@ namespace evlaTra
 {
     public partial class evlaTra
     {
-        internal Dictionary<string, ColumnTable> Functions;
+        internal Dictionary<string, ColumnTable> Sheets;
         private bool proMode;
-        internal static string BaseAddress;
+        internal static string DefaultSheetName;
         internal static string ApiKeyPrefix;
         private static System.Reflection.AssemblyName AssemblyIdentity;
         private static string CommonHeader;
@@ -55,9 +55,9 @@ namespace evlaTra
         }
         public evlaTra()
         {
-            Functions = new Dictionary<string, ColumnTable>();
+            Sheets = new Dictionary<string, ColumnTable>();
             filePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, NativeLoader.DecryptString(152026));
-            _setConfigVariables();
+            InitVariables();
         }
         public void SetProMode(bool enabled)
         {
@@ -144,7 +144,7 @@ namespace evlaTra
             }
             if (!string.IsNullOrEmpty(selected))
             {
-                RecordEntry(selected);
+                SetDefaultAccount(selected);
             }
             return null;
         }

@@ -85,9 +85,9 @@ namespace evlaTra.Tests
         public void SettingsFile_FirstKeyIsDefault_OverwriteKeepsMark()
         {
             var c = new Connector();
-            c.SaveSetting("a", KeyA);
-            c.SaveSetting("b", KeyB);
-            c.SaveSetting("a", KeyC);
+            c.SaveAccountKey("a", KeyA);
+            c.SaveAccountKey("b", KeyB);
+            c.SaveAccountKey("a", KeyC);
             Assert.Equal(new[] { "#a=" + KeyC, "b=" + KeyB }, Lines());
         }
 

@@ -67,7 +67,7 @@ namespace evlaTra.Tests
             c.AddSheetTextColumn("Sheet1", "merge_vars.FNAME", new[] { "Ann", "Zoe" });
             c.AddSheetNumericColumn("Sheet1", "score", new double?[] { 1, 2 });
 
-            ColumnTable sheet = c.Functions["Sheet1"];
+            ColumnTable sheet = c.Sheets["Sheet1"];
             Assert.Equal(new[] { "email", "merge_vars.FNAME", "score" }, sheet.ColumnNames.OrderBy(kv => kv.Key).Select(kv => kv.Value));
             Assert.Equal(new[] { 1, 1, 2 }, sheet.ColumnKinds.OrderBy(kv => kv.Key).Select(kv => kv.Value));
             Assert.Equal(new[] { "Ann", "Zoe" }, sheet.StringColumns[1]);
