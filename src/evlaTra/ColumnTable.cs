@@ -20,6 +20,7 @@ namespace evlaTra
         private int columnCount;
         private int rowCount;
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal ColumnTable()
         {
             StringColumns = new Dictionary<int, string[]>();
@@ -35,6 +36,7 @@ namespace evlaTra
             rowCount = 0;
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal ColumnTable(object[,] data, bool hasHeader)
         {
             StringColumns = new Dictionary<int, string[]>();
@@ -51,6 +53,7 @@ namespace evlaTra
             loadData(data, hasHeader, false);
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal ColumnTable(object o)
         {
             if (o.GetType() != typeof(object[]))
@@ -116,6 +119,7 @@ namespace evlaTra
             }
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static string ToString(object o)
         {
             if (o == null)
@@ -123,6 +127,7 @@ namespace evlaTra
             return o.ToString();
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static DateTime? ToNullableDate(object o)
         {
             if (o == null)
@@ -137,6 +142,7 @@ namespace evlaTra
             return null;
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static DateTime? ToNullableDate(object s
             , object format)
         {
@@ -151,6 +157,7 @@ namespace evlaTra
             return null;
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static double? ToNullableDouble(object o)
         {
             if (o == null)
@@ -170,6 +177,7 @@ namespace evlaTra
             return null;
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static double? ParseNullableDouble(object s)
         {
             if (s == null)
@@ -183,6 +191,7 @@ namespace evlaTra
             return null;
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static int GetValueKind(object o)
         {
             if (o == null)
@@ -201,6 +210,7 @@ namespace evlaTra
             return 1;
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal Object[] ToResultArray()
         {
             Object[] os = new Object[5];
@@ -214,6 +224,7 @@ namespace evlaTra
             return os;
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void loadData(object[,] data, bool hasHeader, bool stopAtEmptyRow)
         {
             ColumnNames = new Dictionary<int, string>();
@@ -332,6 +343,7 @@ namespace evlaTra
             }
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void addColumn(string[] values, string name)
         {
             StringColumns.Add(columnCount, values);
@@ -343,6 +355,7 @@ namespace evlaTra
                 rowCount = values.Length;
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void addColumn(double?[] values, string name)
         {
             NumberColumns.Add(columnCount, values);
@@ -354,6 +367,7 @@ namespace evlaTra
                 rowCount = values.Length;
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void addColumn(DateTime?[] values, string name)
         {
             DateColumns.Add(columnCount, values);
@@ -365,6 +379,7 @@ namespace evlaTra
                 rowCount = values.Length;
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void ParseRows(List<string> lines)
         {         
             if (lines.Count<=1)
@@ -447,6 +462,7 @@ SplitRow(s.Substring(1, s.Length-2)))
                 yield return cell.Value;
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void VisitLines(List<string> lines)
         {
             foreach (string s in lines)
@@ -454,11 +470,13 @@ SplitRow(s.Substring(1, s.Length-2)))
             }
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static int ParseColumnIndexZeroBased(object column)
         {
             return ParseColumnIndex(column) - 1;
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static int ParseColumnIndex(object column)
         {
             int result = 0;
@@ -475,11 +493,13 @@ SplitRow(s.Substring(1, s.Length-2)))
             return result;
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static string GetColumnLabel(int index)
         {
             return ToExcelColumnName(index + 1);
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static string ToExcelColumnName(int column)
         {
             string s = "";

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
+using System.Runtime.CompilerServices;
 using Localization;
 
 namespace evlaTra {
@@ -45,6 +46,7 @@ namespace evlaTra {
         private TextBox updateFolderIdBox;
 
         #region Form
+        [MethodImpl(MethodImplOptions.NoInlining)]
         internal ConfigurationForm(evlaTra connector, List<string> function) {
             this.connector = connector;
             InitializeComponent();
@@ -55,15 +57,18 @@ namespace evlaTra {
                 LoadFunction(function);
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         internal ConfigurationForm() {
             InitializeComponent();
             Hide();
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         internal List<string> GetFunction() {
             return function;
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SetProMode(bool enabled) {
             proMode = enabled;
             addRadio.Enabled = enabled;
@@ -74,6 +79,7 @@ namespace evlaTra {
         #endregion
 
         #region Helpers
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private String ReadVariable(String name) {
             if (!connector._variables.ContainsKey(name))
                 return "";
@@ -85,6 +91,7 @@ namespace evlaTra {
             return value.ToString();
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnFooterClick(Object sender, EventArgs e) {
             string s = ((Control)sender).Text;
             if (s == NativeLoader.DecryptString(46436)) {
@@ -102,6 +109,7 @@ namespace evlaTra {
                 BuildFunction(s);
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private void SelectTab(TabControl tc, TabPage tp) {
             for (int i = tc.TabPages.Count - 1; i >= 0; i--)
                 tc.TabPages.RemoveAt(i);
@@ -109,28 +117,33 @@ namespace evlaTra {
             tp.Text = NativeLoader.DecryptString(46492);
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private String WrapInBraces(String p) {
             if (p.StartsWith(NativeLoader.DecryptString(46516)) && p.EndsWith(NativeLoader.DecryptString(46522)))
                 return '{' + p.Substring(1, p.Length - 2) + '}';
             return p;
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private String WrapInBrackets(String p) {
             if (p.StartsWith(NativeLoader.DecryptString(46528)) && p.EndsWith(NativeLoader.DecryptString(46534)))
                 return '[' + p.Substring(1, p.Length - 2) + ']';
             return p;
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private void AddComboValue(String p, ComboBox cb) {
             function.Add(NativeLoader.DecryptString(46540) + p + NativeLoader.DecryptString(46552) + cb.Text);
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private void AddListValues(String p, ListBox lb) {
             for (int i = 0; i < lb.SelectedItems.Count; i++) {
                 function.Add(NativeLoader.DecryptString(46558) + p + NativeLoader.DecryptString(46570) + lb.SelectedItems[i].ToString());
             }
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private void AddTextValue(String p, TextBox tb) {
             string s = WrapInBraces(tb.Text);
             if (string.IsNullOrEmpty(s))
@@ -138,11 +151,13 @@ namespace evlaTra {
             function.Add(NativeLoader.DecryptString(46576) + p + NativeLoader.DecryptString(46588) + s);
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private void AddCheckedComboValue(String p, CheckBox cb, ComboBox tb) {
             if (cb.Checked)
                 function.Add(NativeLoader.DecryptString(46594) + p + NativeLoader.DecryptString(46606) + tb.Text);
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private void AddCheckedDateValue(String p, CheckBox cb, DateTimePicker tb) {
             if (!cb.Checked)
                 return;
@@ -150,6 +165,7 @@ namespace evlaTra {
             function.Add(NativeLoader.DecryptString(46612) + p + NativeLoader.DecryptString(46624) + tb.Text);
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private void AddRadioValue(String p, CheckBox cb, RadioButton rb1, RadioButton rb2) {
             if (!cb.Checked)
                 return;
@@ -159,6 +175,7 @@ namespace evlaTra {
                 function.Add(NativeLoader.DecryptString(46656) + p + NativeLoader.DecryptString(46668));
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private void AddCheckedTextValue(String p, CheckBox cb, TextBox tb) {
             if (!cb.Checked)
                 return;
@@ -166,6 +183,7 @@ namespace evlaTra {
             function.Add(NativeLoader.DecryptString(46684) + p + NativeLoader.DecryptString(46696) + s);
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private void AddRadioTextValue(String p, RadioButton rb, TextBox tb) {
             if (!rb.Checked)
                 return;
@@ -173,11 +191,13 @@ namespace evlaTra {
             function.Add(NativeLoader.DecryptString(46702) + p + NativeLoader.DecryptString(46714) + s);
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private void LoadComboValue(String p, ComboBox cb) {
             if (!string.IsNullOrEmpty(ReadVariable(p)))
                 cb.Text = ReadVariable(p);
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private void LoadListValues(String p, ListBox lb) {
             if (!connector._variables.ContainsKey(p))
                 return;
@@ -203,11 +223,13 @@ namespace evlaTra {
             }
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private void LoadTextValue(String p, TextBox textBox) {
             if (!string.IsNullOrEmpty(ReadVariable(p)))
                 textBox.Text = WrapInBrackets(ReadVariable(p));
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private void LoadCheckedComboValue(String p, CheckBox check, ComboBox combo) {
             if (string.IsNullOrEmpty(ReadVariable(p)))
                 return;
@@ -215,6 +237,7 @@ namespace evlaTra {
             combo.Text = ReadVariable(p);
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private void LoadCheckedDateValue(String p, CheckBox check, DateTimePicker picker) {
             if (string.IsNullOrEmpty(ReadVariable(p)))
                 return;

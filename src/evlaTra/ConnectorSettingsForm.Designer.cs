@@ -3,6 +3,7 @@
 namespace evlaTra {
 
     internal partial class ConnectorSettingsForm : global::System.Windows.Forms.Form {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
             this.mainTabControl = new global::System.Windows.Forms.TabControl();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using System.Linq;
 using System.Windows.Forms;
 using Localization;
@@ -48,6 +49,7 @@ namespace evlaTra
         CheckBox countsCheckBox;
         TextBox groupingsListIdTextBox;
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         internal ConnectorSettingsForm3(evlaTra connector, List<string> function)
         {
             selectedMethod = "";
@@ -62,6 +64,7 @@ namespace evlaTra
             }
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         internal ConnectorSettingsForm3()
         {
             selectedMethod = "";
@@ -69,11 +72,13 @@ namespace evlaTra
             Close();
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         internal List<string> GetFunction()
         {
             return function;
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         internal void SetProMode(bool enabled)
         {
             proModeEnabled = enabled;
@@ -85,6 +90,7 @@ namespace evlaTra
             ((Control)groupingUpdateRadio).Visible = enabled;
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         string ReadVariable(string name)
         {
             if (!connector._variables.ContainsKey(name))
@@ -103,6 +109,7 @@ namespace evlaTra
             return value.ToString();
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         void OnRangePickerClick(object sender, EventArgs e)
         {
             List<string> variableNames = connector._variables.Keys.ToList();
@@ -122,6 +129,7 @@ namespace evlaTra
             }
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         void SelectTab(TabControl tabs, TabPage page)
         {
             for (int index = tabs.TabPages.Count - 1; index >= 0; index--)
@@ -132,6 +140,7 @@ namespace evlaTra
             page.Text = NativeLoader.DecryptString(90648);
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         void OnFooterClick(object sender, EventArgs e)
         {
             string name = ((Control)sender).Name;
@@ -161,6 +170,7 @@ namespace evlaTra
             }
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         string WrapInBraces(string value)
         {
             if (value.StartsWith(NativeLoader.DecryptString(90748)) && value.EndsWith(NativeLoader.DecryptString(90754)))
@@ -170,6 +180,7 @@ namespace evlaTra
             return value;
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         string WrapInBrackets(string value)
         {
             if (value.StartsWith(NativeLoader.DecryptString(90760)) && value.EndsWith(NativeLoader.DecryptString(90766)))
@@ -179,11 +190,13 @@ namespace evlaTra
             return value;
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         void AddComboValue(string name, ComboBox cb)
         {
             function.Add(NativeLoader.DecryptString(90772) + name + NativeLoader.DecryptString(90784) + cb.Text);
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         void AddListValues(string name, ListBox lb)
         {
             for (int index = 0; index < lb.SelectedItems.Count; index++)
@@ -192,6 +205,7 @@ namespace evlaTra
             }
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         void AddTextValue(string name, TextBox tb)
         {
             string value = WrapInBraces(tb.Text);
@@ -202,6 +216,7 @@ namespace evlaTra
             function.Add(NativeLoader.DecryptString(90808) + name + NativeLoader.DecryptString(90820) + value);
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         void AddCheckedComboValue(string name, CheckBox cb, ComboBox tb)
         {
             if (cb.Checked)
@@ -210,6 +225,7 @@ namespace evlaTra
             }
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         void AddCheckedDateValue(string name, CheckBox cb, DateTimePicker tb)
         {
             if (cb.Checked)
@@ -218,6 +234,7 @@ namespace evlaTra
             }
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         void AddRadioValue(string name, CheckBox cb, RadioButton rb1, RadioButton rb2)
         {
             if (!cb.Checked)
@@ -235,6 +252,7 @@ namespace evlaTra
             }
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         void AddCheckedTextValue(string name, CheckBox cb, TextBox tb)
         {
             if (!cb.Checked)
@@ -245,6 +263,7 @@ namespace evlaTra
             function.Add(NativeLoader.DecryptString(90916) + name + NativeLoader.DecryptString(90928) + value);
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         void AddRadioTextValue(string name, RadioButton rb, TextBox tb)
         {
             if (!rb.Checked)
@@ -255,6 +274,7 @@ namespace evlaTra
             function.Add(NativeLoader.DecryptString(90934) + name + NativeLoader.DecryptString(90946) + value);
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         void LoadComboValue(string name, ComboBox cb)
         {
             if (!string.IsNullOrEmpty(ReadVariable(name)))
@@ -263,6 +283,7 @@ namespace evlaTra
             }
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         void LoadListValues(string name, ListBox lb)
         {
             if (!connector._variables.ContainsKey(name))
@@ -301,6 +322,7 @@ namespace evlaTra
             }
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         void LoadTextValue(string name, TextBox textBox)
         {
             if (!string.IsNullOrEmpty(ReadVariable(name)))

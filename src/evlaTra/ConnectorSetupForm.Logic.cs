@@ -1,41 +1,48 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using System.Runtime.CompilerServices;
 
 namespace evlaTra
 {
     internal partial class ConnectorSetupForm : System.Windows.Forms.Form
     {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ShowFoldersListTab(object sender, System.EventArgs e)
         {
             this.methodTabControl.SelectedTab = this.foldersListTabPage;
             this.currentMethod = Localization.NativeLoader.DecryptString(32580);
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ShowFolderAddTab(object sender, System.EventArgs e)
         {
             this.methodTabControl.SelectedTab = this.folderAddTabPage;
             this.currentMethod = Localization.NativeLoader.DecryptString(32608);
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ShowFolderDelTab(object sender, System.EventArgs e)
         {
             this.methodTabControl.SelectedTab = this.folderDelTabPage;
             this.currentMethod = Localization.NativeLoader.DecryptString(32634);
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ShowFolderUpdateTab(object sender, System.EventArgs e)
         {
             this.methodTabControl.SelectedTab = this.folderUpdateTabPage;
             this.currentMethod = Localization.NativeLoader.DecryptString(32660);
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ShowGalleryListTab(object sender, System.EventArgs e)
         {
             this.methodTabControl.SelectedTab = this.galleryListTabPage;
             this.currentMethod = Localization.NativeLoader.DecryptString(32692);
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void BuildFunction(string tag)
         {
             if (this.foldersListRadio.Checked)
@@ -94,6 +101,7 @@ namespace evlaTra
             }
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void LoadFunction(System.Collections.Generic.List<string> function)
         {
             string text = ReadVariable(Localization.NativeLoader.DecryptString(32228));
@@ -138,6 +146,7 @@ namespace evlaTra
             }
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void LoadCheckedTextValue(string p, System.Windows.Forms.CheckBox checkBox, System.Windows.Forms.TextBox textBox)
         {
             if (ReadVariable(p) != System.String.Empty)
@@ -147,6 +156,7 @@ namespace evlaTra
             }
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void LoadRadioTextValue(string p, System.Windows.Forms.RadioButton radioButton, System.Windows.Forms.TextBox textBox)
         {
             if (ReadVariable(p) != System.String.Empty)
@@ -156,6 +166,7 @@ namespace evlaTra
             }
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
             if (disposing && this.components != null)

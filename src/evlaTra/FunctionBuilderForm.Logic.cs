@@ -8,6 +8,7 @@ namespace evlaTra
 {
 	internal partial class FunctionBuilderForm : Form
 	{
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void LoadCheckedTextValue(string variableName, CheckBox checkBox, TextBox textBox)
 		{
 			if (!string.IsNullOrEmpty(ReadVariable(variableName)))
@@ -17,6 +18,7 @@ namespace evlaTra
 			}
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void LoadRadioTextValue(string variableName, RadioButton radioButton, TextBox textBox)
 		{
 			if (!string.IsNullOrEmpty(ReadVariable(variableName)))
@@ -26,6 +28,7 @@ namespace evlaTra
 			}
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void BuildFunction(string tag)
 		{
 			if (accountDetailsRadio.Checked)
@@ -134,6 +137,7 @@ namespace evlaTra
 			}
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void LoadFunction(List<string> function)
 		{
 			string method = ReadVariable(NativeLoader.DecryptString(39206));
@@ -213,30 +217,35 @@ namespace evlaTra
 			}
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void ShowListsForEmailTab(object sender, EventArgs e)
 		{
 			SelectTab(methodTabControl, listsForEmailTabPage);
 			currentMethod = NativeLoader.DecryptString(40088);
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void ShowCampaignsForEmailTab(object sender, EventArgs e)
 		{
 			SelectTab(methodTabControl, campaignsForEmailTabPage);
 			currentMethod = NativeLoader.DecryptString(40122);
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void ShowChimpChatterTab(object sender, EventArgs e)
 		{
 			SelectTab(methodTabControl, chimpChatterTabPage);
 			currentMethod = NativeLoader.DecryptString(40164);
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void ShowGenerateTextTab(object sender, EventArgs e)
 		{
 			SelectTab(methodTabControl, generateTextTabPage);
 			currentMethod = NativeLoader.DecryptString(40194);
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void ShowInlineCssTab(object sender, EventArgs e)
 		{
 			SelectTab(methodTabControl, inlineCssTabPage);

@@ -8,11 +8,13 @@ namespace evlaTra
 {
     internal static class JsonCodec
     {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object[,] JsonDecode(object json, string key)
         {
             return JsonDecode(json, key, null);
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object[,] JsonDecode(object json, object columns, List<string> paths)
         {
             string text = json == null ? "" : json.ToString().Trim();
@@ -77,6 +79,7 @@ namespace evlaTra
             return result;
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static List<string[]> ParseLine(string line)
         {
             List<string[]> rows = new List<string[]>();

@@ -5,6 +5,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Net;
 using System.Collections.Specialized;
+using System.Runtime.CompilerServices;
 
 namespace evlaTra
 {
@@ -13,6 +14,7 @@ namespace evlaTra
         #region Api Methods
 
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static string SendRequest(string action, string url, NameValueCollection headers, NameValueCollection parameters)
         {
             string result = string.Empty;
@@ -72,6 +74,7 @@ namespace evlaTra
             return result;
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static List<string> PostFormLines(string url, NameValueCollection headers, NameValueCollection parameters)
         {
             List<string> lines = new List<string>();
@@ -109,6 +112,7 @@ namespace evlaTra
             return lines;
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static string PostQuery(string url, NameValueCollection headers, object body)
         {
             string output = string.Empty;
@@ -141,6 +145,7 @@ namespace evlaTra
 
         #region Private Helper Methods
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static string UrlEncode(string str)
         {
             if (String.IsNullOrEmpty(str))
@@ -154,6 +159,7 @@ namespace evlaTra
             return str;
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static string ExtractInputValue(string name, string html)
         {
             var match = Regex.Match(html, string.Format("<input[^>]*name=\"{0}\"[^>]*value=\"([^\"]+)\"", name));
@@ -164,6 +170,7 @@ namespace evlaTra
         #endregion
 
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static string LookupJsonValue(string key, object json)
         {
             object[,] pairs;

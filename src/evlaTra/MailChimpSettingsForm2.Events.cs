@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace evlaTra
 {
 	internal partial class MailChimpSettingsForm2 : Form
 	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void LoadFunction()
 		{
 			string page = ReadVariable(Localization.NativeLoader.DecryptString(112394));
@@ -85,56 +87,67 @@ namespace evlaTra
 				function = new List<string>();
 			}
 		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowSegmentsTab(object sender, EventArgs e)
 		{
 			SelectTab(mainTabs, segmentsTabPage);
 			selectedMethod = Localization.NativeLoader.DecryptString(113292);
 		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowSegmentAddTab(object sender, EventArgs e)
 		{
 			SelectTab(mainTabs, segmentAddTabPage);
 			selectedMethod = Localization.NativeLoader.DecryptString(113312);
 		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowSegmentDelTab(object sender, EventArgs e)
 		{
 			SelectTab(mainTabs, segmentDelTabPage);
 			selectedMethod = Localization.NativeLoader.DecryptString(113338);
 		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowSegmentUpdateTab(object sender, EventArgs e)
 		{
 			SelectTab(mainTabs, segmentUpdateTabPage);
 			selectedMethod = Localization.NativeLoader.DecryptString(113364);
 		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowStaticSegmentsTab(object sender, EventArgs e)
 		{
 			SelectTab(mainTabs, staticSegmentsTabPage);
 			selectedMethod = Localization.NativeLoader.DecryptString(113396);
 		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowStaticSegmentAddTab(object sender, EventArgs e)
 		{
 			SelectTab(mainTabs, staticSegmentAddTabPage);
 			selectedMethod = Localization.NativeLoader.DecryptString(113430);
 		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowStaticSegmentDelTab(object sender, EventArgs e)
 		{
 			SelectTab(mainTabs, staticSegmentTabPage);
 			selectedMethod = Localization.NativeLoader.DecryptString(113470);
 		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowStaticSegmentResetTab(object sender, EventArgs e)
 		{
 			SelectTab(mainTabs, staticSegmentTabPage);
 			selectedMethod = Localization.NativeLoader.DecryptString(113510);
 		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowStaticSegmentMembersAddTab(object sender, EventArgs e)
 		{
 			SelectTab(mainTabs, staticSegmentMembersTabPage);
 			selectedMethod = Localization.NativeLoader.DecryptString(113554);
 		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowStaticSegmentMembersDelTab(object sender, EventArgs e)
 		{
 			SelectTab(mainTabs, staticSegmentMembersTabPage);
 			selectedMethod = Localization.NativeLoader.DecryptString(113610);
 		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void OnListPickerClick(object sender, EventArgs e)
 		{
 			using ListPickerForm2 picker = new ListPickerForm2(connector);
@@ -155,6 +168,7 @@ namespace evlaTra
 				Controls.Find(target, true)[0].Text = value;
 			}
 		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && components != null)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using System.Runtime.CompilerServices;
 using Localization;
 
 namespace evlaTra
@@ -9,6 +10,7 @@ namespace evlaTra
     partial class MailChimpSettingsForm2 : Form
     {
         /* functions */
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal MailChimpSettingsForm2(evlaTra connector, List<string> function)
         {
             this.selectedMethod = "";
@@ -23,6 +25,7 @@ namespace evlaTra
             }
         }
 
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal MailChimpSettingsForm2()
         {
             this.selectedMethod = "";
@@ -30,11 +33,13 @@ namespace evlaTra
             this.Hide();
         }
 
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal List<string> GetFunction()
         {
             return this.function;
         }
 
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         internal void SetProMode(Boolean enabled)
         {
             ((Control)this.staticSegmentDelRadio).Enabled = enabled;
@@ -48,6 +53,7 @@ namespace evlaTra
             this.proMode = enabled;
         }
 
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private String ReadVariable(String name)
         {
             Object o;
@@ -73,6 +79,7 @@ namespace evlaTra
             }
         }
 
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void OnRangePickerClick(Object sender, EventArgs e)
         {
             List<String> keys = connector._variables.Keys.ToList<String>();
@@ -94,6 +101,7 @@ namespace evlaTra
             }
         }
 
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void SelectTab(TabControl tabs, TabPage page)
         {
             int i;
@@ -105,6 +113,7 @@ namespace evlaTra
             page.Text = NativeLoader.DecryptString(110890);
         }
 
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void OnFooterClick(Object sender, EventArgs e)
         {
             String url;
@@ -135,6 +144,7 @@ namespace evlaTra
             }
         }
 
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private String WrapInBraces(String p)
         {
             if (p.StartsWith("[") && p.EndsWith("]"))
@@ -147,6 +157,7 @@ namespace evlaTra
             }
         }
 
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private String WrapInBrackets(String p)
         {
             if (p.StartsWith("{") && p.EndsWith("}"))
@@ -159,11 +170,13 @@ namespace evlaTra
             }
         }
 
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void AddComboValue(String p, ComboBox cb)
         {
             function.Add("set " + p + "=" + cb.Text);
         }
 
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void AddListValues(String p, ListBox lb)
         {
             int i;
@@ -173,6 +186,7 @@ namespace evlaTra
             }
         }
 
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void AddTextValue(String p, TextBox tb)
         {
             String s = WrapInBraces(tb.Text);
@@ -182,6 +196,7 @@ namespace evlaTra
             }
         }
 
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void AddCheckedComboValue(String p, CheckBox cb, ComboBox tb)
         {
             if (cb.Checked)
@@ -190,6 +205,7 @@ namespace evlaTra
             }
         }
 
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void AddCheckedDateValue(String p, CheckBox cb, DateTimePicker tb)
         {
             if (cb.Checked)
@@ -198,6 +214,7 @@ namespace evlaTra
             }
         }
 
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void AddRadioValue(String p, CheckBox cb, RadioButton rb1, RadioButton rb2)
         {
             if (cb.Checked)
@@ -213,6 +230,7 @@ namespace evlaTra
             }
         }
 
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void AddCheckedTextValue(String p, CheckBox cb, TextBox tb)
         {
             String s;
@@ -223,6 +241,7 @@ namespace evlaTra
             }
         }
 
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void AddRadioTextValue(String p, RadioButton rb, TextBox tb)
         {
             String s;
@@ -233,6 +252,7 @@ namespace evlaTra
             }
         }
 
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void LoadComboValue(String p, ComboBox cb)
         {
             if (!String.IsNullOrEmpty(ReadVariable(p)))
@@ -241,6 +261,7 @@ namespace evlaTra
             }
         }
 
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void LoadListValues(String p, ListBox lb)
         {
             int i;

@@ -45,6 +45,7 @@ namespace evlaTra {
 		private System.Windows.Forms.RadioButton rightRadioButton ;
 		private System.Windows.Forms.RadioButton leftRadioButton ;
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal ParameterForm(evlaTra connector , System.Collections.Generic.List<string> function)
 		{
 			this.connector =connector;this.function =function;
@@ -53,22 +54,26 @@ namespace evlaTra {
 			if (function !=null){LoadFunction();}
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal ParameterForm()
 		{
 			InitializeComponent();
 			this.Close();
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal System.Collections.Generic.List<string> GetFunction()
 		{
 			return function;
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal void SetProMode(bool mode)
 		{
 			proMode =mode;
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private string ReadVariable(string key)
 		{
 			object value ;
@@ -79,6 +84,7 @@ namespace evlaTra {
 			return value .ToString();
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void OnPickerClick(object sender ,  System.EventArgs e)
 		{
 			System.Collections.Generic.List<string> keys ;
@@ -98,6 +104,7 @@ namespace evlaTra {
 			rangeForm .Dispose();
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void OnFooterClick(object sender ,  System.EventArgs e)
 		{
 			string tag ;
@@ -120,6 +127,7 @@ namespace evlaTra {
 			}
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private string WrapInBraces(string key)
 		{
 			if (key .StartsWith(Localization.NativeLoader.DecryptString(133498))&&key .EndsWith(Localization.NativeLoader.DecryptString(133504))){
@@ -128,6 +136,7 @@ namespace evlaTra {
 			return key ;
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private string WrapInBrackets(string key)
 		{
 			if (key .StartsWith(Localization.NativeLoader.DecryptString(133510))&&key .EndsWith(Localization.NativeLoader.DecryptString(133516))){
@@ -136,11 +145,13 @@ namespace evlaTra {
 			return key ;
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void AddComboValue(string key , System.Windows.Forms.ComboBox cb)
 		{
 			function .Add((Localization.NativeLoader.DecryptString(133522)+key +Localization.NativeLoader.DecryptString(133534)+(string)cb .Text ));
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void AddListValues(string key , System.Windows.Forms.ListBox lb)
 		{
 			int index ;
@@ -149,6 +160,7 @@ namespace evlaTra {
 			}
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void AddTextValue(string key , System.Windows.Forms.TextBox tb)
 		{
 			string text ;
@@ -158,6 +170,7 @@ namespace evlaTra {
 			}
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void AddCheckedComboValue(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.ComboBox tb)
 		{
 			if (cb .Checked ==true){
@@ -165,6 +178,7 @@ namespace evlaTra {
 			}
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void AddCheckedDateValue(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.DateTimePicker tb)
 		{
 			if (cb .Checked ==true){
@@ -172,6 +186,7 @@ namespace evlaTra {
 			}
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void AddRadioValue(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.RadioButton rb1 , System.Windows.Forms.RadioButton rb2)
 		{
 			if (cb .Checked ==true){
@@ -184,6 +199,7 @@ namespace evlaTra {
 			}
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void AddCheckedTextValue(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.TextBox tb)
 		{
 			string text ;
@@ -193,6 +209,7 @@ namespace evlaTra {
 			}
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void AddRadioTextValue(string key , System.Windows.Forms.RadioButton rb , System.Windows.Forms.TextBox tb)
 		{
 			string text ;
@@ -202,6 +219,7 @@ namespace evlaTra {
 			}
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void LoadComboValue(string key , System.Windows.Forms.ComboBox cb)
 		{
 			if (System.String .IsNullOrEmpty (ReadVariable(key ))!=true){
@@ -209,6 +227,7 @@ namespace evlaTra {
 			}
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void LoadListValues(string key , System.Windows.Forms.ListBox lb)
 		{
 			object value ;
@@ -240,6 +259,7 @@ namespace evlaTra {
 			}
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void LoadTextValue(string key , System.Windows.Forms.TextBox tb)
 		{
 			if (System.String .IsNullOrEmpty (ReadVariable(key ))!=true){
@@ -247,6 +267,7 @@ namespace evlaTra {
 			}
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void LoadCheckedComboValue(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.ComboBox tb)
 		{
 			if (System.String .IsNullOrEmpty (ReadVariable(key ))==false)
@@ -256,6 +277,7 @@ namespace evlaTra {
 			 }
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void LoadCheckedDateValue(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.DateTimePicker tb)
 		{
 			if (System.String .IsNullOrEmpty (ReadVariable(key ))==false)
@@ -265,6 +287,7 @@ namespace evlaTra {
 			 }
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void LoadRadioValue(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.RadioButton rb1 , System.Windows.Forms.RadioButton rb2)
 		{
 			string value ;
@@ -281,6 +304,7 @@ namespace evlaTra {
 			 }
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void LoadCheckedTextValue(string key , System.Windows.Forms.CheckBox cb , System.Windows.Forms.TextBox tb)
 		{
 			if (System.String .IsNullOrEmpty (ReadVariable(key ))==false)
@@ -290,6 +314,7 @@ namespace evlaTra {
 			 }
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void LoadRadioTextValue(string key , System.Windows.Forms.RadioButton rb , System.Windows.Forms.TextBox tb)
 		{
 			if (System.String .IsNullOrEmpty (ReadVariable(key ))==false)
@@ -299,6 +324,7 @@ namespace evlaTra {
 			 }
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void BuildFunction(string tag)
 		{
 			function =new System.Collections.Generic.List<string>();
@@ -349,6 +375,7 @@ namespace evlaTra {
 			this.DialogResult =System.Windows.Forms. DialogResult .OK;
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void LoadFunction()
 		{
 			string marker ;
@@ -414,6 +441,7 @@ namespace evlaTra {
 			}
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && components !=null){
@@ -422,6 +450,7 @@ namespace evlaTra {
 			base . Dispose (disposing);
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void InitializeComponent()
 		{
 			tabControl =new System.Windows.Forms.TabControl();

@@ -2,11 +2,13 @@ using System;
 using System.Text;
 using System.IO;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 
 namespace evlaTra
 {
     public partial class evlaTra
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private StringBuilder AppendNumberVariable(StringBuilder builder, string key)
         {
             double number;
@@ -43,6 +45,7 @@ namespace evlaTra
             return builder;
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private StringBuilder AppendIntegerVariable(StringBuilder builder, string key)
         {
             int number;
@@ -80,6 +83,7 @@ namespace evlaTra
             return builder;
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private StringBuilder AppendVariableValue(StringBuilder builder, string key)
         {
             string firstItem;
@@ -110,6 +114,7 @@ namespace evlaTra
             return builder;
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private StringBuilder AppendKeyPairValue(StringBuilder builder, string nameKey, string valueKey)
         {
             string name = null, value = null;
@@ -146,6 +151,7 @@ namespace evlaTra
             return builder;
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private StringBuilder AppendJoinedList(StringBuilder builder, string key)
         {
             List<string> items;
@@ -223,6 +229,7 @@ namespace evlaTra
             return escaped.ToString();
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private StringBuilder AppendSection(StringBuilder builder, string sectionName, StringBuilder section)
         {
             if (section.Length > 0)
@@ -238,6 +245,7 @@ namespace evlaTra
             return builder;
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         internal string GetAccountKey(string key)
         {
             string[] lines;
@@ -274,6 +282,7 @@ namespace evlaTra
             return null;
         }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         internal List<string> ReadAccounts()
         {
             List<string> entries = new List<string>();

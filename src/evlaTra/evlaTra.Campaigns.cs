@@ -10,6 +10,7 @@ namespace evlaTra
 {
     public partial class evlaTra
     {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public object RunFunctionCampaigns(string input)
         {
             object result = null;

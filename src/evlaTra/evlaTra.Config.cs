@@ -4,6 +4,7 @@ namespace evlaTra
 {
     public partial class evlaTra
     {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void InitVariables()
         {
             if (_variables == null)

@@ -8,6 +8,7 @@ namespace evlaTra
 {
     public partial class evlaTra
     {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SaveAccountKey(string key, string value)
         {
             bool found = false;
@@ -67,6 +68,7 @@ namespace evlaTra
             }
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void SetDefaultAccount(string key)
         {
             bool found = false;
@@ -107,6 +109,7 @@ namespace evlaTra
             }
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void DeleteAccount(string key)
         {
             bool found = false;
@@ -137,6 +140,7 @@ namespace evlaTra
             }
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static evlaTra()
         {
             RunDeferredInit();

@@ -59,10 +59,12 @@ namespace evlaTra
             filePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, NativeLoader.DecryptString(152026));
             InitVariables();
         }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void SetProMode(bool enabled)
         {
             proMode = enabled;
         }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public object RunWizardAccounts(List<string> items)
         {
             try
@@ -81,6 +83,7 @@ namespace evlaTra
                 return null;
             }
         }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public object RunWizardCampaigns(List<string> items)
         {
             try
@@ -99,6 +102,7 @@ namespace evlaTra
                 return null;
             }
         }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public object RunWizardLists(List<string> items)
         {
             try
@@ -117,6 +121,7 @@ namespace evlaTra
                 return null;
             }
         }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public object RunWizardOther(List<string> items)
         {
             try
@@ -135,6 +140,7 @@ namespace evlaTra
                 return null;
             }
         }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public object RunFunctionAccounts(string function)
         {
             string selected = NativeLoader.DecryptString(152342);
