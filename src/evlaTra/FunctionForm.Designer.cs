@@ -37,7 +37,7 @@ namespace evlaTra
             this.lblUserAction = new System.Windows.Forms.Label();
             this.lblFunctions = new System.Windows.Forms.Label();
             this.lblTags = new System.Windows.Forms.Label();
-            this.cTags = new System.Windows.Forms.ComboBox();
+            this.cbAccount = new System.Windows.Forms.ComboBox();
             this.btnCampaign = new System.Windows.Forms.Button();
             this.btnSubscriberAction = new System.Windows.Forms.Button();
             this.btnUserAction = new System.Windows.Forms.Button();
@@ -82,7 +82,7 @@ namespace evlaTra
             this.pFunction.Controls.Add(this.lblUserAction);
             this.pFunction.Controls.Add(this.lblFunctions);
             this.pFunction.Controls.Add(this.lblTags);
-            this.pFunction.Controls.Add(this.cTags);
+            this.pFunction.Controls.Add(this.cbAccount);
             this.pFunction.Controls.Add(this.btnCampaign);
             this.pFunction.Controls.Add(this.btnSubscriberAction);
             this.pFunction.Controls.Add(this.btnUserAction);
@@ -235,13 +235,13 @@ namespace evlaTra
             this.lblTags.TabIndex = 224;
             this.lblTags.Text = "Select a tag function:";
             // 
-            // cTags
+            // cbAccount
             // 
-            this.cTags.FormattingEnabled = true;
-            this.cTags.Location = new System.Drawing.Point(442, 125);
-            this.cTags.Name = "cTags";
-            this.cTags.Size = new System.Drawing.Size(206, 23);
-            this.cTags.TabIndex = 223;
+            this.cbAccount.FormattingEnabled = true;
+            this.cbAccount.Location = new System.Drawing.Point(442, 125);
+            this.cbAccount.Name = "cbAccount";
+            this.cbAccount.Size = new System.Drawing.Size(206, 23);
+            this.cbAccount.TabIndex = 223;
             // 
             // btnCampaign
             // 
@@ -441,7 +441,7 @@ namespace evlaTra
         private System.Windows.Forms.Label lblUserAction;
         private System.Windows.Forms.Label lblFunctions;
         private System.Windows.Forms.Label lblTags;
-        private System.Windows.Forms.ComboBox cTags;
+        private System.Windows.Forms.ComboBox cbAccount;
         private System.Windows.Forms.Button btnCampaign;
         private System.Windows.Forms.Button btnSubscriberAction;
         private System.Windows.Forms.Button btnUserAction;

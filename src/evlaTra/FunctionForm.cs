@@ -354,13 +354,13 @@ namespace evlaTra
             if ((_conf_un_act_2.DialogResult == DialogResult.OK))
             {
                 function = _conf_un_act_2.GetFunction();
-                if (cTags.Text.StartsWith(@"Do Nothing"))
+                if (cbAccount.Text.StartsWith(@"Do Nothing"))
                 {
                     function.Insert(1, @"set account=#");
                 }
                 else
                 {
-                    function.Insert(1, (@"set account=" + cTags.Text));
+                    function.Insert(1, (@"set account=" + cbAccount.Text));
                 }
                 this.Close();
                 this.DialogResult = DialogResult.OK;
@@ -386,13 +386,13 @@ namespace evlaTra
             if ((_conf_subscriber.DialogResult == DialogResult.OK))
             {
                 function = _conf_subscriber.GetFunction();
-                if (cTags.Text.StartsWith(@"Do Nothing"))
+                if (cbAccount.Text.StartsWith(@"Do Nothing"))
                 {
                     function.Insert(1, @"set account=#");
                 }
                 else
                 {
-                    function.Insert(1, (@"set account=" + cTags.Text));
+                    function.Insert(1, (@"set account=" + cbAccount.Text));
                 }
                 this.Close();
                 this.DialogResult = DialogResult.OK;
@@ -417,13 +417,13 @@ namespace evlaTra
             if ((_conf_campaign.DialogResult == DialogResult.OK))
             {
                 function = _conf_campaign.GetFunction();
-                if (cTags.Text.StartsWith(@"Do Nothing"))
+                if (cbAccount.Text.StartsWith(@"Do Nothing"))
                 {
                     function.Insert(1, @"set account=#");
                 }
                 else
                 {
-                    function.Insert(1, (@"set account=" + cTags.Text));
+                    function.Insert(1, (@"set account=" + cbAccount.Text));
                 }
                 this.Close();
                 this.DialogResult = DialogResult.OK;
@@ -477,7 +477,7 @@ namespace evlaTra
                     }
                 }
             }
-            cTags.Text = ReadVariable(@"account");
+            cbAccount.Text = ReadVariable(@"account");
             string _function = ReadVariable(@"method");
             switch (_function)
             {
@@ -525,20 +525,20 @@ namespace evlaTra
 
         private void FillAccounts(List<string> accounts)
         {
-            cTags.Items.Clear();
-            cTags.Items.Add(@"Do Nothing");
+            cbAccount.Items.Clear();
+            cbAccount.Items.Add(@"Do Nothing");
             foreach (string _item in accounts)
             {
                 if (_item.StartsWith(@"#"))
                 {
-                    cTags.Items.Add(_item.Substring(1));
+                    cbAccount.Items.Add(_item.Substring(1));
                 }
                 else
                 {
-                    cTags.Items.Add(_item);
+                    cbAccount.Items.Add(_item);
                 }
             }
-            cTags.SelectedIndex = 0;
+            cbAccount.SelectedIndex = 0;
         }
 
     }

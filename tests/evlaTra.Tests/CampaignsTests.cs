@@ -50,7 +50,7 @@ namespace evlaTra.Tests
         public void CampaignsJob_ReportsFormWritesFunction_RunnerReturnsTheReport()
         {
             var c = stub.NewConnector();
-            List<string> lines = Wizard<FunctionForm, MailChimpConfigForm>(c.RunWizardCampaigns, "cTags", StubFixture.MainAccount, "btnSubscriberAction_Click", form =>
+            List<string> lines = Wizard<FunctionForm, MailChimpConfigForm>(c.RunWizardCampaigns, "cbAccount", StubFixture.MainAccount, "btnSubscriberAction_Click", form =>
             {
                 Get<RadioButton>(form, "openedRadio").Checked = true;
                 Get<TextBox>(form, "openedCidTextBox").Text = StubFixture.SentCampaignId;
