@@ -34,7 +34,7 @@ namespace evlaTra
             this.mailChimpButton = new System.Windows.Forms.Button();
             this.configurationButton = new System.Windows.Forms.Button();
             this.functionBuilderButton = new System.Windows.Forms.Button();
-            this.functionComboBox = new System.Windows.Forms.ComboBox();
+            this.accountComboBox = new System.Windows.Forms.ComboBox();
             this.connectorSetupButton = new System.Windows.Forms.Button();
             this.mailChimpConfigButton = new System.Windows.Forms.Button();
             this.connectorButton = new System.Windows.Forms.Button();
@@ -88,7 +88,7 @@ namespace evlaTra
             this.tabPage.Controls.Add(this.mailChimpButton);
             this.tabPage.Controls.Add(this.configurationButton);
             this.tabPage.Controls.Add(this.functionBuilderButton);
-            this.tabPage.Controls.Add(this.functionComboBox);
+            this.tabPage.Controls.Add(this.accountComboBox);
             this.tabPage.Controls.Add(this.connectorSetupButton);
             this.tabPage.Controls.Add(this.mailChimpConfigButton);
             this.tabPage.Controls.Add(this.connectorButton);
@@ -186,13 +186,13 @@ namespace evlaTra
             this.functionBuilderButton.UseVisualStyleBackColor = false;
             this.functionBuilderButton.Click += new System.EventHandler(this.functionBuilderButton_Click);
             // 
-            // functionComboBox
+            // accountComboBox
             // 
-            this.functionComboBox.FormattingEnabled = true;
-            this.functionComboBox.Location = new System.Drawing.Point(441, 127);
-            this.functionComboBox.Name = Localization.NativeLoader.DecryptString(140572);
-            this.functionComboBox.Size = new System.Drawing.Size(206, 23);
-            this.functionComboBox.TabIndex = 223;
+            this.accountComboBox.FormattingEnabled = true;
+            this.accountComboBox.Location = new System.Drawing.Point(441, 127);
+            this.accountComboBox.Name = Localization.NativeLoader.DecryptString(140572);
+            this.accountComboBox.Size = new System.Drawing.Size(206, 23);
+            this.accountComboBox.TabIndex = 223;
             // 
             // connectorSetupButton
             // 
@@ -475,7 +475,7 @@ namespace evlaTra
         private System.Windows.Forms.Button connectorSetupButton;
         private System.Windows.Forms.Button mailChimpConfigButton;
         private System.Windows.Forms.Button connectorButton;
-        private System.Windows.Forms.ComboBox functionComboBox;
+        private System.Windows.Forms.ComboBox accountComboBox;
         private System.Windows.Forms.Button functionBuilderButton;
         private System.Windows.Forms.Button exportSettingsButton;
         private System.Windows.Forms.Button mailChimpButton;

@@ -342,7 +342,7 @@ namespace evlaTra
                 }
             }
 
-            functionComboBox.Text = ReadVariable(Localization.NativeLoader.DecryptString(138194));
+            accountComboBox.Text = ReadVariable(Localization.NativeLoader.DecryptString(138194));
 
             string val = ReadVariable(Localization.NativeLoader.DecryptString(138212));
             if (val == Localization.NativeLoader.DecryptString(138228)
@@ -418,10 +418,10 @@ namespace evlaTra
             if (form.DialogResult == DialogResult.OK)
             {
                 function = form.GetFunction();
-                if (functionComboBox.Text.StartsWith(Localization.NativeLoader.DecryptString(139544)))
+                if (accountComboBox.Text.StartsWith(Localization.NativeLoader.DecryptString(139544)))
                     function.Insert(1, Localization.NativeLoader.DecryptString(139550));
                 else
-                    function.Insert(1, Localization.NativeLoader.DecryptString(139580) + functionComboBox.Text);
+                    function.Insert(1, Localization.NativeLoader.DecryptString(139580) + accountComboBox.Text);
                 this.Close();
                 this.DialogResult = DialogResult.OK;
             }
@@ -445,10 +445,10 @@ namespace evlaTra
             if (form.DialogResult == DialogResult.OK)
             {
                 function = form.GetFunction();
-                if (functionComboBox.Text.StartsWith(Localization.NativeLoader.DecryptString(139608)))
+                if (accountComboBox.Text.StartsWith(Localization.NativeLoader.DecryptString(139608)))
                     function.Insert(1, Localization.NativeLoader.DecryptString(139614));
                 else
-                    function.Insert(1, Localization.NativeLoader.DecryptString(139644) + functionComboBox.Text);
+                    function.Insert(1, Localization.NativeLoader.DecryptString(139644) + accountComboBox.Text);
                 this.Close();
                 this.DialogResult = DialogResult.OK;
             }
@@ -472,10 +472,10 @@ namespace evlaTra
             if (form.DialogResult == DialogResult.OK)
             {
                 function = form.GetFunction();
-                if (functionComboBox.Text.StartsWith(Localization.NativeLoader.DecryptString(139672)))
+                if (accountComboBox.Text.StartsWith(Localization.NativeLoader.DecryptString(139672)))
                     function.Insert(1, Localization.NativeLoader.DecryptString(139678));
                 else
-                    function.Insert(1, Localization.NativeLoader.DecryptString(139708) + functionComboBox.Text);
+                    function.Insert(1, Localization.NativeLoader.DecryptString(139708) + accountComboBox.Text);
                 this.Close();
                 this.DialogResult = DialogResult.OK;
             }
@@ -499,10 +499,10 @@ namespace evlaTra
             if (form.DialogResult == DialogResult.OK)
             {
                 function = form.GetFunction();
-                if (functionComboBox.Text.StartsWith(Localization.NativeLoader.DecryptString(139736)))
+                if (accountComboBox.Text.StartsWith(Localization.NativeLoader.DecryptString(139736)))
                     function.Insert(1, Localization.NativeLoader.DecryptString(139742));
                 else
-                    function.Insert(1, Localization.NativeLoader.DecryptString(139772) + functionComboBox.Text);
+                    function.Insert(1, Localization.NativeLoader.DecryptString(139772) + accountComboBox.Text);
                 this.Close();
                 this.DialogResult = DialogResult.OK;
             }
@@ -526,10 +526,10 @@ namespace evlaTra
             if (form.DialogResult == DialogResult.OK)
             {
                 function = form.GetFunction();
-                if (functionComboBox.Text.StartsWith(Localization.NativeLoader.DecryptString(139800)))
+                if (accountComboBox.Text.StartsWith(Localization.NativeLoader.DecryptString(139800)))
                     function.Insert(1, Localization.NativeLoader.DecryptString(139806));
                 else
-                    function.Insert(1, Localization.NativeLoader.DecryptString(139836) + functionComboBox.Text);
+                    function.Insert(1, Localization.NativeLoader.DecryptString(139836) + accountComboBox.Text);
                 this.Close();
                 this.DialogResult = DialogResult.OK;
             }
@@ -553,10 +553,10 @@ namespace evlaTra
             if (form.DialogResult == DialogResult.OK)
             {
                 function = form.GetFunction();
-                if (functionComboBox.Text.StartsWith(Localization.NativeLoader.DecryptString(139864)))
+                if (accountComboBox.Text.StartsWith(Localization.NativeLoader.DecryptString(139864)))
                     function.Insert(1, Localization.NativeLoader.DecryptString(139870));
                 else
-                    function.Insert(1, Localization.NativeLoader.DecryptString(139900) + functionComboBox.Text);
+                    function.Insert(1, Localization.NativeLoader.DecryptString(139900) + accountComboBox.Text);
                 this.Close();
                 this.DialogResult = DialogResult.OK;
             }
@@ -580,10 +580,10 @@ namespace evlaTra
             if (form.DialogResult == DialogResult.OK)
             {
                 function = form.GetFunction();
-                if (functionComboBox.Text.StartsWith(Localization.NativeLoader.DecryptString(139928)))
+                if (accountComboBox.Text.StartsWith(Localization.NativeLoader.DecryptString(139928)))
                     function.Insert(1, Localization.NativeLoader.DecryptString(139934));
                 else
-                    function.Insert(1, Localization.NativeLoader.DecryptString(139964) + functionComboBox.Text);
+                    function.Insert(1, Localization.NativeLoader.DecryptString(139964) + accountComboBox.Text);
                 this.Close();
                 this.DialogResult = DialogResult.OK;
             }
@@ -600,16 +600,16 @@ namespace evlaTra
 
         private void PopulateFunctionList(List<string> entries)
         {
-            functionComboBox.Items.Clear();
-            functionComboBox.Items.Add(Localization.NativeLoader.DecryptString(139992));
+            accountComboBox.Items.Clear();
+            accountComboBox.Items.Add(Localization.NativeLoader.DecryptString(139992));
             foreach (string entry in entries)
             {
                 if (entry.StartsWith(Localization.NativeLoader.DecryptString(140020)))
-                    functionComboBox.Items.Add(entry.Substring(1));
+                    accountComboBox.Items.Add(entry.Substring(1));
                 else
-                    functionComboBox.Items.Add(entry);
+                    accountComboBox.Items.Add(entry);
             }
-            functionComboBox.SelectedIndex = 0;
+            accountComboBox.SelectedIndex = 0;
         }
 
         private void connectorButton_Click(object sender, EventArgs e)

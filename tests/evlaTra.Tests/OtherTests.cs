@@ -25,7 +25,7 @@ namespace evlaTra.Tests
         public void EcommOrdersFunctionFromTheFormRunsAgainstTheStandIn()
         {
             Connector c = fx.NewConnector();
-            List<string> lines = Wizard<MailChimpSettingsForm3, ConnectorForm>(c.RunWizardOther, "functionComboBox", StubFixture.MainAccount, "connectorButton_Click", form =>
+            List<string> lines = Wizard<MailChimpSettingsForm3, ConnectorForm>(c.RunWizardOther, "accountComboBox", StubFixture.MainAccount, "connectorButton_Click", form =>
             {
                 Get<TextBox>(form, "cidTextBox").Text = StubFixture.SaleCampaignId;
                 Get<CheckBox>(form, "cidCheckBox").Checked = true;
