@@ -320,7 +320,7 @@ namespace evlaTra {
             this.summaryPickerButton.Tag = global::Localization.NativeLoader.DecryptString(26246);
             this.summaryPickerButton.Text = global::Localization.NativeLoader.DecryptString(26268);
             this.summaryPickerButton.UseVisualStyleBackColor = true;
-            this.summaryPickerButton.Click += OnPickerClick;
+            this.summaryPickerButton.Click += OnCampaignPickerClick;
             // 
             // summaryDescriptionLabel
             // 
@@ -383,7 +383,7 @@ namespace evlaTra {
             this.schedulePickerButton.Tag = global::Localization.NativeLoader.DecryptString(26452);
             this.schedulePickerButton.Text = global::Localization.NativeLoader.DecryptString(26474);
             this.schedulePickerButton.UseVisualStyleBackColor = true;
-            this.schedulePickerButton.Click += OnPickerClick;
+            this.schedulePickerButton.Click += OnCampaignPickerClick;
             // 
             // scheduleDescriptionLabel
             // 
@@ -510,7 +510,7 @@ namespace evlaTra {
             this.scheduleBatchPickerButton.Tag = global::Localization.NativeLoader.DecryptString(26984);
             this.scheduleBatchPickerButton.Text = global::Localization.NativeLoader.DecryptString(27006);
             this.scheduleBatchPickerButton.UseVisualStyleBackColor = true;
-            this.scheduleBatchPickerButton.Click += OnPickerClick;
+            this.scheduleBatchPickerButton.Click += OnCampaignPickerClick;
             // 
             // scheduleBatchDescriptionLabel
             // 
@@ -660,7 +660,7 @@ namespace evlaTra {
             this.sendTestPickerButton.Tag = global::Localization.NativeLoader.DecryptString(27552);
             this.sendTestPickerButton.Text = global::Localization.NativeLoader.DecryptString(27574);
             this.sendTestPickerButton.UseVisualStyleBackColor = true;
-            this.sendTestPickerButton.Click += OnPickerClick;
+            this.sendTestPickerButton.Click += OnCampaignPickerClick;
             // 
             // sendTestDescriptionLabel
             // 
@@ -773,7 +773,7 @@ namespace evlaTra {
             this.contentPickerButton.Tag = global::Localization.NativeLoader.DecryptString(27976);
             this.contentPickerButton.Text = global::Localization.NativeLoader.DecryptString(27998);
             this.contentPickerButton.UseVisualStyleBackColor = true;
-            this.contentPickerButton.Click += OnPickerClick;
+            this.contentPickerButton.Click += OnCampaignPickerClick;
             // 
             // textBoxGroupBox
             // 

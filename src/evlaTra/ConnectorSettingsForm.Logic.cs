@@ -70,7 +70,7 @@ namespace evlaTra
         }
 
         // the picker button's Tag names the cid box it fills
-        private void OnPickerClick(object sender, EventArgs e)
+        private void OnCampaignPickerClick(object sender, EventArgs e)
         {
             using CampaignPickerForm picker = new CampaignPickerForm(connector);
             if (picker.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(picker.SelectedId()))

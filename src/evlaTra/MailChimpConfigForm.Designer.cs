@@ -261,7 +261,7 @@ namespace evlaTra
             Button picker = new Button();
             MailChimpSettingsForm.Place(page, picker, boxName + "Picker", "...", 345, 15, 24);
             picker.Tag = boxName;
-            picker.Click += new EventHandler(this.OnPickerClick);
+            picker.Click += new EventHandler(this.OnCampaignPickerClick);
             MailChimpSettingsForm.Place(page, label, page.Name + "Description", "", 400, 15, 340);
             label.Height = 190;
             page.Text = "Parameters";

@@ -151,26 +151,26 @@ namespace evlaTra
             AddRadio(this.pnlExact, this.rbExactTrue, "rbExactTrue", "true", 0);
             AddRadio(this.pnlExact, this.rbExactFalse, "rbExactFalse", "false", 70);
             this.rbExactTrue.Checked = true;
-            this.txtCampaignId.DoubleClick += new System.EventHandler(this.OnSelectRange);
-            this.txtParentId.DoubleClick += new System.EventHandler(this.OnSelectRange);
-            this.txtListId.DoubleClick += new System.EventHandler(this.OnSelectRange);
-            this.txtFolderId.DoubleClick += new System.EventHandler(this.OnSelectRange);
-            this.txtTemplateId.DoubleClick += new System.EventHandler(this.OnSelectRange);
-            this.txtFromName.DoubleClick += new System.EventHandler(this.OnSelectRange);
-            this.txtFromEmail.DoubleClick += new System.EventHandler(this.OnSelectRange);
-            this.txtTitle.DoubleClick += new System.EventHandler(this.OnSelectRange);
-            this.txtSubject.DoubleClick += new System.EventHandler(this.OnSelectRange);
-            this.txtStart.DoubleClick += new System.EventHandler(this.OnSelectRange);
-            this.txtLimit.DoubleClick += new System.EventHandler(this.OnSelectRange);
+            this.txtCampaignId.DoubleClick += new System.EventHandler(this.OnRangePickerClick);
+            this.txtParentId.DoubleClick += new System.EventHandler(this.OnRangePickerClick);
+            this.txtListId.DoubleClick += new System.EventHandler(this.OnRangePickerClick);
+            this.txtFolderId.DoubleClick += new System.EventHandler(this.OnRangePickerClick);
+            this.txtTemplateId.DoubleClick += new System.EventHandler(this.OnRangePickerClick);
+            this.txtFromName.DoubleClick += new System.EventHandler(this.OnRangePickerClick);
+            this.txtFromEmail.DoubleClick += new System.EventHandler(this.OnRangePickerClick);
+            this.txtTitle.DoubleClick += new System.EventHandler(this.OnRangePickerClick);
+            this.txtSubject.DoubleClick += new System.EventHandler(this.OnRangePickerClick);
+            this.txtStart.DoubleClick += new System.EventHandler(this.OnRangePickerClick);
+            this.txtLimit.DoubleClick += new System.EventHandler(this.OnRangePickerClick);
             // 
             // picker buttons: Tag = the text box they fill
             // 
             AddButton(this.filtersGroup, this.btnPickCampaign, "btnPickCampaign", "...", "txtCampaignId", 340, 22);
             this.btnPickCampaign.Size = new System.Drawing.Size(24, 21);
-            this.btnPickCampaign.Click += new System.EventHandler(this.OnPickCampaign);
+            this.btnPickCampaign.Click += new System.EventHandler(this.OnCampaignPickerClick);
             AddButton(this.filtersGroup, this.btnPickList, "btnPickList", "...", "txtListId", 340, 76);
             this.btnPickList.Size = new System.Drawing.Size(24, 21);
-            this.btnPickList.Click += new System.EventHandler(this.OnPickList);
+            this.btnPickList.Click += new System.EventHandler(this.OnListPickerClick);
             // 
             // footer: dispatched on Tag
             // 

@@ -132,7 +132,7 @@ namespace evlaTra
             }
         }
 
-        private void OnPickCampaign(object sender, EventArgs e)
+        private void OnCampaignPickerClick(object sender, EventArgs e)
         {
             using CampaignPickerForm picker = new CampaignPickerForm(connector);
             if (picker.ShowDialog() == DialogResult.OK)
@@ -141,7 +141,7 @@ namespace evlaTra
             }
         }
 
-        private void OnPickList(object sender, EventArgs e)
+        private void OnListPickerClick(object sender, EventArgs e)
         {
             using ListPickerForm2 picker = new ListPickerForm2(connector);
             if (picker.ShowDialog() == DialogResult.OK)
@@ -161,7 +161,7 @@ namespace evlaTra
             }
         }
 
-        private void OnSelectRange(object sender, EventArgs e)
+        private void OnRangePickerClick(object sender, EventArgs e)
         {
             using RangeSelectionForm range = new RangeSelectionForm(connector._variables.Keys.ToList());
             if (range.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(range.SelectedRange()))
