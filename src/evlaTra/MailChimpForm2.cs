@@ -98,7 +98,7 @@ namespace evlaTra
             return o.ToString();
         }
 
-        private void OnPickerClick(object sender, EventArgs e)
+        private void OnRangePickerClick(object sender, EventArgs e)
         {
             List<String> allKeys = connector._variables.Keys.ToList();
             using RangeSelectionForm f = new RangeSelectionForm(allKeys);

@@ -85,7 +85,7 @@ namespace evlaTra {
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private void OnPickerClick(object sender ,  System.EventArgs e)
+		private void OnRangePickerClick(object sender ,  System.EventArgs e)
 		{
 			System.Collections.Generic.List<string> keys ;
 			RangeSelectionForm rangeForm ;
