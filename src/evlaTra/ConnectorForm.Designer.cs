@@ -343,49 +343,49 @@ namespace evlaTra
             this.costTextBox.Name = NativeLoader.DecryptString(72968);
             this.costTextBox.Size = new System.Drawing.Size(150, 21);
             this.costTextBox.TabIndex = 35;
-            this.costTextBox.Click += new System.EventHandler(this.OnVariablePickerClick);
+            this.costTextBox.Click += new System.EventHandler(this.OnRangePickerClick);
 
             this.qtyTextBox.BackColor = System.Drawing.Color.White;
             this.qtyTextBox.Location = new System.Drawing.Point(118, 184);
             this.qtyTextBox.Name = NativeLoader.DecryptString(72990);
             this.qtyTextBox.Size = new System.Drawing.Size(150, 21);
             this.qtyTextBox.TabIndex = 34;
-            this.qtyTextBox.Click += new System.EventHandler(this.OnVariablePickerClick);
+            this.qtyTextBox.Click += new System.EventHandler(this.OnRangePickerClick);
 
             this.categoryNameTextBox.BackColor = System.Drawing.Color.White;
             this.categoryNameTextBox.Location = new System.Drawing.Point(118, 157);
             this.categoryNameTextBox.Name = NativeLoader.DecryptString(73012);
             this.categoryNameTextBox.Size = new System.Drawing.Size(150, 21);
             this.categoryNameTextBox.TabIndex = 33;
-            this.categoryNameTextBox.Click += new System.EventHandler(this.OnVariablePickerClick);
+            this.categoryNameTextBox.Click += new System.EventHandler(this.OnRangePickerClick);
 
             this.categoryIdTextBox.BackColor = System.Drawing.Color.White;
             this.categoryIdTextBox.Location = new System.Drawing.Point(118, 130);
             this.categoryIdTextBox.Name = NativeLoader.DecryptString(73034);
             this.categoryIdTextBox.Size = new System.Drawing.Size(150, 21);
             this.categoryIdTextBox.TabIndex = 32;
-            this.categoryIdTextBox.Click += new System.EventHandler(this.OnVariablePickerClick);
+            this.categoryIdTextBox.Click += new System.EventHandler(this.OnRangePickerClick);
 
             this.productNameTextBox.BackColor = System.Drawing.Color.White;
             this.productNameTextBox.Location = new System.Drawing.Point(118, 103);
             this.productNameTextBox.Name = NativeLoader.DecryptString(73056);
             this.productNameTextBox.Size = new System.Drawing.Size(150, 21);
             this.productNameTextBox.TabIndex = 31;
-            this.productNameTextBox.Click += new System.EventHandler(this.OnVariablePickerClick);
+            this.productNameTextBox.Click += new System.EventHandler(this.OnRangePickerClick);
 
             this.skuTextBox.BackColor = System.Drawing.Color.White;
             this.skuTextBox.Location = new System.Drawing.Point(118, 76);
             this.skuTextBox.Name = NativeLoader.DecryptString(73078);
             this.skuTextBox.Size = new System.Drawing.Size(150, 21);
             this.skuTextBox.TabIndex = 30;
-            this.skuTextBox.Click += new System.EventHandler(this.OnVariablePickerClick);
+            this.skuTextBox.Click += new System.EventHandler(this.OnRangePickerClick);
 
             this.productIdTextBox.BackColor = System.Drawing.Color.White;
             this.productIdTextBox.Location = new System.Drawing.Point(118, 47);
             this.productIdTextBox.Name = NativeLoader.DecryptString(73100);
             this.productIdTextBox.Size = new System.Drawing.Size(150, 21);
             this.productIdTextBox.TabIndex = 29;
-            this.productIdTextBox.Click += new System.EventHandler(this.OnVariablePickerClick);
+            this.productIdTextBox.Click += new System.EventHandler(this.OnRangePickerClick);
 
             this.categoryNameLabel.AutoSize = true;
             this.categoryNameLabel.Location = new System.Drawing.Point(24, 159);
@@ -452,7 +452,7 @@ namespace evlaTra
             this.lineNumTextBox.Name = NativeLoader.DecryptString(73446);
             this.lineNumTextBox.Size = new System.Drawing.Size(150, 21);
             this.lineNumTextBox.TabIndex = 18;
-            this.lineNumTextBox.Click += new System.EventHandler(this.OnVariablePickerClick);
+            this.lineNumTextBox.Click += new System.EventHandler(this.OnRangePickerClick);
 
             this.orderAddDescriptionLabel.BackColor = System.Drawing.Color.Transparent;
             this.orderAddDescriptionLabel.Font = new System.Drawing.Font(NativeLoader.DecryptString(73468), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);

@@ -57,7 +57,7 @@ namespace evlaTra
             return value.ToString();
         }
 
-        private void OnVariablePickerClick(object sender, EventArgs e)
+        private void OnRangePickerClick(object sender, EventArgs e)
         {
             List<string> keys = connector._variables.Keys.ToList();
             using RangeSelectionForm dialog = new RangeSelectionForm(keys);
