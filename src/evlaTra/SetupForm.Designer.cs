@@ -20,39 +20,39 @@ namespace evlaTra
 		private void InitializeComponent()
 		{
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(SetupForm));
-			this.mappingControl02 = new TabControl();
-			this.mappingControl03 = new TabPage();
+			this.mainTabControl = new TabControl();
+			this.mainTabPage = new TabPage();
 			this.methodTabControl = new TabControl();
 			this.listsTabPage = new TabPage();
-			this.mappingControl72 = new Button();
+			this.listIdPickerButton = new Button();
 			this.listDescriptionLabel = new Label();
 			this.listIdTextBox = new TextBox();
-			this.mappingControl08 = new Label();
+			this.listIdLabel = new Label();
 			this.growthHistoryTabPage = new TabPage();
-			this.mappingControl73 = new Button();
-			this.mappingControl10 = new Label();
+			this.growthHistoryIdPickerButton = new Button();
+			this.growthHistoryDescriptionLabel = new Label();
 			this.growthHistoryIdCheckBox = new CheckBox();
 			this.growthHistoryIdTextBox = new TextBox();
 			this.abuseReportsTabPage = new TabPage();
-			this.mappingControl74 = new Button();
-			this.mappingControl14 = new Label();
-			this.mappingControl15 = new Label();
-			this.mappingControl16 = new Label();
+			this.abuseReportsIdPickerButton = new Button();
+			this.abuseReportsDescriptionLabel = new Label();
+			this.abuseReportsLimitHintLabel = new Label();
+			this.abuseReportsStartHintLabel = new Label();
 			this.abuseReportsSinceDatePicker = new DateTimePicker();
-			this.mappingControl18 = new Label();
+			this.abuseReportsSinceHintLabel = new Label();
 			this.abuseReportsLimitTextBox = new TextBox();
 			this.abuseReportsStartTextBox = new TextBox();
 			this.abuseReportsSinceCheckBox = new CheckBox();
 			this.abuseReportsLimitCheckBox = new CheckBox();
 			this.abuseReportsStartCheckBox = new CheckBox();
 			this.abuseReportsIdTextBox = new TextBox();
-			this.mappingControl25 = new Label();
+			this.abuseReportsIdLabel = new Label();
 			this.memberTabPage = new TabPage();
-			this.mappingControl75 = new Button();
-			this.mappingControl27 = new Label();
-			this.mappingControl28 = new Label();
-			this.mappingControl29 = new Label();
-			this.mappingControl30 = new Label();
+			this.memberIdPickerButton = new Button();
+			this.memberLeidHintLabel = new Label();
+			this.memberEuidHintLabel = new Label();
+			this.memberEmailHintLabel = new Label();
+			this.memberDescriptionLabel = new Label();
 			this.memberLeidRadio = new RadioButton();
 			this.memberEuidRadio = new RadioButton();
 			this.memberEmailRadio = new RadioButton();
@@ -60,16 +60,16 @@ namespace evlaTra
 			this.memberEuidTextBox = new TextBox();
 			this.memberEmailTextBox = new TextBox();
 			this.memberIdTextBox = new TextBox();
-			this.mappingControl38 = new Label();
+			this.memberIdLabel = new Label();
 			this.membersTabPage = new TabPage();
-			this.mappingControl76 = new Button();
+			this.membersIdPickerButton = new Button();
 			this.membersStatusCheckBox = new CheckBox();
 			this.membersStatusComboBox = new ComboBox();
 			this.membersSegmentCheckBox = new CheckBox();
 			this.membersSegmentTextBox = new TextBox();
 			this.mappingControl44 = new Label();
-			this.mappingControl45 = new Label();
-			this.mappingControl46 = new Label();
+			this.membersLimitHintLabel = new Label();
+			this.membersStartHintLabel = new Label();
 			this.membersSortDirCheckBox = new CheckBox();
 			this.membersSortFieldCheckBox = new CheckBox();
 			this.membersSortDirComboBox = new ComboBox();
@@ -79,7 +79,7 @@ namespace evlaTra
 			this.membersLimitCheckBox = new CheckBox();
 			this.membersStartCheckBox = new CheckBox();
 			this.membersIdTextBox = new TextBox();
-			this.mappingControl56 = new Label();
+			this.membersIdLabel = new Label();
 			this.membersRadio = new RadioButton();
 			this.memberInfoRadio = new RadioButton();
 			this.memberActivityRadio = new RadioButton();
@@ -88,60 +88,60 @@ namespace evlaTra
 			this.clientsRadio = new RadioButton();
 			this.activityRadio = new RadioButton();
 			this.abuseReportsRadio = new RadioButton();
-			this.mappingControl64 = new Button();
-			this.mappingControl65 = new Label();
-			this.mappingControl66 = new Panel();
-			this.mappingControl67 = new Label();
-			this.mappingControl68 = new Label();
-			this.mappingControl69 = new Button();
-			this.mappingControl70 = new Button();
-			this.mappingControl71 = new Button();
-			this.mappingControl02.SuspendLayout();
-			this.mappingControl03.SuspendLayout();
+			this.backButton = new Button();
+			this.hintLabel = new Label();
+			this.headerPanel = new Panel();
+			this.headerTextLabel = new Label();
+			this.headerTitleLabel = new Label();
+			this.helpButton = new Button();
+			this.finishButton = new Button();
+			this.cancelButton = new Button();
+			this.mainTabControl.SuspendLayout();
+			this.mainTabPage.SuspendLayout();
 			this.methodTabControl.SuspendLayout();
 			this.listsTabPage.SuspendLayout();
 			this.growthHistoryTabPage.SuspendLayout();
 			this.abuseReportsTabPage.SuspendLayout();
 			this.memberTabPage.SuspendLayout();
 			this.membersTabPage.SuspendLayout();
-			this.mappingControl66.SuspendLayout();
+			this.headerPanel.SuspendLayout();
 			this.SuspendLayout();
 			// 
-			// mappingControl02
+			// mainTabControl
 			// 
-			this.mappingControl02.Alignment = TabAlignment.Bottom;
-			this.mappingControl02.Controls.Add(this.mappingControl03);
-			this.mappingControl02.Dock = DockStyle.Top;
-			this.mappingControl02.Location = new Point(0, 0);
-			this.mappingControl02.Name = "mappingControl02";
-			this.mappingControl02.SelectedIndex = 0;
-			this.mappingControl02.Size = new Size(784, 544);
-			this.mappingControl02.TabIndex = 2;
+			this.mainTabControl.Alignment = TabAlignment.Bottom;
+			this.mainTabControl.Controls.Add(this.mainTabPage);
+			this.mainTabControl.Dock = DockStyle.Top;
+			this.mainTabControl.Location = new Point(0, 0);
+			this.mainTabControl.Name = "mainTabControl";
+			this.mainTabControl.SelectedIndex = 0;
+			this.mainTabControl.Size = new Size(784, 544);
+			this.mainTabControl.TabIndex = 2;
 			// 
-			// mappingControl03
+			// mainTabPage
 			// 
-			this.mappingControl03.BackColor = Color.Transparent;
-			this.mappingControl03.Controls.Add(this.methodTabControl);
-			this.mappingControl03.Controls.Add(this.membersRadio);
-			this.mappingControl03.Controls.Add(this.memberInfoRadio);
-			this.mappingControl03.Controls.Add(this.memberActivityRadio);
-			this.mappingControl03.Controls.Add(this.locationsRadio);
-			this.mappingControl03.Controls.Add(this.growthHistoryRadio);
-			this.mappingControl03.Controls.Add(this.clientsRadio);
-			this.mappingControl03.Controls.Add(this.activityRadio);
-			this.mappingControl03.Controls.Add(this.abuseReportsRadio);
-			this.mappingControl03.Controls.Add(this.mappingControl64);
-			this.mappingControl03.Controls.Add(this.mappingControl65);
-			this.mappingControl03.Controls.Add(this.mappingControl66);
-			this.mappingControl03.Controls.Add(this.mappingControl69);
-			this.mappingControl03.Controls.Add(this.mappingControl70);
-			this.mappingControl03.Controls.Add(this.mappingControl71);
-			this.mappingControl03.Location = new Point(4, 4);
-			this.mappingControl03.Name = "mappingControl03";
-			this.mappingControl03.Padding = new Padding(3);
-			this.mappingControl03.Size = new Size(776, 516);
-			this.mappingControl03.TabIndex = 101;
-			this.mappingControl03.Text = "Network";
+			this.mainTabPage.BackColor = Color.Transparent;
+			this.mainTabPage.Controls.Add(this.methodTabControl);
+			this.mainTabPage.Controls.Add(this.membersRadio);
+			this.mainTabPage.Controls.Add(this.memberInfoRadio);
+			this.mainTabPage.Controls.Add(this.memberActivityRadio);
+			this.mainTabPage.Controls.Add(this.locationsRadio);
+			this.mainTabPage.Controls.Add(this.growthHistoryRadio);
+			this.mainTabPage.Controls.Add(this.clientsRadio);
+			this.mainTabPage.Controls.Add(this.activityRadio);
+			this.mainTabPage.Controls.Add(this.abuseReportsRadio);
+			this.mainTabPage.Controls.Add(this.backButton);
+			this.mainTabPage.Controls.Add(this.hintLabel);
+			this.mainTabPage.Controls.Add(this.headerPanel);
+			this.mainTabPage.Controls.Add(this.helpButton);
+			this.mainTabPage.Controls.Add(this.finishButton);
+			this.mainTabPage.Controls.Add(this.cancelButton);
+			this.mainTabPage.Location = new Point(4, 4);
+			this.mainTabPage.Name = "mainTabPage";
+			this.mainTabPage.Padding = new Padding(3);
+			this.mainTabPage.Size = new Size(776, 516);
+			this.mainTabPage.TabIndex = 101;
+			this.mainTabPage.Text = "Network";
 			// 
 			// methodTabControl
 			// 
@@ -162,10 +162,10 @@ namespace evlaTra
 			// listsTabPage
 			// 
 			this.listsTabPage.BackColor = Color.Transparent;
-			this.listsTabPage.Controls.Add(this.mappingControl72);
+			this.listsTabPage.Controls.Add(this.listIdPickerButton);
 			this.listsTabPage.Controls.Add(this.listDescriptionLabel);
 			this.listsTabPage.Controls.Add(this.listIdTextBox);
-			this.listsTabPage.Controls.Add(this.mappingControl08);
+			this.listsTabPage.Controls.Add(this.listIdLabel);
 			this.listsTabPage.ForeColor = SystemColors.ControlText;
 			this.listsTabPage.Location = new Point(4, 4);
 			this.listsTabPage.Name = "listsTabPage";
@@ -174,19 +174,19 @@ namespace evlaTra
 			this.listsTabPage.TabIndex = 0;
 			this.listsTabPage.Text = "Users";
 			// 
-			// mappingControl72
+			// listIdPickerButton
 			// 
-			this.mappingControl72.FlatStyle = FlatStyle.Flat;
-			this.mappingControl72.ForeColor = Color.Transparent;
-			this.mappingControl72.Image = global::evlaTra.Properties.Resources.ActionIcon;
-			this.mappingControl72.Location = new Point(246, 15);
-			this.mappingControl72.Name = "mappingControl72";
-			this.mappingControl72.Size = new Size(21, 21);
-			this.mappingControl72.TabIndex = 232;
-			this.mappingControl72.Tag = NativeLoader.DecryptString(128520);
-			this.mappingControl72.Text = NativeLoader.DecryptString(128542);
-			this.mappingControl72.UseVisualStyleBackColor = true;
-			this.mappingControl72.Click += new EventHandler(OnListPickerClick);
+			this.listIdPickerButton.FlatStyle = FlatStyle.Flat;
+			this.listIdPickerButton.ForeColor = Color.Transparent;
+			this.listIdPickerButton.Image = global::evlaTra.Properties.Resources.ActionIcon;
+			this.listIdPickerButton.Location = new Point(246, 15);
+			this.listIdPickerButton.Name = "listIdPickerButton";
+			this.listIdPickerButton.Size = new Size(21, 21);
+			this.listIdPickerButton.TabIndex = 232;
+			this.listIdPickerButton.Tag = NativeLoader.DecryptString(128520);
+			this.listIdPickerButton.Text = NativeLoader.DecryptString(128542);
+			this.listIdPickerButton.UseVisualStyleBackColor = true;
+			this.listIdPickerButton.Click += new EventHandler(OnListPickerClick);
 			// 
 			// listDescriptionLabel
 			// 
@@ -208,21 +208,21 @@ namespace evlaTra
 			this.listIdTextBox.TabIndex = 227;
 			this.listIdTextBox.DoubleClick += new EventHandler(OnRangePickerClick);
 			// 
-			// mappingControl08
+			// listIdLabel
 			// 
-			this.mappingControl08.AutoSize = true;
-			this.mappingControl08.ForeColor = SystemColors.ControlText;
-			this.mappingControl08.Location = new Point(33, 18);
-			this.mappingControl08.Name = "mappingControl08";
-			this.mappingControl08.Size = new Size(17, 15);
-			this.mappingControl08.TabIndex = 226;
-			this.mappingControl08.Text = "id";
+			this.listIdLabel.AutoSize = true;
+			this.listIdLabel.ForeColor = SystemColors.ControlText;
+			this.listIdLabel.Location = new Point(33, 18);
+			this.listIdLabel.Name = "listIdLabel";
+			this.listIdLabel.Size = new Size(17, 15);
+			this.listIdLabel.TabIndex = 226;
+			this.listIdLabel.Text = "id";
 			// 
 			// growthHistoryTabPage
 			// 
 			this.growthHistoryTabPage.BackColor = Color.Transparent;
-			this.growthHistoryTabPage.Controls.Add(this.mappingControl73);
-			this.growthHistoryTabPage.Controls.Add(this.mappingControl10);
+			this.growthHistoryTabPage.Controls.Add(this.growthHistoryIdPickerButton);
+			this.growthHistoryTabPage.Controls.Add(this.growthHistoryDescriptionLabel);
 			this.growthHistoryTabPage.Controls.Add(this.growthHistoryIdCheckBox);
 			this.growthHistoryTabPage.Controls.Add(this.growthHistoryIdTextBox);
 			this.growthHistoryTabPage.Location = new Point(4, 4);
@@ -232,31 +232,31 @@ namespace evlaTra
 			this.growthHistoryTabPage.TabIndex = 1;
 			this.growthHistoryTabPage.Text = "Source";
 			// 
-			// mappingControl73
+			// growthHistoryIdPickerButton
 			// 
-			this.mappingControl73.FlatStyle = FlatStyle.Flat;
-			this.mappingControl73.ForeColor = Color.Transparent;
-			this.mappingControl73.Image = global::evlaTra.Properties.Resources.ActionIcon;
-			this.mappingControl73.Location = new Point(246, 15);
-			this.mappingControl73.Name = "mappingControl73";
-			this.mappingControl73.Size = new Size(21, 21);
-			this.mappingControl73.TabIndex = 234;
-			this.mappingControl73.Tag = NativeLoader.DecryptString(128996);
-			this.mappingControl73.Text = NativeLoader.DecryptString(129016);
-			this.mappingControl73.UseVisualStyleBackColor = true;
-			this.mappingControl73.Click += new EventHandler(OnListPickerClick);
+			this.growthHistoryIdPickerButton.FlatStyle = FlatStyle.Flat;
+			this.growthHistoryIdPickerButton.ForeColor = Color.Transparent;
+			this.growthHistoryIdPickerButton.Image = global::evlaTra.Properties.Resources.ActionIcon;
+			this.growthHistoryIdPickerButton.Location = new Point(246, 15);
+			this.growthHistoryIdPickerButton.Name = "growthHistoryIdPickerButton";
+			this.growthHistoryIdPickerButton.Size = new Size(21, 21);
+			this.growthHistoryIdPickerButton.TabIndex = 234;
+			this.growthHistoryIdPickerButton.Tag = NativeLoader.DecryptString(128996);
+			this.growthHistoryIdPickerButton.Text = NativeLoader.DecryptString(129016);
+			this.growthHistoryIdPickerButton.UseVisualStyleBackColor = true;
+			this.growthHistoryIdPickerButton.Click += new EventHandler(OnListPickerClick);
 			// 
-			// mappingControl10
+			// growthHistoryDescriptionLabel
 			// 
-			this.mappingControl10.BackColor = Color.Transparent;
-			this.mappingControl10.Font = new Font(NativeLoader.DecryptString(129034), 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.mappingControl10.ForeColor = SystemColors.GrayText;
-			this.mappingControl10.Location = new Point(398, 15);
-			this.mappingControl10.Margin = new Padding(12);
-			this.mappingControl10.Name = "mappingControl10";
-			this.mappingControl10.Size = new Size(300, 186);
-			this.mappingControl10.TabIndex = 233;
-			this.mappingControl10.Text = NativeLoader.DecryptString(129100);
+			this.growthHistoryDescriptionLabel.BackColor = Color.Transparent;
+			this.growthHistoryDescriptionLabel.Font = new Font(NativeLoader.DecryptString(129034), 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.growthHistoryDescriptionLabel.ForeColor = SystemColors.GrayText;
+			this.growthHistoryDescriptionLabel.Location = new Point(398, 15);
+			this.growthHistoryDescriptionLabel.Margin = new Padding(12);
+			this.growthHistoryDescriptionLabel.Name = "growthHistoryDescriptionLabel";
+			this.growthHistoryDescriptionLabel.Size = new Size(300, 186);
+			this.growthHistoryDescriptionLabel.TabIndex = 233;
+			this.growthHistoryDescriptionLabel.Text = NativeLoader.DecryptString(129100);
 			// 
 			// growthHistoryIdCheckBox
 			// 
@@ -280,19 +280,19 @@ namespace evlaTra
 			// abuseReportsTabPage
 			// 
 			this.abuseReportsTabPage.BackColor = Color.Transparent;
-			this.abuseReportsTabPage.Controls.Add(this.mappingControl74);
-			this.abuseReportsTabPage.Controls.Add(this.mappingControl14);
-			this.abuseReportsTabPage.Controls.Add(this.mappingControl15);
-			this.abuseReportsTabPage.Controls.Add(this.mappingControl16);
+			this.abuseReportsTabPage.Controls.Add(this.abuseReportsIdPickerButton);
+			this.abuseReportsTabPage.Controls.Add(this.abuseReportsDescriptionLabel);
+			this.abuseReportsTabPage.Controls.Add(this.abuseReportsLimitHintLabel);
+			this.abuseReportsTabPage.Controls.Add(this.abuseReportsStartHintLabel);
 			this.abuseReportsTabPage.Controls.Add(this.abuseReportsSinceDatePicker);
-			this.abuseReportsTabPage.Controls.Add(this.mappingControl18);
+			this.abuseReportsTabPage.Controls.Add(this.abuseReportsSinceHintLabel);
 			this.abuseReportsTabPage.Controls.Add(this.abuseReportsLimitTextBox);
 			this.abuseReportsTabPage.Controls.Add(this.abuseReportsStartTextBox);
 			this.abuseReportsTabPage.Controls.Add(this.abuseReportsSinceCheckBox);
 			this.abuseReportsTabPage.Controls.Add(this.abuseReportsLimitCheckBox);
 			this.abuseReportsTabPage.Controls.Add(this.abuseReportsStartCheckBox);
 			this.abuseReportsTabPage.Controls.Add(this.abuseReportsIdTextBox);
-			this.abuseReportsTabPage.Controls.Add(this.mappingControl25);
+			this.abuseReportsTabPage.Controls.Add(this.abuseReportsIdLabel);
 			this.abuseReportsTabPage.Location = new Point(4, 4);
 			this.abuseReportsTabPage.Name = "abuseReportsTabPage";
 			this.abuseReportsTabPage.Padding = new Padding(3);
@@ -300,53 +300,53 @@ namespace evlaTra
 			this.abuseReportsTabPage.TabIndex = 2;
 			this.abuseReportsTabPage.Text = "Misc";
 			// 
-			// mappingControl74
+			// abuseReportsIdPickerButton
 			// 
-			this.mappingControl74.FlatStyle = FlatStyle.Flat;
-			this.mappingControl74.ForeColor = Color.Transparent;
-			this.mappingControl74.Image = global::evlaTra.Properties.Resources.ActionIcon;
-			this.mappingControl74.Location = new Point(246, 15);
-			this.mappingControl74.Name = "mappingControl74";
-			this.mappingControl74.Size = new Size(21, 21);
-			this.mappingControl74.TabIndex = 245;
-			this.mappingControl74.Tag = NativeLoader.DecryptString(129336);
-			this.mappingControl74.Text = NativeLoader.DecryptString(129358);
-			this.mappingControl74.UseVisualStyleBackColor = true;
-			this.mappingControl74.Click += new EventHandler(OnListPickerClick);
+			this.abuseReportsIdPickerButton.FlatStyle = FlatStyle.Flat;
+			this.abuseReportsIdPickerButton.ForeColor = Color.Transparent;
+			this.abuseReportsIdPickerButton.Image = global::evlaTra.Properties.Resources.ActionIcon;
+			this.abuseReportsIdPickerButton.Location = new Point(246, 15);
+			this.abuseReportsIdPickerButton.Name = "abuseReportsIdPickerButton";
+			this.abuseReportsIdPickerButton.Size = new Size(21, 21);
+			this.abuseReportsIdPickerButton.TabIndex = 245;
+			this.abuseReportsIdPickerButton.Tag = NativeLoader.DecryptString(129336);
+			this.abuseReportsIdPickerButton.Text = NativeLoader.DecryptString(129358);
+			this.abuseReportsIdPickerButton.UseVisualStyleBackColor = true;
+			this.abuseReportsIdPickerButton.Click += new EventHandler(OnListPickerClick);
 			// 
-			// mappingControl14
+			// abuseReportsDescriptionLabel
 			// 
-			this.mappingControl14.BackColor = Color.Transparent;
-			this.mappingControl14.Font = new Font(NativeLoader.DecryptString(129376), 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.mappingControl14.ForeColor = SystemColors.GrayText;
-			this.mappingControl14.Location = new Point(398, 15);
-			this.mappingControl14.Margin = new Padding(12);
-			this.mappingControl14.Name = "mappingControl14";
-			this.mappingControl14.Size = new Size(300, 186);
-			this.mappingControl14.TabIndex = 244;
-			this.mappingControl14.Text = "Abuse reports of a list. Start is the page number, Limit the page size (at most 1000), Since the earliest report date.";
+			this.abuseReportsDescriptionLabel.BackColor = Color.Transparent;
+			this.abuseReportsDescriptionLabel.Font = new Font(NativeLoader.DecryptString(129376), 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.abuseReportsDescriptionLabel.ForeColor = SystemColors.GrayText;
+			this.abuseReportsDescriptionLabel.Location = new Point(398, 15);
+			this.abuseReportsDescriptionLabel.Margin = new Padding(12);
+			this.abuseReportsDescriptionLabel.Name = "abuseReportsDescriptionLabel";
+			this.abuseReportsDescriptionLabel.Size = new Size(300, 186);
+			this.abuseReportsDescriptionLabel.TabIndex = 244;
+			this.abuseReportsDescriptionLabel.Text = "Abuse reports of a list. Start is the page number, Limit the page size (at most 1000), Since the earliest report date.";
 			// 
-			// mappingControl15
+			// abuseReportsLimitHintLabel
 			// 
-			this.mappingControl15.AutoSize = true;
-			this.mappingControl15.ForeColor = SystemColors.GrayText;
-			this.mappingControl15.Location = new Point(243, 72);
-			this.mappingControl15.Margin = new Padding(0, 0, 3, 0);
-			this.mappingControl15.Name = "mappingControl15";
-			this.mappingControl15.Size = new Size(84, 15);
-			this.mappingControl15.TabIndex = 243;
-			this.mappingControl15.Text = "max 1000";
+			this.abuseReportsLimitHintLabel.AutoSize = true;
+			this.abuseReportsLimitHintLabel.ForeColor = SystemColors.GrayText;
+			this.abuseReportsLimitHintLabel.Location = new Point(243, 72);
+			this.abuseReportsLimitHintLabel.Margin = new Padding(0, 0, 3, 0);
+			this.abuseReportsLimitHintLabel.Name = "abuseReportsLimitHintLabel";
+			this.abuseReportsLimitHintLabel.Size = new Size(84, 15);
+			this.abuseReportsLimitHintLabel.TabIndex = 243;
+			this.abuseReportsLimitHintLabel.Text = "max 1000";
 			// 
-			// mappingControl16
+			// abuseReportsStartHintLabel
 			// 
-			this.mappingControl16.AutoSize = true;
-			this.mappingControl16.ForeColor = SystemColors.GrayText;
-			this.mappingControl16.Location = new Point(243, 45);
-			this.mappingControl16.Margin = new Padding(0, 0, 3, 0);
-			this.mappingControl16.Name = "mappingControl16";
-			this.mappingControl16.Size = new Size(22, 15);
-			this.mappingControl16.TabIndex = 242;
-			this.mappingControl16.Text = "page";
+			this.abuseReportsStartHintLabel.AutoSize = true;
+			this.abuseReportsStartHintLabel.ForeColor = SystemColors.GrayText;
+			this.abuseReportsStartHintLabel.Location = new Point(243, 45);
+			this.abuseReportsStartHintLabel.Margin = new Padding(0, 0, 3, 0);
+			this.abuseReportsStartHintLabel.Name = "abuseReportsStartHintLabel";
+			this.abuseReportsStartHintLabel.Size = new Size(22, 15);
+			this.abuseReportsStartHintLabel.TabIndex = 242;
+			this.abuseReportsStartHintLabel.Text = "page";
 			// 
 			// abuseReportsSinceDatePicker
 			// 
@@ -357,16 +357,16 @@ namespace evlaTra
 			this.abuseReportsSinceDatePicker.Size = new Size(160, 21);
 			this.abuseReportsSinceDatePicker.TabIndex = 241;
 			// 
-			// mappingControl18
+			// abuseReportsSinceHintLabel
 			// 
-			this.mappingControl18.AutoSize = true;
-			this.mappingControl18.ForeColor = SystemColors.GrayText;
-			this.mappingControl18.Location = new Point(243, 99);
-			this.mappingControl18.Margin = new Padding(0, 0, 3, 0);
-			this.mappingControl18.Name = "mappingControl18";
-			this.mappingControl18.Size = new Size(42, 15);
-			this.mappingControl18.TabIndex = 240;
-			this.mappingControl18.Text = "date";
+			this.abuseReportsSinceHintLabel.AutoSize = true;
+			this.abuseReportsSinceHintLabel.ForeColor = SystemColors.GrayText;
+			this.abuseReportsSinceHintLabel.Location = new Point(243, 99);
+			this.abuseReportsSinceHintLabel.Margin = new Padding(0, 0, 3, 0);
+			this.abuseReportsSinceHintLabel.Name = "abuseReportsSinceHintLabel";
+			this.abuseReportsSinceHintLabel.Size = new Size(42, 15);
+			this.abuseReportsSinceHintLabel.TabIndex = 240;
+			this.abuseReportsSinceHintLabel.Text = "date";
 			// 
 			// abuseReportsLimitTextBox
 			// 
@@ -427,24 +427,24 @@ namespace evlaTra
 			this.abuseReportsIdTextBox.TabIndex = 234;
 			this.abuseReportsIdTextBox.DoubleClick += new EventHandler(OnRangePickerClick);
 			// 
-			// mappingControl25
+			// abuseReportsIdLabel
 			// 
-			this.mappingControl25.AutoSize = true;
-			this.mappingControl25.ForeColor = SystemColors.ControlText;
-			this.mappingControl25.Location = new Point(33, 18);
-			this.mappingControl25.Name = "mappingControl25";
-			this.mappingControl25.Size = new Size(17, 15);
-			this.mappingControl25.TabIndex = 233;
-			this.mappingControl25.Text = "id";
+			this.abuseReportsIdLabel.AutoSize = true;
+			this.abuseReportsIdLabel.ForeColor = SystemColors.ControlText;
+			this.abuseReportsIdLabel.Location = new Point(33, 18);
+			this.abuseReportsIdLabel.Name = "abuseReportsIdLabel";
+			this.abuseReportsIdLabel.Size = new Size(17, 15);
+			this.abuseReportsIdLabel.TabIndex = 233;
+			this.abuseReportsIdLabel.Text = "id";
 			// 
 			// memberTabPage
 			// 
 			this.memberTabPage.BackColor = Color.Transparent;
-			this.memberTabPage.Controls.Add(this.mappingControl75);
-			this.memberTabPage.Controls.Add(this.mappingControl27);
-			this.memberTabPage.Controls.Add(this.mappingControl28);
-			this.memberTabPage.Controls.Add(this.mappingControl29);
-			this.memberTabPage.Controls.Add(this.mappingControl30);
+			this.memberTabPage.Controls.Add(this.memberIdPickerButton);
+			this.memberTabPage.Controls.Add(this.memberLeidHintLabel);
+			this.memberTabPage.Controls.Add(this.memberEuidHintLabel);
+			this.memberTabPage.Controls.Add(this.memberEmailHintLabel);
+			this.memberTabPage.Controls.Add(this.memberDescriptionLabel);
 			this.memberTabPage.Controls.Add(this.memberLeidRadio);
 			this.memberTabPage.Controls.Add(this.memberEuidRadio);
 			this.memberTabPage.Controls.Add(this.memberEmailRadio);
@@ -452,7 +452,7 @@ namespace evlaTra
 			this.memberTabPage.Controls.Add(this.memberEuidTextBox);
 			this.memberTabPage.Controls.Add(this.memberEmailTextBox);
 			this.memberTabPage.Controls.Add(this.memberIdTextBox);
-			this.memberTabPage.Controls.Add(this.mappingControl38);
+			this.memberTabPage.Controls.Add(this.memberIdLabel);
 			this.memberTabPage.Location = new Point(4, 4);
 			this.memberTabPage.Name = "memberTabPage";
 			this.memberTabPage.Padding = new Padding(3);
@@ -460,64 +460,64 @@ namespace evlaTra
 			this.memberTabPage.TabIndex = 6;
 			this.memberTabPage.Text = "Messages";
 			// 
-			// mappingControl75
+			// memberIdPickerButton
 			// 
-			this.mappingControl75.FlatStyle = FlatStyle.Flat;
-			this.mappingControl75.ForeColor = Color.Transparent;
-			this.mappingControl75.Image = global::evlaTra.Properties.Resources.ActionIcon;
-			this.mappingControl75.Location = new Point(246, 15);
-			this.mappingControl75.Name = "mappingControl75";
-			this.mappingControl75.Size = new Size(21, 21);
-			this.mappingControl75.TabIndex = 266;
-			this.mappingControl75.Tag = NativeLoader.DecryptString(130038);
-			this.mappingControl75.Text = NativeLoader.DecryptString(130060);
-			this.mappingControl75.UseVisualStyleBackColor = true;
-			this.mappingControl75.Click += new EventHandler(OnListPickerClick);
+			this.memberIdPickerButton.FlatStyle = FlatStyle.Flat;
+			this.memberIdPickerButton.ForeColor = Color.Transparent;
+			this.memberIdPickerButton.Image = global::evlaTra.Properties.Resources.ActionIcon;
+			this.memberIdPickerButton.Location = new Point(246, 15);
+			this.memberIdPickerButton.Name = "memberIdPickerButton";
+			this.memberIdPickerButton.Size = new Size(21, 21);
+			this.memberIdPickerButton.TabIndex = 266;
+			this.memberIdPickerButton.Tag = NativeLoader.DecryptString(130038);
+			this.memberIdPickerButton.Text = NativeLoader.DecryptString(130060);
+			this.memberIdPickerButton.UseVisualStyleBackColor = true;
+			this.memberIdPickerButton.Click += new EventHandler(OnListPickerClick);
 			// 
-			// mappingControl27
+			// memberLeidHintLabel
 			// 
-			this.mappingControl27.AutoSize = true;
-			this.mappingControl27.ForeColor = SystemColors.GrayText;
-			this.mappingControl27.Location = new Point(247, 99);
-			this.mappingControl27.Margin = new Padding(0, 0, 3, 0);
-			this.mappingControl27.Name = "mappingControl27";
-			this.mappingControl27.Size = new Size(42, 15);
-			this.mappingControl27.TabIndex = 265;
-			this.mappingControl27.Text = "list member id";
+			this.memberLeidHintLabel.AutoSize = true;
+			this.memberLeidHintLabel.ForeColor = SystemColors.GrayText;
+			this.memberLeidHintLabel.Location = new Point(247, 99);
+			this.memberLeidHintLabel.Margin = new Padding(0, 0, 3, 0);
+			this.memberLeidHintLabel.Name = "memberLeidHintLabel";
+			this.memberLeidHintLabel.Size = new Size(42, 15);
+			this.memberLeidHintLabel.TabIndex = 265;
+			this.memberLeidHintLabel.Text = "list member id";
 			// 
-			// mappingControl28
+			// memberEuidHintLabel
 			// 
-			this.mappingControl28.AutoSize = true;
-			this.mappingControl28.ForeColor = SystemColors.GrayText;
-			this.mappingControl28.Location = new Point(247, 72);
-			this.mappingControl28.Margin = new Padding(0, 0, 3, 0);
-			this.mappingControl28.Name = "mappingControl28";
-			this.mappingControl28.Size = new Size(42, 15);
-			this.mappingControl28.TabIndex = 264;
-			this.mappingControl28.Text = "unique id";
+			this.memberEuidHintLabel.AutoSize = true;
+			this.memberEuidHintLabel.ForeColor = SystemColors.GrayText;
+			this.memberEuidHintLabel.Location = new Point(247, 72);
+			this.memberEuidHintLabel.Margin = new Padding(0, 0, 3, 0);
+			this.memberEuidHintLabel.Name = "memberEuidHintLabel";
+			this.memberEuidHintLabel.Size = new Size(42, 15);
+			this.memberEuidHintLabel.TabIndex = 264;
+			this.memberEuidHintLabel.Text = "unique id";
 			// 
-			// mappingControl29
+			// memberEmailHintLabel
 			// 
-			this.mappingControl29.AutoSize = true;
-			this.mappingControl29.ForeColor = SystemColors.GrayText;
-			this.mappingControl29.Location = new Point(247, 46);
-			this.mappingControl29.Margin = new Padding(0, 0, 3, 0);
-			this.mappingControl29.Name = "mappingControl29";
-			this.mappingControl29.Size = new Size(42, 15);
-			this.mappingControl29.TabIndex = 263;
-			this.mappingControl29.Text = "address";
+			this.memberEmailHintLabel.AutoSize = true;
+			this.memberEmailHintLabel.ForeColor = SystemColors.GrayText;
+			this.memberEmailHintLabel.Location = new Point(247, 46);
+			this.memberEmailHintLabel.Margin = new Padding(0, 0, 3, 0);
+			this.memberEmailHintLabel.Name = "memberEmailHintLabel";
+			this.memberEmailHintLabel.Size = new Size(42, 15);
+			this.memberEmailHintLabel.TabIndex = 263;
+			this.memberEmailHintLabel.Text = "address";
 			// 
-			// mappingControl30
+			// memberDescriptionLabel
 			// 
-			this.mappingControl30.BackColor = Color.Transparent;
-			this.mappingControl30.Font = new Font(NativeLoader.DecryptString(130186), 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.mappingControl30.ForeColor = SystemColors.GrayText;
-			this.mappingControl30.Location = new Point(398, 15);
-			this.mappingControl30.Margin = new Padding(12);
-			this.mappingControl30.Name = "mappingControl30";
-			this.mappingControl30.Size = new Size(300, 186);
-			this.mappingControl30.TabIndex = 262;
-			this.mappingControl30.Text = "One or more members of a list, chosen by email address, euid or leid. A value in square brackets, for example [A1:A20], gives one member per cell.";
+			this.memberDescriptionLabel.BackColor = Color.Transparent;
+			this.memberDescriptionLabel.Font = new Font(NativeLoader.DecryptString(130186), 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.memberDescriptionLabel.ForeColor = SystemColors.GrayText;
+			this.memberDescriptionLabel.Location = new Point(398, 15);
+			this.memberDescriptionLabel.Margin = new Padding(12);
+			this.memberDescriptionLabel.Name = "memberDescriptionLabel";
+			this.memberDescriptionLabel.Size = new Size(300, 186);
+			this.memberDescriptionLabel.TabIndex = 262;
+			this.memberDescriptionLabel.Text = "One or more members of a list, chosen by email address, euid or leid. A value in square brackets, for example [A1:A20], gives one member per cell.";
 			// 
 			// memberLeidRadio
 			// 
@@ -586,27 +586,27 @@ namespace evlaTra
 			this.memberIdTextBox.TabIndex = 255;
 			this.memberIdTextBox.DoubleClick += new EventHandler(OnRangePickerClick);
 			// 
-			// mappingControl38
+			// memberIdLabel
 			// 
-			this.mappingControl38.AutoSize = true;
-			this.mappingControl38.ForeColor = SystemColors.ControlText;
-			this.mappingControl38.Location = new Point(33, 18);
-			this.mappingControl38.Name = "mappingControl38";
-			this.mappingControl38.Size = new Size(17, 15);
-			this.mappingControl38.TabIndex = 254;
-			this.mappingControl38.Text = "id";
+			this.memberIdLabel.AutoSize = true;
+			this.memberIdLabel.ForeColor = SystemColors.ControlText;
+			this.memberIdLabel.Location = new Point(33, 18);
+			this.memberIdLabel.Name = "memberIdLabel";
+			this.memberIdLabel.Size = new Size(17, 15);
+			this.memberIdLabel.TabIndex = 254;
+			this.memberIdLabel.Text = "id";
 			// 
 			// membersTabPage
 			// 
 			this.membersTabPage.BackColor = Color.Transparent;
-			this.membersTabPage.Controls.Add(this.mappingControl76);
+			this.membersTabPage.Controls.Add(this.membersIdPickerButton);
 			this.membersTabPage.Controls.Add(this.membersStatusCheckBox);
 			this.membersTabPage.Controls.Add(this.membersStatusComboBox);
 			this.membersTabPage.Controls.Add(this.membersSegmentCheckBox);
 			this.membersTabPage.Controls.Add(this.membersSegmentTextBox);
 			this.membersTabPage.Controls.Add(this.mappingControl44);
-			this.membersTabPage.Controls.Add(this.mappingControl45);
-			this.membersTabPage.Controls.Add(this.mappingControl46);
+			this.membersTabPage.Controls.Add(this.membersLimitHintLabel);
+			this.membersTabPage.Controls.Add(this.membersStartHintLabel);
 			this.membersTabPage.Controls.Add(this.membersSortDirCheckBox);
 			this.membersTabPage.Controls.Add(this.membersSortFieldCheckBox);
 			this.membersTabPage.Controls.Add(this.membersSortDirComboBox);
@@ -616,7 +616,7 @@ namespace evlaTra
 			this.membersTabPage.Controls.Add(this.membersLimitCheckBox);
 			this.membersTabPage.Controls.Add(this.membersStartCheckBox);
 			this.membersTabPage.Controls.Add(this.membersIdTextBox);
-			this.membersTabPage.Controls.Add(this.mappingControl56);
+			this.membersTabPage.Controls.Add(this.membersIdLabel);
 			this.membersTabPage.Location = new Point(4, 4);
 			this.membersTabPage.Name = "membersTabPage";
 			this.membersTabPage.Padding = new Padding(3);
@@ -624,19 +624,19 @@ namespace evlaTra
 			this.membersTabPage.TabIndex = 5;
 			this.membersTabPage.Text = "Custom Fields";
 			// 
-			// mappingControl76
+			// membersIdPickerButton
 			// 
-			this.mappingControl76.FlatStyle = FlatStyle.Flat;
-			this.mappingControl76.ForeColor = Color.Transparent;
-			this.mappingControl76.Image = global::evlaTra.Properties.Resources.ActionIcon;
-			this.mappingControl76.Location = new Point(260, 15);
-			this.mappingControl76.Name = "mappingControl76";
-			this.mappingControl76.Size = new Size(21, 21);
-			this.mappingControl76.TabIndex = 273;
-			this.mappingControl76.Tag = NativeLoader.DecryptString(130768);
-			this.mappingControl76.Text = NativeLoader.DecryptString(130790);
-			this.mappingControl76.UseVisualStyleBackColor = true;
-			this.mappingControl76.Click += new EventHandler(OnListPickerClick);
+			this.membersIdPickerButton.FlatStyle = FlatStyle.Flat;
+			this.membersIdPickerButton.ForeColor = Color.Transparent;
+			this.membersIdPickerButton.Image = global::evlaTra.Properties.Resources.ActionIcon;
+			this.membersIdPickerButton.Location = new Point(260, 15);
+			this.membersIdPickerButton.Name = "membersIdPickerButton";
+			this.membersIdPickerButton.Size = new Size(21, 21);
+			this.membersIdPickerButton.TabIndex = 273;
+			this.membersIdPickerButton.Tag = NativeLoader.DecryptString(130768);
+			this.membersIdPickerButton.Text = NativeLoader.DecryptString(130790);
+			this.membersIdPickerButton.UseVisualStyleBackColor = true;
+			this.membersIdPickerButton.Click += new EventHandler(OnListPickerClick);
 			// 
 			// membersStatusCheckBox
 			// 
@@ -690,27 +690,27 @@ namespace evlaTra
 			this.mappingControl44.TabIndex = 267;
 			this.mappingControl44.Text = resources.GetString(NativeLoader.DecryptString(131088));
 			// 
-			// mappingControl45
+			// membersLimitHintLabel
 			// 
-			this.mappingControl45.AutoSize = true;
-			this.mappingControl45.ForeColor = SystemColors.GrayText;
-			this.mappingControl45.Location = new Point(257, 99);
-			this.mappingControl45.Margin = new Padding(0, 0, 3, 0);
-			this.mappingControl45.Name = "mappingControl45";
-			this.mappingControl45.Size = new Size(77, 15);
-			this.mappingControl45.TabIndex = 265;
-			this.mappingControl45.Text = "max 100";
+			this.membersLimitHintLabel.AutoSize = true;
+			this.membersLimitHintLabel.ForeColor = SystemColors.GrayText;
+			this.membersLimitHintLabel.Location = new Point(257, 99);
+			this.membersLimitHintLabel.Margin = new Padding(0, 0, 3, 0);
+			this.membersLimitHintLabel.Name = "membersLimitHintLabel";
+			this.membersLimitHintLabel.Size = new Size(77, 15);
+			this.membersLimitHintLabel.TabIndex = 265;
+			this.membersLimitHintLabel.Text = "max 100";
 			// 
-			// mappingControl46
+			// membersStartHintLabel
 			// 
-			this.mappingControl46.AutoSize = true;
-			this.mappingControl46.ForeColor = SystemColors.GrayText;
-			this.mappingControl46.Location = new Point(257, 72);
-			this.mappingControl46.Margin = new Padding(0, 0, 3, 0);
-			this.mappingControl46.Name = "mappingControl46";
-			this.mappingControl46.Size = new Size(22, 15);
-			this.mappingControl46.TabIndex = 264;
-			this.mappingControl46.Text = "page";
+			this.membersStartHintLabel.AutoSize = true;
+			this.membersStartHintLabel.ForeColor = SystemColors.GrayText;
+			this.membersStartHintLabel.Location = new Point(257, 72);
+			this.membersStartHintLabel.Margin = new Padding(0, 0, 3, 0);
+			this.membersStartHintLabel.Name = "membersStartHintLabel";
+			this.membersStartHintLabel.Size = new Size(22, 15);
+			this.membersStartHintLabel.TabIndex = 264;
+			this.membersStartHintLabel.Text = "page";
 			// 
 			// membersSortDirCheckBox
 			// 
@@ -804,15 +804,15 @@ namespace evlaTra
 			this.membersIdTextBox.TabIndex = 253;
 			this.membersIdTextBox.DoubleClick += new EventHandler(OnRangePickerClick);
 			// 
-			// mappingControl56
+			// membersIdLabel
 			// 
-			this.mappingControl56.AutoSize = true;
-			this.mappingControl56.ForeColor = SystemColors.ControlText;
-			this.mappingControl56.Location = new Point(33, 18);
-			this.mappingControl56.Name = "mappingControl56";
-			this.mappingControl56.Size = new Size(17, 15);
-			this.mappingControl56.TabIndex = 252;
-			this.mappingControl56.Text = "id";
+			this.membersIdLabel.AutoSize = true;
+			this.membersIdLabel.ForeColor = SystemColors.ControlText;
+			this.membersIdLabel.Location = new Point(33, 18);
+			this.membersIdLabel.Name = "membersIdLabel";
+			this.membersIdLabel.Size = new Size(17, 15);
+			this.membersIdLabel.TabIndex = 252;
+			this.membersIdLabel.Text = "id";
 			// 
 			// membersRadio
 			// 
@@ -910,125 +910,125 @@ namespace evlaTra
 			this.abuseReportsRadio.UseVisualStyleBackColor = true;
 			this.abuseReportsRadio.CheckedChanged += new EventHandler(ShowAbuseReportsTab);
 			// 
-			// mappingControl64
+			// backButton
 			// 
-			this.mappingControl64.DialogResult = DialogResult.Abort;
-			this.mappingControl64.Font = new Font(NativeLoader.DecryptString(132074), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.mappingControl64.ForeColor = SystemColors.ControlText;
-			this.mappingControl64.Location = new Point(612, 487);
-			this.mappingControl64.Name = "mappingControl64";
-			this.mappingControl64.Size = new Size(75, 23);
-			this.mappingControl64.TabIndex = 243;
-			this.mappingControl64.Tag = NativeLoader.DecryptString(132138);
-			this.mappingControl64.Text = NativeLoader.DecryptString(132150);
-			this.mappingControl64.UseVisualStyleBackColor = true;
-			this.mappingControl64.Click += new EventHandler(OnFooterClick);
+			this.backButton.DialogResult = DialogResult.Abort;
+			this.backButton.Font = new Font(NativeLoader.DecryptString(132074), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.backButton.ForeColor = SystemColors.ControlText;
+			this.backButton.Location = new Point(612, 487);
+			this.backButton.Name = "backButton";
+			this.backButton.Size = new Size(75, 23);
+			this.backButton.TabIndex = 243;
+			this.backButton.Tag = NativeLoader.DecryptString(132138);
+			this.backButton.Text = NativeLoader.DecryptString(132150);
+			this.backButton.UseVisualStyleBackColor = true;
+			this.backButton.Click += new EventHandler(OnFooterClick);
 			// 
-			// mappingControl65
+			// hintLabel
 			// 
-			this.mappingControl65.BackColor = Color.Transparent;
-			this.mappingControl65.Font = new Font(NativeLoader.DecryptString(132166), 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.mappingControl65.ForeColor = SystemColors.GrayText;
-			this.mappingControl65.Location = new Point(25, 68);
-			this.mappingControl65.Margin = new Padding(20, 10, 20, 0);
-			this.mappingControl65.Name = "mappingControl65";
-			this.mappingControl65.Size = new Size(726, 34);
-			this.mappingControl65.TabIndex = 178;
-			this.mappingControl65.Text = "Reports on one list: choose the function, fill in its parameters and press Finish.";
+			this.hintLabel.BackColor = Color.Transparent;
+			this.hintLabel.Font = new Font(NativeLoader.DecryptString(132166), 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.hintLabel.ForeColor = SystemColors.GrayText;
+			this.hintLabel.Location = new Point(25, 68);
+			this.hintLabel.Margin = new Padding(20, 10, 20, 0);
+			this.hintLabel.Name = "hintLabel";
+			this.hintLabel.Size = new Size(726, 34);
+			this.hintLabel.TabIndex = 178;
+			this.hintLabel.Text = "Reports on one list: choose the function, fill in its parameters and press Finish.";
 			// 
-			// mappingControl66
+			// headerPanel
 			// 
-			this.mappingControl66.BackColor = Color.FromArgb(192, 255, 192);
-			this.mappingControl66.Controls.Add(this.mappingControl67);
-			this.mappingControl66.Controls.Add(this.mappingControl68);
-			this.mappingControl66.Dock = DockStyle.Top;
-			this.mappingControl66.Font = new Font(NativeLoader.DecryptString(132618), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.mappingControl66.Location = new Point(3, 3);
-			this.mappingControl66.Margin = new Padding(0);
-			this.mappingControl66.Name = "mappingControl66";
-			this.mappingControl66.Padding = new Padding(10);
-			this.mappingControl66.Size = new Size(770, 55);
-			this.mappingControl66.TabIndex = 113;
+			this.headerPanel.BackColor = Color.FromArgb(192, 255, 192);
+			this.headerPanel.Controls.Add(this.headerTextLabel);
+			this.headerPanel.Controls.Add(this.headerTitleLabel);
+			this.headerPanel.Dock = DockStyle.Top;
+			this.headerPanel.Font = new Font(NativeLoader.DecryptString(132618), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.headerPanel.Location = new Point(3, 3);
+			this.headerPanel.Margin = new Padding(0);
+			this.headerPanel.Name = "headerPanel";
+			this.headerPanel.Padding = new Padding(10);
+			this.headerPanel.Size = new Size(770, 55);
+			this.headerPanel.TabIndex = 113;
 			// 
-			// mappingControl67
+			// headerTextLabel
 			// 
-			this.mappingControl67.BackColor = Color.Transparent;
-			this.mappingControl67.Font = new Font(NativeLoader.DecryptString(132678), 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.mappingControl67.ForeColor = SystemColors.ControlText;
-			this.mappingControl67.Location = new Point(146, 10);
-			this.mappingControl67.Margin = new Padding(0);
-			this.mappingControl67.Name = "mappingControl67";
-			this.mappingControl67.Size = new Size(598, 34);
-			this.mappingControl67.TabIndex = 100;
-			this.mappingControl67.Text = "Reports on one list: choose the function, fill in its parameters and press Finish.";
+			this.headerTextLabel.BackColor = Color.Transparent;
+			this.headerTextLabel.Font = new Font(NativeLoader.DecryptString(132678), 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.headerTextLabel.ForeColor = SystemColors.ControlText;
+			this.headerTextLabel.Location = new Point(146, 10);
+			this.headerTextLabel.Margin = new Padding(0);
+			this.headerTextLabel.Name = "headerTextLabel";
+			this.headerTextLabel.Size = new Size(598, 34);
+			this.headerTextLabel.TabIndex = 100;
+			this.headerTextLabel.Text = "Reports on one list: choose the function, fill in its parameters and press Finish.";
 			// 
-			// mappingControl68
+			// headerTitleLabel
 			// 
-			this.mappingControl68.BackColor = Color.Transparent;
-			this.mappingControl68.Font = new Font("Segoe UI", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-			this.mappingControl68.ForeColor = SystemColors.ControlText;
-			this.mappingControl68.Location = new Point(1, 1);
-			this.mappingControl68.Margin = new Padding(10);
-			this.mappingControl68.Name = "mappingControl68";
-			this.mappingControl68.Size = new Size(135, 53);
-			this.mappingControl68.TabIndex = 99;
-			this.mappingControl68.Text = "List Reports";
-			this.mappingControl68.TextAlign = ContentAlignment.MiddleCenter;
+			this.headerTitleLabel.BackColor = Color.Transparent;
+			this.headerTitleLabel.Font = new Font("Segoe UI", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+			this.headerTitleLabel.ForeColor = SystemColors.ControlText;
+			this.headerTitleLabel.Location = new Point(1, 1);
+			this.headerTitleLabel.Margin = new Padding(10);
+			this.headerTitleLabel.Name = "headerTitleLabel";
+			this.headerTitleLabel.Size = new Size(135, 53);
+			this.headerTitleLabel.TabIndex = 99;
+			this.headerTitleLabel.Text = "List Reports";
+			this.headerTitleLabel.TextAlign = ContentAlignment.MiddleCenter;
 			// 
-			// mappingControl69
+			// helpButton
 			// 
-			this.mappingControl69.Font = new Font(NativeLoader.DecryptString(133022), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.mappingControl69.ForeColor = SystemColors.ControlText;
-			this.mappingControl69.Location = new Point(8, 487);
-			this.mappingControl69.Name = "mappingControl69";
-			this.mappingControl69.Size = new Size(75, 23);
-			this.mappingControl69.TabIndex = 112;
-			this.mappingControl69.Tag = NativeLoader.DecryptString(133084);
-			this.mappingControl69.Text = NativeLoader.DecryptString(133098);
-			this.mappingControl69.UseVisualStyleBackColor = true;
-			this.mappingControl69.Click += new EventHandler(OnFooterClick);
+			this.helpButton.Font = new Font(NativeLoader.DecryptString(133022), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.helpButton.ForeColor = SystemColors.ControlText;
+			this.helpButton.Location = new Point(8, 487);
+			this.helpButton.Name = "helpButton";
+			this.helpButton.Size = new Size(75, 23);
+			this.helpButton.TabIndex = 112;
+			this.helpButton.Tag = NativeLoader.DecryptString(133084);
+			this.helpButton.Text = NativeLoader.DecryptString(133098);
+			this.helpButton.UseVisualStyleBackColor = true;
+			this.helpButton.Click += new EventHandler(OnFooterClick);
 			// 
-			// mappingControl70
+			// finishButton
 			// 
-			this.mappingControl70.Font = new Font(NativeLoader.DecryptString(133110), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.mappingControl70.ForeColor = SystemColors.ControlText;
-			this.mappingControl70.Location = new Point(693, 487);
-			this.mappingControl70.Name = "mappingControl70";
-			this.mappingControl70.Size = new Size(75, 23);
-			this.mappingControl70.TabIndex = 110;
-			this.mappingControl70.Tag = NativeLoader.DecryptString(133172);
-			this.mappingControl70.Text = NativeLoader.DecryptString(133190);
-			this.mappingControl70.UseVisualStyleBackColor = true;
-			this.mappingControl70.Click += new EventHandler(OnFooterClick);
+			this.finishButton.Font = new Font(NativeLoader.DecryptString(133110), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.finishButton.ForeColor = SystemColors.ControlText;
+			this.finishButton.Location = new Point(693, 487);
+			this.finishButton.Name = "finishButton";
+			this.finishButton.Size = new Size(75, 23);
+			this.finishButton.TabIndex = 110;
+			this.finishButton.Tag = NativeLoader.DecryptString(133172);
+			this.finishButton.Text = NativeLoader.DecryptString(133190);
+			this.finishButton.UseVisualStyleBackColor = true;
+			this.finishButton.Click += new EventHandler(OnFooterClick);
 			// 
-			// mappingControl71
+			// cancelButton
 			// 
-			this.mappingControl71.DialogResult = DialogResult.Cancel;
-			this.mappingControl71.Font = new Font(NativeLoader.DecryptString(133206), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.mappingControl71.ForeColor = SystemColors.ControlText;
-			this.mappingControl71.Location = new Point(531, 487);
-			this.mappingControl71.Name = "mappingControl71";
-			this.mappingControl71.Size = new Size(75, 23);
-			this.mappingControl71.TabIndex = 111;
-			this.mappingControl71.Tag = NativeLoader.DecryptString(133268);
-			this.mappingControl71.Text = NativeLoader.DecryptString(133284);
-			this.mappingControl71.UseVisualStyleBackColor = true;
-			this.mappingControl71.Click += new EventHandler(OnFooterClick);
+			this.cancelButton.DialogResult = DialogResult.Cancel;
+			this.cancelButton.Font = new Font(NativeLoader.DecryptString(133206), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.cancelButton.ForeColor = SystemColors.ControlText;
+			this.cancelButton.Location = new Point(531, 487);
+			this.cancelButton.Name = "cancelButton";
+			this.cancelButton.Size = new Size(75, 23);
+			this.cancelButton.TabIndex = 111;
+			this.cancelButton.Tag = NativeLoader.DecryptString(133268);
+			this.cancelButton.Text = NativeLoader.DecryptString(133284);
+			this.cancelButton.UseVisualStyleBackColor = true;
+			this.cancelButton.Click += new EventHandler(OnFooterClick);
 			// 
 			// IntegrationSetup
 			// 
 			this.AutoScaleMode = AutoScaleMode.None;
 			this.ClientSize = new Size(784, 558);
-			this.Controls.Add(this.mappingControl02);
+			this.Controls.Add(this.mainTabControl);
 			this.Font = new Font(NativeLoader.DecryptString(133300), 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.ForeColor = Color.Black;
 			this.FormBorderStyle = FormBorderStyle.FixedDialog;
 			this.Margin = new Padding(4);
 			this.Name = "IntegrationSetup";
 			this.Text = "MailChimp Integration";
-			this.mappingControl02.ResumeLayout(false);
-			this.mappingControl03.ResumeLayout(false);
-			this.mappingControl03.PerformLayout();
+			this.mainTabControl.ResumeLayout(false);
+			this.mainTabPage.ResumeLayout(false);
+			this.mainTabPage.PerformLayout();
 			this.methodTabControl.ResumeLayout(false);
 			this.listsTabPage.ResumeLayout(false);
 			this.listsTabPage.PerformLayout();
@@ -1040,42 +1040,42 @@ namespace evlaTra
 			this.memberTabPage.PerformLayout();
 			this.membersTabPage.ResumeLayout(false);
 			this.membersTabPage.PerformLayout();
-			this.mappingControl66.ResumeLayout(false);
+			this.headerPanel.ResumeLayout(false);
 			this.ResumeLayout(false);
 
 		}
 
 		#endregion
 
-		private TabControl mappingControl02;
-		private TabPage mappingControl03;
+		private TabControl mainTabControl;
+		private TabPage mainTabPage;
 		private TabControl methodTabControl;
 		private TabPage listsTabPage;
 		private TabPage growthHistoryTabPage;
 		private TabPage abuseReportsTabPage;
 		private TabPage memberTabPage;
 		private TabPage membersTabPage;
-		private Panel mappingControl66;
-		private Label mappingControl67;
-		private Label mappingControl68;
-		private Label mappingControl65;
+		private Panel headerPanel;
+		private Label headerTextLabel;
+		private Label headerTitleLabel;
+		private Label hintLabel;
 		private Label listDescriptionLabel;
-		private Label mappingControl10;
-		private Label mappingControl14;
-		private Label mappingControl30;
+		private Label growthHistoryDescriptionLabel;
+		private Label abuseReportsDescriptionLabel;
+		private Label memberDescriptionLabel;
 		private Label mappingControl44;
-		private Label mappingControl29;
-		private Label mappingControl08;
-		private Label mappingControl18;
-		private Label mappingControl25;
-		private Label mappingControl28;
-		private Label mappingControl56;
-		private Label mappingControl27;
-		private Label mappingControl15;
-		private Label mappingControl16;
-		private Label mappingControl38;
-		private Label mappingControl45;
-		private Label mappingControl46;
+		private Label memberEmailHintLabel;
+		private Label listIdLabel;
+		private Label abuseReportsSinceHintLabel;
+		private Label abuseReportsIdLabel;
+		private Label memberEuidHintLabel;
+		private Label membersIdLabel;
+		private Label memberLeidHintLabel;
+		private Label abuseReportsLimitHintLabel;
+		private Label abuseReportsStartHintLabel;
+		private Label memberIdLabel;
+		private Label membersLimitHintLabel;
+		private Label membersStartHintLabel;
 		private RadioButton abuseReportsRadio;
 		private RadioButton activityRadio;
 		private RadioButton clientsRadio;
@@ -1114,14 +1114,14 @@ namespace evlaTra
 		private TextBox memberLeidTextBox;
 		private TextBox membersSegmentTextBox;
 		private TextBox growthHistoryIdTextBox;
-		private Button mappingControl64;
-		private Button mappingControl72;
-		private Button mappingControl73;
-		private Button mappingControl74;
-		private Button mappingControl69;
-		private Button mappingControl70;
-		private Button mappingControl71;
-		private Button mappingControl75;
-		private Button mappingControl76;
+		private Button backButton;
+		private Button listIdPickerButton;
+		private Button growthHistoryIdPickerButton;
+		private Button abuseReportsIdPickerButton;
+		private Button helpButton;
+		private Button finishButton;
+		private Button cancelButton;
+		private Button memberIdPickerButton;
+		private Button membersIdPickerButton;
 	}
 }

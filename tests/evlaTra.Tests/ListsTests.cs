@@ -43,7 +43,7 @@ namespace evlaTra.Tests
                 Get<TextBox>(form, "membersLimitTextBox").Text = "2";
                 Get<CheckBox>(form, "membersSortFieldCheckBox").Checked = true;
                 Get<CheckBox>(form, "membersSortDirCheckBox").Checked = true;
-                Finish(form, "OnFooterClick", Get<Button>(form, "mappingControl70"));
+                Finish(form, "OnFooterClick", Get<Button>(form, "finishButton"));
             });
             Assert.Equal(new[]
             {
@@ -148,7 +148,7 @@ namespace evlaTra.Tests
                     Get<RadioButton>(form, "memberInfoRadio").Checked, Get<TextBox>(form, "memberIdTextBox").Text,
                     Get<RadioButton>(form, "memberEuidRadio").Checked, Get<TextBox>(form, "memberEuidTextBox").Text
                 };
-                Call(form, "OnFooterClick", Get<Button>(form, "mappingControl70"), EventArgs.Empty);
+                Call(form, "OnFooterClick", Get<Button>(form, "finishButton"), EventArgs.Empty);
             });
             Assert.Equal(new object[] { true, StubFixture.NewsletterListId, true, "[Ids]" }, shown);
             Assert.Equal(reports, rebuilt);
