@@ -12,38 +12,38 @@ namespace evlaTra {
 		private System.Windows.Forms.Button okButton ;
 		private System.Windows.Forms.Button cancelButton ;
 		private System.Windows.Forms.Button helpButton ;
-		private System.Windows.Forms.CheckBox leftCheckBox1 ;
-		private System.Windows.Forms.TextBox leftTextBox1 ;
+		private System.Windows.Forms.CheckBox listIdCheckBox ;
+		private System.Windows.Forms.TextBox listIdTextBox ;
 		private System.Windows.Forms.Label infoLabel ;
 		private System.Windows.Forms.Button backButton ;
-		private System.Windows.Forms.TextBox rightTextBox2 ;
-		private System.Windows.Forms.TextBox rightTextBox1 ;
-		private System.Windows.Forms.CheckBox rightCheckBox4 ;
-		private System.Windows.Forms.CheckBox rightCheckBox3 ;
-		private System.Windows.Forms.CheckBox rightCheckBox2 ;
-		private System.Windows.Forms.Label rightHintLabel2 ;
-		private System.Windows.Forms.CheckBox rightCheckBox1 ;
-		private System.Windows.Forms.Label rightHintLabel1 ;
-		private System.Windows.Forms.CheckBox leftCheckBox8 ;
-		private System.Windows.Forms.CheckBox leftCheckBox7 ;
-		private System.Windows.Forms.CheckBox leftCheckBox6 ;
-		private System.Windows.Forms.CheckBox leftCheckBox5 ;
-		private System.Windows.Forms.TextBox leftTextBox5 ;
-		private System.Windows.Forms.CheckBox leftCheckBox4 ;
-		private System.Windows.Forms.TextBox leftTextBox4 ;
-		private System.Windows.Forms.CheckBox leftCheckBox3 ;
-		private System.Windows.Forms.TextBox leftTextBox3 ;
-		private System.Windows.Forms.CheckBox leftCheckBox2 ;
-		private System.Windows.Forms.TextBox leftTextBox2 ;
-		private System.Windows.Forms.Label leftHintLabel2 ;
-		private System.Windows.Forms.DateTimePicker leftDatePicker2 ;
-		private System.Windows.Forms.Label leftHintLabel1 ;
-		private System.Windows.Forms.DateTimePicker leftDatePicker1 ;
-		private System.Windows.Forms.ComboBox rightComboBox2 ;
-		private System.Windows.Forms.ComboBox rightComboBox1 ;
-		private System.Windows.Forms.Panel choicePanel ;
-		private System.Windows.Forms.RadioButton rightRadioButton ;
-		private System.Windows.Forms.RadioButton leftRadioButton ;
+		private System.Windows.Forms.TextBox limitTextBox ;
+		private System.Windows.Forms.TextBox startTextBox ;
+		private System.Windows.Forms.CheckBox sortDirCheckBox ;
+		private System.Windows.Forms.CheckBox sortFieldCheckBox ;
+		private System.Windows.Forms.CheckBox limitCheckBox ;
+		private System.Windows.Forms.Label limitHintLabel ;
+		private System.Windows.Forms.CheckBox startCheckBox ;
+		private System.Windows.Forms.Label startHintLabel ;
+		private System.Windows.Forms.CheckBox exactCheckBox ;
+		private System.Windows.Forms.CheckBox createdAfterCheckBox ;
+		private System.Windows.Forms.CheckBox createdBeforeCheckBox ;
+		private System.Windows.Forms.CheckBox fromSubjectCheckBox ;
+		private System.Windows.Forms.TextBox fromSubjectTextBox ;
+		private System.Windows.Forms.CheckBox fromEmailCheckBox ;
+		private System.Windows.Forms.TextBox fromEmailTextBox ;
+		private System.Windows.Forms.CheckBox fromNameCheckBox ;
+		private System.Windows.Forms.TextBox fromNameTextBox ;
+		private System.Windows.Forms.CheckBox listNameCheckBox ;
+		private System.Windows.Forms.TextBox listNameTextBox ;
+		private System.Windows.Forms.Label createdAfterHintLabel ;
+		private System.Windows.Forms.DateTimePicker createdAfterDatePicker ;
+		private System.Windows.Forms.Label createdBeforeHintLabel ;
+		private System.Windows.Forms.DateTimePicker createdBeforeDatePicker ;
+		private System.Windows.Forms.ComboBox sortDirComboBox ;
+		private System.Windows.Forms.ComboBox sortFieldComboBox ;
+		private System.Windows.Forms.Panel exactPanel ;
+		private System.Windows.Forms.RadioButton exactFalseRadioButton ;
+		private System.Windows.Forms.RadioButton exactTrueRadioButton ;
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal ParameterForm(evlaTra connector , System.Collections.Generic.List<string> function)
@@ -330,46 +330,46 @@ namespace evlaTra {
 			function =new System.Collections.Generic.List<string>();
 			function .Add(Localization.NativeLoader.DecryptString(133714));
 			function .Add(Localization.NativeLoader.DecryptString(133764));
-			if (leftCheckBox1 .Checked ==true){
-				function .Add((Localization.NativeLoader.DecryptString(133810)+(string)leftTextBox1 .Text ));
+			if (listIdCheckBox .Checked ==true){
+				function .Add((Localization.NativeLoader.DecryptString(133810)+(string)listIdTextBox .Text ));
 			}
-			if (leftCheckBox2 .Checked ==true){
-				function .Add((Localization.NativeLoader.DecryptString(133838)+(string)leftTextBox2 .Text ));
+			if (listNameCheckBox .Checked ==true){
+				function .Add((Localization.NativeLoader.DecryptString(133838)+(string)listNameTextBox .Text ));
 			}
-			if (leftCheckBox3 .Checked ==true){
-				function .Add((Localization.NativeLoader.DecryptString(133870)+(string)leftTextBox3 .Text ));
+			if (fromNameCheckBox .Checked ==true){
+				function .Add((Localization.NativeLoader.DecryptString(133870)+(string)fromNameTextBox .Text ));
 			}
-			if (leftCheckBox4 .Checked ==true){
-				function .Add((Localization.NativeLoader.DecryptString(133902)+(string)leftTextBox4 .Text ));
+			if (fromEmailCheckBox .Checked ==true){
+				function .Add((Localization.NativeLoader.DecryptString(133902)+(string)fromEmailTextBox .Text ));
 			}
-			if (leftCheckBox5 .Checked ==true){
-				function .Add((Localization.NativeLoader.DecryptString(133936)+(string)leftTextBox5 .Text ));
+			if (fromSubjectCheckBox .Checked ==true){
+				function .Add((Localization.NativeLoader.DecryptString(133936)+(string)fromSubjectTextBox .Text ));
 			}
-			if (leftCheckBox6 .Checked ==true){
-				function .Add((Localization.NativeLoader.DecryptString(133974)+(string)leftDatePicker1 .Text ));
+			if (createdBeforeCheckBox .Checked ==true){
+				function .Add((Localization.NativeLoader.DecryptString(133974)+(string)createdBeforeDatePicker .Text ));
 			}
-			if (leftCheckBox7 .Checked ==true){
-				function .Add((Localization.NativeLoader.DecryptString(134016)+(string)leftDatePicker2 .Text ));
+			if (createdAfterCheckBox .Checked ==true){
+				function .Add((Localization.NativeLoader.DecryptString(134016)+(string)createdAfterDatePicker .Text ));
 			}
-			if (leftCheckBox8 .Checked ==true){
-				if (leftRadioButton .Checked ==true){
+			if (exactCheckBox .Checked ==true){
+				if (exactTrueRadioButton .Checked ==true){
 					function .Add(Localization.NativeLoader.DecryptString(134056));
 				}
 				else {
 					function .Add(Localization.NativeLoader.DecryptString(134088));
 				}
 			}
-			if (rightCheckBox1 .Checked ==true){
-				function .Add((Localization.NativeLoader.DecryptString(134122)+(string)rightTextBox1 .Text ));
+			if (startCheckBox .Checked ==true){
+				function .Add((Localization.NativeLoader.DecryptString(134122)+(string)startTextBox .Text ));
 			}
-			if (rightCheckBox2 .Checked ==true){
-				function .Add((Localization.NativeLoader.DecryptString(134146)+(string)rightTextBox2 .Text ));
+			if (limitCheckBox .Checked ==true){
+				function .Add((Localization.NativeLoader.DecryptString(134146)+(string)limitTextBox .Text ));
 			}
-			if (rightCheckBox3 .Checked ==true){
-				function .Add((Localization.NativeLoader.DecryptString(134170)+(string)rightComboBox1 .Text ));
+			if (sortFieldCheckBox .Checked ==true){
+				function .Add((Localization.NativeLoader.DecryptString(134170)+(string)sortFieldComboBox .Text ));
 			}
-			if (rightCheckBox4 .Checked ==true){
-				function .Add((Localization.NativeLoader.DecryptString(134204)+(string)rightComboBox2 .Text ));
+			if (sortDirCheckBox .Checked ==true){
+				function .Add((Localization.NativeLoader.DecryptString(134204)+(string)sortDirComboBox .Text ));
 			}
 			function .Add(Localization.NativeLoader.DecryptString(134234));
 			this.DialogResult =System.Windows.Forms. DialogResult .OK;
@@ -386,58 +386,58 @@ namespace evlaTra {
 				return ;
 			}
 			if (!System.String .IsNullOrEmpty (ReadVariable(Localization.NativeLoader.DecryptString(134318)))){
-				leftCheckBox1 .Checked =true;
-				leftTextBox1 .Text =ReadVariable(Localization.NativeLoader.DecryptString(134336));
+				listIdCheckBox .Checked =true;
+				listIdTextBox .Text =ReadVariable(Localization.NativeLoader.DecryptString(134336));
 			}
 			if (!System.String .IsNullOrEmpty (ReadVariable(Localization.NativeLoader.DecryptString(134354)))){
-				leftCheckBox2 .Checked =true;
-				leftTextBox2 .Text =ReadVariable(Localization.NativeLoader.DecryptString(134376));
+				listNameCheckBox .Checked =true;
+				listNameTextBox .Text =ReadVariable(Localization.NativeLoader.DecryptString(134376));
 			}
 			if (!System.String .IsNullOrEmpty (ReadVariable(Localization.NativeLoader.DecryptString(134398)))){
-				leftCheckBox3 .Checked =true;
-				leftTextBox3 .Text =ReadVariable(Localization.NativeLoader.DecryptString(134420));
+				fromNameCheckBox .Checked =true;
+				fromNameTextBox .Text =ReadVariable(Localization.NativeLoader.DecryptString(134420));
 			}
 			if (!System.String .IsNullOrEmpty (ReadVariable(Localization.NativeLoader.DecryptString(134442)))){
-				leftCheckBox4 .Checked =true;
-				leftTextBox4 .Text =ReadVariable(Localization.NativeLoader.DecryptString(134466));
+				fromEmailCheckBox .Checked =true;
+				fromEmailTextBox .Text =ReadVariable(Localization.NativeLoader.DecryptString(134466));
 			}
 			if (!System.String .IsNullOrEmpty (ReadVariable(Localization.NativeLoader.DecryptString(134490)))){
-				leftCheckBox5 .Checked =true;
-				leftTextBox5 .Text =ReadVariable(Localization.NativeLoader.DecryptString(134518));
+				fromSubjectCheckBox .Checked =true;
+				fromSubjectTextBox .Text =ReadVariable(Localization.NativeLoader.DecryptString(134518));
 			}
 			if (!System.String .IsNullOrEmpty (ReadVariable(Localization.NativeLoader.DecryptString(134546)))){
-				leftCheckBox6 .Checked =true;
-				leftDatePicker1 .Text =ReadVariable(Localization.NativeLoader.DecryptString(134578));
+				createdBeforeCheckBox .Checked =true;
+				createdBeforeDatePicker .Text =ReadVariable(Localization.NativeLoader.DecryptString(134578));
 			}
 			if (!System.String .IsNullOrEmpty (ReadVariable(Localization.NativeLoader.DecryptString(134610)))){
-				leftCheckBox7 .Checked =true;
-				leftDatePicker2 .Text =ReadVariable(Localization.NativeLoader.DecryptString(134640));
+				createdAfterCheckBox .Checked =true;
+				createdAfterDatePicker .Text =ReadVariable(Localization.NativeLoader.DecryptString(134640));
 			}
 			if (!System.String .IsNullOrEmpty (ReadVariable(Localization.NativeLoader.DecryptString(134670)))){
-				leftCheckBox8 .Checked =true;
+				exactCheckBox .Checked =true;
 				choice =ReadVariable(Localization.NativeLoader.DecryptString(134684));
 				if (choice ==Localization.NativeLoader.DecryptString(134698)){
-					leftRadioButton .Checked =true;
+					exactTrueRadioButton .Checked =true;
 				}
 				else {
-					rightRadioButton .Checked =true;
+					exactFalseRadioButton .Checked =true;
 				}
 			}
 			if (!System.String .IsNullOrEmpty (ReadVariable(Localization.NativeLoader.DecryptString(134710)))){
-				rightCheckBox1 .Checked =true;
-				rightTextBox1 .Text =ReadVariable(Localization.NativeLoader.DecryptString(134724));
+				startCheckBox .Checked =true;
+				startTextBox .Text =ReadVariable(Localization.NativeLoader.DecryptString(134724));
 			}
 			if (!System.String .IsNullOrEmpty (ReadVariable(Localization.NativeLoader.DecryptString(134738)))){
-				rightCheckBox2 .Checked =true;
-				rightTextBox2 .Text =ReadVariable(Localization.NativeLoader.DecryptString(134752));
+				limitCheckBox .Checked =true;
+				limitTextBox .Text =ReadVariable(Localization.NativeLoader.DecryptString(134752));
 			}
 			if (!System.String .IsNullOrEmpty (ReadVariable(Localization.NativeLoader.DecryptString(134766)))){
-				rightCheckBox3 .Checked =true;
-				rightComboBox1 .Text =ReadVariable(Localization.NativeLoader.DecryptString(134790));
+				sortFieldCheckBox .Checked =true;
+				sortFieldComboBox .Text =ReadVariable(Localization.NativeLoader.DecryptString(134790));
 			}
 			if (!System.String .IsNullOrEmpty (ReadVariable(Localization.NativeLoader.DecryptString(134814)))){
-				rightCheckBox4 .Checked =true;
-				rightComboBox2 .Text =ReadVariable(Localization.NativeLoader.DecryptString(134834));
+				sortDirCheckBox .Checked =true;
+				sortDirComboBox .Text =ReadVariable(Localization.NativeLoader.DecryptString(134834));
 			}
 		}
 
@@ -455,38 +455,38 @@ namespace evlaTra {
 		{
 			tabControl =new System.Windows.Forms.TabControl();
 			tabPage =new System.Windows.Forms.TabPage();
-			choicePanel =new System.Windows.Forms.Panel();
-			rightRadioButton =new System.Windows.Forms.RadioButton();
-			leftRadioButton =new System.Windows.Forms.RadioButton();
-			rightComboBox2 =new System.Windows.Forms.ComboBox();
-			rightComboBox1 =new System.Windows.Forms.ComboBox();
-			leftHintLabel2 =new System.Windows.Forms.Label();
-			leftDatePicker2 =new System.Windows.Forms.DateTimePicker();
-			leftHintLabel1 =new System.Windows.Forms.Label();
-			leftDatePicker1 =new System.Windows.Forms.DateTimePicker();
-			rightTextBox2 =new System.Windows.Forms.TextBox();
-			rightTextBox1 =new System.Windows.Forms.TextBox();
-			rightCheckBox4 =new System.Windows.Forms.CheckBox();
-			rightCheckBox3 =new System.Windows.Forms.CheckBox();
-			rightCheckBox2 =new System.Windows.Forms.CheckBox();
-			rightHintLabel2 =new System.Windows.Forms.Label();
-			rightCheckBox1 =new System.Windows.Forms.CheckBox();
-			rightHintLabel1 =new System.Windows.Forms.Label();
-			leftCheckBox8 =new System.Windows.Forms.CheckBox();
-			leftCheckBox7 =new System.Windows.Forms.CheckBox();
-			leftCheckBox6 =new System.Windows.Forms.CheckBox();
-			leftCheckBox5 =new System.Windows.Forms.CheckBox();
-			leftTextBox5 =new System.Windows.Forms.TextBox();
-			leftCheckBox4 =new System.Windows.Forms.CheckBox();
-			leftTextBox4 =new System.Windows.Forms.TextBox();
-			leftCheckBox3 =new System.Windows.Forms.CheckBox();
-			leftTextBox3 =new System.Windows.Forms.TextBox();
-			leftCheckBox2 =new System.Windows.Forms.CheckBox();
-			leftTextBox2 =new System.Windows.Forms.TextBox();
+			exactPanel =new System.Windows.Forms.Panel();
+			exactFalseRadioButton =new System.Windows.Forms.RadioButton();
+			exactTrueRadioButton =new System.Windows.Forms.RadioButton();
+			sortDirComboBox =new System.Windows.Forms.ComboBox();
+			sortFieldComboBox =new System.Windows.Forms.ComboBox();
+			createdAfterHintLabel =new System.Windows.Forms.Label();
+			createdAfterDatePicker =new System.Windows.Forms.DateTimePicker();
+			createdBeforeHintLabel =new System.Windows.Forms.Label();
+			createdBeforeDatePicker =new System.Windows.Forms.DateTimePicker();
+			limitTextBox =new System.Windows.Forms.TextBox();
+			startTextBox =new System.Windows.Forms.TextBox();
+			sortDirCheckBox =new System.Windows.Forms.CheckBox();
+			sortFieldCheckBox =new System.Windows.Forms.CheckBox();
+			limitCheckBox =new System.Windows.Forms.CheckBox();
+			limitHintLabel =new System.Windows.Forms.Label();
+			startCheckBox =new System.Windows.Forms.CheckBox();
+			startHintLabel =new System.Windows.Forms.Label();
+			exactCheckBox =new System.Windows.Forms.CheckBox();
+			createdAfterCheckBox =new System.Windows.Forms.CheckBox();
+			createdBeforeCheckBox =new System.Windows.Forms.CheckBox();
+			fromSubjectCheckBox =new System.Windows.Forms.CheckBox();
+			fromSubjectTextBox =new System.Windows.Forms.TextBox();
+			fromEmailCheckBox =new System.Windows.Forms.CheckBox();
+			fromEmailTextBox =new System.Windows.Forms.TextBox();
+			fromNameCheckBox =new System.Windows.Forms.CheckBox();
+			fromNameTextBox =new System.Windows.Forms.TextBox();
+			listNameCheckBox =new System.Windows.Forms.CheckBox();
+			listNameTextBox =new System.Windows.Forms.TextBox();
 			backButton =new System.Windows.Forms.Button();
 			helpButton =new System.Windows.Forms.Button();
-			leftCheckBox1 =new System.Windows.Forms.CheckBox();
-			leftTextBox1 =new System.Windows.Forms.TextBox();
+			listIdCheckBox =new System.Windows.Forms.CheckBox();
+			listIdTextBox =new System.Windows.Forms.TextBox();
 			infoLabel =new System.Windows.Forms.Label();
 			headerPanel =new System.Windows.Forms.Panel();
 			headerLabel =new System.Windows.Forms.Label();
@@ -495,7 +495,7 @@ namespace evlaTra {
 			cancelButton =new System.Windows.Forms.Button();
 			tabControl .SuspendLayout ();
 			tabPage .SuspendLayout ();
-			choicePanel .SuspendLayout ();
+			exactPanel .SuspendLayout ();
 			headerPanel .SuspendLayout ();
 			SuspendLayout();
 			tabControl .Alignment =System.Windows.Forms. TabAlignment .Bottom;
@@ -507,36 +507,36 @@ namespace evlaTra {
 			tabControl .Size =new System.Drawing.Size(784, 544);
 			tabControl .TabIndex =2;
 			tabPage .BackColor =System.Drawing.Color .Transparent;
-			tabPage .Controls .Add(choicePanel );
-			tabPage .Controls .Add(rightComboBox2 );
-			tabPage .Controls .Add(rightComboBox1 );
-			tabPage .Controls .Add(leftHintLabel2 );
-			tabPage .Controls .Add(leftDatePicker2 );
-			tabPage .Controls .Add(leftHintLabel1 );
-			tabPage .Controls .Add(leftDatePicker1 );
-			tabPage .Controls .Add(rightTextBox2 );
-			tabPage .Controls .Add(rightTextBox1 );
-			tabPage .Controls .Add(rightCheckBox4 );
-			tabPage .Controls .Add(rightCheckBox3 );
-			tabPage .Controls .Add(rightCheckBox2 );
-			tabPage .Controls .Add(rightHintLabel2 );
-			tabPage .Controls .Add(rightCheckBox1 );
-			tabPage .Controls .Add(rightHintLabel1 );
-			tabPage .Controls .Add(leftCheckBox8 );
-			tabPage .Controls .Add(leftCheckBox7 );
-			tabPage .Controls .Add(leftCheckBox6 );
-			tabPage .Controls .Add(leftCheckBox5 );
-			tabPage .Controls .Add(leftTextBox5 );
-			tabPage .Controls .Add(leftCheckBox4 );
-			tabPage .Controls .Add(leftTextBox4 );
-			tabPage .Controls .Add(leftCheckBox3 );
-			tabPage .Controls .Add(leftTextBox3 );
-			tabPage .Controls .Add(leftCheckBox2 );
-			tabPage .Controls .Add(leftTextBox2 );
+			tabPage .Controls .Add(exactPanel );
+			tabPage .Controls .Add(sortDirComboBox );
+			tabPage .Controls .Add(sortFieldComboBox );
+			tabPage .Controls .Add(createdAfterHintLabel );
+			tabPage .Controls .Add(createdAfterDatePicker );
+			tabPage .Controls .Add(createdBeforeHintLabel );
+			tabPage .Controls .Add(createdBeforeDatePicker );
+			tabPage .Controls .Add(limitTextBox );
+			tabPage .Controls .Add(startTextBox );
+			tabPage .Controls .Add(sortDirCheckBox );
+			tabPage .Controls .Add(sortFieldCheckBox );
+			tabPage .Controls .Add(limitCheckBox );
+			tabPage .Controls .Add(limitHintLabel );
+			tabPage .Controls .Add(startCheckBox );
+			tabPage .Controls .Add(startHintLabel );
+			tabPage .Controls .Add(exactCheckBox );
+			tabPage .Controls .Add(createdAfterCheckBox );
+			tabPage .Controls .Add(createdBeforeCheckBox );
+			tabPage .Controls .Add(fromSubjectCheckBox );
+			tabPage .Controls .Add(fromSubjectTextBox );
+			tabPage .Controls .Add(fromEmailCheckBox );
+			tabPage .Controls .Add(fromEmailTextBox );
+			tabPage .Controls .Add(fromNameCheckBox );
+			tabPage .Controls .Add(fromNameTextBox );
+			tabPage .Controls .Add(listNameCheckBox );
+			tabPage .Controls .Add(listNameTextBox );
 			tabPage .Controls .Add(backButton );
 			tabPage .Controls .Add(helpButton );
-			tabPage .Controls .Add(leftCheckBox1 );
-			tabPage .Controls .Add(leftTextBox1 );
+			tabPage .Controls .Add(listIdCheckBox );
+			tabPage .Controls .Add(listIdTextBox );
 			tabPage .Controls .Add(infoLabel );
 			tabPage .Controls .Add(headerPanel );
 			tabPage .Controls .Add(okButton );
@@ -548,202 +548,202 @@ namespace evlaTra {
 			tabPage .Size =new System.Drawing.Size(776, 516);
 			tabPage .TabIndex =100;
 			tabPage .Text =Localization.NativeLoader.DecryptString(134900);
-			choicePanel .Controls .Add(rightRadioButton );
-			choicePanel .Controls .Add(leftRadioButton );
-			choicePanel .Location =new System.Drawing.Point(178, 315);
-			choicePanel .Name =Localization.NativeLoader.DecryptString(134920);
-			choicePanel .Size =new System.Drawing.Size(132, 27);
-			choicePanel .TabIndex =297;
-			rightRadioButton .AutoSize =true;
-			rightRadioButton .ForeColor =System.Drawing.Color .Black;
-			rightRadioButton .Location =new System.Drawing.Point(52, 0);
-			rightRadioButton .Name =Localization.NativeLoader.DecryptString(134938);
-			rightRadioButton .Size =new System.Drawing.Size(51, 19);
-			rightRadioButton .TabIndex =278;
-			rightRadioButton .Text =Localization.NativeLoader.DecryptString(134968);
-			rightRadioButton .UseVisualStyleBackColor =true;
-			leftRadioButton .AutoSize =true;
-			leftRadioButton .Checked =true;
-			leftRadioButton .ForeColor =System.Drawing.Color .Black;
-			leftRadioButton .Location =new System.Drawing.Point(0, 0);
-			leftRadioButton .Name =Localization.NativeLoader.DecryptString(134982);
-			leftRadioButton .Size =new System.Drawing.Size(46, 19);
-			leftRadioButton .TabIndex =277;
-			leftRadioButton .TabStop =true;
-			leftRadioButton .Text =Localization.NativeLoader.DecryptString(135012);
-			leftRadioButton .UseVisualStyleBackColor =true;
-			rightComboBox2 .FormattingEnabled =true;
-			rightComboBox2 .Items .AddRange(new object[] {Localization.NativeLoader.DecryptString(135024),Localization.NativeLoader.DecryptString(135036)});
-			rightComboBox2 .Location =new System.Drawing.Point(527, 211);
-			rightComboBox2 .Name =Localization.NativeLoader.DecryptString(135046);
-			rightComboBox2 .Size =new System.Drawing.Size(160, 23);
-			rightComboBox2 .TabIndex =281;
-			rightComboBox2 .Text =Localization.NativeLoader.DecryptString(135082);
-			rightComboBox1 .FormattingEnabled =true;
-			rightComboBox1 .Items .AddRange(new object[] {Localization.NativeLoader.DecryptString(135094),Localization.NativeLoader.DecryptString(135120)});
-			rightComboBox1 .Location =new System.Drawing.Point(527, 184);
-			rightComboBox1 .Name =Localization.NativeLoader.DecryptString(135174);
-			rightComboBox1 .Size =new System.Drawing.Size(160, 23);
-			rightComboBox1 .TabIndex =280;
-			rightComboBox1 .Text =Localization.NativeLoader.DecryptString(135214);
-			leftHintLabel2 .AutoSize =true;
-			leftHintLabel2 .ForeColor =System.Drawing.Color .ForestGreen;
-			leftHintLabel2 .Location =new System.Drawing.Point(343, 294);
-			leftHintLabel2 .Margin =new System.Windows.Forms.Padding(0, 0, 3, 0);
-			leftHintLabel2 .Name =Localization.NativeLoader.DecryptString(135240);
-			leftHintLabel2 .Size =new System.Drawing.Size(42, 15);
-			leftHintLabel2 .TabIndex =279;
-			leftHintLabel2 .Text =Localization.NativeLoader.DecryptString(135258);
-			leftDatePicker2 .CustomFormat =Localization.NativeLoader.DecryptString(135272);
-			leftDatePicker2 .Format =System.Windows.Forms. DateTimePickerFormat .Custom;
-			leftDatePicker2 .Location =new System.Drawing.Point(178, 289);
-			leftDatePicker2 .Name =Localization.NativeLoader.DecryptString(135314);
-			leftDatePicker2 .Size =new System.Drawing.Size(160, 21);
-			leftDatePicker2 .TabIndex =278;
-			leftHintLabel1 .AutoSize =true;
-			leftHintLabel1 .ForeColor =System.Drawing.Color .ForestGreen;
-			leftHintLabel1 .Location =new System.Drawing.Point(343, 267);
-			leftHintLabel1 .Margin =new System.Windows.Forms.Padding(0, 0, 3, 0);
-			leftHintLabel1 .Name =Localization.NativeLoader.DecryptString(135372);
-			leftHintLabel1 .Size =new System.Drawing.Size(42, 15);
-			leftHintLabel1 .TabIndex =277;
-			leftHintLabel1 .Text =Localization.NativeLoader.DecryptString(135390);
-			leftDatePicker1 .CustomFormat =Localization.NativeLoader.DecryptString(135404);
-			leftDatePicker1 .Format =System.Windows.Forms. DateTimePickerFormat .Custom;
-			leftDatePicker1 .Location =new System.Drawing.Point(178, 262);
-			leftDatePicker1 .Name =Localization.NativeLoader.DecryptString(135446);
-			leftDatePicker1 .Size =new System.Drawing.Size(160, 21);
-			leftDatePicker1 .TabIndex =276;
-			rightTextBox2 .Location =new System.Drawing.Point(527, 157);
-			rightTextBox2 .Name =Localization.NativeLoader.DecryptString(135506);
-			rightTextBox2 .Size =new System.Drawing.Size(160, 21);
-			rightTextBox2 .TabIndex =275;
-			rightTextBox2 .Text =Localization.NativeLoader.DecryptString(135534);
-			rightTextBox1 .Location =new System.Drawing.Point(527, 127);
-			rightTextBox1 .Name =Localization.NativeLoader.DecryptString(135542);
-			rightTextBox1 .Size =new System.Drawing.Size(160, 21);
-			rightTextBox1 .TabIndex =272;
-			rightTextBox1 .Text =Localization.NativeLoader.DecryptString(135570);
-			rightCheckBox4 .AutoSize =true;
-			rightCheckBox4 .ForeColor =System.Drawing.Color .Black;
-			rightCheckBox4 .Location =new System.Drawing.Point(437, 213);
-			rightCheckBox4 .Name =Localization.NativeLoader.DecryptString(135576);
-			rightCheckBox4 .Size =new System.Drawing.Size(63, 19);
-			rightCheckBox4 .TabIndex =270;
-			rightCheckBox4 .Text =Localization.NativeLoader.DecryptString(135612);
-			rightCheckBox4 .UseVisualStyleBackColor =true;
-			rightCheckBox3 .AutoSize =true;
-			rightCheckBox3 .ForeColor =System.Drawing.Color .Black;
-			rightCheckBox3 .Location =new System.Drawing.Point(437, 186);
-			rightCheckBox3 .Name =Localization.NativeLoader.DecryptString(135632);
-			rightCheckBox3 .Size =new System.Drawing.Size(72, 19);
-			rightCheckBox3 .TabIndex =269;
-			rightCheckBox3 .Text =Localization.NativeLoader.DecryptString(135672);
-			rightCheckBox3 .UseVisualStyleBackColor =true;
-			rightCheckBox2 .AutoSize =true;
-			rightCheckBox2 .ForeColor =System.Drawing.Color .Black;
-			rightCheckBox2 .Location =new System.Drawing.Point(437, 159);
-			rightCheckBox2 .Name =Localization.NativeLoader.DecryptString(135696);
-			rightCheckBox2 .Size =new System.Drawing.Size(49, 19);
-			rightCheckBox2 .TabIndex =266;
-			rightCheckBox2 .Text =Localization.NativeLoader.DecryptString(135726);
-			rightCheckBox2 .UseVisualStyleBackColor =true;
-			rightHintLabel2 .AutoSize =true;
-			rightHintLabel2 .ForeColor =System.Drawing.Color .ForestGreen;
-			rightHintLabel2 .Location =new System.Drawing.Point(690, 157);
-			rightHintLabel2 .Margin =new System.Windows.Forms.Padding(0, 0, 3, 0);
-			rightHintLabel2 .Name =Localization.NativeLoader.DecryptString(135740);
-			rightHintLabel2 .Size =new System.Drawing.Size(77, 15);
-			rightHintLabel2 .TabIndex =264;
-			rightHintLabel2 .Text =Localization.NativeLoader.DecryptString(135758);
-			rightCheckBox1 .AutoSize =true;
-			rightCheckBox1 .ForeColor =System.Drawing.Color .Black;
-			rightCheckBox1 .Location =new System.Drawing.Point(437, 129);
-			rightCheckBox1 .Name =Localization.NativeLoader.DecryptString(135784);
-			rightCheckBox1 .Size =new System.Drawing.Size(49, 19);
-			rightCheckBox1 .TabIndex =263;
-			rightCheckBox1 .Text =Localization.NativeLoader.DecryptString(135814);
-			rightCheckBox1 .UseVisualStyleBackColor =true;
-			rightHintLabel1 .AutoSize =true;
-			rightHintLabel1 .ForeColor =System.Drawing.Color .ForestGreen;
-			rightHintLabel1 .Location =new System.Drawing.Point(690, 130);
-			rightHintLabel1 .Margin =new System.Windows.Forms.Padding(0, 0, 3, 0);
-			rightHintLabel1 .Name =Localization.NativeLoader.DecryptString(135828);
-			rightHintLabel1 .Size =new System.Drawing.Size(22, 15);
-			rightHintLabel1 .TabIndex =261;
-			rightHintLabel1 .Text =Localization.NativeLoader.DecryptString(135846);
-			leftCheckBox8 .AutoSize =true;
-			leftCheckBox8 .ForeColor =System.Drawing.Color .Black;
-			leftCheckBox8 .Location =new System.Drawing.Point(60, 315);
-			leftCheckBox8 .Name =Localization.NativeLoader.DecryptString(135856);
-			leftCheckBox8 .Size =new System.Drawing.Size(55, 19);
-			leftCheckBox8 .TabIndex =260;
-			leftCheckBox8 .Text =Localization.NativeLoader.DecryptString(135886);
-			leftCheckBox8 .UseVisualStyleBackColor =true;
-			leftCheckBox7 .AutoSize =true;
-			leftCheckBox7 .ForeColor =System.Drawing.Color .Black;
-			leftCheckBox7 .Location =new System.Drawing.Point(60, 290);
-			leftCheckBox7 .Name =Localization.NativeLoader.DecryptString(135900);
-			leftCheckBox7 .Size =new System.Drawing.Size(94, 19);
-			leftCheckBox7 .TabIndex =258;
-			leftCheckBox7 .Text =Localization.NativeLoader.DecryptString(135946);
-			leftCheckBox7 .UseVisualStyleBackColor =true;
-			leftCheckBox6 .AutoSize =true;
-			leftCheckBox6 .ForeColor =System.Drawing.Color .Black;
-			leftCheckBox6 .Location =new System.Drawing.Point(60, 263);
-			leftCheckBox6 .Name =Localization.NativeLoader.DecryptString(135976);
-			leftCheckBox6 .Size =new System.Drawing.Size(105, 19);
-			leftCheckBox6 .TabIndex =256;
-			leftCheckBox6 .Text =Localization.NativeLoader.DecryptString(136024);
-			leftCheckBox6 .UseVisualStyleBackColor =true;
-			leftCheckBox5 .AutoSize =true;
-			leftCheckBox5 .ForeColor =System.Drawing.Color .Black;
-			leftCheckBox5 .Location =new System.Drawing.Point(60, 237);
-			leftCheckBox5 .Name =Localization.NativeLoader.DecryptString(136056);
-			leftCheckBox5 .Size =new System.Drawing.Size(93, 19);
-			leftCheckBox5 .TabIndex =253;
-			leftCheckBox5 .Text =Localization.NativeLoader.DecryptString(136100);
-			leftCheckBox5 .UseVisualStyleBackColor =true;
-			leftTextBox5 .Location =new System.Drawing.Point(178, 235);
-			leftTextBox5 .Name =Localization.NativeLoader.DecryptString(136128);
-			leftTextBox5 .Size =new System.Drawing.Size(160, 21);
-			leftTextBox5 .TabIndex =252;
-			leftCheckBox4 .AutoSize =true;
-			leftCheckBox4 .ForeColor =System.Drawing.Color .Black;
-			leftCheckBox4 .Location =new System.Drawing.Point(60, 210);
-			leftCheckBox4 .Name =Localization.NativeLoader.DecryptString(136170);
-			leftCheckBox4 .Size =new System.Drawing.Size(85, 19);
-			leftCheckBox4 .TabIndex =250;
-			leftCheckBox4 .Text =Localization.NativeLoader.DecryptString(136210);
-			leftCheckBox4 .UseVisualStyleBackColor =true;
-			leftTextBox4 .Location =new System.Drawing.Point(178, 208);
-			leftTextBox4 .Name =Localization.NativeLoader.DecryptString(136234);
-			leftTextBox4 .Size =new System.Drawing.Size(160, 21);
-			leftTextBox4 .TabIndex =249;
-			leftCheckBox3 .AutoSize =true;
-			leftCheckBox3 .ForeColor =System.Drawing.Color .Black;
-			leftCheckBox3 .Location =new System.Drawing.Point(60, 183);
-			leftCheckBox3 .Name =Localization.NativeLoader.DecryptString(136272);
-			leftCheckBox3 .Size =new System.Drawing.Size(86, 19);
-			leftCheckBox3 .TabIndex =247;
-			leftCheckBox3 .Text =Localization.NativeLoader.DecryptString(136310);
-			leftCheckBox3 .UseVisualStyleBackColor =true;
-			leftTextBox3 .Location =new System.Drawing.Point(178, 181);
-			leftTextBox3 .Name =Localization.NativeLoader.DecryptString(136332);
-			leftTextBox3 .Size =new System.Drawing.Size(160, 21);
-			leftTextBox3 .TabIndex =246;
-			leftCheckBox2 .AutoSize =true;
-			leftCheckBox2 .ForeColor =System.Drawing.Color .Black;
-			leftCheckBox2 .Location =new System.Drawing.Point(60, 156);
-			leftCheckBox2 .Name =Localization.NativeLoader.DecryptString(136368);
-			leftCheckBox2 .Size =new System.Drawing.Size(76, 19);
-			leftCheckBox2 .TabIndex =244;
-			leftCheckBox2 .Text =Localization.NativeLoader.DecryptString(136406);
-			leftCheckBox2 .UseVisualStyleBackColor =true;
-			leftTextBox2 .Location =new System.Drawing.Point(178, 154);
-			leftTextBox2 .Name =Localization.NativeLoader.DecryptString(136428);
-			leftTextBox2 .Size =new System.Drawing.Size(160, 21);
-			leftTextBox2 .TabIndex =243;
+			exactPanel .Controls .Add(exactFalseRadioButton );
+			exactPanel .Controls .Add(exactTrueRadioButton );
+			exactPanel .Location =new System.Drawing.Point(178, 315);
+			exactPanel .Name =Localization.NativeLoader.DecryptString(134920);
+			exactPanel .Size =new System.Drawing.Size(132, 27);
+			exactPanel .TabIndex =297;
+			exactFalseRadioButton .AutoSize =true;
+			exactFalseRadioButton .ForeColor =System.Drawing.Color .Black;
+			exactFalseRadioButton .Location =new System.Drawing.Point(52, 0);
+			exactFalseRadioButton .Name =Localization.NativeLoader.DecryptString(134938);
+			exactFalseRadioButton .Size =new System.Drawing.Size(51, 19);
+			exactFalseRadioButton .TabIndex =278;
+			exactFalseRadioButton .Text =Localization.NativeLoader.DecryptString(134968);
+			exactFalseRadioButton .UseVisualStyleBackColor =true;
+			exactTrueRadioButton .AutoSize =true;
+			exactTrueRadioButton .Checked =true;
+			exactTrueRadioButton .ForeColor =System.Drawing.Color .Black;
+			exactTrueRadioButton .Location =new System.Drawing.Point(0, 0);
+			exactTrueRadioButton .Name =Localization.NativeLoader.DecryptString(134982);
+			exactTrueRadioButton .Size =new System.Drawing.Size(46, 19);
+			exactTrueRadioButton .TabIndex =277;
+			exactTrueRadioButton .TabStop =true;
+			exactTrueRadioButton .Text =Localization.NativeLoader.DecryptString(135012);
+			exactTrueRadioButton .UseVisualStyleBackColor =true;
+			sortDirComboBox .FormattingEnabled =true;
+			sortDirComboBox .Items .AddRange(new object[] {Localization.NativeLoader.DecryptString(135024),Localization.NativeLoader.DecryptString(135036)});
+			sortDirComboBox .Location =new System.Drawing.Point(527, 211);
+			sortDirComboBox .Name =Localization.NativeLoader.DecryptString(135046);
+			sortDirComboBox .Size =new System.Drawing.Size(160, 23);
+			sortDirComboBox .TabIndex =281;
+			sortDirComboBox .Text =Localization.NativeLoader.DecryptString(135082);
+			sortFieldComboBox .FormattingEnabled =true;
+			sortFieldComboBox .Items .AddRange(new object[] {Localization.NativeLoader.DecryptString(135094),Localization.NativeLoader.DecryptString(135120)});
+			sortFieldComboBox .Location =new System.Drawing.Point(527, 184);
+			sortFieldComboBox .Name =Localization.NativeLoader.DecryptString(135174);
+			sortFieldComboBox .Size =new System.Drawing.Size(160, 23);
+			sortFieldComboBox .TabIndex =280;
+			sortFieldComboBox .Text =Localization.NativeLoader.DecryptString(135214);
+			createdAfterHintLabel .AutoSize =true;
+			createdAfterHintLabel .ForeColor =System.Drawing.Color .ForestGreen;
+			createdAfterHintLabel .Location =new System.Drawing.Point(343, 294);
+			createdAfterHintLabel .Margin =new System.Windows.Forms.Padding(0, 0, 3, 0);
+			createdAfterHintLabel .Name =Localization.NativeLoader.DecryptString(135240);
+			createdAfterHintLabel .Size =new System.Drawing.Size(42, 15);
+			createdAfterHintLabel .TabIndex =279;
+			createdAfterHintLabel .Text =Localization.NativeLoader.DecryptString(135258);
+			createdAfterDatePicker .CustomFormat =Localization.NativeLoader.DecryptString(135272);
+			createdAfterDatePicker .Format =System.Windows.Forms. DateTimePickerFormat .Custom;
+			createdAfterDatePicker .Location =new System.Drawing.Point(178, 289);
+			createdAfterDatePicker .Name =Localization.NativeLoader.DecryptString(135314);
+			createdAfterDatePicker .Size =new System.Drawing.Size(160, 21);
+			createdAfterDatePicker .TabIndex =278;
+			createdBeforeHintLabel .AutoSize =true;
+			createdBeforeHintLabel .ForeColor =System.Drawing.Color .ForestGreen;
+			createdBeforeHintLabel .Location =new System.Drawing.Point(343, 267);
+			createdBeforeHintLabel .Margin =new System.Windows.Forms.Padding(0, 0, 3, 0);
+			createdBeforeHintLabel .Name =Localization.NativeLoader.DecryptString(135372);
+			createdBeforeHintLabel .Size =new System.Drawing.Size(42, 15);
+			createdBeforeHintLabel .TabIndex =277;
+			createdBeforeHintLabel .Text =Localization.NativeLoader.DecryptString(135390);
+			createdBeforeDatePicker .CustomFormat =Localization.NativeLoader.DecryptString(135404);
+			createdBeforeDatePicker .Format =System.Windows.Forms. DateTimePickerFormat .Custom;
+			createdBeforeDatePicker .Location =new System.Drawing.Point(178, 262);
+			createdBeforeDatePicker .Name =Localization.NativeLoader.DecryptString(135446);
+			createdBeforeDatePicker .Size =new System.Drawing.Size(160, 21);
+			createdBeforeDatePicker .TabIndex =276;
+			limitTextBox .Location =new System.Drawing.Point(527, 157);
+			limitTextBox .Name =Localization.NativeLoader.DecryptString(135506);
+			limitTextBox .Size =new System.Drawing.Size(160, 21);
+			limitTextBox .TabIndex =275;
+			limitTextBox .Text =Localization.NativeLoader.DecryptString(135534);
+			startTextBox .Location =new System.Drawing.Point(527, 127);
+			startTextBox .Name =Localization.NativeLoader.DecryptString(135542);
+			startTextBox .Size =new System.Drawing.Size(160, 21);
+			startTextBox .TabIndex =272;
+			startTextBox .Text =Localization.NativeLoader.DecryptString(135570);
+			sortDirCheckBox .AutoSize =true;
+			sortDirCheckBox .ForeColor =System.Drawing.Color .Black;
+			sortDirCheckBox .Location =new System.Drawing.Point(437, 213);
+			sortDirCheckBox .Name =Localization.NativeLoader.DecryptString(135576);
+			sortDirCheckBox .Size =new System.Drawing.Size(63, 19);
+			sortDirCheckBox .TabIndex =270;
+			sortDirCheckBox .Text =Localization.NativeLoader.DecryptString(135612);
+			sortDirCheckBox .UseVisualStyleBackColor =true;
+			sortFieldCheckBox .AutoSize =true;
+			sortFieldCheckBox .ForeColor =System.Drawing.Color .Black;
+			sortFieldCheckBox .Location =new System.Drawing.Point(437, 186);
+			sortFieldCheckBox .Name =Localization.NativeLoader.DecryptString(135632);
+			sortFieldCheckBox .Size =new System.Drawing.Size(72, 19);
+			sortFieldCheckBox .TabIndex =269;
+			sortFieldCheckBox .Text =Localization.NativeLoader.DecryptString(135672);
+			sortFieldCheckBox .UseVisualStyleBackColor =true;
+			limitCheckBox .AutoSize =true;
+			limitCheckBox .ForeColor =System.Drawing.Color .Black;
+			limitCheckBox .Location =new System.Drawing.Point(437, 159);
+			limitCheckBox .Name =Localization.NativeLoader.DecryptString(135696);
+			limitCheckBox .Size =new System.Drawing.Size(49, 19);
+			limitCheckBox .TabIndex =266;
+			limitCheckBox .Text =Localization.NativeLoader.DecryptString(135726);
+			limitCheckBox .UseVisualStyleBackColor =true;
+			limitHintLabel .AutoSize =true;
+			limitHintLabel .ForeColor =System.Drawing.Color .ForestGreen;
+			limitHintLabel .Location =new System.Drawing.Point(690, 157);
+			limitHintLabel .Margin =new System.Windows.Forms.Padding(0, 0, 3, 0);
+			limitHintLabel .Name =Localization.NativeLoader.DecryptString(135740);
+			limitHintLabel .Size =new System.Drawing.Size(77, 15);
+			limitHintLabel .TabIndex =264;
+			limitHintLabel .Text =Localization.NativeLoader.DecryptString(135758);
+			startCheckBox .AutoSize =true;
+			startCheckBox .ForeColor =System.Drawing.Color .Black;
+			startCheckBox .Location =new System.Drawing.Point(437, 129);
+			startCheckBox .Name =Localization.NativeLoader.DecryptString(135784);
+			startCheckBox .Size =new System.Drawing.Size(49, 19);
+			startCheckBox .TabIndex =263;
+			startCheckBox .Text =Localization.NativeLoader.DecryptString(135814);
+			startCheckBox .UseVisualStyleBackColor =true;
+			startHintLabel .AutoSize =true;
+			startHintLabel .ForeColor =System.Drawing.Color .ForestGreen;
+			startHintLabel .Location =new System.Drawing.Point(690, 130);
+			startHintLabel .Margin =new System.Windows.Forms.Padding(0, 0, 3, 0);
+			startHintLabel .Name =Localization.NativeLoader.DecryptString(135828);
+			startHintLabel .Size =new System.Drawing.Size(22, 15);
+			startHintLabel .TabIndex =261;
+			startHintLabel .Text =Localization.NativeLoader.DecryptString(135846);
+			exactCheckBox .AutoSize =true;
+			exactCheckBox .ForeColor =System.Drawing.Color .Black;
+			exactCheckBox .Location =new System.Drawing.Point(60, 315);
+			exactCheckBox .Name =Localization.NativeLoader.DecryptString(135856);
+			exactCheckBox .Size =new System.Drawing.Size(55, 19);
+			exactCheckBox .TabIndex =260;
+			exactCheckBox .Text =Localization.NativeLoader.DecryptString(135886);
+			exactCheckBox .UseVisualStyleBackColor =true;
+			createdAfterCheckBox .AutoSize =true;
+			createdAfterCheckBox .ForeColor =System.Drawing.Color .Black;
+			createdAfterCheckBox .Location =new System.Drawing.Point(60, 290);
+			createdAfterCheckBox .Name =Localization.NativeLoader.DecryptString(135900);
+			createdAfterCheckBox .Size =new System.Drawing.Size(94, 19);
+			createdAfterCheckBox .TabIndex =258;
+			createdAfterCheckBox .Text =Localization.NativeLoader.DecryptString(135946);
+			createdAfterCheckBox .UseVisualStyleBackColor =true;
+			createdBeforeCheckBox .AutoSize =true;
+			createdBeforeCheckBox .ForeColor =System.Drawing.Color .Black;
+			createdBeforeCheckBox .Location =new System.Drawing.Point(60, 263);
+			createdBeforeCheckBox .Name =Localization.NativeLoader.DecryptString(135976);
+			createdBeforeCheckBox .Size =new System.Drawing.Size(105, 19);
+			createdBeforeCheckBox .TabIndex =256;
+			createdBeforeCheckBox .Text =Localization.NativeLoader.DecryptString(136024);
+			createdBeforeCheckBox .UseVisualStyleBackColor =true;
+			fromSubjectCheckBox .AutoSize =true;
+			fromSubjectCheckBox .ForeColor =System.Drawing.Color .Black;
+			fromSubjectCheckBox .Location =new System.Drawing.Point(60, 237);
+			fromSubjectCheckBox .Name =Localization.NativeLoader.DecryptString(136056);
+			fromSubjectCheckBox .Size =new System.Drawing.Size(93, 19);
+			fromSubjectCheckBox .TabIndex =253;
+			fromSubjectCheckBox .Text =Localization.NativeLoader.DecryptString(136100);
+			fromSubjectCheckBox .UseVisualStyleBackColor =true;
+			fromSubjectTextBox .Location =new System.Drawing.Point(178, 235);
+			fromSubjectTextBox .Name =Localization.NativeLoader.DecryptString(136128);
+			fromSubjectTextBox .Size =new System.Drawing.Size(160, 21);
+			fromSubjectTextBox .TabIndex =252;
+			fromEmailCheckBox .AutoSize =true;
+			fromEmailCheckBox .ForeColor =System.Drawing.Color .Black;
+			fromEmailCheckBox .Location =new System.Drawing.Point(60, 210);
+			fromEmailCheckBox .Name =Localization.NativeLoader.DecryptString(136170);
+			fromEmailCheckBox .Size =new System.Drawing.Size(85, 19);
+			fromEmailCheckBox .TabIndex =250;
+			fromEmailCheckBox .Text =Localization.NativeLoader.DecryptString(136210);
+			fromEmailCheckBox .UseVisualStyleBackColor =true;
+			fromEmailTextBox .Location =new System.Drawing.Point(178, 208);
+			fromEmailTextBox .Name =Localization.NativeLoader.DecryptString(136234);
+			fromEmailTextBox .Size =new System.Drawing.Size(160, 21);
+			fromEmailTextBox .TabIndex =249;
+			fromNameCheckBox .AutoSize =true;
+			fromNameCheckBox .ForeColor =System.Drawing.Color .Black;
+			fromNameCheckBox .Location =new System.Drawing.Point(60, 183);
+			fromNameCheckBox .Name =Localization.NativeLoader.DecryptString(136272);
+			fromNameCheckBox .Size =new System.Drawing.Size(86, 19);
+			fromNameCheckBox .TabIndex =247;
+			fromNameCheckBox .Text =Localization.NativeLoader.DecryptString(136310);
+			fromNameCheckBox .UseVisualStyleBackColor =true;
+			fromNameTextBox .Location =new System.Drawing.Point(178, 181);
+			fromNameTextBox .Name =Localization.NativeLoader.DecryptString(136332);
+			fromNameTextBox .Size =new System.Drawing.Size(160, 21);
+			fromNameTextBox .TabIndex =246;
+			listNameCheckBox .AutoSize =true;
+			listNameCheckBox .ForeColor =System.Drawing.Color .Black;
+			listNameCheckBox .Location =new System.Drawing.Point(60, 156);
+			listNameCheckBox .Name =Localization.NativeLoader.DecryptString(136368);
+			listNameCheckBox .Size =new System.Drawing.Size(76, 19);
+			listNameCheckBox .TabIndex =244;
+			listNameCheckBox .Text =Localization.NativeLoader.DecryptString(136406);
+			listNameCheckBox .UseVisualStyleBackColor =true;
+			listNameTextBox .Location =new System.Drawing.Point(178, 154);
+			listNameTextBox .Name =Localization.NativeLoader.DecryptString(136428);
+			listNameTextBox .Size =new System.Drawing.Size(160, 21);
+			listNameTextBox .TabIndex =243;
 			backButton .BackColor =System.Drawing.Color .Transparent;
 			backButton .DialogResult =System.Windows.Forms. DialogResult .Abort;
 			backButton .Font =new System.Drawing.Font(Localization.NativeLoader.DecryptString(136464), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -767,18 +767,18 @@ namespace evlaTra {
 			helpButton .Text =Localization.NativeLoader.DecryptString(136632);
 			helpButton .UseVisualStyleBackColor =false;
 			helpButton .Click +=new System.EventHandler(OnFooterClick);
-			leftCheckBox1 .AutoSize =true;
-			leftCheckBox1 .ForeColor =System.Drawing.Color .Black;
-			leftCheckBox1 .Location =new System.Drawing.Point(60, 129);
-			leftCheckBox1 .Name =Localization.NativeLoader.DecryptString(136644);
-			leftCheckBox1 .Size =new System.Drawing.Size(54, 19);
-			leftCheckBox1 .TabIndex =201;
-			leftCheckBox1 .Text =Localization.NativeLoader.DecryptString(136678);
-			leftCheckBox1 .UseVisualStyleBackColor =true;
-			leftTextBox1 .Location =new System.Drawing.Point(178, 127);
-			leftTextBox1 .Name =Localization.NativeLoader.DecryptString(136696);
-			leftTextBox1 .Size =new System.Drawing.Size(160, 21);
-			leftTextBox1 .TabIndex =179;
+			listIdCheckBox .AutoSize =true;
+			listIdCheckBox .ForeColor =System.Drawing.Color .Black;
+			listIdCheckBox .Location =new System.Drawing.Point(60, 129);
+			listIdCheckBox .Name =Localization.NativeLoader.DecryptString(136644);
+			listIdCheckBox .Size =new System.Drawing.Size(54, 19);
+			listIdCheckBox .TabIndex =201;
+			listIdCheckBox .Text =Localization.NativeLoader.DecryptString(136678);
+			listIdCheckBox .UseVisualStyleBackColor =true;
+			listIdTextBox .Location =new System.Drawing.Point(178, 127);
+			listIdTextBox .Name =Localization.NativeLoader.DecryptString(136696);
+			listIdTextBox .Size =new System.Drawing.Size(160, 21);
+			listIdTextBox .TabIndex =179;
 			infoLabel .BackColor =System.Drawing.Color .Transparent;
 			infoLabel .Font =new System.Drawing.Font(Localization.NativeLoader.DecryptString(136728), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			infoLabel .ForeColor =System.Drawing.Color .ForestGreen;
@@ -853,8 +853,8 @@ namespace evlaTra {
 			tabControl .ResumeLayout (false);
 			tabPage .ResumeLayout (false);
 			tabPage .PerformLayout ();
-			choicePanel .ResumeLayout (false);
-			choicePanel .PerformLayout ();
+			exactPanel .ResumeLayout (false);
+			exactPanel .PerformLayout ();
 			headerPanel .ResumeLayout (false);
 			this.ResumeLayout (false);
 		}

@@ -163,8 +163,8 @@ namespace evlaTra.Tests
             {
                 shown = new object[]
                 {
-                    Get<TextBox>(form, "leftTextBox2").Text, Get<RadioButton>(form, "leftRadioButton").Checked,
-                    Get<TextBox>(form, "rightTextBox2").Text, Get<ComboBox>(form, "rightComboBox1").Text
+                    Get<TextBox>(form, "listNameTextBox").Text, Get<RadioButton>(form, "exactTrueRadioButton").Checked,
+                    Get<TextBox>(form, "limitTextBox").Text, Get<ComboBox>(form, "sortFieldComboBox").Text
                 };
                 Call(form, "OnFooterClick", Get<Button>(form, "okButton"), EventArgs.Empty);
             });
