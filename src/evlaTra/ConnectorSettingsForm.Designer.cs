@@ -8,17 +8,17 @@ namespace evlaTra {
         {
             this.mainTabControl = new global::System.Windows.Forms.TabControl();
             this.optionsPage = new global::System.Windows.Forms.TabPage();
-            this.optionRadioButton240 = new global::System.Windows.Forms.RadioButton();
-            this.optionRadioButton241 = new global::System.Windows.Forms.RadioButton();
-            this.optionRadioButton242 = new global::System.Windows.Forms.RadioButton();
-            this.optionRadioButton235 = new global::System.Windows.Forms.RadioButton();
-            this.optionRadioButton236 = new global::System.Windows.Forms.RadioButton();
-            this.optionRadioButton237 = new global::System.Windows.Forms.RadioButton();
-            this.optionRadioButton238 = new global::System.Windows.Forms.RadioButton();
-            this.optionRadioButton234 = new global::System.Windows.Forms.RadioButton();
-            this.optionRadioButton233 = new global::System.Windows.Forms.RadioButton();
-            this.optionRadioButton232 = new global::System.Windows.Forms.RadioButton();
-            this.defaultRadioButton = new global::System.Windows.Forms.RadioButton();
+            this.unscheduleRadio = new global::System.Windows.Forms.RadioButton();
+            this.templateContentRadio = new global::System.Windows.Forms.RadioButton();
+            this.sendTestRadio = new global::System.Windows.Forms.RadioButton();
+            this.sendRadio = new global::System.Windows.Forms.RadioButton();
+            this.scheduleBatchRadio = new global::System.Windows.Forms.RadioButton();
+            this.scheduleRadio = new global::System.Windows.Forms.RadioButton();
+            this.resumeRadio = new global::System.Windows.Forms.RadioButton();
+            this.replicateRadio = new global::System.Windows.Forms.RadioButton();
+            this.pauseRadio = new global::System.Windows.Forms.RadioButton();
+            this.deleteRadio = new global::System.Windows.Forms.RadioButton();
+            this.contentRadio = new global::System.Windows.Forms.RadioButton();
             this.tabControl = new global::System.Windows.Forms.TabControl();
             this.summaryPage = new global::System.Windows.Forms.TabPage();
             this.summaryPickerButton = new global::System.Windows.Forms.Button();
@@ -109,17 +109,17 @@ namespace evlaTra {
             // 
             // optionsPage
             // 
-            this.optionsPage.Controls.Add(this.optionRadioButton240);
-            this.optionsPage.Controls.Add(this.optionRadioButton241);
-            this.optionsPage.Controls.Add(this.optionRadioButton242);
-            this.optionsPage.Controls.Add(this.optionRadioButton235);
-            this.optionsPage.Controls.Add(this.optionRadioButton236);
-            this.optionsPage.Controls.Add(this.optionRadioButton237);
-            this.optionsPage.Controls.Add(this.optionRadioButton238);
-            this.optionsPage.Controls.Add(this.optionRadioButton234);
-            this.optionsPage.Controls.Add(this.optionRadioButton233);
-            this.optionsPage.Controls.Add(this.optionRadioButton232);
-            this.optionsPage.Controls.Add(this.defaultRadioButton);
+            this.optionsPage.Controls.Add(this.unscheduleRadio);
+            this.optionsPage.Controls.Add(this.templateContentRadio);
+            this.optionsPage.Controls.Add(this.sendTestRadio);
+            this.optionsPage.Controls.Add(this.sendRadio);
+            this.optionsPage.Controls.Add(this.scheduleBatchRadio);
+            this.optionsPage.Controls.Add(this.scheduleRadio);
+            this.optionsPage.Controls.Add(this.resumeRadio);
+            this.optionsPage.Controls.Add(this.replicateRadio);
+            this.optionsPage.Controls.Add(this.pauseRadio);
+            this.optionsPage.Controls.Add(this.deleteRadio);
+            this.optionsPage.Controls.Add(this.contentRadio);
             this.optionsPage.Controls.Add(this.tabControl);
             this.optionsPage.Controls.Add(this.abortDialogButton);
             this.optionsPage.Controls.Add(this.headerPanel);
@@ -135,146 +135,146 @@ namespace evlaTra {
             this.optionsPage.Text = global::Localization.NativeLoader.DecryptString(25594);
             this.optionsPage.UseVisualStyleBackColor = true;
             // 
-            // optionRadioButton240
+            // unscheduleRadio
             // 
-            this.optionRadioButton240.AutoSize = true;
-            this.optionRadioButton240.Enabled = false;
-            this.optionRadioButton240.ForeColor = global::System.Drawing.Color.DarkRed;
-            this.optionRadioButton240.Location = new global::System.Drawing.Point(628, 156);
-            this.optionRadioButton240.Name = global::Localization.NativeLoader.DecryptString(25614);
-            this.optionRadioButton240.Size = new global::System.Drawing.Size(89, 19);
-            this.optionRadioButton240.TabIndex = 273;
-            this.optionRadioButton240.Text = global::Localization.NativeLoader.DecryptString(25644);
-            this.optionRadioButton240.UseVisualStyleBackColor = true;
-            this.optionRadioButton240.CheckedChanged += ShowUnscheduleTab;
+            this.unscheduleRadio.AutoSize = true;
+            this.unscheduleRadio.Enabled = false;
+            this.unscheduleRadio.ForeColor = global::System.Drawing.Color.DarkRed;
+            this.unscheduleRadio.Location = new global::System.Drawing.Point(628, 156);
+            this.unscheduleRadio.Name = global::Localization.NativeLoader.DecryptString(25614);
+            this.unscheduleRadio.Size = new global::System.Drawing.Size(89, 19);
+            this.unscheduleRadio.TabIndex = 273;
+            this.unscheduleRadio.Text = global::Localization.NativeLoader.DecryptString(25644);
+            this.unscheduleRadio.UseVisualStyleBackColor = true;
+            this.unscheduleRadio.CheckedChanged += ShowUnscheduleTab;
             // 
-            // optionRadioButton241
+            // templateContentRadio
             // 
-            this.optionRadioButton241.AutoSize = true;
-            this.optionRadioButton241.ForeColor = global::System.Drawing.Color.Black;
-            this.optionRadioButton241.Location = new global::System.Drawing.Point(63, 156);
-            this.optionRadioButton241.Name = global::Localization.NativeLoader.DecryptString(25668);
-            this.optionRadioButton241.Size = new global::System.Drawing.Size(117, 19);
-            this.optionRadioButton241.TabIndex = 272;
-            this.optionRadioButton241.Text = global::Localization.NativeLoader.DecryptString(25698);
-            this.optionRadioButton241.UseVisualStyleBackColor = true;
-            this.optionRadioButton241.CheckedChanged += ShowTemplateContentTab;
+            this.templateContentRadio.AutoSize = true;
+            this.templateContentRadio.ForeColor = global::System.Drawing.Color.Black;
+            this.templateContentRadio.Location = new global::System.Drawing.Point(63, 156);
+            this.templateContentRadio.Name = global::Localization.NativeLoader.DecryptString(25668);
+            this.templateContentRadio.Size = new global::System.Drawing.Size(117, 19);
+            this.templateContentRadio.TabIndex = 272;
+            this.templateContentRadio.Text = global::Localization.NativeLoader.DecryptString(25698);
+            this.templateContentRadio.UseVisualStyleBackColor = true;
+            this.templateContentRadio.CheckedChanged += ShowTemplateContentTab;
             // 
-            // optionRadioButton242
+            // sendTestRadio
             // 
-            this.optionRadioButton242.AutoSize = true;
-            this.optionRadioButton242.Enabled = false;
-            this.optionRadioButton242.ForeColor = global::System.Drawing.Color.Navy;
-            this.optionRadioButton242.Location = new global::System.Drawing.Point(340, 156);
-            this.optionRadioButton242.Name = global::Localization.NativeLoader.DecryptString(25734);
-            this.optionRadioButton242.Size = new global::System.Drawing.Size(75, 19);
-            this.optionRadioButton242.TabIndex = 271;
-            this.optionRadioButton242.Text = global::Localization.NativeLoader.DecryptString(25764);
-            this.optionRadioButton242.UseVisualStyleBackColor = true;
-            this.optionRadioButton242.CheckedChanged += ShowSendTestTab;
+            this.sendTestRadio.AutoSize = true;
+            this.sendTestRadio.Enabled = false;
+            this.sendTestRadio.ForeColor = global::System.Drawing.Color.Navy;
+            this.sendTestRadio.Location = new global::System.Drawing.Point(340, 156);
+            this.sendTestRadio.Name = global::Localization.NativeLoader.DecryptString(25734);
+            this.sendTestRadio.Size = new global::System.Drawing.Size(75, 19);
+            this.sendTestRadio.TabIndex = 271;
+            this.sendTestRadio.Text = global::Localization.NativeLoader.DecryptString(25764);
+            this.sendTestRadio.UseVisualStyleBackColor = true;
+            this.sendTestRadio.CheckedChanged += ShowSendTestTab;
             // 
-            // optionRadioButton235
+            // sendRadio
             // 
-            this.optionRadioButton235.AutoSize = true;
-            this.optionRadioButton235.Enabled = false;
-            this.optionRadioButton235.ForeColor = global::System.Drawing.Color.Navy;
-            this.optionRadioButton235.Location = new global::System.Drawing.Point(340, 131);
-            this.optionRadioButton235.Name = global::Localization.NativeLoader.DecryptString(25786);
-            this.optionRadioButton235.Size = new global::System.Drawing.Size(52, 19);
-            this.optionRadioButton235.TabIndex = 270;
-            this.optionRadioButton235.Text = global::Localization.NativeLoader.DecryptString(25816);
-            this.optionRadioButton235.UseVisualStyleBackColor = true;
-            this.optionRadioButton235.CheckedChanged += ShowSendTab;
+            this.sendRadio.AutoSize = true;
+            this.sendRadio.Enabled = false;
+            this.sendRadio.ForeColor = global::System.Drawing.Color.Navy;
+            this.sendRadio.Location = new global::System.Drawing.Point(340, 131);
+            this.sendRadio.Name = global::Localization.NativeLoader.DecryptString(25786);
+            this.sendRadio.Size = new global::System.Drawing.Size(52, 19);
+            this.sendRadio.TabIndex = 270;
+            this.sendRadio.Text = global::Localization.NativeLoader.DecryptString(25816);
+            this.sendRadio.UseVisualStyleBackColor = true;
+            this.sendRadio.CheckedChanged += ShowSendTab;
             // 
-            // optionRadioButton236
+            // scheduleBatchRadio
             // 
-            this.optionRadioButton236.AutoSize = true;
-            this.optionRadioButton236.Enabled = false;
-            this.optionRadioButton236.ForeColor = global::System.Drawing.Color.Navy;
-            this.optionRadioButton236.Location = new global::System.Drawing.Point(236, 181);
-            this.optionRadioButton236.Name = global::Localization.NativeLoader.DecryptString(25828);
-            this.optionRadioButton236.Size = new global::System.Drawing.Size(109, 19);
-            this.optionRadioButton236.TabIndex = 269;
-            this.optionRadioButton236.Text = global::Localization.NativeLoader.DecryptString(25858);
-            this.optionRadioButton236.UseVisualStyleBackColor = true;
-            this.optionRadioButton236.CheckedChanged += ShowScheduleBatchTab;
+            this.scheduleBatchRadio.AutoSize = true;
+            this.scheduleBatchRadio.Enabled = false;
+            this.scheduleBatchRadio.ForeColor = global::System.Drawing.Color.Navy;
+            this.scheduleBatchRadio.Location = new global::System.Drawing.Point(236, 181);
+            this.scheduleBatchRadio.Name = global::Localization.NativeLoader.DecryptString(25828);
+            this.scheduleBatchRadio.Size = new global::System.Drawing.Size(109, 19);
+            this.scheduleBatchRadio.TabIndex = 269;
+            this.scheduleBatchRadio.Text = global::Localization.NativeLoader.DecryptString(25858);
+            this.scheduleBatchRadio.UseVisualStyleBackColor = true;
+            this.scheduleBatchRadio.CheckedChanged += ShowScheduleBatchTab;
             // 
-            // optionRadioButton237
+            // scheduleRadio
             // 
-            this.optionRadioButton237.AutoSize = true;
-            this.optionRadioButton237.Enabled = false;
-            this.optionRadioButton237.ForeColor = global::System.Drawing.Color.Navy;
-            this.optionRadioButton237.Location = new global::System.Drawing.Point(236, 156);
-            this.optionRadioButton237.Name = global::Localization.NativeLoader.DecryptString(25890);
-            this.optionRadioButton237.Size = new global::System.Drawing.Size(75, 19);
-            this.optionRadioButton237.TabIndex = 268;
-            this.optionRadioButton237.Text = global::Localization.NativeLoader.DecryptString(25920);
-            this.optionRadioButton237.UseVisualStyleBackColor = true;
-            this.optionRadioButton237.CheckedChanged += ShowScheduleTab;
+            this.scheduleRadio.AutoSize = true;
+            this.scheduleRadio.Enabled = false;
+            this.scheduleRadio.ForeColor = global::System.Drawing.Color.Navy;
+            this.scheduleRadio.Location = new global::System.Drawing.Point(236, 156);
+            this.scheduleRadio.Name = global::Localization.NativeLoader.DecryptString(25890);
+            this.scheduleRadio.Size = new global::System.Drawing.Size(75, 19);
+            this.scheduleRadio.TabIndex = 268;
+            this.scheduleRadio.Text = global::Localization.NativeLoader.DecryptString(25920);
+            this.scheduleRadio.UseVisualStyleBackColor = true;
+            this.scheduleRadio.CheckedChanged += ShowScheduleTab;
             // 
-            // optionRadioButton238
+            // resumeRadio
             // 
-            this.optionRadioButton238.AutoSize = true;
-            this.optionRadioButton238.Enabled = false;
-            this.optionRadioButton238.ForeColor = global::System.Drawing.Color.DarkGreen;
-            this.optionRadioButton238.Location = new global::System.Drawing.Point(489, 156);
-            this.optionRadioButton238.Name = global::Localization.NativeLoader.DecryptString(25940);
-            this.optionRadioButton238.Size = new global::System.Drawing.Size(67, 19);
-            this.optionRadioButton238.TabIndex = 267;
-            this.optionRadioButton238.Text = global::Localization.NativeLoader.DecryptString(25970);
-            this.optionRadioButton238.UseVisualStyleBackColor = true;
-            this.optionRadioButton238.CheckedChanged += ShowResumeTab;
+            this.resumeRadio.AutoSize = true;
+            this.resumeRadio.Enabled = false;
+            this.resumeRadio.ForeColor = global::System.Drawing.Color.DarkGreen;
+            this.resumeRadio.Location = new global::System.Drawing.Point(489, 156);
+            this.resumeRadio.Name = global::Localization.NativeLoader.DecryptString(25940);
+            this.resumeRadio.Size = new global::System.Drawing.Size(67, 19);
+            this.resumeRadio.TabIndex = 267;
+            this.resumeRadio.Text = global::Localization.NativeLoader.DecryptString(25970);
+            this.resumeRadio.UseVisualStyleBackColor = true;
+            this.resumeRadio.CheckedChanged += ShowResumeTab;
             // 
-            // optionRadioButton234
+            // replicateRadio
             // 
-            this.optionRadioButton234.AutoSize = true;
-            this.optionRadioButton234.Enabled = false;
-            this.optionRadioButton234.ForeColor = global::System.Drawing.Color.Navy;
-            this.optionRadioButton234.Location = new global::System.Drawing.Point(236, 131);
-            this.optionRadioButton234.Name = global::Localization.NativeLoader.DecryptString(25986);
-            this.optionRadioButton234.Size = new global::System.Drawing.Size(72, 19);
-            this.optionRadioButton234.TabIndex = 266;
-            this.optionRadioButton234.Text = global::Localization.NativeLoader.DecryptString(26016);
-            this.optionRadioButton234.UseVisualStyleBackColor = true;
-            this.optionRadioButton234.CheckedChanged += ShowReplicateTab;
+            this.replicateRadio.AutoSize = true;
+            this.replicateRadio.Enabled = false;
+            this.replicateRadio.ForeColor = global::System.Drawing.Color.Navy;
+            this.replicateRadio.Location = new global::System.Drawing.Point(236, 131);
+            this.replicateRadio.Name = global::Localization.NativeLoader.DecryptString(25986);
+            this.replicateRadio.Size = new global::System.Drawing.Size(72, 19);
+            this.replicateRadio.TabIndex = 266;
+            this.replicateRadio.Text = global::Localization.NativeLoader.DecryptString(26016);
+            this.replicateRadio.UseVisualStyleBackColor = true;
+            this.replicateRadio.CheckedChanged += ShowReplicateTab;
             // 
-            // optionRadioButton233
+            // pauseRadio
             // 
-            this.optionRadioButton233.AutoSize = true;
-            this.optionRadioButton233.Enabled = false;
-            this.optionRadioButton233.ForeColor = global::System.Drawing.Color.DarkGreen;
-            this.optionRadioButton233.Location = new global::System.Drawing.Point(489, 131);
-            this.optionRadioButton233.Name = global::Localization.NativeLoader.DecryptString(26038);
-            this.optionRadioButton233.Size = new global::System.Drawing.Size(59, 19);
-            this.optionRadioButton233.TabIndex = 265;
-            this.optionRadioButton233.Text = global::Localization.NativeLoader.DecryptString(26068);
-            this.optionRadioButton233.UseVisualStyleBackColor = true;
-            this.optionRadioButton233.CheckedChanged += ShowPauseTab;
+            this.pauseRadio.AutoSize = true;
+            this.pauseRadio.Enabled = false;
+            this.pauseRadio.ForeColor = global::System.Drawing.Color.DarkGreen;
+            this.pauseRadio.Location = new global::System.Drawing.Point(489, 131);
+            this.pauseRadio.Name = global::Localization.NativeLoader.DecryptString(26038);
+            this.pauseRadio.Size = new global::System.Drawing.Size(59, 19);
+            this.pauseRadio.TabIndex = 265;
+            this.pauseRadio.Text = global::Localization.NativeLoader.DecryptString(26068);
+            this.pauseRadio.UseVisualStyleBackColor = true;
+            this.pauseRadio.CheckedChanged += ShowPauseTab;
             // 
-            // optionRadioButton232
+            // deleteRadio
             // 
-            this.optionRadioButton232.AutoSize = true;
-            this.optionRadioButton232.Enabled = false;
-            this.optionRadioButton232.ForeColor = global::System.Drawing.Color.DarkRed;
-            this.optionRadioButton232.Location = new global::System.Drawing.Point(628, 131);
-            this.optionRadioButton232.Name = global::Localization.NativeLoader.DecryptString(26082);
-            this.optionRadioButton232.Size = new global::System.Drawing.Size(59, 19);
-            this.optionRadioButton232.TabIndex = 264;
-            this.optionRadioButton232.Text = global::Localization.NativeLoader.DecryptString(26112);
-            this.optionRadioButton232.UseVisualStyleBackColor = true;
-            this.optionRadioButton232.CheckedChanged += ShowDeleteTab;
+            this.deleteRadio.AutoSize = true;
+            this.deleteRadio.Enabled = false;
+            this.deleteRadio.ForeColor = global::System.Drawing.Color.DarkRed;
+            this.deleteRadio.Location = new global::System.Drawing.Point(628, 131);
+            this.deleteRadio.Name = global::Localization.NativeLoader.DecryptString(26082);
+            this.deleteRadio.Size = new global::System.Drawing.Size(59, 19);
+            this.deleteRadio.TabIndex = 264;
+            this.deleteRadio.Text = global::Localization.NativeLoader.DecryptString(26112);
+            this.deleteRadio.UseVisualStyleBackColor = true;
+            this.deleteRadio.CheckedChanged += ShowDeleteTab;
             // 
-            // defaultRadioButton
+            // contentRadio
             // 
-            this.defaultRadioButton.AutoSize = true;
-            this.defaultRadioButton.ForeColor = global::System.Drawing.Color.Black;
-            this.defaultRadioButton.Location = new global::System.Drawing.Point(63, 131);
-            this.defaultRadioButton.Name = global::Localization.NativeLoader.DecryptString(26128);
-            this.defaultRadioButton.Size = new global::System.Drawing.Size(65, 19);
-            this.defaultRadioButton.TabIndex = 263;
-            this.defaultRadioButton.Text = global::Localization.NativeLoader.DecryptString(26158);
-            this.defaultRadioButton.UseVisualStyleBackColor = true;
-            this.defaultRadioButton.CheckedChanged += ShowContentTab;
+            this.contentRadio.AutoSize = true;
+            this.contentRadio.ForeColor = global::System.Drawing.Color.Black;
+            this.contentRadio.Location = new global::System.Drawing.Point(63, 131);
+            this.contentRadio.Name = global::Localization.NativeLoader.DecryptString(26128);
+            this.contentRadio.Size = new global::System.Drawing.Size(65, 19);
+            this.contentRadio.TabIndex = 263;
+            this.contentRadio.Text = global::Localization.NativeLoader.DecryptString(26158);
+            this.contentRadio.UseVisualStyleBackColor = true;
+            this.contentRadio.CheckedChanged += ShowContentTab;
             // 
             // tabControl
             // 

@@ -84,7 +84,7 @@ namespace evlaTra
             function = new List<string>();
             function.Add("' MailChimp: campaigns/" + statusText);
             function.Add("set method=campaigns/" + statusText);
-            if (defaultRadioButton.Checked)
+            if (contentRadio.Checked)
             {
                 AddTextValue("cid", octonaryTextBox);
                 AddCheckedComboValue("view", octonaryCheckBox, octonaryComboBox);
@@ -92,20 +92,20 @@ namespace evlaTra
                 AddCheckedRadioTextValue("euid", mainOptionCheckBox, operatorRadioButtonTwo, secondaryOptionTextBox);
                 AddCheckedRadioTextValue("leid", mainOptionCheckBox, operatorRadioButtonThree, tertiaryOptionTextBox);
             }
-            else if (optionRadioButton237.Checked)
+            else if (scheduleRadio.Checked)
             {
                 AddTextValue("cid", secondaryTextBox);
                 AddDateValue("schedule_time", reminderDatePicker);
                 AddCheckedDateValue("schedule_time_b", startDateCheckBox, startDatePicker);
             }
-            else if (optionRadioButton236.Checked)
+            else if (scheduleBatchRadio.Checked)
             {
                 AddTextValue("cid", quinaryTextBox);
                 AddDateValue("schedule_time", listsDatePicker);
                 AddCheckedTextValue("num_batches", quaternaryCheckBox, quaternaryTextBox);
                 AddCheckedTextValue("stagger_mins", tertiaryCheckBox, tertiaryTextBox);
             }
-            else if (optionRadioButton242.Checked)
+            else if (sendTestRadio.Checked)
             {
                 AddTextValue("cid", septenaryTextBox);
                 if (senaryCheckBox.Checked)
@@ -129,7 +129,7 @@ namespace evlaTra
         // re-edit: check the radio of the stored method, then refill the fields from _variables
         private void LoadFunction(List<string> function)
         {
-            RadioButton[] radios = { defaultRadioButton, optionRadioButton241, optionRadioButton232, optionRadioButton233, optionRadioButton234, optionRadioButton238, optionRadioButton237, optionRadioButton236, optionRadioButton235, optionRadioButton242, optionRadioButton240 };
+            RadioButton[] radios = { contentRadio, templateContentRadio, deleteRadio, pauseRadio, replicateRadio, resumeRadio, scheduleRadio, scheduleBatchRadio, sendRadio, sendTestRadio, unscheduleRadio };
             foreach (RadioButton radio in radios)
             {
                 if ("campaigns/" + radio.Text == ReadVariable("method"))

@@ -66,17 +66,17 @@ namespace evlaTra
         private RadioButton operatorRadioButtonTwo;
         private RadioButton operatorRadioButtonOne;
         private CheckBox mainOptionCheckBox;
-        private RadioButton optionRadioButton240;
-        private RadioButton optionRadioButton241;
-        private RadioButton optionRadioButton242;
-        private RadioButton optionRadioButton235;
-        private RadioButton optionRadioButton236;
-        private RadioButton optionRadioButton237;
-        private RadioButton optionRadioButton238;
-        private RadioButton optionRadioButton234;
-        private RadioButton optionRadioButton233;
-        private RadioButton optionRadioButton232;
-        private RadioButton defaultRadioButton;
+        private RadioButton unscheduleRadio;
+        private RadioButton templateContentRadio;
+        private RadioButton sendTestRadio;
+        private RadioButton sendRadio;
+        private RadioButton scheduleBatchRadio;
+        private RadioButton scheduleRadio;
+        private RadioButton resumeRadio;
+        private RadioButton replicateRadio;
+        private RadioButton pauseRadio;
+        private RadioButton deleteRadio;
+        private RadioButton contentRadio;
         private Label summaryDescriptionLabel;
         private Label scheduleDescriptionLabel;
         private Label scheduleBatchDescriptionLabel;
@@ -99,7 +99,7 @@ namespace evlaTra
             InitializeComponent();
             Height = 549;
 
-            defaultRadioButton.Checked = true;
+            contentRadio.Checked = true;
 
             // Function
             if (function != null)
@@ -119,15 +119,15 @@ namespace evlaTra
         {
             isProMode = proMode;
 
-            ((RadioButton)optionRadioButton237).Enabled = proMode;
-            ((RadioButton)optionRadioButton238).Enabled = proMode;
-            ((RadioButton)optionRadioButton236).Enabled = proMode;
-            ((RadioButton)optionRadioButton234).Enabled = proMode;
-            ((RadioButton)optionRadioButton242).Enabled = proMode;
-            ((RadioButton)optionRadioButton240).Enabled = proMode;
-            ((RadioButton)optionRadioButton235).Enabled = proMode;
-            ((RadioButton)optionRadioButton232).Enabled = proMode;
-            ((RadioButton)optionRadioButton233).Enabled = proMode;
+            ((RadioButton)scheduleRadio).Enabled = proMode;
+            ((RadioButton)resumeRadio).Enabled = proMode;
+            ((RadioButton)scheduleBatchRadio).Enabled = proMode;
+            ((RadioButton)replicateRadio).Enabled = proMode;
+            ((RadioButton)sendTestRadio).Enabled = proMode;
+            ((RadioButton)unscheduleRadio).Enabled = proMode;
+            ((RadioButton)sendRadio).Enabled = proMode;
+            ((RadioButton)deleteRadio).Enabled = proMode;
+            ((RadioButton)pauseRadio).Enabled = proMode;
         }
 
         private string ReadVariable(string name)

@@ -197,8 +197,8 @@ namespace evlaTra.Tests
             using (var form = new ConnectorSettingsForm(c, null))
             {
                 form.SetProMode(false);
-                var enabled = new[] { "defaultRadioButton", "optionRadioButton241", "optionRadioButton232", "optionRadioButton233", "optionRadioButton234",
-                    "optionRadioButton235", "optionRadioButton236", "optionRadioButton237", "optionRadioButton238", "optionRadioButton240", "optionRadioButton242" }
+                var enabled = new[] { "contentRadio", "templateContentRadio", "deleteRadio", "pauseRadio", "replicateRadio",
+                    "sendRadio", "scheduleBatchRadio", "scheduleRadio", "resumeRadio", "unscheduleRadio", "sendTestRadio" }
                     .Where(r => Get<RadioButton>(form, r).Enabled).Select(r => Get<RadioButton>(form, r).Text);
                 Assert.Equal(new[] { "content", "template-content" }, enabled);
             }
