@@ -23,57 +23,57 @@ namespace evlaTra {
             this.summaryPage = new global::System.Windows.Forms.TabPage();
             this.summaryPickerButton = new global::System.Windows.Forms.Button();
             this.summaryDescriptionLabel = new global::System.Windows.Forms.Label();
-            this.primaryTextBox = new global::System.Windows.Forms.TextBox();
+            this.cidTextBox = new global::System.Windows.Forms.TextBox();
             this.summaryMarkerLabel = new global::System.Windows.Forms.Label();
             this.connectionPage = new global::System.Windows.Forms.TabPage();
             this.schedulePickerButton = new global::System.Windows.Forms.Button();
             this.scheduleDescriptionLabel = new global::System.Windows.Forms.Label();
-            this.startDateCheckBox = new global::System.Windows.Forms.CheckBox();
+            this.scheduleTimeBCheckBox = new global::System.Windows.Forms.CheckBox();
             this.connectionCaptionLabel = new global::System.Windows.Forms.Label();
-            this.startDatePicker = new global::System.Windows.Forms.DateTimePicker();
+            this.scheduleTimeBDatePicker = new global::System.Windows.Forms.DateTimePicker();
             this.connectionHintLabelTwo = new global::System.Windows.Forms.Label();
-            this.reminderDatePicker = new global::System.Windows.Forms.DateTimePicker();
+            this.scheduleTimeDatePicker = new global::System.Windows.Forms.DateTimePicker();
             this.connectionHintLabelOne = new global::System.Windows.Forms.Label();
-            this.secondaryTextBox = new global::System.Windows.Forms.TextBox();
+            this.scheduleCidTextBox = new global::System.Windows.Forms.TextBox();
             this.connectionMarkerLabel = new global::System.Windows.Forms.Label();
             this.listsPage = new global::System.Windows.Forms.TabPage();
             this.scheduleBatchPickerButton = new global::System.Windows.Forms.Button();
             this.scheduleBatchDescriptionLabel = new global::System.Windows.Forms.Label();
-            this.tertiaryCheckBox = new global::System.Windows.Forms.CheckBox();
-            this.quaternaryCheckBox = new global::System.Windows.Forms.CheckBox();
+            this.staggerMinsCheckBox = new global::System.Windows.Forms.CheckBox();
+            this.numBatchesCheckBox = new global::System.Windows.Forms.CheckBox();
             this.listsCaptionLabel = new global::System.Windows.Forms.Label();
             this.listsHintLabelThree = new global::System.Windows.Forms.Label();
             this.listsHintLabelTwo = new global::System.Windows.Forms.Label();
-            this.listsDatePicker = new global::System.Windows.Forms.DateTimePicker();
+            this.scheduleBatchTimeDatePicker = new global::System.Windows.Forms.DateTimePicker();
             this.listsHintLabelOne = new global::System.Windows.Forms.Label();
-            this.tertiaryTextBox = new global::System.Windows.Forms.TextBox();
-            this.quaternaryTextBox = new global::System.Windows.Forms.TextBox();
-            this.quinaryTextBox = new global::System.Windows.Forms.TextBox();
+            this.staggerMinsTextBox = new global::System.Windows.Forms.TextBox();
+            this.numBatchesTextBox = new global::System.Windows.Forms.TextBox();
+            this.scheduleBatchCidTextBox = new global::System.Windows.Forms.TextBox();
             this.listsMarkerLabel = new global::System.Windows.Forms.Label();
             this.syncPage = new global::System.Windows.Forms.TabPage();
             this.sendTestPickerButton = new global::System.Windows.Forms.Button();
             this.sendTestDescriptionLabel = new global::System.Windows.Forms.Label();
-            this.septenaryCheckBox = new global::System.Windows.Forms.CheckBox();
-            this.senaryCheckBox = new global::System.Windows.Forms.CheckBox();
-            this.septenaryComboBox = new global::System.Windows.Forms.ComboBox();
+            this.sendTypeCheckBox = new global::System.Windows.Forms.CheckBox();
+            this.testEmailsCheckBox = new global::System.Windows.Forms.CheckBox();
+            this.sendTypeComboBox = new global::System.Windows.Forms.ComboBox();
             this.syncHintLabel = new global::System.Windows.Forms.Label();
-            this.senaryTextBox = new global::System.Windows.Forms.TextBox();
-            this.septenaryTextBox = new global::System.Windows.Forms.TextBox();
+            this.testEmailsTextBox = new global::System.Windows.Forms.TextBox();
+            this.sendTestCidTextBox = new global::System.Windows.Forms.TextBox();
             this.syncMarkerLabel = new global::System.Windows.Forms.Label();
             this.mappingPage = new global::System.Windows.Forms.TabPage();
             this.contentPickerButton = new global::System.Windows.Forms.Button();
-            this.textBoxGroupBox = new global::System.Windows.Forms.GroupBox();
-            this.operatorRadioButtonOne = new global::System.Windows.Forms.RadioButton();
-            this.operatorRadioButtonTwo = new global::System.Windows.Forms.RadioButton();
-            this.tertiaryOptionTextBox = new global::System.Windows.Forms.TextBox();
-            this.operatorRadioButtonThree = new global::System.Windows.Forms.RadioButton();
-            this.secondaryOptionTextBox = new global::System.Windows.Forms.TextBox();
-            this.primaryOptionTextBox = new global::System.Windows.Forms.TextBox();
+            this.emailGroupBox = new global::System.Windows.Forms.GroupBox();
+            this.emailRadio = new global::System.Windows.Forms.RadioButton();
+            this.euidRadio = new global::System.Windows.Forms.RadioButton();
+            this.leidTextBox = new global::System.Windows.Forms.TextBox();
+            this.leidRadio = new global::System.Windows.Forms.RadioButton();
+            this.euidTextBox = new global::System.Windows.Forms.TextBox();
+            this.emailTextBox = new global::System.Windows.Forms.TextBox();
             this.contentDescriptionLabel = new global::System.Windows.Forms.Label();
-            this.mainOptionCheckBox = new global::System.Windows.Forms.CheckBox();
-            this.octonaryCheckBox = new global::System.Windows.Forms.CheckBox();
-            this.octonaryComboBox = new global::System.Windows.Forms.ComboBox();
-            this.octonaryTextBox = new global::System.Windows.Forms.TextBox();
+            this.emailCheckBox = new global::System.Windows.Forms.CheckBox();
+            this.viewCheckBox = new global::System.Windows.Forms.CheckBox();
+            this.viewComboBox = new global::System.Windows.Forms.ComboBox();
+            this.contentCidTextBox = new global::System.Windows.Forms.TextBox();
             this.mappingMarkerLabel = new global::System.Windows.Forms.Label();
             this.abortDialogButton = new global::System.Windows.Forms.Button();
             this.headerPanel = new global::System.Windows.Forms.Panel();
@@ -91,7 +91,7 @@ namespace evlaTra {
             this.listsPage.SuspendLayout();
             this.syncPage.SuspendLayout();
             this.mappingPage.SuspendLayout();
-            this.textBoxGroupBox.SuspendLayout();
+            this.emailGroupBox.SuspendLayout();
             this.headerPanel.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -297,7 +297,7 @@ namespace evlaTra {
             // 
             this.summaryPage.Controls.Add(this.summaryPickerButton);
             this.summaryPage.Controls.Add(this.summaryDescriptionLabel);
-            this.summaryPage.Controls.Add(this.primaryTextBox);
+            this.summaryPage.Controls.Add(this.cidTextBox);
             this.summaryPage.Controls.Add(this.summaryMarkerLabel);
             this.summaryPage.ForeColor = global::System.Drawing.Color.Black;
             this.summaryPage.Location = new global::System.Drawing.Point(4, 4);
@@ -334,12 +334,12 @@ namespace evlaTra {
             this.summaryDescriptionLabel.TabIndex = 228;
             this.summaryDescriptionLabel.Text = global::Localization.NativeLoader.DecryptString(26352);
             // 
-            // primaryTextBox
+            // cidTextBox
             // 
-            this.primaryTextBox.Location = new global::System.Drawing.Point(75, 15);
-            this.primaryTextBox.Name = global::Localization.NativeLoader.DecryptString(26358);
-            this.primaryTextBox.Size = new global::System.Drawing.Size(160, 21);
-            this.primaryTextBox.TabIndex = 227;
+            this.cidTextBox.Location = new global::System.Drawing.Point(75, 15);
+            this.cidTextBox.Name = global::Localization.NativeLoader.DecryptString(26358);
+            this.cidTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.cidTextBox.TabIndex = 227;
             // 
             // summaryMarkerLabel
             // 
@@ -355,13 +355,13 @@ namespace evlaTra {
             // 
             this.connectionPage.Controls.Add(this.schedulePickerButton);
             this.connectionPage.Controls.Add(this.scheduleDescriptionLabel);
-            this.connectionPage.Controls.Add(this.startDateCheckBox);
+            this.connectionPage.Controls.Add(this.scheduleTimeBCheckBox);
             this.connectionPage.Controls.Add(this.connectionCaptionLabel);
-            this.connectionPage.Controls.Add(this.startDatePicker);
+            this.connectionPage.Controls.Add(this.scheduleTimeBDatePicker);
             this.connectionPage.Controls.Add(this.connectionHintLabelTwo);
-            this.connectionPage.Controls.Add(this.reminderDatePicker);
+            this.connectionPage.Controls.Add(this.scheduleTimeDatePicker);
             this.connectionPage.Controls.Add(this.connectionHintLabelOne);
-            this.connectionPage.Controls.Add(this.secondaryTextBox);
+            this.connectionPage.Controls.Add(this.scheduleCidTextBox);
             this.connectionPage.Controls.Add(this.connectionMarkerLabel);
             this.connectionPage.Location = new global::System.Drawing.Point(4, 4);
             this.connectionPage.Name = global::Localization.NativeLoader.DecryptString(26408);
@@ -397,16 +397,16 @@ namespace evlaTra {
             this.scheduleDescriptionLabel.TabIndex = 257;
             this.scheduleDescriptionLabel.Text = global::Localization.NativeLoader.DecryptString(26558);
             // 
-            // startDateCheckBox
+            // scheduleTimeBCheckBox
             // 
-            this.startDateCheckBox.AutoSize = true;
-            this.startDateCheckBox.ForeColor = global::System.Drawing.Color.Black;
-            this.startDateCheckBox.Location = new global::System.Drawing.Point(31, 72);
-            this.startDateCheckBox.Name = global::Localization.NativeLoader.DecryptString(26568);
-            this.startDateCheckBox.Size = new global::System.Drawing.Size(113, 19);
-            this.startDateCheckBox.TabIndex = 256;
-            this.startDateCheckBox.Text = global::Localization.NativeLoader.DecryptString(26592);
-            this.startDateCheckBox.UseVisualStyleBackColor = true;
+            this.scheduleTimeBCheckBox.AutoSize = true;
+            this.scheduleTimeBCheckBox.ForeColor = global::System.Drawing.Color.Black;
+            this.scheduleTimeBCheckBox.Location = new global::System.Drawing.Point(31, 72);
+            this.scheduleTimeBCheckBox.Name = global::Localization.NativeLoader.DecryptString(26568);
+            this.scheduleTimeBCheckBox.Size = new global::System.Drawing.Size(113, 19);
+            this.scheduleTimeBCheckBox.TabIndex = 256;
+            this.scheduleTimeBCheckBox.Text = global::Localization.NativeLoader.DecryptString(26592);
+            this.scheduleTimeBCheckBox.UseVisualStyleBackColor = true;
             // 
             // connectionCaptionLabel
             // 
@@ -418,14 +418,14 @@ namespace evlaTra {
             this.connectionCaptionLabel.TabIndex = 248;
             this.connectionCaptionLabel.Text = global::Localization.NativeLoader.DecryptString(26644);
             // 
-            // startDatePicker
+            // scheduleTimeBDatePicker
             // 
-            this.startDatePicker.CustomFormat = global::Localization.NativeLoader.DecryptString(26674);
-            this.startDatePicker.Format = global::System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.startDatePicker.Location = new global::System.Drawing.Point(150, 70);
-            this.startDatePicker.Name = global::Localization.NativeLoader.DecryptString(26716);
-            this.startDatePicker.Size = new global::System.Drawing.Size(160, 21);
-            this.startDatePicker.TabIndex = 247;
+            this.scheduleTimeBDatePicker.CustomFormat = global::Localization.NativeLoader.DecryptString(26674);
+            this.scheduleTimeBDatePicker.Format = global::System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.scheduleTimeBDatePicker.Location = new global::System.Drawing.Point(150, 70);
+            this.scheduleTimeBDatePicker.Name = global::Localization.NativeLoader.DecryptString(26716);
+            this.scheduleTimeBDatePicker.Size = new global::System.Drawing.Size(160, 21);
+            this.scheduleTimeBDatePicker.TabIndex = 247;
             // 
             // connectionHintLabelTwo
             // 
@@ -438,14 +438,14 @@ namespace evlaTra {
             this.connectionHintLabelTwo.TabIndex = 246;
             this.connectionHintLabelTwo.Text = global::Localization.NativeLoader.DecryptString(26768);
             // 
-            // reminderDatePicker
+            // scheduleTimeDatePicker
             // 
-            this.reminderDatePicker.CustomFormat = global::Localization.NativeLoader.DecryptString(26782);
-            this.reminderDatePicker.Format = global::System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.reminderDatePicker.Location = new global::System.Drawing.Point(150, 43);
-            this.reminderDatePicker.Name = global::Localization.NativeLoader.DecryptString(26824);
-            this.reminderDatePicker.Size = new global::System.Drawing.Size(160, 21);
-            this.reminderDatePicker.TabIndex = 244;
+            this.scheduleTimeDatePicker.CustomFormat = global::Localization.NativeLoader.DecryptString(26782);
+            this.scheduleTimeDatePicker.Format = global::System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.scheduleTimeDatePicker.Location = new global::System.Drawing.Point(150, 43);
+            this.scheduleTimeDatePicker.Name = global::Localization.NativeLoader.DecryptString(26824);
+            this.scheduleTimeDatePicker.Size = new global::System.Drawing.Size(160, 21);
+            this.scheduleTimeDatePicker.TabIndex = 244;
             // 
             // connectionHintLabelOne
             // 
@@ -458,12 +458,12 @@ namespace evlaTra {
             this.connectionHintLabelOne.TabIndex = 243;
             this.connectionHintLabelOne.Text = global::Localization.NativeLoader.DecryptString(26876);
             // 
-            // secondaryTextBox
+            // scheduleCidTextBox
             // 
-            this.secondaryTextBox.Location = new global::System.Drawing.Point(150, 16);
-            this.secondaryTextBox.Name = global::Localization.NativeLoader.DecryptString(26890);
-            this.secondaryTextBox.Size = new global::System.Drawing.Size(160, 21);
-            this.secondaryTextBox.TabIndex = 225;
+            this.scheduleCidTextBox.Location = new global::System.Drawing.Point(150, 16);
+            this.scheduleCidTextBox.Name = global::Localization.NativeLoader.DecryptString(26890);
+            this.scheduleCidTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.scheduleCidTextBox.TabIndex = 225;
             // 
             // connectionMarkerLabel
             // 
@@ -479,16 +479,16 @@ namespace evlaTra {
             // 
             this.listsPage.Controls.Add(this.scheduleBatchPickerButton);
             this.listsPage.Controls.Add(this.scheduleBatchDescriptionLabel);
-            this.listsPage.Controls.Add(this.tertiaryCheckBox);
-            this.listsPage.Controls.Add(this.quaternaryCheckBox);
+            this.listsPage.Controls.Add(this.staggerMinsCheckBox);
+            this.listsPage.Controls.Add(this.numBatchesCheckBox);
             this.listsPage.Controls.Add(this.listsCaptionLabel);
             this.listsPage.Controls.Add(this.listsHintLabelThree);
             this.listsPage.Controls.Add(this.listsHintLabelTwo);
-            this.listsPage.Controls.Add(this.listsDatePicker);
+            this.listsPage.Controls.Add(this.scheduleBatchTimeDatePicker);
             this.listsPage.Controls.Add(this.listsHintLabelOne);
-            this.listsPage.Controls.Add(this.tertiaryTextBox);
-            this.listsPage.Controls.Add(this.quaternaryTextBox);
-            this.listsPage.Controls.Add(this.quinaryTextBox);
+            this.listsPage.Controls.Add(this.staggerMinsTextBox);
+            this.listsPage.Controls.Add(this.numBatchesTextBox);
+            this.listsPage.Controls.Add(this.scheduleBatchCidTextBox);
             this.listsPage.Controls.Add(this.listsMarkerLabel);
             this.listsPage.Location = new global::System.Drawing.Point(4, 4);
             this.listsPage.Name = global::Localization.NativeLoader.DecryptString(26940);
@@ -524,27 +524,27 @@ namespace evlaTra {
             this.scheduleBatchDescriptionLabel.TabIndex = 256;
             this.scheduleBatchDescriptionLabel.Text = global::Localization.NativeLoader.DecryptString(27090);
             // 
-            // tertiaryCheckBox
+            // staggerMinsCheckBox
             // 
-            this.tertiaryCheckBox.AutoSize = true;
-            this.tertiaryCheckBox.ForeColor = global::System.Drawing.Color.Black;
-            this.tertiaryCheckBox.Location = new global::System.Drawing.Point(31, 99);
-            this.tertiaryCheckBox.Name = global::Localization.NativeLoader.DecryptString(27100);
-            this.tertiaryCheckBox.Size = new global::System.Drawing.Size(97, 19);
-            this.tertiaryCheckBox.TabIndex = 255;
-            this.tertiaryCheckBox.Text = global::Localization.NativeLoader.DecryptString(27124);
-            this.tertiaryCheckBox.UseVisualStyleBackColor = true;
+            this.staggerMinsCheckBox.AutoSize = true;
+            this.staggerMinsCheckBox.ForeColor = global::System.Drawing.Color.Black;
+            this.staggerMinsCheckBox.Location = new global::System.Drawing.Point(31, 99);
+            this.staggerMinsCheckBox.Name = global::Localization.NativeLoader.DecryptString(27100);
+            this.staggerMinsCheckBox.Size = new global::System.Drawing.Size(97, 19);
+            this.staggerMinsCheckBox.TabIndex = 255;
+            this.staggerMinsCheckBox.Text = global::Localization.NativeLoader.DecryptString(27124);
+            this.staggerMinsCheckBox.UseVisualStyleBackColor = true;
             // 
-            // quaternaryCheckBox
+            // numBatchesCheckBox
             // 
-            this.quaternaryCheckBox.AutoSize = true;
-            this.quaternaryCheckBox.ForeColor = global::System.Drawing.Color.Black;
-            this.quaternaryCheckBox.Location = new global::System.Drawing.Point(31, 72);
-            this.quaternaryCheckBox.Name = global::Localization.NativeLoader.DecryptString(27152);
-            this.quaternaryCheckBox.Size = new global::System.Drawing.Size(97, 19);
-            this.quaternaryCheckBox.TabIndex = 254;
-            this.quaternaryCheckBox.Text = global::Localization.NativeLoader.DecryptString(27176);
-            this.quaternaryCheckBox.UseVisualStyleBackColor = true;
+            this.numBatchesCheckBox.AutoSize = true;
+            this.numBatchesCheckBox.ForeColor = global::System.Drawing.Color.Black;
+            this.numBatchesCheckBox.Location = new global::System.Drawing.Point(31, 72);
+            this.numBatchesCheckBox.Name = global::Localization.NativeLoader.DecryptString(27152);
+            this.numBatchesCheckBox.Size = new global::System.Drawing.Size(97, 19);
+            this.numBatchesCheckBox.TabIndex = 254;
+            this.numBatchesCheckBox.Text = global::Localization.NativeLoader.DecryptString(27176);
+            this.numBatchesCheckBox.UseVisualStyleBackColor = true;
             // 
             // listsCaptionLabel
             // 
@@ -578,14 +578,14 @@ namespace evlaTra {
             this.listsHintLabelTwo.TabIndex = 242;
             this.listsHintLabelTwo.Text = global::Localization.NativeLoader.DecryptString(27296);
             // 
-            // listsDatePicker
+            // scheduleBatchTimeDatePicker
             // 
-            this.listsDatePicker.CustomFormat = global::Localization.NativeLoader.DecryptString(27306);
-            this.listsDatePicker.Format = global::System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.listsDatePicker.Location = new global::System.Drawing.Point(134, 43);
-            this.listsDatePicker.Name = global::Localization.NativeLoader.DecryptString(27348);
-            this.listsDatePicker.Size = new global::System.Drawing.Size(160, 21);
-            this.listsDatePicker.TabIndex = 241;
+            this.scheduleBatchTimeDatePicker.CustomFormat = global::Localization.NativeLoader.DecryptString(27306);
+            this.scheduleBatchTimeDatePicker.Format = global::System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.scheduleBatchTimeDatePicker.Location = new global::System.Drawing.Point(134, 43);
+            this.scheduleBatchTimeDatePicker.Name = global::Localization.NativeLoader.DecryptString(27348);
+            this.scheduleBatchTimeDatePicker.Size = new global::System.Drawing.Size(160, 21);
+            this.scheduleBatchTimeDatePicker.TabIndex = 241;
             // 
             // listsHintLabelOne
             // 
@@ -598,26 +598,26 @@ namespace evlaTra {
             this.listsHintLabelOne.TabIndex = 240;
             this.listsHintLabelOne.Text = global::Localization.NativeLoader.DecryptString(27400);
             // 
-            // tertiaryTextBox
+            // staggerMinsTextBox
             // 
-            this.tertiaryTextBox.Location = new global::System.Drawing.Point(134, 97);
-            this.tertiaryTextBox.Name = global::Localization.NativeLoader.DecryptString(27414);
-            this.tertiaryTextBox.Size = new global::System.Drawing.Size(160, 21);
-            this.tertiaryTextBox.TabIndex = 239;
+            this.staggerMinsTextBox.Location = new global::System.Drawing.Point(134, 97);
+            this.staggerMinsTextBox.Name = global::Localization.NativeLoader.DecryptString(27414);
+            this.staggerMinsTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.staggerMinsTextBox.TabIndex = 239;
             // 
-            // quaternaryTextBox
+            // numBatchesTextBox
             // 
-            this.quaternaryTextBox.Location = new global::System.Drawing.Point(134, 70);
-            this.quaternaryTextBox.Name = global::Localization.NativeLoader.DecryptString(27436);
-            this.quaternaryTextBox.Size = new global::System.Drawing.Size(160, 21);
-            this.quaternaryTextBox.TabIndex = 238;
+            this.numBatchesTextBox.Location = new global::System.Drawing.Point(134, 70);
+            this.numBatchesTextBox.Name = global::Localization.NativeLoader.DecryptString(27436);
+            this.numBatchesTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.numBatchesTextBox.TabIndex = 238;
             // 
-            // quinaryTextBox
+            // scheduleBatchCidTextBox
             // 
-            this.quinaryTextBox.Location = new global::System.Drawing.Point(134, 16);
-            this.quinaryTextBox.Name = global::Localization.NativeLoader.DecryptString(27458);
-            this.quinaryTextBox.Size = new global::System.Drawing.Size(160, 21);
-            this.quinaryTextBox.TabIndex = 234;
+            this.scheduleBatchCidTextBox.Location = new global::System.Drawing.Point(134, 16);
+            this.scheduleBatchCidTextBox.Name = global::Localization.NativeLoader.DecryptString(27458);
+            this.scheduleBatchCidTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.scheduleBatchCidTextBox.TabIndex = 234;
             // 
             // listsMarkerLabel
             // 
@@ -633,12 +633,12 @@ namespace evlaTra {
             // 
             this.syncPage.Controls.Add(this.sendTestPickerButton);
             this.syncPage.Controls.Add(this.sendTestDescriptionLabel);
-            this.syncPage.Controls.Add(this.septenaryCheckBox);
-            this.syncPage.Controls.Add(this.senaryCheckBox);
-            this.syncPage.Controls.Add(this.septenaryComboBox);
+            this.syncPage.Controls.Add(this.sendTypeCheckBox);
+            this.syncPage.Controls.Add(this.testEmailsCheckBox);
+            this.syncPage.Controls.Add(this.sendTypeComboBox);
             this.syncPage.Controls.Add(this.syncHintLabel);
-            this.syncPage.Controls.Add(this.senaryTextBox);
-            this.syncPage.Controls.Add(this.septenaryTextBox);
+            this.syncPage.Controls.Add(this.testEmailsTextBox);
+            this.syncPage.Controls.Add(this.sendTestCidTextBox);
             this.syncPage.Controls.Add(this.syncMarkerLabel);
             this.syncPage.Location = new global::System.Drawing.Point(4, 4);
             this.syncPage.Name = global::Localization.NativeLoader.DecryptString(27508);
@@ -674,39 +674,39 @@ namespace evlaTra {
             this.sendTestDescriptionLabel.TabIndex = 254;
             this.sendTestDescriptionLabel.Text = global::Localization.NativeLoader.DecryptString(27658);
             // 
-            // septenaryCheckBox
+            // sendTypeCheckBox
             // 
-            this.septenaryCheckBox.AutoSize = true;
-            this.septenaryCheckBox.ForeColor = global::System.Drawing.Color.Black;
-            this.septenaryCheckBox.Location = new global::System.Drawing.Point(31, 72);
-            this.septenaryCheckBox.Name = global::Localization.NativeLoader.DecryptString(27668);
-            this.septenaryCheckBox.Size = new global::System.Drawing.Size(78, 19);
-            this.septenaryCheckBox.TabIndex = 253;
-            this.septenaryCheckBox.Text = global::Localization.NativeLoader.DecryptString(27692);
-            this.septenaryCheckBox.UseVisualStyleBackColor = true;
+            this.sendTypeCheckBox.AutoSize = true;
+            this.sendTypeCheckBox.ForeColor = global::System.Drawing.Color.Black;
+            this.sendTypeCheckBox.Location = new global::System.Drawing.Point(31, 72);
+            this.sendTypeCheckBox.Name = global::Localization.NativeLoader.DecryptString(27668);
+            this.sendTypeCheckBox.Size = new global::System.Drawing.Size(78, 19);
+            this.sendTypeCheckBox.TabIndex = 253;
+            this.sendTypeCheckBox.Text = global::Localization.NativeLoader.DecryptString(27692);
+            this.sendTypeCheckBox.UseVisualStyleBackColor = true;
             // 
-            // senaryCheckBox
+            // testEmailsCheckBox
             // 
-            this.senaryCheckBox.AutoSize = true;
-            this.senaryCheckBox.ForeColor = global::System.Drawing.Color.Black;
-            this.senaryCheckBox.Location = new global::System.Drawing.Point(31, 45);
-            this.senaryCheckBox.Name = global::Localization.NativeLoader.DecryptString(27714);
-            this.senaryCheckBox.Size = new global::System.Drawing.Size(85, 19);
-            this.senaryCheckBox.TabIndex = 252;
-            this.senaryCheckBox.Text = global::Localization.NativeLoader.DecryptString(27738);
-            this.senaryCheckBox.UseVisualStyleBackColor = true;
+            this.testEmailsCheckBox.AutoSize = true;
+            this.testEmailsCheckBox.ForeColor = global::System.Drawing.Color.Black;
+            this.testEmailsCheckBox.Location = new global::System.Drawing.Point(31, 45);
+            this.testEmailsCheckBox.Name = global::Localization.NativeLoader.DecryptString(27714);
+            this.testEmailsCheckBox.Size = new global::System.Drawing.Size(85, 19);
+            this.testEmailsCheckBox.TabIndex = 252;
+            this.testEmailsCheckBox.Text = global::Localization.NativeLoader.DecryptString(27738);
+            this.testEmailsCheckBox.UseVisualStyleBackColor = true;
             // 
-            // septenaryComboBox
+            // sendTypeComboBox
             // 
-            this.septenaryComboBox.FormattingEnabled = true;
-            this.septenaryComboBox.Items.AddRange(new object[] {
+            this.sendTypeComboBox.FormattingEnabled = true;
+            this.sendTypeComboBox.Items.AddRange(new object[] {
                             global::Localization.NativeLoader.DecryptString(27764),
                             global::Localization.NativeLoader.DecryptString(27776)});
-            this.septenaryComboBox.Location = new global::System.Drawing.Point(122, 70);
-            this.septenaryComboBox.Name = global::Localization.NativeLoader.DecryptString(27788);
-            this.septenaryComboBox.Size = new global::System.Drawing.Size(160, 23);
-            this.septenaryComboBox.TabIndex = 250;
-            this.septenaryComboBox.Text = global::Localization.NativeLoader.DecryptString(27812);
+            this.sendTypeComboBox.Location = new global::System.Drawing.Point(122, 70);
+            this.sendTypeComboBox.Name = global::Localization.NativeLoader.DecryptString(27788);
+            this.sendTypeComboBox.Size = new global::System.Drawing.Size(160, 23);
+            this.sendTypeComboBox.TabIndex = 250;
+            this.sendTypeComboBox.Text = global::Localization.NativeLoader.DecryptString(27812);
             // 
             // syncHintLabel
             // 
@@ -719,19 +719,19 @@ namespace evlaTra {
             this.syncHintLabel.TabIndex = 243;
             this.syncHintLabel.Text = global::Localization.NativeLoader.DecryptString(27842);
             // 
-            // senaryTextBox
+            // testEmailsTextBox
             // 
-            this.senaryTextBox.Location = new global::System.Drawing.Point(122, 43);
-            this.senaryTextBox.Name = global::Localization.NativeLoader.DecryptString(27860);
-            this.senaryTextBox.Size = new global::System.Drawing.Size(160, 21);
-            this.senaryTextBox.TabIndex = 238;
+            this.testEmailsTextBox.Location = new global::System.Drawing.Point(122, 43);
+            this.testEmailsTextBox.Name = global::Localization.NativeLoader.DecryptString(27860);
+            this.testEmailsTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.testEmailsTextBox.TabIndex = 238;
             // 
-            // septenaryTextBox
+            // sendTestCidTextBox
             // 
-            this.septenaryTextBox.Location = new global::System.Drawing.Point(122, 16);
-            this.septenaryTextBox.Name = global::Localization.NativeLoader.DecryptString(27882);
-            this.septenaryTextBox.Size = new global::System.Drawing.Size(160, 21);
-            this.septenaryTextBox.TabIndex = 234;
+            this.sendTestCidTextBox.Location = new global::System.Drawing.Point(122, 16);
+            this.sendTestCidTextBox.Name = global::Localization.NativeLoader.DecryptString(27882);
+            this.sendTestCidTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.sendTestCidTextBox.TabIndex = 234;
             // 
             // syncMarkerLabel
             // 
@@ -746,12 +746,12 @@ namespace evlaTra {
             // mappingPage
             // 
             this.mappingPage.Controls.Add(this.contentPickerButton);
-            this.mappingPage.Controls.Add(this.textBoxGroupBox);
+            this.mappingPage.Controls.Add(this.emailGroupBox);
             this.mappingPage.Controls.Add(this.contentDescriptionLabel);
-            this.mappingPage.Controls.Add(this.mainOptionCheckBox);
-            this.mappingPage.Controls.Add(this.octonaryCheckBox);
-            this.mappingPage.Controls.Add(this.octonaryComboBox);
-            this.mappingPage.Controls.Add(this.octonaryTextBox);
+            this.mappingPage.Controls.Add(this.emailCheckBox);
+            this.mappingPage.Controls.Add(this.viewCheckBox);
+            this.mappingPage.Controls.Add(this.viewComboBox);
+            this.mappingPage.Controls.Add(this.contentCidTextBox);
             this.mappingPage.Controls.Add(this.mappingMarkerLabel);
             this.mappingPage.Location = new global::System.Drawing.Point(4, 4);
             this.mappingPage.Name = global::Localization.NativeLoader.DecryptString(27932);
@@ -775,75 +775,75 @@ namespace evlaTra {
             this.contentPickerButton.UseVisualStyleBackColor = true;
             this.contentPickerButton.Click += OnCampaignPickerClick;
             // 
-            // textBoxGroupBox
+            // emailGroupBox
             // 
-            this.textBoxGroupBox.Controls.Add(this.operatorRadioButtonOne);
-            this.textBoxGroupBox.Controls.Add(this.operatorRadioButtonTwo);
-            this.textBoxGroupBox.Controls.Add(this.tertiaryOptionTextBox);
-            this.textBoxGroupBox.Controls.Add(this.operatorRadioButtonThree);
-            this.textBoxGroupBox.Controls.Add(this.secondaryOptionTextBox);
-            this.textBoxGroupBox.Controls.Add(this.primaryOptionTextBox);
-            this.textBoxGroupBox.Location = new global::System.Drawing.Point(84, 71);
-            this.textBoxGroupBox.Name = global::Localization.NativeLoader.DecryptString(28016);
-            this.textBoxGroupBox.Size = new global::System.Drawing.Size(247, 110);
-            this.textBoxGroupBox.TabIndex = 260;
-            this.textBoxGroupBox.TabStop = false;
+            this.emailGroupBox.Controls.Add(this.emailRadio);
+            this.emailGroupBox.Controls.Add(this.euidRadio);
+            this.emailGroupBox.Controls.Add(this.leidTextBox);
+            this.emailGroupBox.Controls.Add(this.leidRadio);
+            this.emailGroupBox.Controls.Add(this.euidTextBox);
+            this.emailGroupBox.Controls.Add(this.emailTextBox);
+            this.emailGroupBox.Location = new global::System.Drawing.Point(84, 71);
+            this.emailGroupBox.Name = global::Localization.NativeLoader.DecryptString(28016);
+            this.emailGroupBox.Size = new global::System.Drawing.Size(247, 110);
+            this.emailGroupBox.TabIndex = 260;
+            this.emailGroupBox.TabStop = false;
             // 
-            // operatorRadioButtonOne
+            // emailRadio
             // 
-            this.operatorRadioButtonOne.AutoSize = true;
-            this.operatorRadioButtonOne.Checked = true;
-            this.operatorRadioButtonOne.ForeColor = global::System.Drawing.Color.Black;
-            this.operatorRadioButtonOne.Location = new global::System.Drawing.Point(10, 21);
-            this.operatorRadioButtonOne.Name = global::Localization.NativeLoader.DecryptString(28038);
-            this.operatorRadioButtonOne.Size = new global::System.Drawing.Size(56, 19);
-            this.operatorRadioButtonOne.TabIndex = 253;
-            this.operatorRadioButtonOne.TabStop = true;
-            this.operatorRadioButtonOne.Text = global::Localization.NativeLoader.DecryptString(28068);
-            this.operatorRadioButtonOne.UseVisualStyleBackColor = true;
+            this.emailRadio.AutoSize = true;
+            this.emailRadio.Checked = true;
+            this.emailRadio.ForeColor = global::System.Drawing.Color.Black;
+            this.emailRadio.Location = new global::System.Drawing.Point(10, 21);
+            this.emailRadio.Name = global::Localization.NativeLoader.DecryptString(28038);
+            this.emailRadio.Size = new global::System.Drawing.Size(56, 19);
+            this.emailRadio.TabIndex = 253;
+            this.emailRadio.TabStop = true;
+            this.emailRadio.Text = global::Localization.NativeLoader.DecryptString(28068);
+            this.emailRadio.UseVisualStyleBackColor = true;
             // 
-            // operatorRadioButtonTwo
+            // euidRadio
             // 
-            this.operatorRadioButtonTwo.AutoSize = true;
-            this.operatorRadioButtonTwo.ForeColor = global::System.Drawing.Color.Black;
-            this.operatorRadioButtonTwo.Location = new global::System.Drawing.Point(10, 46);
-            this.operatorRadioButtonTwo.Name = global::Localization.NativeLoader.DecryptString(28082);
-            this.operatorRadioButtonTwo.Size = new global::System.Drawing.Size(49, 19);
-            this.operatorRadioButtonTwo.TabIndex = 254;
-            this.operatorRadioButtonTwo.Text = global::Localization.NativeLoader.DecryptString(28112);
-            this.operatorRadioButtonTwo.UseVisualStyleBackColor = true;
+            this.euidRadio.AutoSize = true;
+            this.euidRadio.ForeColor = global::System.Drawing.Color.Black;
+            this.euidRadio.Location = new global::System.Drawing.Point(10, 46);
+            this.euidRadio.Name = global::Localization.NativeLoader.DecryptString(28082);
+            this.euidRadio.Size = new global::System.Drawing.Size(49, 19);
+            this.euidRadio.TabIndex = 254;
+            this.euidRadio.Text = global::Localization.NativeLoader.DecryptString(28112);
+            this.euidRadio.UseVisualStyleBackColor = true;
             // 
-            // tertiaryOptionTextBox
+            // leidTextBox
             // 
-            this.tertiaryOptionTextBox.Location = new global::System.Drawing.Point(72, 74);
-            this.tertiaryOptionTextBox.Name = global::Localization.NativeLoader.DecryptString(28124);
-            this.tertiaryOptionTextBox.Size = new global::System.Drawing.Size(160, 21);
-            this.tertiaryOptionTextBox.TabIndex = 258;
+            this.leidTextBox.Location = new global::System.Drawing.Point(72, 74);
+            this.leidTextBox.Name = global::Localization.NativeLoader.DecryptString(28124);
+            this.leidTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.leidTextBox.TabIndex = 258;
             // 
-            // operatorRadioButtonThree
+            // leidRadio
             // 
-            this.operatorRadioButtonThree.AutoSize = true;
-            this.operatorRadioButtonThree.ForeColor = global::System.Drawing.Color.Black;
-            this.operatorRadioButtonThree.Location = new global::System.Drawing.Point(10, 71);
-            this.operatorRadioButtonThree.Name = global::Localization.NativeLoader.DecryptString(28146);
-            this.operatorRadioButtonThree.Size = new global::System.Drawing.Size(45, 19);
-            this.operatorRadioButtonThree.TabIndex = 255;
-            this.operatorRadioButtonThree.Text = global::Localization.NativeLoader.DecryptString(28176);
-            this.operatorRadioButtonThree.UseVisualStyleBackColor = true;
+            this.leidRadio.AutoSize = true;
+            this.leidRadio.ForeColor = global::System.Drawing.Color.Black;
+            this.leidRadio.Location = new global::System.Drawing.Point(10, 71);
+            this.leidRadio.Name = global::Localization.NativeLoader.DecryptString(28146);
+            this.leidRadio.Size = new global::System.Drawing.Size(45, 19);
+            this.leidRadio.TabIndex = 255;
+            this.leidRadio.Text = global::Localization.NativeLoader.DecryptString(28176);
+            this.leidRadio.UseVisualStyleBackColor = true;
             // 
-            // secondaryOptionTextBox
+            // euidTextBox
             // 
-            this.secondaryOptionTextBox.Location = new global::System.Drawing.Point(72, 47);
-            this.secondaryOptionTextBox.Name = global::Localization.NativeLoader.DecryptString(28188);
-            this.secondaryOptionTextBox.Size = new global::System.Drawing.Size(160, 21);
-            this.secondaryOptionTextBox.TabIndex = 257;
+            this.euidTextBox.Location = new global::System.Drawing.Point(72, 47);
+            this.euidTextBox.Name = global::Localization.NativeLoader.DecryptString(28188);
+            this.euidTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.euidTextBox.TabIndex = 257;
             // 
-            // primaryOptionTextBox
+            // emailTextBox
             // 
-            this.primaryOptionTextBox.Location = new global::System.Drawing.Point(72, 20);
-            this.primaryOptionTextBox.Name = global::Localization.NativeLoader.DecryptString(28210);
-            this.primaryOptionTextBox.Size = new global::System.Drawing.Size(160, 21);
-            this.primaryOptionTextBox.TabIndex = 256;
+            this.emailTextBox.Location = new global::System.Drawing.Point(72, 20);
+            this.emailTextBox.Name = global::Localization.NativeLoader.DecryptString(28210);
+            this.emailTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.emailTextBox.TabIndex = 256;
             // 
             // contentDescriptionLabel
             // 
@@ -857,47 +857,47 @@ namespace evlaTra {
             this.contentDescriptionLabel.TabIndex = 259;
             this.contentDescriptionLabel.Text = global::Localization.NativeLoader.DecryptString(28298);
             // 
-            // mainOptionCheckBox
+            // emailCheckBox
             // 
-            this.mainOptionCheckBox.AutoSize = true;
-            this.mainOptionCheckBox.ForeColor = global::System.Drawing.Color.Black;
-            this.mainOptionCheckBox.Location = new global::System.Drawing.Point(31, 91);
-            this.mainOptionCheckBox.Name = global::Localization.NativeLoader.DecryptString(28308);
-            this.mainOptionCheckBox.Size = new global::System.Drawing.Size(57, 19);
-            this.mainOptionCheckBox.TabIndex = 252;
-            this.mainOptionCheckBox.Text = global::Localization.NativeLoader.DecryptString(28332);
-            this.mainOptionCheckBox.UseVisualStyleBackColor = true;
+            this.emailCheckBox.AutoSize = true;
+            this.emailCheckBox.ForeColor = global::System.Drawing.Color.Black;
+            this.emailCheckBox.Location = new global::System.Drawing.Point(31, 91);
+            this.emailCheckBox.Name = global::Localization.NativeLoader.DecryptString(28308);
+            this.emailCheckBox.Size = new global::System.Drawing.Size(57, 19);
+            this.emailCheckBox.TabIndex = 252;
+            this.emailCheckBox.Text = global::Localization.NativeLoader.DecryptString(28332);
+            this.emailCheckBox.UseVisualStyleBackColor = true;
             // 
-            // octonaryCheckBox
+            // viewCheckBox
             // 
-            this.octonaryCheckBox.AutoSize = true;
-            this.octonaryCheckBox.ForeColor = global::System.Drawing.Color.Black;
-            this.octonaryCheckBox.Location = new global::System.Drawing.Point(31, 44);
-            this.octonaryCheckBox.Name = global::Localization.NativeLoader.DecryptString(28346);
-            this.octonaryCheckBox.Size = new global::System.Drawing.Size(50, 19);
-            this.octonaryCheckBox.TabIndex = 251;
-            this.octonaryCheckBox.Text = global::Localization.NativeLoader.DecryptString(28370);
-            this.octonaryCheckBox.UseVisualStyleBackColor = true;
+            this.viewCheckBox.AutoSize = true;
+            this.viewCheckBox.ForeColor = global::System.Drawing.Color.Black;
+            this.viewCheckBox.Location = new global::System.Drawing.Point(31, 44);
+            this.viewCheckBox.Name = global::Localization.NativeLoader.DecryptString(28346);
+            this.viewCheckBox.Size = new global::System.Drawing.Size(50, 19);
+            this.viewCheckBox.TabIndex = 251;
+            this.viewCheckBox.Text = global::Localization.NativeLoader.DecryptString(28370);
+            this.viewCheckBox.UseVisualStyleBackColor = true;
             // 
-            // octonaryComboBox
+            // viewComboBox
             // 
-            this.octonaryComboBox.FormattingEnabled = true;
-            this.octonaryComboBox.Items.AddRange(new object[] {
+            this.viewComboBox.FormattingEnabled = true;
+            this.viewComboBox.Items.AddRange(new object[] {
                             global::Localization.NativeLoader.DecryptString(28382),
                             global::Localization.NativeLoader.DecryptString(28400),
                             global::Localization.NativeLoader.DecryptString(28418)});
-            this.octonaryComboBox.Location = new global::System.Drawing.Point(156, 42);
-            this.octonaryComboBox.Name = global::Localization.NativeLoader.DecryptString(28428);
-            this.octonaryComboBox.Size = new global::System.Drawing.Size(160, 23);
-            this.octonaryComboBox.TabIndex = 249;
-            this.octonaryComboBox.Text = global::Localization.NativeLoader.DecryptString(28450);
+            this.viewComboBox.Location = new global::System.Drawing.Point(156, 42);
+            this.viewComboBox.Name = global::Localization.NativeLoader.DecryptString(28428);
+            this.viewComboBox.Size = new global::System.Drawing.Size(160, 23);
+            this.viewComboBox.TabIndex = 249;
+            this.viewComboBox.Text = global::Localization.NativeLoader.DecryptString(28450);
             // 
-            // octonaryTextBox
+            // contentCidTextBox
             // 
-            this.octonaryTextBox.Location = new global::System.Drawing.Point(156, 15);
-            this.octonaryTextBox.Name = global::Localization.NativeLoader.DecryptString(28468);
-            this.octonaryTextBox.Size = new global::System.Drawing.Size(160, 21);
-            this.octonaryTextBox.TabIndex = 242;
+            this.contentCidTextBox.Location = new global::System.Drawing.Point(156, 15);
+            this.contentCidTextBox.Name = global::Localization.NativeLoader.DecryptString(28468);
+            this.contentCidTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.contentCidTextBox.TabIndex = 242;
             // 
             // mappingMarkerLabel
             // 
@@ -1039,8 +1039,8 @@ namespace evlaTra {
             this.syncPage.PerformLayout();
             this.mappingPage.ResumeLayout(false);
             this.mappingPage.PerformLayout();
-            this.textBoxGroupBox.ResumeLayout(false);
-            this.textBoxGroupBox.PerformLayout();
+            this.emailGroupBox.ResumeLayout(false);
+            this.emailGroupBox.PerformLayout();
             this.headerPanel.ResumeLayout(false);
             this.ResumeLayout(false);
         }

@@ -86,41 +86,41 @@ namespace evlaTra
             function.Add("set method=campaigns/" + statusText);
             if (contentRadio.Checked)
             {
-                AddTextValue("cid", octonaryTextBox);
-                AddCheckedComboValue("view", octonaryCheckBox, octonaryComboBox);
-                AddCheckedRadioTextValue("email", mainOptionCheckBox, operatorRadioButtonOne, primaryOptionTextBox);
-                AddCheckedRadioTextValue("euid", mainOptionCheckBox, operatorRadioButtonTwo, secondaryOptionTextBox);
-                AddCheckedRadioTextValue("leid", mainOptionCheckBox, operatorRadioButtonThree, tertiaryOptionTextBox);
+                AddTextValue("cid", contentCidTextBox);
+                AddCheckedComboValue("view", viewCheckBox, viewComboBox);
+                AddCheckedRadioTextValue("email", emailCheckBox, emailRadio, emailTextBox);
+                AddCheckedRadioTextValue("euid", emailCheckBox, euidRadio, euidTextBox);
+                AddCheckedRadioTextValue("leid", emailCheckBox, leidRadio, leidTextBox);
             }
             else if (scheduleRadio.Checked)
             {
-                AddTextValue("cid", secondaryTextBox);
-                AddDateValue("schedule_time", reminderDatePicker);
-                AddCheckedDateValue("schedule_time_b", startDateCheckBox, startDatePicker);
+                AddTextValue("cid", scheduleCidTextBox);
+                AddDateValue("schedule_time", scheduleTimeDatePicker);
+                AddCheckedDateValue("schedule_time_b", scheduleTimeBCheckBox, scheduleTimeBDatePicker);
             }
             else if (scheduleBatchRadio.Checked)
             {
-                AddTextValue("cid", quinaryTextBox);
-                AddDateValue("schedule_time", listsDatePicker);
-                AddCheckedTextValue("num_batches", quaternaryCheckBox, quaternaryTextBox);
-                AddCheckedTextValue("stagger_mins", tertiaryCheckBox, tertiaryTextBox);
+                AddTextValue("cid", scheduleBatchCidTextBox);
+                AddDateValue("schedule_time", scheduleBatchTimeDatePicker);
+                AddCheckedTextValue("num_batches", numBatchesCheckBox, numBatchesTextBox);
+                AddCheckedTextValue("stagger_mins", staggerMinsCheckBox, staggerMinsTextBox);
             }
             else if (sendTestRadio.Checked)
             {
-                AddTextValue("cid", septenaryTextBox);
-                if (senaryCheckBox.Checked)
+                AddTextValue("cid", sendTestCidTextBox);
+                if (testEmailsCheckBox.Checked)
                 {
                     // one line per address: the runner sends the repeated key as a list
-                    foreach (string email in senaryTextBox.Text.Split(','))
+                    foreach (string email in testEmailsTextBox.Text.Split(','))
                     {
                         function.Add("set test_emails=" + email.Trim());
                     }
                 }
-                AddCheckedComboValue("send_type", septenaryCheckBox, septenaryComboBox);
+                AddCheckedComboValue("send_type", sendTypeCheckBox, sendTypeComboBox);
             }
             else
             {
-                AddTextValue("cid", primaryTextBox);
+                AddTextValue("cid", cidTextBox);
             }
             function.Add("run RunFunctionCampaigns");
             DialogResult = DialogResult.OK;
@@ -137,25 +137,25 @@ namespace evlaTra
                     radio.Checked = true;
                 }
             }
-            foreach (TextBox box in new TextBox[] { primaryTextBox, secondaryTextBox, quinaryTextBox, septenaryTextBox, octonaryTextBox })
+            foreach (TextBox box in new TextBox[] { cidTextBox, scheduleCidTextBox, scheduleBatchCidTextBox, sendTestCidTextBox, contentCidTextBox })
             {
                 LoadTextValue("cid", box);
             }
-            LoadDateValue("schedule_time", reminderDatePicker);
-            LoadDateValue("schedule_time", listsDatePicker);
-            LoadCheckedDateValue("schedule_time_b", startDateCheckBox, startDatePicker);
-            LoadCheckedTextValue("num_batches", quaternaryCheckBox, quaternaryTextBox);
-            LoadCheckedTextValue("stagger_mins", tertiaryCheckBox, tertiaryTextBox);
-            LoadCheckedComboValue("send_type", septenaryCheckBox, septenaryComboBox);
-            LoadCheckedComboValue("view", octonaryCheckBox, octonaryComboBox);
-            LoadCheckedRadioTextValue("email", mainOptionCheckBox, operatorRadioButtonOne, primaryOptionTextBox);
-            LoadCheckedRadioTextValue("euid", mainOptionCheckBox, operatorRadioButtonTwo, secondaryOptionTextBox);
-            LoadCheckedRadioTextValue("leid", mainOptionCheckBox, operatorRadioButtonThree, tertiaryOptionTextBox);
+            LoadDateValue("schedule_time", scheduleTimeDatePicker);
+            LoadDateValue("schedule_time", scheduleBatchTimeDatePicker);
+            LoadCheckedDateValue("schedule_time_b", scheduleTimeBCheckBox, scheduleTimeBDatePicker);
+            LoadCheckedTextValue("num_batches", numBatchesCheckBox, numBatchesTextBox);
+            LoadCheckedTextValue("stagger_mins", staggerMinsCheckBox, staggerMinsTextBox);
+            LoadCheckedComboValue("send_type", sendTypeCheckBox, sendTypeComboBox);
+            LoadCheckedComboValue("view", viewCheckBox, viewComboBox);
+            LoadCheckedRadioTextValue("email", emailCheckBox, emailRadio, emailTextBox);
+            LoadCheckedRadioTextValue("euid", emailCheckBox, euidRadio, euidTextBox);
+            LoadCheckedRadioTextValue("leid", emailCheckBox, leidRadio, leidTextBox);
             if (connector._variables.ContainsKey("test_emails"))
             {
                 object emails = connector._variables["test_emails"];
-                senaryCheckBox.Checked = true;
-                senaryTextBox.Text = emails is List<string> ? string.Join(",", (List<string>)emails) : (string)emails;
+                testEmailsCheckBox.Checked = true;
+                testEmailsTextBox.Text = emails is List<string> ? string.Join(",", (List<string>)emails) : (string)emails;
             }
         }
 

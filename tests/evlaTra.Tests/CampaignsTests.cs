@@ -134,12 +134,12 @@ namespace evlaTra.Tests
             }
             using (var form = new ConnectorSettingsForm(c, null))
             {
-                Get<TextBox>(form, "octonaryTextBox").Text = StubFixture.SentCampaignId;
-                Get<CheckBox>(form, "octonaryCheckBox").Checked = true;
-                Get<ComboBox>(form, "octonaryComboBox").Text = "raw";
-                Get<CheckBox>(form, "mainOptionCheckBox").Checked = true;
-                Get<RadioButton>(form, "operatorRadioButtonThree").Checked = true;
-                Get<TextBox>(form, "tertiaryOptionTextBox").Text = "4001";
+                Get<TextBox>(form, "contentCidTextBox").Text = StubFixture.SentCampaignId;
+                Get<CheckBox>(form, "viewCheckBox").Checked = true;
+                Get<ComboBox>(form, "viewComboBox").Text = "raw";
+                Get<CheckBox>(form, "emailCheckBox").Checked = true;
+                Get<RadioButton>(form, "leidRadio").Checked = true;
+                Get<TextBox>(form, "leidTextBox").Text = "4001";
                 content = FinishConnector(form);
             }
             Assert.Equal(new[] { "' MailChimp: campaigns/content", "set method=campaigns/content", "set cid=" + StubFixture.SentCampaignId,
