@@ -19,48 +19,48 @@ namespace evlaTra {
             this.pauseRadio = new global::System.Windows.Forms.RadioButton();
             this.deleteRadio = new global::System.Windows.Forms.RadioButton();
             this.contentRadio = new global::System.Windows.Forms.RadioButton();
-            this.tabControl = new global::System.Windows.Forms.TabControl();
-            this.summaryPage = new global::System.Windows.Forms.TabPage();
-            this.summaryPickerButton = new global::System.Windows.Forms.Button();
-            this.summaryDescriptionLabel = new global::System.Windows.Forms.Label();
+            this.parametersTabControl = new global::System.Windows.Forms.TabControl();
+            this.cidPage = new global::System.Windows.Forms.TabPage();
+            this.cidPickerButton = new global::System.Windows.Forms.Button();
+            this.cidDescriptionLabel = new global::System.Windows.Forms.Label();
             this.cidTextBox = new global::System.Windows.Forms.TextBox();
-            this.summaryMarkerLabel = new global::System.Windows.Forms.Label();
-            this.connectionPage = new global::System.Windows.Forms.TabPage();
+            this.cidLabel = new global::System.Windows.Forms.Label();
+            this.schedulePage = new global::System.Windows.Forms.TabPage();
             this.schedulePickerButton = new global::System.Windows.Forms.Button();
             this.scheduleDescriptionLabel = new global::System.Windows.Forms.Label();
             this.scheduleTimeBCheckBox = new global::System.Windows.Forms.CheckBox();
-            this.connectionCaptionLabel = new global::System.Windows.Forms.Label();
+            this.scheduleTimeLabel = new global::System.Windows.Forms.Label();
             this.scheduleTimeBDatePicker = new global::System.Windows.Forms.DateTimePicker();
-            this.connectionHintLabelTwo = new global::System.Windows.Forms.Label();
+            this.scheduleTimeBGmtLabel = new global::System.Windows.Forms.Label();
             this.scheduleTimeDatePicker = new global::System.Windows.Forms.DateTimePicker();
-            this.connectionHintLabelOne = new global::System.Windows.Forms.Label();
+            this.scheduleTimeGmtLabel = new global::System.Windows.Forms.Label();
             this.scheduleCidTextBox = new global::System.Windows.Forms.TextBox();
-            this.connectionMarkerLabel = new global::System.Windows.Forms.Label();
-            this.listsPage = new global::System.Windows.Forms.TabPage();
+            this.scheduleCidLabel = new global::System.Windows.Forms.Label();
+            this.scheduleBatchPage = new global::System.Windows.Forms.TabPage();
             this.scheduleBatchPickerButton = new global::System.Windows.Forms.Button();
             this.scheduleBatchDescriptionLabel = new global::System.Windows.Forms.Label();
             this.staggerMinsCheckBox = new global::System.Windows.Forms.CheckBox();
             this.numBatchesCheckBox = new global::System.Windows.Forms.CheckBox();
-            this.listsCaptionLabel = new global::System.Windows.Forms.Label();
-            this.listsHintLabelThree = new global::System.Windows.Forms.Label();
-            this.listsHintLabelTwo = new global::System.Windows.Forms.Label();
+            this.scheduleBatchTimeLabel = new global::System.Windows.Forms.Label();
+            this.staggerMinsUnitLabel = new global::System.Windows.Forms.Label();
+            this.numBatchesUnitLabel = new global::System.Windows.Forms.Label();
             this.scheduleBatchTimeDatePicker = new global::System.Windows.Forms.DateTimePicker();
-            this.listsHintLabelOne = new global::System.Windows.Forms.Label();
+            this.scheduleBatchTimeGmtLabel = new global::System.Windows.Forms.Label();
             this.staggerMinsTextBox = new global::System.Windows.Forms.TextBox();
             this.numBatchesTextBox = new global::System.Windows.Forms.TextBox();
             this.scheduleBatchCidTextBox = new global::System.Windows.Forms.TextBox();
-            this.listsMarkerLabel = new global::System.Windows.Forms.Label();
-            this.syncPage = new global::System.Windows.Forms.TabPage();
+            this.scheduleBatchCidLabel = new global::System.Windows.Forms.Label();
+            this.sendTestPage = new global::System.Windows.Forms.TabPage();
             this.sendTestPickerButton = new global::System.Windows.Forms.Button();
             this.sendTestDescriptionLabel = new global::System.Windows.Forms.Label();
             this.sendTypeCheckBox = new global::System.Windows.Forms.CheckBox();
             this.testEmailsCheckBox = new global::System.Windows.Forms.CheckBox();
             this.sendTypeComboBox = new global::System.Windows.Forms.ComboBox();
-            this.syncHintLabel = new global::System.Windows.Forms.Label();
+            this.testEmailsHintLabel = new global::System.Windows.Forms.Label();
             this.testEmailsTextBox = new global::System.Windows.Forms.TextBox();
             this.sendTestCidTextBox = new global::System.Windows.Forms.TextBox();
-            this.syncMarkerLabel = new global::System.Windows.Forms.Label();
-            this.mappingPage = new global::System.Windows.Forms.TabPage();
+            this.sendTestCidLabel = new global::System.Windows.Forms.Label();
+            this.contentPage = new global::System.Windows.Forms.TabPage();
             this.contentPickerButton = new global::System.Windows.Forms.Button();
             this.emailGroupBox = new global::System.Windows.Forms.GroupBox();
             this.emailRadio = new global::System.Windows.Forms.RadioButton();
@@ -74,7 +74,7 @@ namespace evlaTra {
             this.viewCheckBox = new global::System.Windows.Forms.CheckBox();
             this.viewComboBox = new global::System.Windows.Forms.ComboBox();
             this.contentCidTextBox = new global::System.Windows.Forms.TextBox();
-            this.mappingMarkerLabel = new global::System.Windows.Forms.Label();
+            this.contentCidLabel = new global::System.Windows.Forms.Label();
             this.abortDialogButton = new global::System.Windows.Forms.Button();
             this.headerPanel = new global::System.Windows.Forms.Panel();
             this.headerDescriptionLabel = new global::System.Windows.Forms.Label();
@@ -85,12 +85,12 @@ namespace evlaTra {
             this.hintLabel = new global::System.Windows.Forms.Label();
             this.mainTabControl.SuspendLayout();
             this.optionsPage.SuspendLayout();
-            this.tabControl.SuspendLayout();
-            this.summaryPage.SuspendLayout();
-            this.connectionPage.SuspendLayout();
-            this.listsPage.SuspendLayout();
-            this.syncPage.SuspendLayout();
-            this.mappingPage.SuspendLayout();
+            this.parametersTabControl.SuspendLayout();
+            this.cidPage.SuspendLayout();
+            this.schedulePage.SuspendLayout();
+            this.scheduleBatchPage.SuspendLayout();
+            this.sendTestPage.SuspendLayout();
+            this.contentPage.SuspendLayout();
             this.emailGroupBox.SuspendLayout();
             this.headerPanel.SuspendLayout();
             this.SuspendLayout();
@@ -120,7 +120,7 @@ namespace evlaTra {
             this.optionsPage.Controls.Add(this.pauseRadio);
             this.optionsPage.Controls.Add(this.deleteRadio);
             this.optionsPage.Controls.Add(this.contentRadio);
-            this.optionsPage.Controls.Add(this.tabControl);
+            this.optionsPage.Controls.Add(this.parametersTabControl);
             this.optionsPage.Controls.Add(this.abortDialogButton);
             this.optionsPage.Controls.Add(this.headerPanel);
             this.optionsPage.Controls.Add(this.helpButton);
@@ -276,63 +276,63 @@ namespace evlaTra {
             this.contentRadio.UseVisualStyleBackColor = true;
             this.contentRadio.CheckedChanged += ShowContentTab;
             // 
-            // tabControl
+            // parametersTabControl
             // 
-            this.tabControl.Alignment = global::System.Windows.Forms.TabAlignment.Bottom;
-            this.tabControl.Controls.Add(this.summaryPage);
-            this.tabControl.Controls.Add(this.connectionPage);
-            this.tabControl.Controls.Add(this.listsPage);
-            this.tabControl.Controls.Add(this.syncPage);
-            this.tabControl.Controls.Add(this.mappingPage);
-            this.tabControl.ItemSize = new global::System.Drawing.Size(20, 20);
-            this.tabControl.Location = new global::System.Drawing.Point(28, 253);
-            this.tabControl.Multiline = true;
-            this.tabControl.Name = global::Localization.NativeLoader.DecryptString(26176);
-            this.tabControl.Padding = new global::System.Drawing.Point(0, 0);
-            this.tabControl.SelectedIndex = 0;
-            this.tabControl.Size = new global::System.Drawing.Size(723, 226);
-            this.tabControl.TabIndex = 262;
+            this.parametersTabControl.Alignment = global::System.Windows.Forms.TabAlignment.Bottom;
+            this.parametersTabControl.Controls.Add(this.cidPage);
+            this.parametersTabControl.Controls.Add(this.schedulePage);
+            this.parametersTabControl.Controls.Add(this.scheduleBatchPage);
+            this.parametersTabControl.Controls.Add(this.sendTestPage);
+            this.parametersTabControl.Controls.Add(this.contentPage);
+            this.parametersTabControl.ItemSize = new global::System.Drawing.Size(20, 20);
+            this.parametersTabControl.Location = new global::System.Drawing.Point(28, 253);
+            this.parametersTabControl.Multiline = true;
+            this.parametersTabControl.Name = global::Localization.NativeLoader.DecryptString(26176);
+            this.parametersTabControl.Padding = new global::System.Drawing.Point(0, 0);
+            this.parametersTabControl.SelectedIndex = 0;
+            this.parametersTabControl.Size = new global::System.Drawing.Size(723, 226);
+            this.parametersTabControl.TabIndex = 262;
             // 
-            // summaryPage
+            // cidPage
             // 
-            this.summaryPage.Controls.Add(this.summaryPickerButton);
-            this.summaryPage.Controls.Add(this.summaryDescriptionLabel);
-            this.summaryPage.Controls.Add(this.cidTextBox);
-            this.summaryPage.Controls.Add(this.summaryMarkerLabel);
-            this.summaryPage.ForeColor = global::System.Drawing.Color.Black;
-            this.summaryPage.Location = new global::System.Drawing.Point(4, 4);
-            this.summaryPage.Name = global::Localization.NativeLoader.DecryptString(26202);
-            this.summaryPage.Padding = new global::System.Windows.Forms.Padding(3);
-            this.summaryPage.Size = new global::System.Drawing.Size(715, 198);
-            this.summaryPage.TabIndex = 0;
-            this.summaryPage.Text = global::Localization.NativeLoader.DecryptString(26222);
-            this.summaryPage.UseVisualStyleBackColor = true;
+            this.cidPage.Controls.Add(this.cidPickerButton);
+            this.cidPage.Controls.Add(this.cidDescriptionLabel);
+            this.cidPage.Controls.Add(this.cidTextBox);
+            this.cidPage.Controls.Add(this.cidLabel);
+            this.cidPage.ForeColor = global::System.Drawing.Color.Black;
+            this.cidPage.Location = new global::System.Drawing.Point(4, 4);
+            this.cidPage.Name = global::Localization.NativeLoader.DecryptString(26202);
+            this.cidPage.Padding = new global::System.Windows.Forms.Padding(3);
+            this.cidPage.Size = new global::System.Drawing.Size(715, 198);
+            this.cidPage.TabIndex = 0;
+            this.cidPage.Text = global::Localization.NativeLoader.DecryptString(26222);
+            this.cidPage.UseVisualStyleBackColor = true;
             // 
-            // summaryPickerButton
+            // cidPickerButton
             // 
-            this.summaryPickerButton.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
-            this.summaryPickerButton.ForeColor = global::System.Drawing.Color.White;
-            this.summaryPickerButton.Image = global::evlaTra.Properties.Resources.FieldPicker;
-            this.summaryPickerButton.Location = new global::System.Drawing.Point(241, 15);
-            this.summaryPickerButton.Name = global::Localization.NativeLoader.DecryptString(26228);
-            this.summaryPickerButton.Size = new global::System.Drawing.Size(21, 21);
-            this.summaryPickerButton.TabIndex = 231;
-            this.summaryPickerButton.Tag = global::Localization.NativeLoader.DecryptString(26246);
-            this.summaryPickerButton.Text = global::Localization.NativeLoader.DecryptString(26268);
-            this.summaryPickerButton.UseVisualStyleBackColor = true;
-            this.summaryPickerButton.Click += OnCampaignPickerClick;
+            this.cidPickerButton.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
+            this.cidPickerButton.ForeColor = global::System.Drawing.Color.White;
+            this.cidPickerButton.Image = global::evlaTra.Properties.Resources.FieldPicker;
+            this.cidPickerButton.Location = new global::System.Drawing.Point(241, 15);
+            this.cidPickerButton.Name = global::Localization.NativeLoader.DecryptString(26228);
+            this.cidPickerButton.Size = new global::System.Drawing.Size(21, 21);
+            this.cidPickerButton.TabIndex = 231;
+            this.cidPickerButton.Tag = global::Localization.NativeLoader.DecryptString(26246);
+            this.cidPickerButton.Text = global::Localization.NativeLoader.DecryptString(26268);
+            this.cidPickerButton.UseVisualStyleBackColor = true;
+            this.cidPickerButton.Click += OnCampaignPickerClick;
             // 
-            // summaryDescriptionLabel
+            // cidDescriptionLabel
             // 
-            this.summaryDescriptionLabel.BackColor = global::System.Drawing.Color.White;
-            this.summaryDescriptionLabel.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(26286), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.summaryDescriptionLabel.ForeColor = global::System.Drawing.Color.DimGray;
-            this.summaryDescriptionLabel.Location = new global::System.Drawing.Point(399, 15);
-            this.summaryDescriptionLabel.Margin = new global::System.Windows.Forms.Padding(12);
-            this.summaryDescriptionLabel.Name = global::Localization.NativeLoader.DecryptString(26330);
-            this.summaryDescriptionLabel.Size = new global::System.Drawing.Size(300, 171);
-            this.summaryDescriptionLabel.TabIndex = 228;
-            this.summaryDescriptionLabel.Text = global::Localization.NativeLoader.DecryptString(26352);
+            this.cidDescriptionLabel.BackColor = global::System.Drawing.Color.White;
+            this.cidDescriptionLabel.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(26286), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cidDescriptionLabel.ForeColor = global::System.Drawing.Color.DimGray;
+            this.cidDescriptionLabel.Location = new global::System.Drawing.Point(399, 15);
+            this.cidDescriptionLabel.Margin = new global::System.Windows.Forms.Padding(12);
+            this.cidDescriptionLabel.Name = global::Localization.NativeLoader.DecryptString(26330);
+            this.cidDescriptionLabel.Size = new global::System.Drawing.Size(300, 171);
+            this.cidDescriptionLabel.TabIndex = 228;
+            this.cidDescriptionLabel.Text = global::Localization.NativeLoader.DecryptString(26352);
             // 
             // cidTextBox
             // 
@@ -341,35 +341,35 @@ namespace evlaTra {
             this.cidTextBox.Size = new global::System.Drawing.Size(160, 21);
             this.cidTextBox.TabIndex = 227;
             // 
-            // summaryMarkerLabel
+            // cidLabel
             // 
-            this.summaryMarkerLabel.AutoSize = true;
-            this.summaryMarkerLabel.ForeColor = global::System.Drawing.Color.Black;
-            this.summaryMarkerLabel.Location = new global::System.Drawing.Point(28, 18);
-            this.summaryMarkerLabel.Name = global::Localization.NativeLoader.DecryptString(26380);
-            this.summaryMarkerLabel.Size = new global::System.Drawing.Size(23, 15);
-            this.summaryMarkerLabel.TabIndex = 226;
-            this.summaryMarkerLabel.Text = global::Localization.NativeLoader.DecryptString(26398);
+            this.cidLabel.AutoSize = true;
+            this.cidLabel.ForeColor = global::System.Drawing.Color.Black;
+            this.cidLabel.Location = new global::System.Drawing.Point(28, 18);
+            this.cidLabel.Name = global::Localization.NativeLoader.DecryptString(26380);
+            this.cidLabel.Size = new global::System.Drawing.Size(23, 15);
+            this.cidLabel.TabIndex = 226;
+            this.cidLabel.Text = global::Localization.NativeLoader.DecryptString(26398);
             // 
-            // connectionPage
+            // schedulePage
             // 
-            this.connectionPage.Controls.Add(this.schedulePickerButton);
-            this.connectionPage.Controls.Add(this.scheduleDescriptionLabel);
-            this.connectionPage.Controls.Add(this.scheduleTimeBCheckBox);
-            this.connectionPage.Controls.Add(this.connectionCaptionLabel);
-            this.connectionPage.Controls.Add(this.scheduleTimeBDatePicker);
-            this.connectionPage.Controls.Add(this.connectionHintLabelTwo);
-            this.connectionPage.Controls.Add(this.scheduleTimeDatePicker);
-            this.connectionPage.Controls.Add(this.connectionHintLabelOne);
-            this.connectionPage.Controls.Add(this.scheduleCidTextBox);
-            this.connectionPage.Controls.Add(this.connectionMarkerLabel);
-            this.connectionPage.Location = new global::System.Drawing.Point(4, 4);
-            this.connectionPage.Name = global::Localization.NativeLoader.DecryptString(26408);
-            this.connectionPage.Padding = new global::System.Windows.Forms.Padding(3);
-            this.connectionPage.Size = new global::System.Drawing.Size(715, 198);
-            this.connectionPage.TabIndex = 1;
-            this.connectionPage.Text = global::Localization.NativeLoader.DecryptString(26428);
-            this.connectionPage.UseVisualStyleBackColor = true;
+            this.schedulePage.Controls.Add(this.schedulePickerButton);
+            this.schedulePage.Controls.Add(this.scheduleDescriptionLabel);
+            this.schedulePage.Controls.Add(this.scheduleTimeBCheckBox);
+            this.schedulePage.Controls.Add(this.scheduleTimeLabel);
+            this.schedulePage.Controls.Add(this.scheduleTimeBDatePicker);
+            this.schedulePage.Controls.Add(this.scheduleTimeBGmtLabel);
+            this.schedulePage.Controls.Add(this.scheduleTimeDatePicker);
+            this.schedulePage.Controls.Add(this.scheduleTimeGmtLabel);
+            this.schedulePage.Controls.Add(this.scheduleCidTextBox);
+            this.schedulePage.Controls.Add(this.scheduleCidLabel);
+            this.schedulePage.Location = new global::System.Drawing.Point(4, 4);
+            this.schedulePage.Name = global::Localization.NativeLoader.DecryptString(26408);
+            this.schedulePage.Padding = new global::System.Windows.Forms.Padding(3);
+            this.schedulePage.Size = new global::System.Drawing.Size(715, 198);
+            this.schedulePage.TabIndex = 1;
+            this.schedulePage.Text = global::Localization.NativeLoader.DecryptString(26428);
+            this.schedulePage.UseVisualStyleBackColor = true;
             // 
             // schedulePickerButton
             // 
@@ -408,15 +408,15 @@ namespace evlaTra {
             this.scheduleTimeBCheckBox.Text = global::Localization.NativeLoader.DecryptString(26592);
             this.scheduleTimeBCheckBox.UseVisualStyleBackColor = true;
             // 
-            // connectionCaptionLabel
+            // scheduleTimeLabel
             // 
-            this.connectionCaptionLabel.AutoSize = true;
-            this.connectionCaptionLabel.ForeColor = global::System.Drawing.Color.Black;
-            this.connectionCaptionLabel.Location = new global::System.Drawing.Point(28, 46);
-            this.connectionCaptionLabel.Name = global::Localization.NativeLoader.DecryptString(26626);
-            this.connectionCaptionLabel.Size = new global::System.Drawing.Size(84, 15);
-            this.connectionCaptionLabel.TabIndex = 248;
-            this.connectionCaptionLabel.Text = global::Localization.NativeLoader.DecryptString(26644);
+            this.scheduleTimeLabel.AutoSize = true;
+            this.scheduleTimeLabel.ForeColor = global::System.Drawing.Color.Black;
+            this.scheduleTimeLabel.Location = new global::System.Drawing.Point(28, 46);
+            this.scheduleTimeLabel.Name = global::Localization.NativeLoader.DecryptString(26626);
+            this.scheduleTimeLabel.Size = new global::System.Drawing.Size(84, 15);
+            this.scheduleTimeLabel.TabIndex = 248;
+            this.scheduleTimeLabel.Text = global::Localization.NativeLoader.DecryptString(26644);
             // 
             // scheduleTimeBDatePicker
             // 
@@ -427,16 +427,16 @@ namespace evlaTra {
             this.scheduleTimeBDatePicker.Size = new global::System.Drawing.Size(160, 21);
             this.scheduleTimeBDatePicker.TabIndex = 247;
             // 
-            // connectionHintLabelTwo
+            // scheduleTimeBGmtLabel
             // 
-            this.connectionHintLabelTwo.AutoSize = true;
-            this.connectionHintLabelTwo.ForeColor = global::System.Drawing.Color.DimGray;
-            this.connectionHintLabelTwo.Location = new global::System.Drawing.Point(313, 73);
-            this.connectionHintLabelTwo.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
-            this.connectionHintLabelTwo.Name = global::Localization.NativeLoader.DecryptString(26750);
-            this.connectionHintLabelTwo.Size = new global::System.Drawing.Size(42, 15);
-            this.connectionHintLabelTwo.TabIndex = 246;
-            this.connectionHintLabelTwo.Text = global::Localization.NativeLoader.DecryptString(26768);
+            this.scheduleTimeBGmtLabel.AutoSize = true;
+            this.scheduleTimeBGmtLabel.ForeColor = global::System.Drawing.Color.DimGray;
+            this.scheduleTimeBGmtLabel.Location = new global::System.Drawing.Point(313, 73);
+            this.scheduleTimeBGmtLabel.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
+            this.scheduleTimeBGmtLabel.Name = global::Localization.NativeLoader.DecryptString(26750);
+            this.scheduleTimeBGmtLabel.Size = new global::System.Drawing.Size(42, 15);
+            this.scheduleTimeBGmtLabel.TabIndex = 246;
+            this.scheduleTimeBGmtLabel.Text = global::Localization.NativeLoader.DecryptString(26768);
             // 
             // scheduleTimeDatePicker
             // 
@@ -447,16 +447,16 @@ namespace evlaTra {
             this.scheduleTimeDatePicker.Size = new global::System.Drawing.Size(160, 21);
             this.scheduleTimeDatePicker.TabIndex = 244;
             // 
-            // connectionHintLabelOne
+            // scheduleTimeGmtLabel
             // 
-            this.connectionHintLabelOne.AutoSize = true;
-            this.connectionHintLabelOne.ForeColor = global::System.Drawing.Color.DimGray;
-            this.connectionHintLabelOne.Location = new global::System.Drawing.Point(313, 46);
-            this.connectionHintLabelOne.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
-            this.connectionHintLabelOne.Name = global::Localization.NativeLoader.DecryptString(26858);
-            this.connectionHintLabelOne.Size = new global::System.Drawing.Size(42, 15);
-            this.connectionHintLabelOne.TabIndex = 243;
-            this.connectionHintLabelOne.Text = global::Localization.NativeLoader.DecryptString(26876);
+            this.scheduleTimeGmtLabel.AutoSize = true;
+            this.scheduleTimeGmtLabel.ForeColor = global::System.Drawing.Color.DimGray;
+            this.scheduleTimeGmtLabel.Location = new global::System.Drawing.Point(313, 46);
+            this.scheduleTimeGmtLabel.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
+            this.scheduleTimeGmtLabel.Name = global::Localization.NativeLoader.DecryptString(26858);
+            this.scheduleTimeGmtLabel.Size = new global::System.Drawing.Size(42, 15);
+            this.scheduleTimeGmtLabel.TabIndex = 243;
+            this.scheduleTimeGmtLabel.Text = global::Localization.NativeLoader.DecryptString(26876);
             // 
             // scheduleCidTextBox
             // 
@@ -465,38 +465,38 @@ namespace evlaTra {
             this.scheduleCidTextBox.Size = new global::System.Drawing.Size(160, 21);
             this.scheduleCidTextBox.TabIndex = 225;
             // 
-            // connectionMarkerLabel
+            // scheduleCidLabel
             // 
-            this.connectionMarkerLabel.AutoSize = true;
-            this.connectionMarkerLabel.ForeColor = global::System.Drawing.Color.Black;
-            this.connectionMarkerLabel.Location = new global::System.Drawing.Point(28, 19);
-            this.connectionMarkerLabel.Name = global::Localization.NativeLoader.DecryptString(26912);
-            this.connectionMarkerLabel.Size = new global::System.Drawing.Size(23, 15);
-            this.connectionMarkerLabel.TabIndex = 224;
-            this.connectionMarkerLabel.Text = global::Localization.NativeLoader.DecryptString(26930);
+            this.scheduleCidLabel.AutoSize = true;
+            this.scheduleCidLabel.ForeColor = global::System.Drawing.Color.Black;
+            this.scheduleCidLabel.Location = new global::System.Drawing.Point(28, 19);
+            this.scheduleCidLabel.Name = global::Localization.NativeLoader.DecryptString(26912);
+            this.scheduleCidLabel.Size = new global::System.Drawing.Size(23, 15);
+            this.scheduleCidLabel.TabIndex = 224;
+            this.scheduleCidLabel.Text = global::Localization.NativeLoader.DecryptString(26930);
             // 
-            // listsPage
+            // scheduleBatchPage
             // 
-            this.listsPage.Controls.Add(this.scheduleBatchPickerButton);
-            this.listsPage.Controls.Add(this.scheduleBatchDescriptionLabel);
-            this.listsPage.Controls.Add(this.staggerMinsCheckBox);
-            this.listsPage.Controls.Add(this.numBatchesCheckBox);
-            this.listsPage.Controls.Add(this.listsCaptionLabel);
-            this.listsPage.Controls.Add(this.listsHintLabelThree);
-            this.listsPage.Controls.Add(this.listsHintLabelTwo);
-            this.listsPage.Controls.Add(this.scheduleBatchTimeDatePicker);
-            this.listsPage.Controls.Add(this.listsHintLabelOne);
-            this.listsPage.Controls.Add(this.staggerMinsTextBox);
-            this.listsPage.Controls.Add(this.numBatchesTextBox);
-            this.listsPage.Controls.Add(this.scheduleBatchCidTextBox);
-            this.listsPage.Controls.Add(this.listsMarkerLabel);
-            this.listsPage.Location = new global::System.Drawing.Point(4, 4);
-            this.listsPage.Name = global::Localization.NativeLoader.DecryptString(26940);
-            this.listsPage.Padding = new global::System.Windows.Forms.Padding(3);
-            this.listsPage.Size = new global::System.Drawing.Size(715, 198);
-            this.listsPage.TabIndex = 2;
-            this.listsPage.Text = global::Localization.NativeLoader.DecryptString(26960);
-            this.listsPage.UseVisualStyleBackColor = true;
+            this.scheduleBatchPage.Controls.Add(this.scheduleBatchPickerButton);
+            this.scheduleBatchPage.Controls.Add(this.scheduleBatchDescriptionLabel);
+            this.scheduleBatchPage.Controls.Add(this.staggerMinsCheckBox);
+            this.scheduleBatchPage.Controls.Add(this.numBatchesCheckBox);
+            this.scheduleBatchPage.Controls.Add(this.scheduleBatchTimeLabel);
+            this.scheduleBatchPage.Controls.Add(this.staggerMinsUnitLabel);
+            this.scheduleBatchPage.Controls.Add(this.numBatchesUnitLabel);
+            this.scheduleBatchPage.Controls.Add(this.scheduleBatchTimeDatePicker);
+            this.scheduleBatchPage.Controls.Add(this.scheduleBatchTimeGmtLabel);
+            this.scheduleBatchPage.Controls.Add(this.staggerMinsTextBox);
+            this.scheduleBatchPage.Controls.Add(this.numBatchesTextBox);
+            this.scheduleBatchPage.Controls.Add(this.scheduleBatchCidTextBox);
+            this.scheduleBatchPage.Controls.Add(this.scheduleBatchCidLabel);
+            this.scheduleBatchPage.Location = new global::System.Drawing.Point(4, 4);
+            this.scheduleBatchPage.Name = global::Localization.NativeLoader.DecryptString(26940);
+            this.scheduleBatchPage.Padding = new global::System.Windows.Forms.Padding(3);
+            this.scheduleBatchPage.Size = new global::System.Drawing.Size(715, 198);
+            this.scheduleBatchPage.TabIndex = 2;
+            this.scheduleBatchPage.Text = global::Localization.NativeLoader.DecryptString(26960);
+            this.scheduleBatchPage.UseVisualStyleBackColor = true;
             // 
             // scheduleBatchPickerButton
             // 
@@ -546,37 +546,37 @@ namespace evlaTra {
             this.numBatchesCheckBox.Text = global::Localization.NativeLoader.DecryptString(27176);
             this.numBatchesCheckBox.UseVisualStyleBackColor = true;
             // 
-            // listsCaptionLabel
+            // scheduleBatchTimeLabel
             // 
-            this.listsCaptionLabel.AutoSize = true;
-            this.listsCaptionLabel.ForeColor = global::System.Drawing.Color.Black;
-            this.listsCaptionLabel.Location = new global::System.Drawing.Point(28, 46);
-            this.listsCaptionLabel.Name = global::Localization.NativeLoader.DecryptString(27202);
-            this.listsCaptionLabel.Size = new global::System.Drawing.Size(84, 15);
-            this.listsCaptionLabel.TabIndex = 249;
-            this.listsCaptionLabel.Text = global::Localization.NativeLoader.DecryptString(27220);
+            this.scheduleBatchTimeLabel.AutoSize = true;
+            this.scheduleBatchTimeLabel.ForeColor = global::System.Drawing.Color.Black;
+            this.scheduleBatchTimeLabel.Location = new global::System.Drawing.Point(28, 46);
+            this.scheduleBatchTimeLabel.Name = global::Localization.NativeLoader.DecryptString(27202);
+            this.scheduleBatchTimeLabel.Size = new global::System.Drawing.Size(84, 15);
+            this.scheduleBatchTimeLabel.TabIndex = 249;
+            this.scheduleBatchTimeLabel.Text = global::Localization.NativeLoader.DecryptString(27220);
             // 
-            // listsHintLabelThree
+            // staggerMinsUnitLabel
             // 
-            this.listsHintLabelThree.AutoSize = true;
-            this.listsHintLabelThree.ForeColor = global::System.Drawing.Color.DimGray;
-            this.listsHintLabelThree.Location = new global::System.Drawing.Point(297, 100);
-            this.listsHintLabelThree.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
-            this.listsHintLabelThree.Name = global::Localization.NativeLoader.DecryptString(27250);
-            this.listsHintLabelThree.Size = new global::System.Drawing.Size(22, 15);
-            this.listsHintLabelThree.TabIndex = 243;
-            this.listsHintLabelThree.Text = global::Localization.NativeLoader.DecryptString(27268);
+            this.staggerMinsUnitLabel.AutoSize = true;
+            this.staggerMinsUnitLabel.ForeColor = global::System.Drawing.Color.DimGray;
+            this.staggerMinsUnitLabel.Location = new global::System.Drawing.Point(297, 100);
+            this.staggerMinsUnitLabel.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
+            this.staggerMinsUnitLabel.Name = global::Localization.NativeLoader.DecryptString(27250);
+            this.staggerMinsUnitLabel.Size = new global::System.Drawing.Size(22, 15);
+            this.staggerMinsUnitLabel.TabIndex = 243;
+            this.staggerMinsUnitLabel.Text = global::Localization.NativeLoader.DecryptString(27268);
             // 
-            // listsHintLabelTwo
+            // numBatchesUnitLabel
             // 
-            this.listsHintLabelTwo.AutoSize = true;
-            this.listsHintLabelTwo.ForeColor = global::System.Drawing.Color.DimGray;
-            this.listsHintLabelTwo.Location = new global::System.Drawing.Point(297, 73);
-            this.listsHintLabelTwo.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
-            this.listsHintLabelTwo.Name = global::Localization.NativeLoader.DecryptString(27278);
-            this.listsHintLabelTwo.Size = new global::System.Drawing.Size(22, 15);
-            this.listsHintLabelTwo.TabIndex = 242;
-            this.listsHintLabelTwo.Text = global::Localization.NativeLoader.DecryptString(27296);
+            this.numBatchesUnitLabel.AutoSize = true;
+            this.numBatchesUnitLabel.ForeColor = global::System.Drawing.Color.DimGray;
+            this.numBatchesUnitLabel.Location = new global::System.Drawing.Point(297, 73);
+            this.numBatchesUnitLabel.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
+            this.numBatchesUnitLabel.Name = global::Localization.NativeLoader.DecryptString(27278);
+            this.numBatchesUnitLabel.Size = new global::System.Drawing.Size(22, 15);
+            this.numBatchesUnitLabel.TabIndex = 242;
+            this.numBatchesUnitLabel.Text = global::Localization.NativeLoader.DecryptString(27296);
             // 
             // scheduleBatchTimeDatePicker
             // 
@@ -587,16 +587,16 @@ namespace evlaTra {
             this.scheduleBatchTimeDatePicker.Size = new global::System.Drawing.Size(160, 21);
             this.scheduleBatchTimeDatePicker.TabIndex = 241;
             // 
-            // listsHintLabelOne
+            // scheduleBatchTimeGmtLabel
             // 
-            this.listsHintLabelOne.AutoSize = true;
-            this.listsHintLabelOne.ForeColor = global::System.Drawing.Color.DimGray;
-            this.listsHintLabelOne.Location = new global::System.Drawing.Point(297, 46);
-            this.listsHintLabelOne.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
-            this.listsHintLabelOne.Name = global::Localization.NativeLoader.DecryptString(27382);
-            this.listsHintLabelOne.Size = new global::System.Drawing.Size(42, 15);
-            this.listsHintLabelOne.TabIndex = 240;
-            this.listsHintLabelOne.Text = global::Localization.NativeLoader.DecryptString(27400);
+            this.scheduleBatchTimeGmtLabel.AutoSize = true;
+            this.scheduleBatchTimeGmtLabel.ForeColor = global::System.Drawing.Color.DimGray;
+            this.scheduleBatchTimeGmtLabel.Location = new global::System.Drawing.Point(297, 46);
+            this.scheduleBatchTimeGmtLabel.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
+            this.scheduleBatchTimeGmtLabel.Name = global::Localization.NativeLoader.DecryptString(27382);
+            this.scheduleBatchTimeGmtLabel.Size = new global::System.Drawing.Size(42, 15);
+            this.scheduleBatchTimeGmtLabel.TabIndex = 240;
+            this.scheduleBatchTimeGmtLabel.Text = global::Localization.NativeLoader.DecryptString(27400);
             // 
             // staggerMinsTextBox
             // 
@@ -619,34 +619,34 @@ namespace evlaTra {
             this.scheduleBatchCidTextBox.Size = new global::System.Drawing.Size(160, 21);
             this.scheduleBatchCidTextBox.TabIndex = 234;
             // 
-            // listsMarkerLabel
+            // scheduleBatchCidLabel
             // 
-            this.listsMarkerLabel.AutoSize = true;
-            this.listsMarkerLabel.ForeColor = global::System.Drawing.Color.Black;
-            this.listsMarkerLabel.Location = new global::System.Drawing.Point(28, 19);
-            this.listsMarkerLabel.Name = global::Localization.NativeLoader.DecryptString(27480);
-            this.listsMarkerLabel.Size = new global::System.Drawing.Size(23, 15);
-            this.listsMarkerLabel.TabIndex = 233;
-            this.listsMarkerLabel.Text = global::Localization.NativeLoader.DecryptString(27498);
+            this.scheduleBatchCidLabel.AutoSize = true;
+            this.scheduleBatchCidLabel.ForeColor = global::System.Drawing.Color.Black;
+            this.scheduleBatchCidLabel.Location = new global::System.Drawing.Point(28, 19);
+            this.scheduleBatchCidLabel.Name = global::Localization.NativeLoader.DecryptString(27480);
+            this.scheduleBatchCidLabel.Size = new global::System.Drawing.Size(23, 15);
+            this.scheduleBatchCidLabel.TabIndex = 233;
+            this.scheduleBatchCidLabel.Text = global::Localization.NativeLoader.DecryptString(27498);
             // 
-            // syncPage
+            // sendTestPage
             // 
-            this.syncPage.Controls.Add(this.sendTestPickerButton);
-            this.syncPage.Controls.Add(this.sendTestDescriptionLabel);
-            this.syncPage.Controls.Add(this.sendTypeCheckBox);
-            this.syncPage.Controls.Add(this.testEmailsCheckBox);
-            this.syncPage.Controls.Add(this.sendTypeComboBox);
-            this.syncPage.Controls.Add(this.syncHintLabel);
-            this.syncPage.Controls.Add(this.testEmailsTextBox);
-            this.syncPage.Controls.Add(this.sendTestCidTextBox);
-            this.syncPage.Controls.Add(this.syncMarkerLabel);
-            this.syncPage.Location = new global::System.Drawing.Point(4, 4);
-            this.syncPage.Name = global::Localization.NativeLoader.DecryptString(27508);
-            this.syncPage.Padding = new global::System.Windows.Forms.Padding(3);
-            this.syncPage.Size = new global::System.Drawing.Size(715, 198);
-            this.syncPage.TabIndex = 3;
-            this.syncPage.Text = global::Localization.NativeLoader.DecryptString(27528);
-            this.syncPage.UseVisualStyleBackColor = true;
+            this.sendTestPage.Controls.Add(this.sendTestPickerButton);
+            this.sendTestPage.Controls.Add(this.sendTestDescriptionLabel);
+            this.sendTestPage.Controls.Add(this.sendTypeCheckBox);
+            this.sendTestPage.Controls.Add(this.testEmailsCheckBox);
+            this.sendTestPage.Controls.Add(this.sendTypeComboBox);
+            this.sendTestPage.Controls.Add(this.testEmailsHintLabel);
+            this.sendTestPage.Controls.Add(this.testEmailsTextBox);
+            this.sendTestPage.Controls.Add(this.sendTestCidTextBox);
+            this.sendTestPage.Controls.Add(this.sendTestCidLabel);
+            this.sendTestPage.Location = new global::System.Drawing.Point(4, 4);
+            this.sendTestPage.Name = global::Localization.NativeLoader.DecryptString(27508);
+            this.sendTestPage.Padding = new global::System.Windows.Forms.Padding(3);
+            this.sendTestPage.Size = new global::System.Drawing.Size(715, 198);
+            this.sendTestPage.TabIndex = 3;
+            this.sendTestPage.Text = global::Localization.NativeLoader.DecryptString(27528);
+            this.sendTestPage.UseVisualStyleBackColor = true;
             // 
             // sendTestPickerButton
             // 
@@ -708,16 +708,16 @@ namespace evlaTra {
             this.sendTypeComboBox.TabIndex = 250;
             this.sendTypeComboBox.Text = global::Localization.NativeLoader.DecryptString(27812);
             // 
-            // syncHintLabel
+            // testEmailsHintLabel
             // 
-            this.syncHintLabel.AutoSize = true;
-            this.syncHintLabel.ForeColor = global::System.Drawing.Color.DimGray;
-            this.syncHintLabel.Location = new global::System.Drawing.Point(285, 46);
-            this.syncHintLabel.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
-            this.syncHintLabel.Name = global::Localization.NativeLoader.DecryptString(27824);
-            this.syncHintLabel.Size = new global::System.Drawing.Size(42, 15);
-            this.syncHintLabel.TabIndex = 243;
-            this.syncHintLabel.Text = global::Localization.NativeLoader.DecryptString(27842);
+            this.testEmailsHintLabel.AutoSize = true;
+            this.testEmailsHintLabel.ForeColor = global::System.Drawing.Color.DimGray;
+            this.testEmailsHintLabel.Location = new global::System.Drawing.Point(285, 46);
+            this.testEmailsHintLabel.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
+            this.testEmailsHintLabel.Name = global::Localization.NativeLoader.DecryptString(27824);
+            this.testEmailsHintLabel.Size = new global::System.Drawing.Size(42, 15);
+            this.testEmailsHintLabel.TabIndex = 243;
+            this.testEmailsHintLabel.Text = global::Localization.NativeLoader.DecryptString(27842);
             // 
             // testEmailsTextBox
             // 
@@ -733,33 +733,33 @@ namespace evlaTra {
             this.sendTestCidTextBox.Size = new global::System.Drawing.Size(160, 21);
             this.sendTestCidTextBox.TabIndex = 234;
             // 
-            // syncMarkerLabel
+            // sendTestCidLabel
             // 
-            this.syncMarkerLabel.AutoSize = true;
-            this.syncMarkerLabel.ForeColor = global::System.Drawing.Color.Black;
-            this.syncMarkerLabel.Location = new global::System.Drawing.Point(28, 19);
-            this.syncMarkerLabel.Name = global::Localization.NativeLoader.DecryptString(27904);
-            this.syncMarkerLabel.Size = new global::System.Drawing.Size(23, 15);
-            this.syncMarkerLabel.TabIndex = 233;
-            this.syncMarkerLabel.Text = global::Localization.NativeLoader.DecryptString(27922);
+            this.sendTestCidLabel.AutoSize = true;
+            this.sendTestCidLabel.ForeColor = global::System.Drawing.Color.Black;
+            this.sendTestCidLabel.Location = new global::System.Drawing.Point(28, 19);
+            this.sendTestCidLabel.Name = global::Localization.NativeLoader.DecryptString(27904);
+            this.sendTestCidLabel.Size = new global::System.Drawing.Size(23, 15);
+            this.sendTestCidLabel.TabIndex = 233;
+            this.sendTestCidLabel.Text = global::Localization.NativeLoader.DecryptString(27922);
             // 
-            // mappingPage
+            // contentPage
             // 
-            this.mappingPage.Controls.Add(this.contentPickerButton);
-            this.mappingPage.Controls.Add(this.emailGroupBox);
-            this.mappingPage.Controls.Add(this.contentDescriptionLabel);
-            this.mappingPage.Controls.Add(this.emailCheckBox);
-            this.mappingPage.Controls.Add(this.viewCheckBox);
-            this.mappingPage.Controls.Add(this.viewComboBox);
-            this.mappingPage.Controls.Add(this.contentCidTextBox);
-            this.mappingPage.Controls.Add(this.mappingMarkerLabel);
-            this.mappingPage.Location = new global::System.Drawing.Point(4, 4);
-            this.mappingPage.Name = global::Localization.NativeLoader.DecryptString(27932);
-            this.mappingPage.Padding = new global::System.Windows.Forms.Padding(3);
-            this.mappingPage.Size = new global::System.Drawing.Size(715, 198);
-            this.mappingPage.TabIndex = 4;
-            this.mappingPage.Text = global::Localization.NativeLoader.DecryptString(27952);
-            this.mappingPage.UseVisualStyleBackColor = true;
+            this.contentPage.Controls.Add(this.contentPickerButton);
+            this.contentPage.Controls.Add(this.emailGroupBox);
+            this.contentPage.Controls.Add(this.contentDescriptionLabel);
+            this.contentPage.Controls.Add(this.emailCheckBox);
+            this.contentPage.Controls.Add(this.viewCheckBox);
+            this.contentPage.Controls.Add(this.viewComboBox);
+            this.contentPage.Controls.Add(this.contentCidTextBox);
+            this.contentPage.Controls.Add(this.contentCidLabel);
+            this.contentPage.Location = new global::System.Drawing.Point(4, 4);
+            this.contentPage.Name = global::Localization.NativeLoader.DecryptString(27932);
+            this.contentPage.Padding = new global::System.Windows.Forms.Padding(3);
+            this.contentPage.Size = new global::System.Drawing.Size(715, 198);
+            this.contentPage.TabIndex = 4;
+            this.contentPage.Text = global::Localization.NativeLoader.DecryptString(27952);
+            this.contentPage.UseVisualStyleBackColor = true;
             // 
             // contentPickerButton
             // 
@@ -899,15 +899,15 @@ namespace evlaTra {
             this.contentCidTextBox.Size = new global::System.Drawing.Size(160, 21);
             this.contentCidTextBox.TabIndex = 242;
             // 
-            // mappingMarkerLabel
+            // contentCidLabel
             // 
-            this.mappingMarkerLabel.AutoSize = true;
-            this.mappingMarkerLabel.ForeColor = global::System.Drawing.Color.Black;
-            this.mappingMarkerLabel.Location = new global::System.Drawing.Point(28, 18);
-            this.mappingMarkerLabel.Name = global::Localization.NativeLoader.DecryptString(28490);
-            this.mappingMarkerLabel.Size = new global::System.Drawing.Size(23, 15);
-            this.mappingMarkerLabel.TabIndex = 241;
-            this.mappingMarkerLabel.Text = global::Localization.NativeLoader.DecryptString(28508);
+            this.contentCidLabel.AutoSize = true;
+            this.contentCidLabel.ForeColor = global::System.Drawing.Color.Black;
+            this.contentCidLabel.Location = new global::System.Drawing.Point(28, 18);
+            this.contentCidLabel.Name = global::Localization.NativeLoader.DecryptString(28490);
+            this.contentCidLabel.Size = new global::System.Drawing.Size(23, 15);
+            this.contentCidLabel.TabIndex = 241;
+            this.contentCidLabel.Text = global::Localization.NativeLoader.DecryptString(28508);
             // 
             // abortDialogButton
             // 
@@ -1028,17 +1028,17 @@ namespace evlaTra {
             this.mainTabControl.ResumeLayout(false);
             this.optionsPage.ResumeLayout(false);
             this.optionsPage.PerformLayout();
-            this.tabControl.ResumeLayout(false);
-            this.summaryPage.ResumeLayout(false);
-            this.summaryPage.PerformLayout();
-            this.connectionPage.ResumeLayout(false);
-            this.connectionPage.PerformLayout();
-            this.listsPage.ResumeLayout(false);
-            this.listsPage.PerformLayout();
-            this.syncPage.ResumeLayout(false);
-            this.syncPage.PerformLayout();
-            this.mappingPage.ResumeLayout(false);
-            this.mappingPage.PerformLayout();
+            this.parametersTabControl.ResumeLayout(false);
+            this.cidPage.ResumeLayout(false);
+            this.cidPage.PerformLayout();
+            this.schedulePage.ResumeLayout(false);
+            this.schedulePage.PerformLayout();
+            this.scheduleBatchPage.ResumeLayout(false);
+            this.scheduleBatchPage.PerformLayout();
+            this.sendTestPage.ResumeLayout(false);
+            this.sendTestPage.PerformLayout();
+            this.contentPage.ResumeLayout(false);
+            this.contentPage.PerformLayout();
             this.emailGroupBox.ResumeLayout(false);
             this.emailGroupBox.PerformLayout();
             this.headerPanel.ResumeLayout(false);

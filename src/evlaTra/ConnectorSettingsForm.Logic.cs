@@ -10,63 +10,63 @@ namespace evlaTra
         private void ShowFunction(string name, TabPage page, Label description, string text)
         {
             statusText = name;
-            SelectTab(tabControl, page);
+            SelectTab(parametersTabControl, page);
             description.Text = text;
         }
 
         private void ShowContentTab(object sender, EventArgs e)
         {
-            ShowFunction("content", mappingPage, contentDescriptionLabel, "Returns the content of the campaign (html, text). view: archive, preview or raw; email, euid or leid shows it as that member gets it.");
+            ShowFunction("content", contentPage, contentDescriptionLabel, "Returns the content of the campaign (html, text). view: archive, preview or raw; email, euid or leid shows it as that member gets it.");
         }
 
         private void ShowTemplateContentTab(object sender, EventArgs e)
         {
-            ShowFunction("template-content", summaryPage, summaryDescriptionLabel, "Returns the content of the template sections of the campaign.");
+            ShowFunction("template-content", cidPage, cidDescriptionLabel, "Returns the content of the template sections of the campaign.");
         }
 
         private void ShowDeleteTab(object sender, EventArgs e)
         {
-            ShowFunction("delete", summaryPage, summaryDescriptionLabel, "Deletes the campaign. This cannot be undone.");
+            ShowFunction("delete", cidPage, cidDescriptionLabel, "Deletes the campaign. This cannot be undone.");
         }
 
         private void ShowPauseTab(object sender, EventArgs e)
         {
-            ShowFunction("pause", summaryPage, summaryDescriptionLabel, "Pauses an RSS campaign that is sending.");
+            ShowFunction("pause", cidPage, cidDescriptionLabel, "Pauses an RSS campaign that is sending.");
         }
 
         private void ShowReplicateTab(object sender, EventArgs e)
         {
-            ShowFunction("replicate", summaryPage, summaryDescriptionLabel, "Makes a copy of the campaign and returns the new campaign.");
+            ShowFunction("replicate", cidPage, cidDescriptionLabel, "Makes a copy of the campaign and returns the new campaign.");
         }
 
         private void ShowResumeTab(object sender, EventArgs e)
         {
-            ShowFunction("resume", summaryPage, summaryDescriptionLabel, "Resumes a paused RSS campaign.");
+            ShowFunction("resume", cidPage, cidDescriptionLabel, "Resumes a paused RSS campaign.");
         }
 
         private void ShowScheduleTab(object sender, EventArgs e)
         {
-            ShowFunction("schedule", connectionPage, scheduleDescriptionLabel, "Schedules the campaign for schedule_time (GMT). schedule_time_b is the time of the B group of an A/B split campaign.");
+            ShowFunction("schedule", schedulePage, scheduleDescriptionLabel, "Schedules the campaign for schedule_time (GMT). schedule_time_b is the time of the B group of an A/B split campaign.");
         }
 
         private void ShowScheduleBatchTab(object sender, EventArgs e)
         {
-            ShowFunction("schedule-batch", listsPage, scheduleBatchDescriptionLabel, "Schedules the campaign to be sent in num_batches batches, stagger_mins minutes apart, starting at schedule_time (GMT).");
+            ShowFunction("schedule-batch", scheduleBatchPage, scheduleBatchDescriptionLabel, "Schedules the campaign to be sent in num_batches batches, stagger_mins minutes apart, starting at schedule_time (GMT).");
         }
 
         private void ShowSendTab(object sender, EventArgs e)
         {
-            ShowFunction("send", summaryPage, summaryDescriptionLabel, "Sends the campaign now.");
+            ShowFunction("send", cidPage, cidDescriptionLabel, "Sends the campaign now.");
         }
 
         private void ShowSendTestTab(object sender, EventArgs e)
         {
-            ShowFunction("send-test", syncPage, sendTestDescriptionLabel, "Sends a test of the campaign to the addresses in test_emails (comma separated); send_type html or text.");
+            ShowFunction("send-test", sendTestPage, sendTestDescriptionLabel, "Sends a test of the campaign to the addresses in test_emails (comma separated); send_type html or text.");
         }
 
         private void ShowUnscheduleTab(object sender, EventArgs e)
         {
-            ShowFunction("unschedule", summaryPage, summaryDescriptionLabel, "Unschedules a scheduled campaign that has not started sending.");
+            ShowFunction("unschedule", cidPage, cidDescriptionLabel, "Unschedules a scheduled campaign that has not started sending.");
         }
 
         // the picker button's Tag names the cid box it fills
