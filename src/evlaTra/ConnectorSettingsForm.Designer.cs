@@ -75,7 +75,7 @@ namespace evlaTra {
             this.viewComboBox = new global::System.Windows.Forms.ComboBox();
             this.contentCidTextBox = new global::System.Windows.Forms.TextBox();
             this.contentCidLabel = new global::System.Windows.Forms.Label();
-            this.abortDialogButton = new global::System.Windows.Forms.Button();
+            this.backButton = new global::System.Windows.Forms.Button();
             this.headerPanel = new global::System.Windows.Forms.Panel();
             this.headerDescriptionLabel = new global::System.Windows.Forms.Label();
             this.headerLabel = new global::System.Windows.Forms.Label();
@@ -121,7 +121,7 @@ namespace evlaTra {
             this.optionsPage.Controls.Add(this.deleteRadio);
             this.optionsPage.Controls.Add(this.contentRadio);
             this.optionsPage.Controls.Add(this.parametersTabControl);
-            this.optionsPage.Controls.Add(this.abortDialogButton);
+            this.optionsPage.Controls.Add(this.backButton);
             this.optionsPage.Controls.Add(this.headerPanel);
             this.optionsPage.Controls.Add(this.helpButton);
             this.optionsPage.Controls.Add(this.finishButton);
@@ -909,19 +909,19 @@ namespace evlaTra {
             this.contentCidLabel.TabIndex = 241;
             this.contentCidLabel.Text = global::Localization.NativeLoader.DecryptString(28508);
             // 
-            // abortDialogButton
+            // backButton
             // 
-            this.abortDialogButton.DialogResult = global::System.Windows.Forms.DialogResult.Abort;
-            this.abortDialogButton.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(28518), 9.75F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.abortDialogButton.ForeColor = global::System.Drawing.Color.Black;
-            this.abortDialogButton.Location = new global::System.Drawing.Point(612, 487);
-            this.abortDialogButton.Name = global::Localization.NativeLoader.DecryptString(28562);
-            this.abortDialogButton.Size = new global::System.Drawing.Size(75, 23);
-            this.abortDialogButton.TabIndex = 243;
-            this.abortDialogButton.Tag = global::Localization.NativeLoader.DecryptString(28582);
-            this.abortDialogButton.Text = global::Localization.NativeLoader.DecryptString(28594);
-            this.abortDialogButton.UseVisualStyleBackColor = true;
-            this.abortDialogButton.Click += OnFooterClick;
+            this.backButton.DialogResult = global::System.Windows.Forms.DialogResult.Abort;
+            this.backButton.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(28518), 9.75F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.backButton.ForeColor = global::System.Drawing.Color.Black;
+            this.backButton.Location = new global::System.Drawing.Point(612, 487);
+            this.backButton.Name = global::Localization.NativeLoader.DecryptString(28562);
+            this.backButton.Size = new global::System.Drawing.Size(75, 23);
+            this.backButton.TabIndex = 243;
+            this.backButton.Tag = global::Localization.NativeLoader.DecryptString(28582);
+            this.backButton.Text = global::Localization.NativeLoader.DecryptString(28594);
+            this.backButton.UseVisualStyleBackColor = true;
+            this.backButton.Click += OnFooterClick;
             // 
             // headerPanel
             // 

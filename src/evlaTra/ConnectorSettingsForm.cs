@@ -20,7 +20,7 @@ namespace evlaTra
         private Button cancelDialogButton;
         private Button helpButton;
         private Label hintLabel;
-        private Button abortDialogButton;
+        private Button backButton;
         private TabControl parametersTabControl;
         private TabPage cidPage;
         private TextBox cidTextBox;
