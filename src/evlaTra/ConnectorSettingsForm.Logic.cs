@@ -9,7 +9,7 @@ namespace evlaTra
     {
         private void ShowFunction(string name, TabPage page, Label description, string text)
         {
-            statusText = name;
+            selectedMethod = name;
             SelectTab(parametersTabControl, page);
             description.Text = text;
         }
@@ -82,8 +82,8 @@ namespace evlaTra
         private void BuildFunction(string tag)
         {
             function = new List<string>();
-            function.Add("' MailChimp: campaigns/" + statusText);
-            function.Add("set method=campaigns/" + statusText);
+            function.Add("' MailChimp: campaigns/" + selectedMethod);
+            function.Add("set method=campaigns/" + selectedMethod);
             if (contentRadio.Checked)
             {
                 AddTextValue("cid", contentCidTextBox);

@@ -9,7 +9,7 @@ namespace evlaTra
     {
         private evlaTra connector;
         private List<string> function;
-        private string statusText;
+        private string selectedMethod;
 
         private bool isProMode;
         private TabControl mainTabControl;
@@ -92,7 +92,7 @@ namespace evlaTra
 
         internal ConnectorSettingsForm(evlaTra connector, List<string> function)
         {
-            statusText = "";
+            selectedMethod = "";
 
             this.connector = connector;
 
@@ -192,7 +192,7 @@ namespace evlaTra
             else if (tag == NativeLoader.DecryptString(21108))
             {
                 url = NativeLoader.DecryptString(21122);
-                if (!string.IsNullOrEmpty(statusText)) url = url + NativeLoader.DecryptString(21140) + statusText;
+                if (!string.IsNullOrEmpty(selectedMethod)) url = url + NativeLoader.DecryptString(21140) + selectedMethod;
 
                 browser = new BrowserForm(url, connector.ListId);
                 browser.Show();
@@ -200,14 +200,14 @@ namespace evlaTra
             else if (tag == NativeLoader.DecryptString(21146))
             {
                 url = NativeLoader.DecryptString(21160);
-                if (!string.IsNullOrEmpty(statusText)) url = url + NativeLoader.DecryptString(21182) + statusText;
+                if (!string.IsNullOrEmpty(selectedMethod)) url = url + NativeLoader.DecryptString(21182) + selectedMethod;
 
                 browser = new BrowserForm(url, connector.ListId);
                 browser.Show();
             }
             else if (tag == NativeLoader.DecryptString(21188))
             {
-                statusText = "";
+                selectedMethod = "";
             }
             else if (tag.StartsWith(NativeLoader.DecryptString(21200)))
             {
