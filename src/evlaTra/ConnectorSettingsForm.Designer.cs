@@ -8,74 +8,74 @@ namespace evlaTra {
         {
             this.mainTabControl = new global::System.Windows.Forms.TabControl();
             this.optionsPage = new global::System.Windows.Forms.TabPage();
-            this.optionRadioButton240 = new global::System.Windows.Forms.RadioButton();
-            this.optionRadioButton241 = new global::System.Windows.Forms.RadioButton();
-            this.optionRadioButton242 = new global::System.Windows.Forms.RadioButton();
-            this.optionRadioButton235 = new global::System.Windows.Forms.RadioButton();
-            this.optionRadioButton236 = new global::System.Windows.Forms.RadioButton();
-            this.optionRadioButton237 = new global::System.Windows.Forms.RadioButton();
-            this.optionRadioButton238 = new global::System.Windows.Forms.RadioButton();
-            this.optionRadioButton234 = new global::System.Windows.Forms.RadioButton();
-            this.optionRadioButton233 = new global::System.Windows.Forms.RadioButton();
-            this.optionRadioButton232 = new global::System.Windows.Forms.RadioButton();
-            this.defaultRadioButton = new global::System.Windows.Forms.RadioButton();
-            this.tabControl = new global::System.Windows.Forms.TabControl();
-            this.summaryPage = new global::System.Windows.Forms.TabPage();
-            this.summaryPickerButton = new global::System.Windows.Forms.Button();
-            this.summaryDescriptionLabel = new global::System.Windows.Forms.Label();
-            this.primaryTextBox = new global::System.Windows.Forms.TextBox();
-            this.summaryMarkerLabel = new global::System.Windows.Forms.Label();
-            this.connectionPage = new global::System.Windows.Forms.TabPage();
+            this.unscheduleRadio = new global::System.Windows.Forms.RadioButton();
+            this.templateContentRadio = new global::System.Windows.Forms.RadioButton();
+            this.sendTestRadio = new global::System.Windows.Forms.RadioButton();
+            this.sendRadio = new global::System.Windows.Forms.RadioButton();
+            this.scheduleBatchRadio = new global::System.Windows.Forms.RadioButton();
+            this.scheduleRadio = new global::System.Windows.Forms.RadioButton();
+            this.resumeRadio = new global::System.Windows.Forms.RadioButton();
+            this.replicateRadio = new global::System.Windows.Forms.RadioButton();
+            this.pauseRadio = new global::System.Windows.Forms.RadioButton();
+            this.deleteRadio = new global::System.Windows.Forms.RadioButton();
+            this.contentRadio = new global::System.Windows.Forms.RadioButton();
+            this.parametersTabControl = new global::System.Windows.Forms.TabControl();
+            this.cidPage = new global::System.Windows.Forms.TabPage();
+            this.cidPickerButton = new global::System.Windows.Forms.Button();
+            this.cidDescriptionLabel = new global::System.Windows.Forms.Label();
+            this.cidTextBox = new global::System.Windows.Forms.TextBox();
+            this.cidLabel = new global::System.Windows.Forms.Label();
+            this.schedulePage = new global::System.Windows.Forms.TabPage();
             this.schedulePickerButton = new global::System.Windows.Forms.Button();
             this.scheduleDescriptionLabel = new global::System.Windows.Forms.Label();
-            this.startDateCheckBox = new global::System.Windows.Forms.CheckBox();
-            this.connectionCaptionLabel = new global::System.Windows.Forms.Label();
-            this.startDatePicker = new global::System.Windows.Forms.DateTimePicker();
-            this.connectionHintLabelTwo = new global::System.Windows.Forms.Label();
-            this.reminderDatePicker = new global::System.Windows.Forms.DateTimePicker();
-            this.connectionHintLabelOne = new global::System.Windows.Forms.Label();
-            this.secondaryTextBox = new global::System.Windows.Forms.TextBox();
-            this.connectionMarkerLabel = new global::System.Windows.Forms.Label();
-            this.listsPage = new global::System.Windows.Forms.TabPage();
+            this.scheduleTimeBCheckBox = new global::System.Windows.Forms.CheckBox();
+            this.scheduleTimeLabel = new global::System.Windows.Forms.Label();
+            this.scheduleTimeBDatePicker = new global::System.Windows.Forms.DateTimePicker();
+            this.scheduleTimeBGmtLabel = new global::System.Windows.Forms.Label();
+            this.scheduleTimeDatePicker = new global::System.Windows.Forms.DateTimePicker();
+            this.scheduleTimeGmtLabel = new global::System.Windows.Forms.Label();
+            this.scheduleCidTextBox = new global::System.Windows.Forms.TextBox();
+            this.scheduleCidLabel = new global::System.Windows.Forms.Label();
+            this.scheduleBatchPage = new global::System.Windows.Forms.TabPage();
             this.scheduleBatchPickerButton = new global::System.Windows.Forms.Button();
             this.scheduleBatchDescriptionLabel = new global::System.Windows.Forms.Label();
-            this.tertiaryCheckBox = new global::System.Windows.Forms.CheckBox();
-            this.quaternaryCheckBox = new global::System.Windows.Forms.CheckBox();
-            this.listsCaptionLabel = new global::System.Windows.Forms.Label();
-            this.listsHintLabelThree = new global::System.Windows.Forms.Label();
-            this.listsHintLabelTwo = new global::System.Windows.Forms.Label();
-            this.listsDatePicker = new global::System.Windows.Forms.DateTimePicker();
-            this.listsHintLabelOne = new global::System.Windows.Forms.Label();
-            this.tertiaryTextBox = new global::System.Windows.Forms.TextBox();
-            this.quaternaryTextBox = new global::System.Windows.Forms.TextBox();
-            this.quinaryTextBox = new global::System.Windows.Forms.TextBox();
-            this.listsMarkerLabel = new global::System.Windows.Forms.Label();
-            this.syncPage = new global::System.Windows.Forms.TabPage();
+            this.staggerMinsCheckBox = new global::System.Windows.Forms.CheckBox();
+            this.numBatchesCheckBox = new global::System.Windows.Forms.CheckBox();
+            this.scheduleBatchTimeLabel = new global::System.Windows.Forms.Label();
+            this.staggerMinsUnitLabel = new global::System.Windows.Forms.Label();
+            this.numBatchesUnitLabel = new global::System.Windows.Forms.Label();
+            this.scheduleBatchTimeDatePicker = new global::System.Windows.Forms.DateTimePicker();
+            this.scheduleBatchTimeGmtLabel = new global::System.Windows.Forms.Label();
+            this.staggerMinsTextBox = new global::System.Windows.Forms.TextBox();
+            this.numBatchesTextBox = new global::System.Windows.Forms.TextBox();
+            this.scheduleBatchCidTextBox = new global::System.Windows.Forms.TextBox();
+            this.scheduleBatchCidLabel = new global::System.Windows.Forms.Label();
+            this.sendTestPage = new global::System.Windows.Forms.TabPage();
             this.sendTestPickerButton = new global::System.Windows.Forms.Button();
             this.sendTestDescriptionLabel = new global::System.Windows.Forms.Label();
-            this.septenaryCheckBox = new global::System.Windows.Forms.CheckBox();
-            this.senaryCheckBox = new global::System.Windows.Forms.CheckBox();
-            this.septenaryComboBox = new global::System.Windows.Forms.ComboBox();
-            this.syncHintLabel = new global::System.Windows.Forms.Label();
-            this.senaryTextBox = new global::System.Windows.Forms.TextBox();
-            this.septenaryTextBox = new global::System.Windows.Forms.TextBox();
-            this.syncMarkerLabel = new global::System.Windows.Forms.Label();
-            this.mappingPage = new global::System.Windows.Forms.TabPage();
+            this.sendTypeCheckBox = new global::System.Windows.Forms.CheckBox();
+            this.testEmailsCheckBox = new global::System.Windows.Forms.CheckBox();
+            this.sendTypeComboBox = new global::System.Windows.Forms.ComboBox();
+            this.testEmailsHintLabel = new global::System.Windows.Forms.Label();
+            this.testEmailsTextBox = new global::System.Windows.Forms.TextBox();
+            this.sendTestCidTextBox = new global::System.Windows.Forms.TextBox();
+            this.sendTestCidLabel = new global::System.Windows.Forms.Label();
+            this.contentPage = new global::System.Windows.Forms.TabPage();
             this.contentPickerButton = new global::System.Windows.Forms.Button();
-            this.textBoxGroupBox = new global::System.Windows.Forms.GroupBox();
-            this.operatorRadioButtonOne = new global::System.Windows.Forms.RadioButton();
-            this.operatorRadioButtonTwo = new global::System.Windows.Forms.RadioButton();
-            this.tertiaryOptionTextBox = new global::System.Windows.Forms.TextBox();
-            this.operatorRadioButtonThree = new global::System.Windows.Forms.RadioButton();
-            this.secondaryOptionTextBox = new global::System.Windows.Forms.TextBox();
-            this.primaryOptionTextBox = new global::System.Windows.Forms.TextBox();
+            this.emailGroupBox = new global::System.Windows.Forms.GroupBox();
+            this.emailRadio = new global::System.Windows.Forms.RadioButton();
+            this.euidRadio = new global::System.Windows.Forms.RadioButton();
+            this.leidTextBox = new global::System.Windows.Forms.TextBox();
+            this.leidRadio = new global::System.Windows.Forms.RadioButton();
+            this.euidTextBox = new global::System.Windows.Forms.TextBox();
+            this.emailTextBox = new global::System.Windows.Forms.TextBox();
             this.contentDescriptionLabel = new global::System.Windows.Forms.Label();
-            this.mainOptionCheckBox = new global::System.Windows.Forms.CheckBox();
-            this.octonaryCheckBox = new global::System.Windows.Forms.CheckBox();
-            this.octonaryComboBox = new global::System.Windows.Forms.ComboBox();
-            this.octonaryTextBox = new global::System.Windows.Forms.TextBox();
-            this.mappingMarkerLabel = new global::System.Windows.Forms.Label();
-            this.abortDialogButton = new global::System.Windows.Forms.Button();
+            this.emailCheckBox = new global::System.Windows.Forms.CheckBox();
+            this.viewCheckBox = new global::System.Windows.Forms.CheckBox();
+            this.viewComboBox = new global::System.Windows.Forms.ComboBox();
+            this.contentCidTextBox = new global::System.Windows.Forms.TextBox();
+            this.contentCidLabel = new global::System.Windows.Forms.Label();
+            this.backButton = new global::System.Windows.Forms.Button();
             this.headerPanel = new global::System.Windows.Forms.Panel();
             this.headerDescriptionLabel = new global::System.Windows.Forms.Label();
             this.headerLabel = new global::System.Windows.Forms.Label();
@@ -85,13 +85,13 @@ namespace evlaTra {
             this.hintLabel = new global::System.Windows.Forms.Label();
             this.mainTabControl.SuspendLayout();
             this.optionsPage.SuspendLayout();
-            this.tabControl.SuspendLayout();
-            this.summaryPage.SuspendLayout();
-            this.connectionPage.SuspendLayout();
-            this.listsPage.SuspendLayout();
-            this.syncPage.SuspendLayout();
-            this.mappingPage.SuspendLayout();
-            this.textBoxGroupBox.SuspendLayout();
+            this.parametersTabControl.SuspendLayout();
+            this.cidPage.SuspendLayout();
+            this.schedulePage.SuspendLayout();
+            this.scheduleBatchPage.SuspendLayout();
+            this.sendTestPage.SuspendLayout();
+            this.contentPage.SuspendLayout();
+            this.emailGroupBox.SuspendLayout();
             this.headerPanel.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -109,19 +109,19 @@ namespace evlaTra {
             // 
             // optionsPage
             // 
-            this.optionsPage.Controls.Add(this.optionRadioButton240);
-            this.optionsPage.Controls.Add(this.optionRadioButton241);
-            this.optionsPage.Controls.Add(this.optionRadioButton242);
-            this.optionsPage.Controls.Add(this.optionRadioButton235);
-            this.optionsPage.Controls.Add(this.optionRadioButton236);
-            this.optionsPage.Controls.Add(this.optionRadioButton237);
-            this.optionsPage.Controls.Add(this.optionRadioButton238);
-            this.optionsPage.Controls.Add(this.optionRadioButton234);
-            this.optionsPage.Controls.Add(this.optionRadioButton233);
-            this.optionsPage.Controls.Add(this.optionRadioButton232);
-            this.optionsPage.Controls.Add(this.defaultRadioButton);
-            this.optionsPage.Controls.Add(this.tabControl);
-            this.optionsPage.Controls.Add(this.abortDialogButton);
+            this.optionsPage.Controls.Add(this.unscheduleRadio);
+            this.optionsPage.Controls.Add(this.templateContentRadio);
+            this.optionsPage.Controls.Add(this.sendTestRadio);
+            this.optionsPage.Controls.Add(this.sendRadio);
+            this.optionsPage.Controls.Add(this.scheduleBatchRadio);
+            this.optionsPage.Controls.Add(this.scheduleRadio);
+            this.optionsPage.Controls.Add(this.resumeRadio);
+            this.optionsPage.Controls.Add(this.replicateRadio);
+            this.optionsPage.Controls.Add(this.pauseRadio);
+            this.optionsPage.Controls.Add(this.deleteRadio);
+            this.optionsPage.Controls.Add(this.contentRadio);
+            this.optionsPage.Controls.Add(this.parametersTabControl);
+            this.optionsPage.Controls.Add(this.backButton);
             this.optionsPage.Controls.Add(this.headerPanel);
             this.optionsPage.Controls.Add(this.helpButton);
             this.optionsPage.Controls.Add(this.finishButton);
@@ -135,241 +135,241 @@ namespace evlaTra {
             this.optionsPage.Text = global::Localization.NativeLoader.DecryptString(25594);
             this.optionsPage.UseVisualStyleBackColor = true;
             // 
-            // optionRadioButton240
+            // unscheduleRadio
             // 
-            this.optionRadioButton240.AutoSize = true;
-            this.optionRadioButton240.Enabled = false;
-            this.optionRadioButton240.ForeColor = global::System.Drawing.Color.DarkRed;
-            this.optionRadioButton240.Location = new global::System.Drawing.Point(628, 156);
-            this.optionRadioButton240.Name = global::Localization.NativeLoader.DecryptString(25614);
-            this.optionRadioButton240.Size = new global::System.Drawing.Size(89, 19);
-            this.optionRadioButton240.TabIndex = 273;
-            this.optionRadioButton240.Text = global::Localization.NativeLoader.DecryptString(25644);
-            this.optionRadioButton240.UseVisualStyleBackColor = true;
-            this.optionRadioButton240.CheckedChanged += ShowUnscheduleTab;
+            this.unscheduleRadio.AutoSize = true;
+            this.unscheduleRadio.Enabled = false;
+            this.unscheduleRadio.ForeColor = global::System.Drawing.Color.DarkRed;
+            this.unscheduleRadio.Location = new global::System.Drawing.Point(628, 156);
+            this.unscheduleRadio.Name = global::Localization.NativeLoader.DecryptString(25614);
+            this.unscheduleRadio.Size = new global::System.Drawing.Size(89, 19);
+            this.unscheduleRadio.TabIndex = 273;
+            this.unscheduleRadio.Text = global::Localization.NativeLoader.DecryptString(25644);
+            this.unscheduleRadio.UseVisualStyleBackColor = true;
+            this.unscheduleRadio.CheckedChanged += ShowUnscheduleTab;
             // 
-            // optionRadioButton241
+            // templateContentRadio
             // 
-            this.optionRadioButton241.AutoSize = true;
-            this.optionRadioButton241.ForeColor = global::System.Drawing.Color.Black;
-            this.optionRadioButton241.Location = new global::System.Drawing.Point(63, 156);
-            this.optionRadioButton241.Name = global::Localization.NativeLoader.DecryptString(25668);
-            this.optionRadioButton241.Size = new global::System.Drawing.Size(117, 19);
-            this.optionRadioButton241.TabIndex = 272;
-            this.optionRadioButton241.Text = global::Localization.NativeLoader.DecryptString(25698);
-            this.optionRadioButton241.UseVisualStyleBackColor = true;
-            this.optionRadioButton241.CheckedChanged += ShowTemplateContentTab;
+            this.templateContentRadio.AutoSize = true;
+            this.templateContentRadio.ForeColor = global::System.Drawing.Color.Black;
+            this.templateContentRadio.Location = new global::System.Drawing.Point(63, 156);
+            this.templateContentRadio.Name = global::Localization.NativeLoader.DecryptString(25668);
+            this.templateContentRadio.Size = new global::System.Drawing.Size(117, 19);
+            this.templateContentRadio.TabIndex = 272;
+            this.templateContentRadio.Text = global::Localization.NativeLoader.DecryptString(25698);
+            this.templateContentRadio.UseVisualStyleBackColor = true;
+            this.templateContentRadio.CheckedChanged += ShowTemplateContentTab;
             // 
-            // optionRadioButton242
+            // sendTestRadio
             // 
-            this.optionRadioButton242.AutoSize = true;
-            this.optionRadioButton242.Enabled = false;
-            this.optionRadioButton242.ForeColor = global::System.Drawing.Color.Navy;
-            this.optionRadioButton242.Location = new global::System.Drawing.Point(340, 156);
-            this.optionRadioButton242.Name = global::Localization.NativeLoader.DecryptString(25734);
-            this.optionRadioButton242.Size = new global::System.Drawing.Size(75, 19);
-            this.optionRadioButton242.TabIndex = 271;
-            this.optionRadioButton242.Text = global::Localization.NativeLoader.DecryptString(25764);
-            this.optionRadioButton242.UseVisualStyleBackColor = true;
-            this.optionRadioButton242.CheckedChanged += ShowSendTestTab;
+            this.sendTestRadio.AutoSize = true;
+            this.sendTestRadio.Enabled = false;
+            this.sendTestRadio.ForeColor = global::System.Drawing.Color.Navy;
+            this.sendTestRadio.Location = new global::System.Drawing.Point(340, 156);
+            this.sendTestRadio.Name = global::Localization.NativeLoader.DecryptString(25734);
+            this.sendTestRadio.Size = new global::System.Drawing.Size(75, 19);
+            this.sendTestRadio.TabIndex = 271;
+            this.sendTestRadio.Text = global::Localization.NativeLoader.DecryptString(25764);
+            this.sendTestRadio.UseVisualStyleBackColor = true;
+            this.sendTestRadio.CheckedChanged += ShowSendTestTab;
             // 
-            // optionRadioButton235
+            // sendRadio
             // 
-            this.optionRadioButton235.AutoSize = true;
-            this.optionRadioButton235.Enabled = false;
-            this.optionRadioButton235.ForeColor = global::System.Drawing.Color.Navy;
-            this.optionRadioButton235.Location = new global::System.Drawing.Point(340, 131);
-            this.optionRadioButton235.Name = global::Localization.NativeLoader.DecryptString(25786);
-            this.optionRadioButton235.Size = new global::System.Drawing.Size(52, 19);
-            this.optionRadioButton235.TabIndex = 270;
-            this.optionRadioButton235.Text = global::Localization.NativeLoader.DecryptString(25816);
-            this.optionRadioButton235.UseVisualStyleBackColor = true;
-            this.optionRadioButton235.CheckedChanged += ShowSendTab;
+            this.sendRadio.AutoSize = true;
+            this.sendRadio.Enabled = false;
+            this.sendRadio.ForeColor = global::System.Drawing.Color.Navy;
+            this.sendRadio.Location = new global::System.Drawing.Point(340, 131);
+            this.sendRadio.Name = global::Localization.NativeLoader.DecryptString(25786);
+            this.sendRadio.Size = new global::System.Drawing.Size(52, 19);
+            this.sendRadio.TabIndex = 270;
+            this.sendRadio.Text = global::Localization.NativeLoader.DecryptString(25816);
+            this.sendRadio.UseVisualStyleBackColor = true;
+            this.sendRadio.CheckedChanged += ShowSendTab;
             // 
-            // optionRadioButton236
+            // scheduleBatchRadio
             // 
-            this.optionRadioButton236.AutoSize = true;
-            this.optionRadioButton236.Enabled = false;
-            this.optionRadioButton236.ForeColor = global::System.Drawing.Color.Navy;
-            this.optionRadioButton236.Location = new global::System.Drawing.Point(236, 181);
-            this.optionRadioButton236.Name = global::Localization.NativeLoader.DecryptString(25828);
-            this.optionRadioButton236.Size = new global::System.Drawing.Size(109, 19);
-            this.optionRadioButton236.TabIndex = 269;
-            this.optionRadioButton236.Text = global::Localization.NativeLoader.DecryptString(25858);
-            this.optionRadioButton236.UseVisualStyleBackColor = true;
-            this.optionRadioButton236.CheckedChanged += ShowScheduleBatchTab;
+            this.scheduleBatchRadio.AutoSize = true;
+            this.scheduleBatchRadio.Enabled = false;
+            this.scheduleBatchRadio.ForeColor = global::System.Drawing.Color.Navy;
+            this.scheduleBatchRadio.Location = new global::System.Drawing.Point(236, 181);
+            this.scheduleBatchRadio.Name = global::Localization.NativeLoader.DecryptString(25828);
+            this.scheduleBatchRadio.Size = new global::System.Drawing.Size(109, 19);
+            this.scheduleBatchRadio.TabIndex = 269;
+            this.scheduleBatchRadio.Text = global::Localization.NativeLoader.DecryptString(25858);
+            this.scheduleBatchRadio.UseVisualStyleBackColor = true;
+            this.scheduleBatchRadio.CheckedChanged += ShowScheduleBatchTab;
             // 
-            // optionRadioButton237
+            // scheduleRadio
             // 
-            this.optionRadioButton237.AutoSize = true;
-            this.optionRadioButton237.Enabled = false;
-            this.optionRadioButton237.ForeColor = global::System.Drawing.Color.Navy;
-            this.optionRadioButton237.Location = new global::System.Drawing.Point(236, 156);
-            this.optionRadioButton237.Name = global::Localization.NativeLoader.DecryptString(25890);
-            this.optionRadioButton237.Size = new global::System.Drawing.Size(75, 19);
-            this.optionRadioButton237.TabIndex = 268;
-            this.optionRadioButton237.Text = global::Localization.NativeLoader.DecryptString(25920);
-            this.optionRadioButton237.UseVisualStyleBackColor = true;
-            this.optionRadioButton237.CheckedChanged += ShowScheduleTab;
+            this.scheduleRadio.AutoSize = true;
+            this.scheduleRadio.Enabled = false;
+            this.scheduleRadio.ForeColor = global::System.Drawing.Color.Navy;
+            this.scheduleRadio.Location = new global::System.Drawing.Point(236, 156);
+            this.scheduleRadio.Name = global::Localization.NativeLoader.DecryptString(25890);
+            this.scheduleRadio.Size = new global::System.Drawing.Size(75, 19);
+            this.scheduleRadio.TabIndex = 268;
+            this.scheduleRadio.Text = global::Localization.NativeLoader.DecryptString(25920);
+            this.scheduleRadio.UseVisualStyleBackColor = true;
+            this.scheduleRadio.CheckedChanged += ShowScheduleTab;
             // 
-            // optionRadioButton238
+            // resumeRadio
             // 
-            this.optionRadioButton238.AutoSize = true;
-            this.optionRadioButton238.Enabled = false;
-            this.optionRadioButton238.ForeColor = global::System.Drawing.Color.DarkGreen;
-            this.optionRadioButton238.Location = new global::System.Drawing.Point(489, 156);
-            this.optionRadioButton238.Name = global::Localization.NativeLoader.DecryptString(25940);
-            this.optionRadioButton238.Size = new global::System.Drawing.Size(67, 19);
-            this.optionRadioButton238.TabIndex = 267;
-            this.optionRadioButton238.Text = global::Localization.NativeLoader.DecryptString(25970);
-            this.optionRadioButton238.UseVisualStyleBackColor = true;
-            this.optionRadioButton238.CheckedChanged += ShowResumeTab;
+            this.resumeRadio.AutoSize = true;
+            this.resumeRadio.Enabled = false;
+            this.resumeRadio.ForeColor = global::System.Drawing.Color.DarkGreen;
+            this.resumeRadio.Location = new global::System.Drawing.Point(489, 156);
+            this.resumeRadio.Name = global::Localization.NativeLoader.DecryptString(25940);
+            this.resumeRadio.Size = new global::System.Drawing.Size(67, 19);
+            this.resumeRadio.TabIndex = 267;
+            this.resumeRadio.Text = global::Localization.NativeLoader.DecryptString(25970);
+            this.resumeRadio.UseVisualStyleBackColor = true;
+            this.resumeRadio.CheckedChanged += ShowResumeTab;
             // 
-            // optionRadioButton234
+            // replicateRadio
             // 
-            this.optionRadioButton234.AutoSize = true;
-            this.optionRadioButton234.Enabled = false;
-            this.optionRadioButton234.ForeColor = global::System.Drawing.Color.Navy;
-            this.optionRadioButton234.Location = new global::System.Drawing.Point(236, 131);
-            this.optionRadioButton234.Name = global::Localization.NativeLoader.DecryptString(25986);
-            this.optionRadioButton234.Size = new global::System.Drawing.Size(72, 19);
-            this.optionRadioButton234.TabIndex = 266;
-            this.optionRadioButton234.Text = global::Localization.NativeLoader.DecryptString(26016);
-            this.optionRadioButton234.UseVisualStyleBackColor = true;
-            this.optionRadioButton234.CheckedChanged += ShowReplicateTab;
+            this.replicateRadio.AutoSize = true;
+            this.replicateRadio.Enabled = false;
+            this.replicateRadio.ForeColor = global::System.Drawing.Color.Navy;
+            this.replicateRadio.Location = new global::System.Drawing.Point(236, 131);
+            this.replicateRadio.Name = global::Localization.NativeLoader.DecryptString(25986);
+            this.replicateRadio.Size = new global::System.Drawing.Size(72, 19);
+            this.replicateRadio.TabIndex = 266;
+            this.replicateRadio.Text = global::Localization.NativeLoader.DecryptString(26016);
+            this.replicateRadio.UseVisualStyleBackColor = true;
+            this.replicateRadio.CheckedChanged += ShowReplicateTab;
             // 
-            // optionRadioButton233
+            // pauseRadio
             // 
-            this.optionRadioButton233.AutoSize = true;
-            this.optionRadioButton233.Enabled = false;
-            this.optionRadioButton233.ForeColor = global::System.Drawing.Color.DarkGreen;
-            this.optionRadioButton233.Location = new global::System.Drawing.Point(489, 131);
-            this.optionRadioButton233.Name = global::Localization.NativeLoader.DecryptString(26038);
-            this.optionRadioButton233.Size = new global::System.Drawing.Size(59, 19);
-            this.optionRadioButton233.TabIndex = 265;
-            this.optionRadioButton233.Text = global::Localization.NativeLoader.DecryptString(26068);
-            this.optionRadioButton233.UseVisualStyleBackColor = true;
-            this.optionRadioButton233.CheckedChanged += ShowPauseTab;
+            this.pauseRadio.AutoSize = true;
+            this.pauseRadio.Enabled = false;
+            this.pauseRadio.ForeColor = global::System.Drawing.Color.DarkGreen;
+            this.pauseRadio.Location = new global::System.Drawing.Point(489, 131);
+            this.pauseRadio.Name = global::Localization.NativeLoader.DecryptString(26038);
+            this.pauseRadio.Size = new global::System.Drawing.Size(59, 19);
+            this.pauseRadio.TabIndex = 265;
+            this.pauseRadio.Text = global::Localization.NativeLoader.DecryptString(26068);
+            this.pauseRadio.UseVisualStyleBackColor = true;
+            this.pauseRadio.CheckedChanged += ShowPauseTab;
             // 
-            // optionRadioButton232
+            // deleteRadio
             // 
-            this.optionRadioButton232.AutoSize = true;
-            this.optionRadioButton232.Enabled = false;
-            this.optionRadioButton232.ForeColor = global::System.Drawing.Color.DarkRed;
-            this.optionRadioButton232.Location = new global::System.Drawing.Point(628, 131);
-            this.optionRadioButton232.Name = global::Localization.NativeLoader.DecryptString(26082);
-            this.optionRadioButton232.Size = new global::System.Drawing.Size(59, 19);
-            this.optionRadioButton232.TabIndex = 264;
-            this.optionRadioButton232.Text = global::Localization.NativeLoader.DecryptString(26112);
-            this.optionRadioButton232.UseVisualStyleBackColor = true;
-            this.optionRadioButton232.CheckedChanged += ShowDeleteTab;
+            this.deleteRadio.AutoSize = true;
+            this.deleteRadio.Enabled = false;
+            this.deleteRadio.ForeColor = global::System.Drawing.Color.DarkRed;
+            this.deleteRadio.Location = new global::System.Drawing.Point(628, 131);
+            this.deleteRadio.Name = global::Localization.NativeLoader.DecryptString(26082);
+            this.deleteRadio.Size = new global::System.Drawing.Size(59, 19);
+            this.deleteRadio.TabIndex = 264;
+            this.deleteRadio.Text = global::Localization.NativeLoader.DecryptString(26112);
+            this.deleteRadio.UseVisualStyleBackColor = true;
+            this.deleteRadio.CheckedChanged += ShowDeleteTab;
             // 
-            // defaultRadioButton
+            // contentRadio
             // 
-            this.defaultRadioButton.AutoSize = true;
-            this.defaultRadioButton.ForeColor = global::System.Drawing.Color.Black;
-            this.defaultRadioButton.Location = new global::System.Drawing.Point(63, 131);
-            this.defaultRadioButton.Name = global::Localization.NativeLoader.DecryptString(26128);
-            this.defaultRadioButton.Size = new global::System.Drawing.Size(65, 19);
-            this.defaultRadioButton.TabIndex = 263;
-            this.defaultRadioButton.Text = global::Localization.NativeLoader.DecryptString(26158);
-            this.defaultRadioButton.UseVisualStyleBackColor = true;
-            this.defaultRadioButton.CheckedChanged += ShowContentTab;
+            this.contentRadio.AutoSize = true;
+            this.contentRadio.ForeColor = global::System.Drawing.Color.Black;
+            this.contentRadio.Location = new global::System.Drawing.Point(63, 131);
+            this.contentRadio.Name = global::Localization.NativeLoader.DecryptString(26128);
+            this.contentRadio.Size = new global::System.Drawing.Size(65, 19);
+            this.contentRadio.TabIndex = 263;
+            this.contentRadio.Text = global::Localization.NativeLoader.DecryptString(26158);
+            this.contentRadio.UseVisualStyleBackColor = true;
+            this.contentRadio.CheckedChanged += ShowContentTab;
             // 
-            // tabControl
+            // parametersTabControl
             // 
-            this.tabControl.Alignment = global::System.Windows.Forms.TabAlignment.Bottom;
-            this.tabControl.Controls.Add(this.summaryPage);
-            this.tabControl.Controls.Add(this.connectionPage);
-            this.tabControl.Controls.Add(this.listsPage);
-            this.tabControl.Controls.Add(this.syncPage);
-            this.tabControl.Controls.Add(this.mappingPage);
-            this.tabControl.ItemSize = new global::System.Drawing.Size(20, 20);
-            this.tabControl.Location = new global::System.Drawing.Point(28, 253);
-            this.tabControl.Multiline = true;
-            this.tabControl.Name = global::Localization.NativeLoader.DecryptString(26176);
-            this.tabControl.Padding = new global::System.Drawing.Point(0, 0);
-            this.tabControl.SelectedIndex = 0;
-            this.tabControl.Size = new global::System.Drawing.Size(723, 226);
-            this.tabControl.TabIndex = 262;
+            this.parametersTabControl.Alignment = global::System.Windows.Forms.TabAlignment.Bottom;
+            this.parametersTabControl.Controls.Add(this.cidPage);
+            this.parametersTabControl.Controls.Add(this.schedulePage);
+            this.parametersTabControl.Controls.Add(this.scheduleBatchPage);
+            this.parametersTabControl.Controls.Add(this.sendTestPage);
+            this.parametersTabControl.Controls.Add(this.contentPage);
+            this.parametersTabControl.ItemSize = new global::System.Drawing.Size(20, 20);
+            this.parametersTabControl.Location = new global::System.Drawing.Point(28, 253);
+            this.parametersTabControl.Multiline = true;
+            this.parametersTabControl.Name = global::Localization.NativeLoader.DecryptString(26176);
+            this.parametersTabControl.Padding = new global::System.Drawing.Point(0, 0);
+            this.parametersTabControl.SelectedIndex = 0;
+            this.parametersTabControl.Size = new global::System.Drawing.Size(723, 226);
+            this.parametersTabControl.TabIndex = 262;
             // 
-            // summaryPage
+            // cidPage
             // 
-            this.summaryPage.Controls.Add(this.summaryPickerButton);
-            this.summaryPage.Controls.Add(this.summaryDescriptionLabel);
-            this.summaryPage.Controls.Add(this.primaryTextBox);
-            this.summaryPage.Controls.Add(this.summaryMarkerLabel);
-            this.summaryPage.ForeColor = global::System.Drawing.Color.Black;
-            this.summaryPage.Location = new global::System.Drawing.Point(4, 4);
-            this.summaryPage.Name = global::Localization.NativeLoader.DecryptString(26202);
-            this.summaryPage.Padding = new global::System.Windows.Forms.Padding(3);
-            this.summaryPage.Size = new global::System.Drawing.Size(715, 198);
-            this.summaryPage.TabIndex = 0;
-            this.summaryPage.Text = global::Localization.NativeLoader.DecryptString(26222);
-            this.summaryPage.UseVisualStyleBackColor = true;
+            this.cidPage.Controls.Add(this.cidPickerButton);
+            this.cidPage.Controls.Add(this.cidDescriptionLabel);
+            this.cidPage.Controls.Add(this.cidTextBox);
+            this.cidPage.Controls.Add(this.cidLabel);
+            this.cidPage.ForeColor = global::System.Drawing.Color.Black;
+            this.cidPage.Location = new global::System.Drawing.Point(4, 4);
+            this.cidPage.Name = global::Localization.NativeLoader.DecryptString(26202);
+            this.cidPage.Padding = new global::System.Windows.Forms.Padding(3);
+            this.cidPage.Size = new global::System.Drawing.Size(715, 198);
+            this.cidPage.TabIndex = 0;
+            this.cidPage.Text = global::Localization.NativeLoader.DecryptString(26222);
+            this.cidPage.UseVisualStyleBackColor = true;
             // 
-            // summaryPickerButton
+            // cidPickerButton
             // 
-            this.summaryPickerButton.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
-            this.summaryPickerButton.ForeColor = global::System.Drawing.Color.White;
-            this.summaryPickerButton.Image = global::evlaTra.Properties.Resources.FieldPicker;
-            this.summaryPickerButton.Location = new global::System.Drawing.Point(241, 15);
-            this.summaryPickerButton.Name = global::Localization.NativeLoader.DecryptString(26228);
-            this.summaryPickerButton.Size = new global::System.Drawing.Size(21, 21);
-            this.summaryPickerButton.TabIndex = 231;
-            this.summaryPickerButton.Tag = global::Localization.NativeLoader.DecryptString(26246);
-            this.summaryPickerButton.Text = global::Localization.NativeLoader.DecryptString(26268);
-            this.summaryPickerButton.UseVisualStyleBackColor = true;
-            this.summaryPickerButton.Click += OnCampaignPickerClick;
+            this.cidPickerButton.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
+            this.cidPickerButton.ForeColor = global::System.Drawing.Color.White;
+            this.cidPickerButton.Image = global::evlaTra.Properties.Resources.FieldPicker;
+            this.cidPickerButton.Location = new global::System.Drawing.Point(241, 15);
+            this.cidPickerButton.Name = global::Localization.NativeLoader.DecryptString(26228);
+            this.cidPickerButton.Size = new global::System.Drawing.Size(21, 21);
+            this.cidPickerButton.TabIndex = 231;
+            this.cidPickerButton.Tag = global::Localization.NativeLoader.DecryptString(26246);
+            this.cidPickerButton.Text = global::Localization.NativeLoader.DecryptString(26268);
+            this.cidPickerButton.UseVisualStyleBackColor = true;
+            this.cidPickerButton.Click += OnCampaignPickerClick;
             // 
-            // summaryDescriptionLabel
+            // cidDescriptionLabel
             // 
-            this.summaryDescriptionLabel.BackColor = global::System.Drawing.Color.White;
-            this.summaryDescriptionLabel.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(26286), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.summaryDescriptionLabel.ForeColor = global::System.Drawing.Color.DimGray;
-            this.summaryDescriptionLabel.Location = new global::System.Drawing.Point(399, 15);
-            this.summaryDescriptionLabel.Margin = new global::System.Windows.Forms.Padding(12);
-            this.summaryDescriptionLabel.Name = global::Localization.NativeLoader.DecryptString(26330);
-            this.summaryDescriptionLabel.Size = new global::System.Drawing.Size(300, 171);
-            this.summaryDescriptionLabel.TabIndex = 228;
-            this.summaryDescriptionLabel.Text = global::Localization.NativeLoader.DecryptString(26352);
+            this.cidDescriptionLabel.BackColor = global::System.Drawing.Color.White;
+            this.cidDescriptionLabel.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(26286), 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cidDescriptionLabel.ForeColor = global::System.Drawing.Color.DimGray;
+            this.cidDescriptionLabel.Location = new global::System.Drawing.Point(399, 15);
+            this.cidDescriptionLabel.Margin = new global::System.Windows.Forms.Padding(12);
+            this.cidDescriptionLabel.Name = global::Localization.NativeLoader.DecryptString(26330);
+            this.cidDescriptionLabel.Size = new global::System.Drawing.Size(300, 171);
+            this.cidDescriptionLabel.TabIndex = 228;
+            this.cidDescriptionLabel.Text = global::Localization.NativeLoader.DecryptString(26352);
             // 
-            // primaryTextBox
+            // cidTextBox
             // 
-            this.primaryTextBox.Location = new global::System.Drawing.Point(75, 15);
-            this.primaryTextBox.Name = global::Localization.NativeLoader.DecryptString(26358);
-            this.primaryTextBox.Size = new global::System.Drawing.Size(160, 21);
-            this.primaryTextBox.TabIndex = 227;
+            this.cidTextBox.Location = new global::System.Drawing.Point(75, 15);
+            this.cidTextBox.Name = global::Localization.NativeLoader.DecryptString(26358);
+            this.cidTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.cidTextBox.TabIndex = 227;
             // 
-            // summaryMarkerLabel
+            // cidLabel
             // 
-            this.summaryMarkerLabel.AutoSize = true;
-            this.summaryMarkerLabel.ForeColor = global::System.Drawing.Color.Black;
-            this.summaryMarkerLabel.Location = new global::System.Drawing.Point(28, 18);
-            this.summaryMarkerLabel.Name = global::Localization.NativeLoader.DecryptString(26380);
-            this.summaryMarkerLabel.Size = new global::System.Drawing.Size(23, 15);
-            this.summaryMarkerLabel.TabIndex = 226;
-            this.summaryMarkerLabel.Text = global::Localization.NativeLoader.DecryptString(26398);
+            this.cidLabel.AutoSize = true;
+            this.cidLabel.ForeColor = global::System.Drawing.Color.Black;
+            this.cidLabel.Location = new global::System.Drawing.Point(28, 18);
+            this.cidLabel.Name = global::Localization.NativeLoader.DecryptString(26380);
+            this.cidLabel.Size = new global::System.Drawing.Size(23, 15);
+            this.cidLabel.TabIndex = 226;
+            this.cidLabel.Text = global::Localization.NativeLoader.DecryptString(26398);
             // 
-            // connectionPage
+            // schedulePage
             // 
-            this.connectionPage.Controls.Add(this.schedulePickerButton);
-            this.connectionPage.Controls.Add(this.scheduleDescriptionLabel);
-            this.connectionPage.Controls.Add(this.startDateCheckBox);
-            this.connectionPage.Controls.Add(this.connectionCaptionLabel);
-            this.connectionPage.Controls.Add(this.startDatePicker);
-            this.connectionPage.Controls.Add(this.connectionHintLabelTwo);
-            this.connectionPage.Controls.Add(this.reminderDatePicker);
-            this.connectionPage.Controls.Add(this.connectionHintLabelOne);
-            this.connectionPage.Controls.Add(this.secondaryTextBox);
-            this.connectionPage.Controls.Add(this.connectionMarkerLabel);
-            this.connectionPage.Location = new global::System.Drawing.Point(4, 4);
-            this.connectionPage.Name = global::Localization.NativeLoader.DecryptString(26408);
-            this.connectionPage.Padding = new global::System.Windows.Forms.Padding(3);
-            this.connectionPage.Size = new global::System.Drawing.Size(715, 198);
-            this.connectionPage.TabIndex = 1;
-            this.connectionPage.Text = global::Localization.NativeLoader.DecryptString(26428);
-            this.connectionPage.UseVisualStyleBackColor = true;
+            this.schedulePage.Controls.Add(this.schedulePickerButton);
+            this.schedulePage.Controls.Add(this.scheduleDescriptionLabel);
+            this.schedulePage.Controls.Add(this.scheduleTimeBCheckBox);
+            this.schedulePage.Controls.Add(this.scheduleTimeLabel);
+            this.schedulePage.Controls.Add(this.scheduleTimeBDatePicker);
+            this.schedulePage.Controls.Add(this.scheduleTimeBGmtLabel);
+            this.schedulePage.Controls.Add(this.scheduleTimeDatePicker);
+            this.schedulePage.Controls.Add(this.scheduleTimeGmtLabel);
+            this.schedulePage.Controls.Add(this.scheduleCidTextBox);
+            this.schedulePage.Controls.Add(this.scheduleCidLabel);
+            this.schedulePage.Location = new global::System.Drawing.Point(4, 4);
+            this.schedulePage.Name = global::Localization.NativeLoader.DecryptString(26408);
+            this.schedulePage.Padding = new global::System.Windows.Forms.Padding(3);
+            this.schedulePage.Size = new global::System.Drawing.Size(715, 198);
+            this.schedulePage.TabIndex = 1;
+            this.schedulePage.Text = global::Localization.NativeLoader.DecryptString(26428);
+            this.schedulePage.UseVisualStyleBackColor = true;
             // 
             // schedulePickerButton
             // 
@@ -397,106 +397,106 @@ namespace evlaTra {
             this.scheduleDescriptionLabel.TabIndex = 257;
             this.scheduleDescriptionLabel.Text = global::Localization.NativeLoader.DecryptString(26558);
             // 
-            // startDateCheckBox
+            // scheduleTimeBCheckBox
             // 
-            this.startDateCheckBox.AutoSize = true;
-            this.startDateCheckBox.ForeColor = global::System.Drawing.Color.Black;
-            this.startDateCheckBox.Location = new global::System.Drawing.Point(31, 72);
-            this.startDateCheckBox.Name = global::Localization.NativeLoader.DecryptString(26568);
-            this.startDateCheckBox.Size = new global::System.Drawing.Size(113, 19);
-            this.startDateCheckBox.TabIndex = 256;
-            this.startDateCheckBox.Text = global::Localization.NativeLoader.DecryptString(26592);
-            this.startDateCheckBox.UseVisualStyleBackColor = true;
+            this.scheduleTimeBCheckBox.AutoSize = true;
+            this.scheduleTimeBCheckBox.ForeColor = global::System.Drawing.Color.Black;
+            this.scheduleTimeBCheckBox.Location = new global::System.Drawing.Point(31, 72);
+            this.scheduleTimeBCheckBox.Name = global::Localization.NativeLoader.DecryptString(26568);
+            this.scheduleTimeBCheckBox.Size = new global::System.Drawing.Size(113, 19);
+            this.scheduleTimeBCheckBox.TabIndex = 256;
+            this.scheduleTimeBCheckBox.Text = global::Localization.NativeLoader.DecryptString(26592);
+            this.scheduleTimeBCheckBox.UseVisualStyleBackColor = true;
             // 
-            // connectionCaptionLabel
+            // scheduleTimeLabel
             // 
-            this.connectionCaptionLabel.AutoSize = true;
-            this.connectionCaptionLabel.ForeColor = global::System.Drawing.Color.Black;
-            this.connectionCaptionLabel.Location = new global::System.Drawing.Point(28, 46);
-            this.connectionCaptionLabel.Name = global::Localization.NativeLoader.DecryptString(26626);
-            this.connectionCaptionLabel.Size = new global::System.Drawing.Size(84, 15);
-            this.connectionCaptionLabel.TabIndex = 248;
-            this.connectionCaptionLabel.Text = global::Localization.NativeLoader.DecryptString(26644);
+            this.scheduleTimeLabel.AutoSize = true;
+            this.scheduleTimeLabel.ForeColor = global::System.Drawing.Color.Black;
+            this.scheduleTimeLabel.Location = new global::System.Drawing.Point(28, 46);
+            this.scheduleTimeLabel.Name = global::Localization.NativeLoader.DecryptString(26626);
+            this.scheduleTimeLabel.Size = new global::System.Drawing.Size(84, 15);
+            this.scheduleTimeLabel.TabIndex = 248;
+            this.scheduleTimeLabel.Text = global::Localization.NativeLoader.DecryptString(26644);
             // 
-            // startDatePicker
+            // scheduleTimeBDatePicker
             // 
-            this.startDatePicker.CustomFormat = global::Localization.NativeLoader.DecryptString(26674);
-            this.startDatePicker.Format = global::System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.startDatePicker.Location = new global::System.Drawing.Point(150, 70);
-            this.startDatePicker.Name = global::Localization.NativeLoader.DecryptString(26716);
-            this.startDatePicker.Size = new global::System.Drawing.Size(160, 21);
-            this.startDatePicker.TabIndex = 247;
+            this.scheduleTimeBDatePicker.CustomFormat = global::Localization.NativeLoader.DecryptString(26674);
+            this.scheduleTimeBDatePicker.Format = global::System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.scheduleTimeBDatePicker.Location = new global::System.Drawing.Point(150, 70);
+            this.scheduleTimeBDatePicker.Name = global::Localization.NativeLoader.DecryptString(26716);
+            this.scheduleTimeBDatePicker.Size = new global::System.Drawing.Size(160, 21);
+            this.scheduleTimeBDatePicker.TabIndex = 247;
             // 
-            // connectionHintLabelTwo
+            // scheduleTimeBGmtLabel
             // 
-            this.connectionHintLabelTwo.AutoSize = true;
-            this.connectionHintLabelTwo.ForeColor = global::System.Drawing.Color.DimGray;
-            this.connectionHintLabelTwo.Location = new global::System.Drawing.Point(313, 73);
-            this.connectionHintLabelTwo.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
-            this.connectionHintLabelTwo.Name = global::Localization.NativeLoader.DecryptString(26750);
-            this.connectionHintLabelTwo.Size = new global::System.Drawing.Size(42, 15);
-            this.connectionHintLabelTwo.TabIndex = 246;
-            this.connectionHintLabelTwo.Text = global::Localization.NativeLoader.DecryptString(26768);
+            this.scheduleTimeBGmtLabel.AutoSize = true;
+            this.scheduleTimeBGmtLabel.ForeColor = global::System.Drawing.Color.DimGray;
+            this.scheduleTimeBGmtLabel.Location = new global::System.Drawing.Point(313, 73);
+            this.scheduleTimeBGmtLabel.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
+            this.scheduleTimeBGmtLabel.Name = global::Localization.NativeLoader.DecryptString(26750);
+            this.scheduleTimeBGmtLabel.Size = new global::System.Drawing.Size(42, 15);
+            this.scheduleTimeBGmtLabel.TabIndex = 246;
+            this.scheduleTimeBGmtLabel.Text = global::Localization.NativeLoader.DecryptString(26768);
             // 
-            // reminderDatePicker
+            // scheduleTimeDatePicker
             // 
-            this.reminderDatePicker.CustomFormat = global::Localization.NativeLoader.DecryptString(26782);
-            this.reminderDatePicker.Format = global::System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.reminderDatePicker.Location = new global::System.Drawing.Point(150, 43);
-            this.reminderDatePicker.Name = global::Localization.NativeLoader.DecryptString(26824);
-            this.reminderDatePicker.Size = new global::System.Drawing.Size(160, 21);
-            this.reminderDatePicker.TabIndex = 244;
+            this.scheduleTimeDatePicker.CustomFormat = global::Localization.NativeLoader.DecryptString(26782);
+            this.scheduleTimeDatePicker.Format = global::System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.scheduleTimeDatePicker.Location = new global::System.Drawing.Point(150, 43);
+            this.scheduleTimeDatePicker.Name = global::Localization.NativeLoader.DecryptString(26824);
+            this.scheduleTimeDatePicker.Size = new global::System.Drawing.Size(160, 21);
+            this.scheduleTimeDatePicker.TabIndex = 244;
             // 
-            // connectionHintLabelOne
+            // scheduleTimeGmtLabel
             // 
-            this.connectionHintLabelOne.AutoSize = true;
-            this.connectionHintLabelOne.ForeColor = global::System.Drawing.Color.DimGray;
-            this.connectionHintLabelOne.Location = new global::System.Drawing.Point(313, 46);
-            this.connectionHintLabelOne.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
-            this.connectionHintLabelOne.Name = global::Localization.NativeLoader.DecryptString(26858);
-            this.connectionHintLabelOne.Size = new global::System.Drawing.Size(42, 15);
-            this.connectionHintLabelOne.TabIndex = 243;
-            this.connectionHintLabelOne.Text = global::Localization.NativeLoader.DecryptString(26876);
+            this.scheduleTimeGmtLabel.AutoSize = true;
+            this.scheduleTimeGmtLabel.ForeColor = global::System.Drawing.Color.DimGray;
+            this.scheduleTimeGmtLabel.Location = new global::System.Drawing.Point(313, 46);
+            this.scheduleTimeGmtLabel.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
+            this.scheduleTimeGmtLabel.Name = global::Localization.NativeLoader.DecryptString(26858);
+            this.scheduleTimeGmtLabel.Size = new global::System.Drawing.Size(42, 15);
+            this.scheduleTimeGmtLabel.TabIndex = 243;
+            this.scheduleTimeGmtLabel.Text = global::Localization.NativeLoader.DecryptString(26876);
             // 
-            // secondaryTextBox
+            // scheduleCidTextBox
             // 
-            this.secondaryTextBox.Location = new global::System.Drawing.Point(150, 16);
-            this.secondaryTextBox.Name = global::Localization.NativeLoader.DecryptString(26890);
-            this.secondaryTextBox.Size = new global::System.Drawing.Size(160, 21);
-            this.secondaryTextBox.TabIndex = 225;
+            this.scheduleCidTextBox.Location = new global::System.Drawing.Point(150, 16);
+            this.scheduleCidTextBox.Name = global::Localization.NativeLoader.DecryptString(26890);
+            this.scheduleCidTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.scheduleCidTextBox.TabIndex = 225;
             // 
-            // connectionMarkerLabel
+            // scheduleCidLabel
             // 
-            this.connectionMarkerLabel.AutoSize = true;
-            this.connectionMarkerLabel.ForeColor = global::System.Drawing.Color.Black;
-            this.connectionMarkerLabel.Location = new global::System.Drawing.Point(28, 19);
-            this.connectionMarkerLabel.Name = global::Localization.NativeLoader.DecryptString(26912);
-            this.connectionMarkerLabel.Size = new global::System.Drawing.Size(23, 15);
-            this.connectionMarkerLabel.TabIndex = 224;
-            this.connectionMarkerLabel.Text = global::Localization.NativeLoader.DecryptString(26930);
+            this.scheduleCidLabel.AutoSize = true;
+            this.scheduleCidLabel.ForeColor = global::System.Drawing.Color.Black;
+            this.scheduleCidLabel.Location = new global::System.Drawing.Point(28, 19);
+            this.scheduleCidLabel.Name = global::Localization.NativeLoader.DecryptString(26912);
+            this.scheduleCidLabel.Size = new global::System.Drawing.Size(23, 15);
+            this.scheduleCidLabel.TabIndex = 224;
+            this.scheduleCidLabel.Text = global::Localization.NativeLoader.DecryptString(26930);
             // 
-            // listsPage
+            // scheduleBatchPage
             // 
-            this.listsPage.Controls.Add(this.scheduleBatchPickerButton);
-            this.listsPage.Controls.Add(this.scheduleBatchDescriptionLabel);
-            this.listsPage.Controls.Add(this.tertiaryCheckBox);
-            this.listsPage.Controls.Add(this.quaternaryCheckBox);
-            this.listsPage.Controls.Add(this.listsCaptionLabel);
-            this.listsPage.Controls.Add(this.listsHintLabelThree);
-            this.listsPage.Controls.Add(this.listsHintLabelTwo);
-            this.listsPage.Controls.Add(this.listsDatePicker);
-            this.listsPage.Controls.Add(this.listsHintLabelOne);
-            this.listsPage.Controls.Add(this.tertiaryTextBox);
-            this.listsPage.Controls.Add(this.quaternaryTextBox);
-            this.listsPage.Controls.Add(this.quinaryTextBox);
-            this.listsPage.Controls.Add(this.listsMarkerLabel);
-            this.listsPage.Location = new global::System.Drawing.Point(4, 4);
-            this.listsPage.Name = global::Localization.NativeLoader.DecryptString(26940);
-            this.listsPage.Padding = new global::System.Windows.Forms.Padding(3);
-            this.listsPage.Size = new global::System.Drawing.Size(715, 198);
-            this.listsPage.TabIndex = 2;
-            this.listsPage.Text = global::Localization.NativeLoader.DecryptString(26960);
-            this.listsPage.UseVisualStyleBackColor = true;
+            this.scheduleBatchPage.Controls.Add(this.scheduleBatchPickerButton);
+            this.scheduleBatchPage.Controls.Add(this.scheduleBatchDescriptionLabel);
+            this.scheduleBatchPage.Controls.Add(this.staggerMinsCheckBox);
+            this.scheduleBatchPage.Controls.Add(this.numBatchesCheckBox);
+            this.scheduleBatchPage.Controls.Add(this.scheduleBatchTimeLabel);
+            this.scheduleBatchPage.Controls.Add(this.staggerMinsUnitLabel);
+            this.scheduleBatchPage.Controls.Add(this.numBatchesUnitLabel);
+            this.scheduleBatchPage.Controls.Add(this.scheduleBatchTimeDatePicker);
+            this.scheduleBatchPage.Controls.Add(this.scheduleBatchTimeGmtLabel);
+            this.scheduleBatchPage.Controls.Add(this.staggerMinsTextBox);
+            this.scheduleBatchPage.Controls.Add(this.numBatchesTextBox);
+            this.scheduleBatchPage.Controls.Add(this.scheduleBatchCidTextBox);
+            this.scheduleBatchPage.Controls.Add(this.scheduleBatchCidLabel);
+            this.scheduleBatchPage.Location = new global::System.Drawing.Point(4, 4);
+            this.scheduleBatchPage.Name = global::Localization.NativeLoader.DecryptString(26940);
+            this.scheduleBatchPage.Padding = new global::System.Windows.Forms.Padding(3);
+            this.scheduleBatchPage.Size = new global::System.Drawing.Size(715, 198);
+            this.scheduleBatchPage.TabIndex = 2;
+            this.scheduleBatchPage.Text = global::Localization.NativeLoader.DecryptString(26960);
+            this.scheduleBatchPage.UseVisualStyleBackColor = true;
             // 
             // scheduleBatchPickerButton
             // 
@@ -524,129 +524,129 @@ namespace evlaTra {
             this.scheduleBatchDescriptionLabel.TabIndex = 256;
             this.scheduleBatchDescriptionLabel.Text = global::Localization.NativeLoader.DecryptString(27090);
             // 
-            // tertiaryCheckBox
+            // staggerMinsCheckBox
             // 
-            this.tertiaryCheckBox.AutoSize = true;
-            this.tertiaryCheckBox.ForeColor = global::System.Drawing.Color.Black;
-            this.tertiaryCheckBox.Location = new global::System.Drawing.Point(31, 99);
-            this.tertiaryCheckBox.Name = global::Localization.NativeLoader.DecryptString(27100);
-            this.tertiaryCheckBox.Size = new global::System.Drawing.Size(97, 19);
-            this.tertiaryCheckBox.TabIndex = 255;
-            this.tertiaryCheckBox.Text = global::Localization.NativeLoader.DecryptString(27124);
-            this.tertiaryCheckBox.UseVisualStyleBackColor = true;
+            this.staggerMinsCheckBox.AutoSize = true;
+            this.staggerMinsCheckBox.ForeColor = global::System.Drawing.Color.Black;
+            this.staggerMinsCheckBox.Location = new global::System.Drawing.Point(31, 99);
+            this.staggerMinsCheckBox.Name = global::Localization.NativeLoader.DecryptString(27100);
+            this.staggerMinsCheckBox.Size = new global::System.Drawing.Size(97, 19);
+            this.staggerMinsCheckBox.TabIndex = 255;
+            this.staggerMinsCheckBox.Text = global::Localization.NativeLoader.DecryptString(27124);
+            this.staggerMinsCheckBox.UseVisualStyleBackColor = true;
             // 
-            // quaternaryCheckBox
+            // numBatchesCheckBox
             // 
-            this.quaternaryCheckBox.AutoSize = true;
-            this.quaternaryCheckBox.ForeColor = global::System.Drawing.Color.Black;
-            this.quaternaryCheckBox.Location = new global::System.Drawing.Point(31, 72);
-            this.quaternaryCheckBox.Name = global::Localization.NativeLoader.DecryptString(27152);
-            this.quaternaryCheckBox.Size = new global::System.Drawing.Size(97, 19);
-            this.quaternaryCheckBox.TabIndex = 254;
-            this.quaternaryCheckBox.Text = global::Localization.NativeLoader.DecryptString(27176);
-            this.quaternaryCheckBox.UseVisualStyleBackColor = true;
+            this.numBatchesCheckBox.AutoSize = true;
+            this.numBatchesCheckBox.ForeColor = global::System.Drawing.Color.Black;
+            this.numBatchesCheckBox.Location = new global::System.Drawing.Point(31, 72);
+            this.numBatchesCheckBox.Name = global::Localization.NativeLoader.DecryptString(27152);
+            this.numBatchesCheckBox.Size = new global::System.Drawing.Size(97, 19);
+            this.numBatchesCheckBox.TabIndex = 254;
+            this.numBatchesCheckBox.Text = global::Localization.NativeLoader.DecryptString(27176);
+            this.numBatchesCheckBox.UseVisualStyleBackColor = true;
             // 
-            // listsCaptionLabel
+            // scheduleBatchTimeLabel
             // 
-            this.listsCaptionLabel.AutoSize = true;
-            this.listsCaptionLabel.ForeColor = global::System.Drawing.Color.Black;
-            this.listsCaptionLabel.Location = new global::System.Drawing.Point(28, 46);
-            this.listsCaptionLabel.Name = global::Localization.NativeLoader.DecryptString(27202);
-            this.listsCaptionLabel.Size = new global::System.Drawing.Size(84, 15);
-            this.listsCaptionLabel.TabIndex = 249;
-            this.listsCaptionLabel.Text = global::Localization.NativeLoader.DecryptString(27220);
+            this.scheduleBatchTimeLabel.AutoSize = true;
+            this.scheduleBatchTimeLabel.ForeColor = global::System.Drawing.Color.Black;
+            this.scheduleBatchTimeLabel.Location = new global::System.Drawing.Point(28, 46);
+            this.scheduleBatchTimeLabel.Name = global::Localization.NativeLoader.DecryptString(27202);
+            this.scheduleBatchTimeLabel.Size = new global::System.Drawing.Size(84, 15);
+            this.scheduleBatchTimeLabel.TabIndex = 249;
+            this.scheduleBatchTimeLabel.Text = global::Localization.NativeLoader.DecryptString(27220);
             // 
-            // listsHintLabelThree
+            // staggerMinsUnitLabel
             // 
-            this.listsHintLabelThree.AutoSize = true;
-            this.listsHintLabelThree.ForeColor = global::System.Drawing.Color.DimGray;
-            this.listsHintLabelThree.Location = new global::System.Drawing.Point(297, 100);
-            this.listsHintLabelThree.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
-            this.listsHintLabelThree.Name = global::Localization.NativeLoader.DecryptString(27250);
-            this.listsHintLabelThree.Size = new global::System.Drawing.Size(22, 15);
-            this.listsHintLabelThree.TabIndex = 243;
-            this.listsHintLabelThree.Text = global::Localization.NativeLoader.DecryptString(27268);
+            this.staggerMinsUnitLabel.AutoSize = true;
+            this.staggerMinsUnitLabel.ForeColor = global::System.Drawing.Color.DimGray;
+            this.staggerMinsUnitLabel.Location = new global::System.Drawing.Point(297, 100);
+            this.staggerMinsUnitLabel.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
+            this.staggerMinsUnitLabel.Name = global::Localization.NativeLoader.DecryptString(27250);
+            this.staggerMinsUnitLabel.Size = new global::System.Drawing.Size(22, 15);
+            this.staggerMinsUnitLabel.TabIndex = 243;
+            this.staggerMinsUnitLabel.Text = global::Localization.NativeLoader.DecryptString(27268);
             // 
-            // listsHintLabelTwo
+            // numBatchesUnitLabel
             // 
-            this.listsHintLabelTwo.AutoSize = true;
-            this.listsHintLabelTwo.ForeColor = global::System.Drawing.Color.DimGray;
-            this.listsHintLabelTwo.Location = new global::System.Drawing.Point(297, 73);
-            this.listsHintLabelTwo.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
-            this.listsHintLabelTwo.Name = global::Localization.NativeLoader.DecryptString(27278);
-            this.listsHintLabelTwo.Size = new global::System.Drawing.Size(22, 15);
-            this.listsHintLabelTwo.TabIndex = 242;
-            this.listsHintLabelTwo.Text = global::Localization.NativeLoader.DecryptString(27296);
+            this.numBatchesUnitLabel.AutoSize = true;
+            this.numBatchesUnitLabel.ForeColor = global::System.Drawing.Color.DimGray;
+            this.numBatchesUnitLabel.Location = new global::System.Drawing.Point(297, 73);
+            this.numBatchesUnitLabel.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
+            this.numBatchesUnitLabel.Name = global::Localization.NativeLoader.DecryptString(27278);
+            this.numBatchesUnitLabel.Size = new global::System.Drawing.Size(22, 15);
+            this.numBatchesUnitLabel.TabIndex = 242;
+            this.numBatchesUnitLabel.Text = global::Localization.NativeLoader.DecryptString(27296);
             // 
-            // listsDatePicker
+            // scheduleBatchTimeDatePicker
             // 
-            this.listsDatePicker.CustomFormat = global::Localization.NativeLoader.DecryptString(27306);
-            this.listsDatePicker.Format = global::System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.listsDatePicker.Location = new global::System.Drawing.Point(134, 43);
-            this.listsDatePicker.Name = global::Localization.NativeLoader.DecryptString(27348);
-            this.listsDatePicker.Size = new global::System.Drawing.Size(160, 21);
-            this.listsDatePicker.TabIndex = 241;
+            this.scheduleBatchTimeDatePicker.CustomFormat = global::Localization.NativeLoader.DecryptString(27306);
+            this.scheduleBatchTimeDatePicker.Format = global::System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.scheduleBatchTimeDatePicker.Location = new global::System.Drawing.Point(134, 43);
+            this.scheduleBatchTimeDatePicker.Name = global::Localization.NativeLoader.DecryptString(27348);
+            this.scheduleBatchTimeDatePicker.Size = new global::System.Drawing.Size(160, 21);
+            this.scheduleBatchTimeDatePicker.TabIndex = 241;
             // 
-            // listsHintLabelOne
+            // scheduleBatchTimeGmtLabel
             // 
-            this.listsHintLabelOne.AutoSize = true;
-            this.listsHintLabelOne.ForeColor = global::System.Drawing.Color.DimGray;
-            this.listsHintLabelOne.Location = new global::System.Drawing.Point(297, 46);
-            this.listsHintLabelOne.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
-            this.listsHintLabelOne.Name = global::Localization.NativeLoader.DecryptString(27382);
-            this.listsHintLabelOne.Size = new global::System.Drawing.Size(42, 15);
-            this.listsHintLabelOne.TabIndex = 240;
-            this.listsHintLabelOne.Text = global::Localization.NativeLoader.DecryptString(27400);
+            this.scheduleBatchTimeGmtLabel.AutoSize = true;
+            this.scheduleBatchTimeGmtLabel.ForeColor = global::System.Drawing.Color.DimGray;
+            this.scheduleBatchTimeGmtLabel.Location = new global::System.Drawing.Point(297, 46);
+            this.scheduleBatchTimeGmtLabel.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
+            this.scheduleBatchTimeGmtLabel.Name = global::Localization.NativeLoader.DecryptString(27382);
+            this.scheduleBatchTimeGmtLabel.Size = new global::System.Drawing.Size(42, 15);
+            this.scheduleBatchTimeGmtLabel.TabIndex = 240;
+            this.scheduleBatchTimeGmtLabel.Text = global::Localization.NativeLoader.DecryptString(27400);
             // 
-            // tertiaryTextBox
+            // staggerMinsTextBox
             // 
-            this.tertiaryTextBox.Location = new global::System.Drawing.Point(134, 97);
-            this.tertiaryTextBox.Name = global::Localization.NativeLoader.DecryptString(27414);
-            this.tertiaryTextBox.Size = new global::System.Drawing.Size(160, 21);
-            this.tertiaryTextBox.TabIndex = 239;
+            this.staggerMinsTextBox.Location = new global::System.Drawing.Point(134, 97);
+            this.staggerMinsTextBox.Name = global::Localization.NativeLoader.DecryptString(27414);
+            this.staggerMinsTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.staggerMinsTextBox.TabIndex = 239;
             // 
-            // quaternaryTextBox
+            // numBatchesTextBox
             // 
-            this.quaternaryTextBox.Location = new global::System.Drawing.Point(134, 70);
-            this.quaternaryTextBox.Name = global::Localization.NativeLoader.DecryptString(27436);
-            this.quaternaryTextBox.Size = new global::System.Drawing.Size(160, 21);
-            this.quaternaryTextBox.TabIndex = 238;
+            this.numBatchesTextBox.Location = new global::System.Drawing.Point(134, 70);
+            this.numBatchesTextBox.Name = global::Localization.NativeLoader.DecryptString(27436);
+            this.numBatchesTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.numBatchesTextBox.TabIndex = 238;
             // 
-            // quinaryTextBox
+            // scheduleBatchCidTextBox
             // 
-            this.quinaryTextBox.Location = new global::System.Drawing.Point(134, 16);
-            this.quinaryTextBox.Name = global::Localization.NativeLoader.DecryptString(27458);
-            this.quinaryTextBox.Size = new global::System.Drawing.Size(160, 21);
-            this.quinaryTextBox.TabIndex = 234;
+            this.scheduleBatchCidTextBox.Location = new global::System.Drawing.Point(134, 16);
+            this.scheduleBatchCidTextBox.Name = global::Localization.NativeLoader.DecryptString(27458);
+            this.scheduleBatchCidTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.scheduleBatchCidTextBox.TabIndex = 234;
             // 
-            // listsMarkerLabel
+            // scheduleBatchCidLabel
             // 
-            this.listsMarkerLabel.AutoSize = true;
-            this.listsMarkerLabel.ForeColor = global::System.Drawing.Color.Black;
-            this.listsMarkerLabel.Location = new global::System.Drawing.Point(28, 19);
-            this.listsMarkerLabel.Name = global::Localization.NativeLoader.DecryptString(27480);
-            this.listsMarkerLabel.Size = new global::System.Drawing.Size(23, 15);
-            this.listsMarkerLabel.TabIndex = 233;
-            this.listsMarkerLabel.Text = global::Localization.NativeLoader.DecryptString(27498);
+            this.scheduleBatchCidLabel.AutoSize = true;
+            this.scheduleBatchCidLabel.ForeColor = global::System.Drawing.Color.Black;
+            this.scheduleBatchCidLabel.Location = new global::System.Drawing.Point(28, 19);
+            this.scheduleBatchCidLabel.Name = global::Localization.NativeLoader.DecryptString(27480);
+            this.scheduleBatchCidLabel.Size = new global::System.Drawing.Size(23, 15);
+            this.scheduleBatchCidLabel.TabIndex = 233;
+            this.scheduleBatchCidLabel.Text = global::Localization.NativeLoader.DecryptString(27498);
             // 
-            // syncPage
+            // sendTestPage
             // 
-            this.syncPage.Controls.Add(this.sendTestPickerButton);
-            this.syncPage.Controls.Add(this.sendTestDescriptionLabel);
-            this.syncPage.Controls.Add(this.septenaryCheckBox);
-            this.syncPage.Controls.Add(this.senaryCheckBox);
-            this.syncPage.Controls.Add(this.septenaryComboBox);
-            this.syncPage.Controls.Add(this.syncHintLabel);
-            this.syncPage.Controls.Add(this.senaryTextBox);
-            this.syncPage.Controls.Add(this.septenaryTextBox);
-            this.syncPage.Controls.Add(this.syncMarkerLabel);
-            this.syncPage.Location = new global::System.Drawing.Point(4, 4);
-            this.syncPage.Name = global::Localization.NativeLoader.DecryptString(27508);
-            this.syncPage.Padding = new global::System.Windows.Forms.Padding(3);
-            this.syncPage.Size = new global::System.Drawing.Size(715, 198);
-            this.syncPage.TabIndex = 3;
-            this.syncPage.Text = global::Localization.NativeLoader.DecryptString(27528);
-            this.syncPage.UseVisualStyleBackColor = true;
+            this.sendTestPage.Controls.Add(this.sendTestPickerButton);
+            this.sendTestPage.Controls.Add(this.sendTestDescriptionLabel);
+            this.sendTestPage.Controls.Add(this.sendTypeCheckBox);
+            this.sendTestPage.Controls.Add(this.testEmailsCheckBox);
+            this.sendTestPage.Controls.Add(this.sendTypeComboBox);
+            this.sendTestPage.Controls.Add(this.testEmailsHintLabel);
+            this.sendTestPage.Controls.Add(this.testEmailsTextBox);
+            this.sendTestPage.Controls.Add(this.sendTestCidTextBox);
+            this.sendTestPage.Controls.Add(this.sendTestCidLabel);
+            this.sendTestPage.Location = new global::System.Drawing.Point(4, 4);
+            this.sendTestPage.Name = global::Localization.NativeLoader.DecryptString(27508);
+            this.sendTestPage.Padding = new global::System.Windows.Forms.Padding(3);
+            this.sendTestPage.Size = new global::System.Drawing.Size(715, 198);
+            this.sendTestPage.TabIndex = 3;
+            this.sendTestPage.Text = global::Localization.NativeLoader.DecryptString(27528);
+            this.sendTestPage.UseVisualStyleBackColor = true;
             // 
             // sendTestPickerButton
             // 
@@ -674,92 +674,92 @@ namespace evlaTra {
             this.sendTestDescriptionLabel.TabIndex = 254;
             this.sendTestDescriptionLabel.Text = global::Localization.NativeLoader.DecryptString(27658);
             // 
-            // septenaryCheckBox
+            // sendTypeCheckBox
             // 
-            this.septenaryCheckBox.AutoSize = true;
-            this.septenaryCheckBox.ForeColor = global::System.Drawing.Color.Black;
-            this.septenaryCheckBox.Location = new global::System.Drawing.Point(31, 72);
-            this.septenaryCheckBox.Name = global::Localization.NativeLoader.DecryptString(27668);
-            this.septenaryCheckBox.Size = new global::System.Drawing.Size(78, 19);
-            this.septenaryCheckBox.TabIndex = 253;
-            this.septenaryCheckBox.Text = global::Localization.NativeLoader.DecryptString(27692);
-            this.septenaryCheckBox.UseVisualStyleBackColor = true;
+            this.sendTypeCheckBox.AutoSize = true;
+            this.sendTypeCheckBox.ForeColor = global::System.Drawing.Color.Black;
+            this.sendTypeCheckBox.Location = new global::System.Drawing.Point(31, 72);
+            this.sendTypeCheckBox.Name = global::Localization.NativeLoader.DecryptString(27668);
+            this.sendTypeCheckBox.Size = new global::System.Drawing.Size(78, 19);
+            this.sendTypeCheckBox.TabIndex = 253;
+            this.sendTypeCheckBox.Text = global::Localization.NativeLoader.DecryptString(27692);
+            this.sendTypeCheckBox.UseVisualStyleBackColor = true;
             // 
-            // senaryCheckBox
+            // testEmailsCheckBox
             // 
-            this.senaryCheckBox.AutoSize = true;
-            this.senaryCheckBox.ForeColor = global::System.Drawing.Color.Black;
-            this.senaryCheckBox.Location = new global::System.Drawing.Point(31, 45);
-            this.senaryCheckBox.Name = global::Localization.NativeLoader.DecryptString(27714);
-            this.senaryCheckBox.Size = new global::System.Drawing.Size(85, 19);
-            this.senaryCheckBox.TabIndex = 252;
-            this.senaryCheckBox.Text = global::Localization.NativeLoader.DecryptString(27738);
-            this.senaryCheckBox.UseVisualStyleBackColor = true;
+            this.testEmailsCheckBox.AutoSize = true;
+            this.testEmailsCheckBox.ForeColor = global::System.Drawing.Color.Black;
+            this.testEmailsCheckBox.Location = new global::System.Drawing.Point(31, 45);
+            this.testEmailsCheckBox.Name = global::Localization.NativeLoader.DecryptString(27714);
+            this.testEmailsCheckBox.Size = new global::System.Drawing.Size(85, 19);
+            this.testEmailsCheckBox.TabIndex = 252;
+            this.testEmailsCheckBox.Text = global::Localization.NativeLoader.DecryptString(27738);
+            this.testEmailsCheckBox.UseVisualStyleBackColor = true;
             // 
-            // septenaryComboBox
+            // sendTypeComboBox
             // 
-            this.septenaryComboBox.FormattingEnabled = true;
-            this.septenaryComboBox.Items.AddRange(new object[] {
+            this.sendTypeComboBox.FormattingEnabled = true;
+            this.sendTypeComboBox.Items.AddRange(new object[] {
                             global::Localization.NativeLoader.DecryptString(27764),
                             global::Localization.NativeLoader.DecryptString(27776)});
-            this.septenaryComboBox.Location = new global::System.Drawing.Point(122, 70);
-            this.septenaryComboBox.Name = global::Localization.NativeLoader.DecryptString(27788);
-            this.septenaryComboBox.Size = new global::System.Drawing.Size(160, 23);
-            this.septenaryComboBox.TabIndex = 250;
-            this.septenaryComboBox.Text = global::Localization.NativeLoader.DecryptString(27812);
+            this.sendTypeComboBox.Location = new global::System.Drawing.Point(122, 70);
+            this.sendTypeComboBox.Name = global::Localization.NativeLoader.DecryptString(27788);
+            this.sendTypeComboBox.Size = new global::System.Drawing.Size(160, 23);
+            this.sendTypeComboBox.TabIndex = 250;
+            this.sendTypeComboBox.Text = global::Localization.NativeLoader.DecryptString(27812);
             // 
-            // syncHintLabel
+            // testEmailsHintLabel
             // 
-            this.syncHintLabel.AutoSize = true;
-            this.syncHintLabel.ForeColor = global::System.Drawing.Color.DimGray;
-            this.syncHintLabel.Location = new global::System.Drawing.Point(285, 46);
-            this.syncHintLabel.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
-            this.syncHintLabel.Name = global::Localization.NativeLoader.DecryptString(27824);
-            this.syncHintLabel.Size = new global::System.Drawing.Size(42, 15);
-            this.syncHintLabel.TabIndex = 243;
-            this.syncHintLabel.Text = global::Localization.NativeLoader.DecryptString(27842);
+            this.testEmailsHintLabel.AutoSize = true;
+            this.testEmailsHintLabel.ForeColor = global::System.Drawing.Color.DimGray;
+            this.testEmailsHintLabel.Location = new global::System.Drawing.Point(285, 46);
+            this.testEmailsHintLabel.Margin = new global::System.Windows.Forms.Padding(0, 0, 3, 0);
+            this.testEmailsHintLabel.Name = global::Localization.NativeLoader.DecryptString(27824);
+            this.testEmailsHintLabel.Size = new global::System.Drawing.Size(42, 15);
+            this.testEmailsHintLabel.TabIndex = 243;
+            this.testEmailsHintLabel.Text = global::Localization.NativeLoader.DecryptString(27842);
             // 
-            // senaryTextBox
+            // testEmailsTextBox
             // 
-            this.senaryTextBox.Location = new global::System.Drawing.Point(122, 43);
-            this.senaryTextBox.Name = global::Localization.NativeLoader.DecryptString(27860);
-            this.senaryTextBox.Size = new global::System.Drawing.Size(160, 21);
-            this.senaryTextBox.TabIndex = 238;
+            this.testEmailsTextBox.Location = new global::System.Drawing.Point(122, 43);
+            this.testEmailsTextBox.Name = global::Localization.NativeLoader.DecryptString(27860);
+            this.testEmailsTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.testEmailsTextBox.TabIndex = 238;
             // 
-            // septenaryTextBox
+            // sendTestCidTextBox
             // 
-            this.septenaryTextBox.Location = new global::System.Drawing.Point(122, 16);
-            this.septenaryTextBox.Name = global::Localization.NativeLoader.DecryptString(27882);
-            this.septenaryTextBox.Size = new global::System.Drawing.Size(160, 21);
-            this.septenaryTextBox.TabIndex = 234;
+            this.sendTestCidTextBox.Location = new global::System.Drawing.Point(122, 16);
+            this.sendTestCidTextBox.Name = global::Localization.NativeLoader.DecryptString(27882);
+            this.sendTestCidTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.sendTestCidTextBox.TabIndex = 234;
             // 
-            // syncMarkerLabel
+            // sendTestCidLabel
             // 
-            this.syncMarkerLabel.AutoSize = true;
-            this.syncMarkerLabel.ForeColor = global::System.Drawing.Color.Black;
-            this.syncMarkerLabel.Location = new global::System.Drawing.Point(28, 19);
-            this.syncMarkerLabel.Name = global::Localization.NativeLoader.DecryptString(27904);
-            this.syncMarkerLabel.Size = new global::System.Drawing.Size(23, 15);
-            this.syncMarkerLabel.TabIndex = 233;
-            this.syncMarkerLabel.Text = global::Localization.NativeLoader.DecryptString(27922);
+            this.sendTestCidLabel.AutoSize = true;
+            this.sendTestCidLabel.ForeColor = global::System.Drawing.Color.Black;
+            this.sendTestCidLabel.Location = new global::System.Drawing.Point(28, 19);
+            this.sendTestCidLabel.Name = global::Localization.NativeLoader.DecryptString(27904);
+            this.sendTestCidLabel.Size = new global::System.Drawing.Size(23, 15);
+            this.sendTestCidLabel.TabIndex = 233;
+            this.sendTestCidLabel.Text = global::Localization.NativeLoader.DecryptString(27922);
             // 
-            // mappingPage
+            // contentPage
             // 
-            this.mappingPage.Controls.Add(this.contentPickerButton);
-            this.mappingPage.Controls.Add(this.textBoxGroupBox);
-            this.mappingPage.Controls.Add(this.contentDescriptionLabel);
-            this.mappingPage.Controls.Add(this.mainOptionCheckBox);
-            this.mappingPage.Controls.Add(this.octonaryCheckBox);
-            this.mappingPage.Controls.Add(this.octonaryComboBox);
-            this.mappingPage.Controls.Add(this.octonaryTextBox);
-            this.mappingPage.Controls.Add(this.mappingMarkerLabel);
-            this.mappingPage.Location = new global::System.Drawing.Point(4, 4);
-            this.mappingPage.Name = global::Localization.NativeLoader.DecryptString(27932);
-            this.mappingPage.Padding = new global::System.Windows.Forms.Padding(3);
-            this.mappingPage.Size = new global::System.Drawing.Size(715, 198);
-            this.mappingPage.TabIndex = 4;
-            this.mappingPage.Text = global::Localization.NativeLoader.DecryptString(27952);
-            this.mappingPage.UseVisualStyleBackColor = true;
+            this.contentPage.Controls.Add(this.contentPickerButton);
+            this.contentPage.Controls.Add(this.emailGroupBox);
+            this.contentPage.Controls.Add(this.contentDescriptionLabel);
+            this.contentPage.Controls.Add(this.emailCheckBox);
+            this.contentPage.Controls.Add(this.viewCheckBox);
+            this.contentPage.Controls.Add(this.viewComboBox);
+            this.contentPage.Controls.Add(this.contentCidTextBox);
+            this.contentPage.Controls.Add(this.contentCidLabel);
+            this.contentPage.Location = new global::System.Drawing.Point(4, 4);
+            this.contentPage.Name = global::Localization.NativeLoader.DecryptString(27932);
+            this.contentPage.Padding = new global::System.Windows.Forms.Padding(3);
+            this.contentPage.Size = new global::System.Drawing.Size(715, 198);
+            this.contentPage.TabIndex = 4;
+            this.contentPage.Text = global::Localization.NativeLoader.DecryptString(27952);
+            this.contentPage.UseVisualStyleBackColor = true;
             // 
             // contentPickerButton
             // 
@@ -775,75 +775,75 @@ namespace evlaTra {
             this.contentPickerButton.UseVisualStyleBackColor = true;
             this.contentPickerButton.Click += OnCampaignPickerClick;
             // 
-            // textBoxGroupBox
+            // emailGroupBox
             // 
-            this.textBoxGroupBox.Controls.Add(this.operatorRadioButtonOne);
-            this.textBoxGroupBox.Controls.Add(this.operatorRadioButtonTwo);
-            this.textBoxGroupBox.Controls.Add(this.tertiaryOptionTextBox);
-            this.textBoxGroupBox.Controls.Add(this.operatorRadioButtonThree);
-            this.textBoxGroupBox.Controls.Add(this.secondaryOptionTextBox);
-            this.textBoxGroupBox.Controls.Add(this.primaryOptionTextBox);
-            this.textBoxGroupBox.Location = new global::System.Drawing.Point(84, 71);
-            this.textBoxGroupBox.Name = global::Localization.NativeLoader.DecryptString(28016);
-            this.textBoxGroupBox.Size = new global::System.Drawing.Size(247, 110);
-            this.textBoxGroupBox.TabIndex = 260;
-            this.textBoxGroupBox.TabStop = false;
+            this.emailGroupBox.Controls.Add(this.emailRadio);
+            this.emailGroupBox.Controls.Add(this.euidRadio);
+            this.emailGroupBox.Controls.Add(this.leidTextBox);
+            this.emailGroupBox.Controls.Add(this.leidRadio);
+            this.emailGroupBox.Controls.Add(this.euidTextBox);
+            this.emailGroupBox.Controls.Add(this.emailTextBox);
+            this.emailGroupBox.Location = new global::System.Drawing.Point(84, 71);
+            this.emailGroupBox.Name = global::Localization.NativeLoader.DecryptString(28016);
+            this.emailGroupBox.Size = new global::System.Drawing.Size(247, 110);
+            this.emailGroupBox.TabIndex = 260;
+            this.emailGroupBox.TabStop = false;
             // 
-            // operatorRadioButtonOne
+            // emailRadio
             // 
-            this.operatorRadioButtonOne.AutoSize = true;
-            this.operatorRadioButtonOne.Checked = true;
-            this.operatorRadioButtonOne.ForeColor = global::System.Drawing.Color.Black;
-            this.operatorRadioButtonOne.Location = new global::System.Drawing.Point(10, 21);
-            this.operatorRadioButtonOne.Name = global::Localization.NativeLoader.DecryptString(28038);
-            this.operatorRadioButtonOne.Size = new global::System.Drawing.Size(56, 19);
-            this.operatorRadioButtonOne.TabIndex = 253;
-            this.operatorRadioButtonOne.TabStop = true;
-            this.operatorRadioButtonOne.Text = global::Localization.NativeLoader.DecryptString(28068);
-            this.operatorRadioButtonOne.UseVisualStyleBackColor = true;
+            this.emailRadio.AutoSize = true;
+            this.emailRadio.Checked = true;
+            this.emailRadio.ForeColor = global::System.Drawing.Color.Black;
+            this.emailRadio.Location = new global::System.Drawing.Point(10, 21);
+            this.emailRadio.Name = global::Localization.NativeLoader.DecryptString(28038);
+            this.emailRadio.Size = new global::System.Drawing.Size(56, 19);
+            this.emailRadio.TabIndex = 253;
+            this.emailRadio.TabStop = true;
+            this.emailRadio.Text = global::Localization.NativeLoader.DecryptString(28068);
+            this.emailRadio.UseVisualStyleBackColor = true;
             // 
-            // operatorRadioButtonTwo
+            // euidRadio
             // 
-            this.operatorRadioButtonTwo.AutoSize = true;
-            this.operatorRadioButtonTwo.ForeColor = global::System.Drawing.Color.Black;
-            this.operatorRadioButtonTwo.Location = new global::System.Drawing.Point(10, 46);
-            this.operatorRadioButtonTwo.Name = global::Localization.NativeLoader.DecryptString(28082);
-            this.operatorRadioButtonTwo.Size = new global::System.Drawing.Size(49, 19);
-            this.operatorRadioButtonTwo.TabIndex = 254;
-            this.operatorRadioButtonTwo.Text = global::Localization.NativeLoader.DecryptString(28112);
-            this.operatorRadioButtonTwo.UseVisualStyleBackColor = true;
+            this.euidRadio.AutoSize = true;
+            this.euidRadio.ForeColor = global::System.Drawing.Color.Black;
+            this.euidRadio.Location = new global::System.Drawing.Point(10, 46);
+            this.euidRadio.Name = global::Localization.NativeLoader.DecryptString(28082);
+            this.euidRadio.Size = new global::System.Drawing.Size(49, 19);
+            this.euidRadio.TabIndex = 254;
+            this.euidRadio.Text = global::Localization.NativeLoader.DecryptString(28112);
+            this.euidRadio.UseVisualStyleBackColor = true;
             // 
-            // tertiaryOptionTextBox
+            // leidTextBox
             // 
-            this.tertiaryOptionTextBox.Location = new global::System.Drawing.Point(72, 74);
-            this.tertiaryOptionTextBox.Name = global::Localization.NativeLoader.DecryptString(28124);
-            this.tertiaryOptionTextBox.Size = new global::System.Drawing.Size(160, 21);
-            this.tertiaryOptionTextBox.TabIndex = 258;
+            this.leidTextBox.Location = new global::System.Drawing.Point(72, 74);
+            this.leidTextBox.Name = global::Localization.NativeLoader.DecryptString(28124);
+            this.leidTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.leidTextBox.TabIndex = 258;
             // 
-            // operatorRadioButtonThree
+            // leidRadio
             // 
-            this.operatorRadioButtonThree.AutoSize = true;
-            this.operatorRadioButtonThree.ForeColor = global::System.Drawing.Color.Black;
-            this.operatorRadioButtonThree.Location = new global::System.Drawing.Point(10, 71);
-            this.operatorRadioButtonThree.Name = global::Localization.NativeLoader.DecryptString(28146);
-            this.operatorRadioButtonThree.Size = new global::System.Drawing.Size(45, 19);
-            this.operatorRadioButtonThree.TabIndex = 255;
-            this.operatorRadioButtonThree.Text = global::Localization.NativeLoader.DecryptString(28176);
-            this.operatorRadioButtonThree.UseVisualStyleBackColor = true;
+            this.leidRadio.AutoSize = true;
+            this.leidRadio.ForeColor = global::System.Drawing.Color.Black;
+            this.leidRadio.Location = new global::System.Drawing.Point(10, 71);
+            this.leidRadio.Name = global::Localization.NativeLoader.DecryptString(28146);
+            this.leidRadio.Size = new global::System.Drawing.Size(45, 19);
+            this.leidRadio.TabIndex = 255;
+            this.leidRadio.Text = global::Localization.NativeLoader.DecryptString(28176);
+            this.leidRadio.UseVisualStyleBackColor = true;
             // 
-            // secondaryOptionTextBox
+            // euidTextBox
             // 
-            this.secondaryOptionTextBox.Location = new global::System.Drawing.Point(72, 47);
-            this.secondaryOptionTextBox.Name = global::Localization.NativeLoader.DecryptString(28188);
-            this.secondaryOptionTextBox.Size = new global::System.Drawing.Size(160, 21);
-            this.secondaryOptionTextBox.TabIndex = 257;
+            this.euidTextBox.Location = new global::System.Drawing.Point(72, 47);
+            this.euidTextBox.Name = global::Localization.NativeLoader.DecryptString(28188);
+            this.euidTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.euidTextBox.TabIndex = 257;
             // 
-            // primaryOptionTextBox
+            // emailTextBox
             // 
-            this.primaryOptionTextBox.Location = new global::System.Drawing.Point(72, 20);
-            this.primaryOptionTextBox.Name = global::Localization.NativeLoader.DecryptString(28210);
-            this.primaryOptionTextBox.Size = new global::System.Drawing.Size(160, 21);
-            this.primaryOptionTextBox.TabIndex = 256;
+            this.emailTextBox.Location = new global::System.Drawing.Point(72, 20);
+            this.emailTextBox.Name = global::Localization.NativeLoader.DecryptString(28210);
+            this.emailTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.emailTextBox.TabIndex = 256;
             // 
             // contentDescriptionLabel
             // 
@@ -857,71 +857,71 @@ namespace evlaTra {
             this.contentDescriptionLabel.TabIndex = 259;
             this.contentDescriptionLabel.Text = global::Localization.NativeLoader.DecryptString(28298);
             // 
-            // mainOptionCheckBox
+            // emailCheckBox
             // 
-            this.mainOptionCheckBox.AutoSize = true;
-            this.mainOptionCheckBox.ForeColor = global::System.Drawing.Color.Black;
-            this.mainOptionCheckBox.Location = new global::System.Drawing.Point(31, 91);
-            this.mainOptionCheckBox.Name = global::Localization.NativeLoader.DecryptString(28308);
-            this.mainOptionCheckBox.Size = new global::System.Drawing.Size(57, 19);
-            this.mainOptionCheckBox.TabIndex = 252;
-            this.mainOptionCheckBox.Text = global::Localization.NativeLoader.DecryptString(28332);
-            this.mainOptionCheckBox.UseVisualStyleBackColor = true;
+            this.emailCheckBox.AutoSize = true;
+            this.emailCheckBox.ForeColor = global::System.Drawing.Color.Black;
+            this.emailCheckBox.Location = new global::System.Drawing.Point(31, 91);
+            this.emailCheckBox.Name = global::Localization.NativeLoader.DecryptString(28308);
+            this.emailCheckBox.Size = new global::System.Drawing.Size(57, 19);
+            this.emailCheckBox.TabIndex = 252;
+            this.emailCheckBox.Text = global::Localization.NativeLoader.DecryptString(28332);
+            this.emailCheckBox.UseVisualStyleBackColor = true;
             // 
-            // octonaryCheckBox
+            // viewCheckBox
             // 
-            this.octonaryCheckBox.AutoSize = true;
-            this.octonaryCheckBox.ForeColor = global::System.Drawing.Color.Black;
-            this.octonaryCheckBox.Location = new global::System.Drawing.Point(31, 44);
-            this.octonaryCheckBox.Name = global::Localization.NativeLoader.DecryptString(28346);
-            this.octonaryCheckBox.Size = new global::System.Drawing.Size(50, 19);
-            this.octonaryCheckBox.TabIndex = 251;
-            this.octonaryCheckBox.Text = global::Localization.NativeLoader.DecryptString(28370);
-            this.octonaryCheckBox.UseVisualStyleBackColor = true;
+            this.viewCheckBox.AutoSize = true;
+            this.viewCheckBox.ForeColor = global::System.Drawing.Color.Black;
+            this.viewCheckBox.Location = new global::System.Drawing.Point(31, 44);
+            this.viewCheckBox.Name = global::Localization.NativeLoader.DecryptString(28346);
+            this.viewCheckBox.Size = new global::System.Drawing.Size(50, 19);
+            this.viewCheckBox.TabIndex = 251;
+            this.viewCheckBox.Text = global::Localization.NativeLoader.DecryptString(28370);
+            this.viewCheckBox.UseVisualStyleBackColor = true;
             // 
-            // octonaryComboBox
+            // viewComboBox
             // 
-            this.octonaryComboBox.FormattingEnabled = true;
-            this.octonaryComboBox.Items.AddRange(new object[] {
+            this.viewComboBox.FormattingEnabled = true;
+            this.viewComboBox.Items.AddRange(new object[] {
                             global::Localization.NativeLoader.DecryptString(28382),
                             global::Localization.NativeLoader.DecryptString(28400),
                             global::Localization.NativeLoader.DecryptString(28418)});
-            this.octonaryComboBox.Location = new global::System.Drawing.Point(156, 42);
-            this.octonaryComboBox.Name = global::Localization.NativeLoader.DecryptString(28428);
-            this.octonaryComboBox.Size = new global::System.Drawing.Size(160, 23);
-            this.octonaryComboBox.TabIndex = 249;
-            this.octonaryComboBox.Text = global::Localization.NativeLoader.DecryptString(28450);
+            this.viewComboBox.Location = new global::System.Drawing.Point(156, 42);
+            this.viewComboBox.Name = global::Localization.NativeLoader.DecryptString(28428);
+            this.viewComboBox.Size = new global::System.Drawing.Size(160, 23);
+            this.viewComboBox.TabIndex = 249;
+            this.viewComboBox.Text = global::Localization.NativeLoader.DecryptString(28450);
             // 
-            // octonaryTextBox
+            // contentCidTextBox
             // 
-            this.octonaryTextBox.Location = new global::System.Drawing.Point(156, 15);
-            this.octonaryTextBox.Name = global::Localization.NativeLoader.DecryptString(28468);
-            this.octonaryTextBox.Size = new global::System.Drawing.Size(160, 21);
-            this.octonaryTextBox.TabIndex = 242;
+            this.contentCidTextBox.Location = new global::System.Drawing.Point(156, 15);
+            this.contentCidTextBox.Name = global::Localization.NativeLoader.DecryptString(28468);
+            this.contentCidTextBox.Size = new global::System.Drawing.Size(160, 21);
+            this.contentCidTextBox.TabIndex = 242;
             // 
-            // mappingMarkerLabel
+            // contentCidLabel
             // 
-            this.mappingMarkerLabel.AutoSize = true;
-            this.mappingMarkerLabel.ForeColor = global::System.Drawing.Color.Black;
-            this.mappingMarkerLabel.Location = new global::System.Drawing.Point(28, 18);
-            this.mappingMarkerLabel.Name = global::Localization.NativeLoader.DecryptString(28490);
-            this.mappingMarkerLabel.Size = new global::System.Drawing.Size(23, 15);
-            this.mappingMarkerLabel.TabIndex = 241;
-            this.mappingMarkerLabel.Text = global::Localization.NativeLoader.DecryptString(28508);
+            this.contentCidLabel.AutoSize = true;
+            this.contentCidLabel.ForeColor = global::System.Drawing.Color.Black;
+            this.contentCidLabel.Location = new global::System.Drawing.Point(28, 18);
+            this.contentCidLabel.Name = global::Localization.NativeLoader.DecryptString(28490);
+            this.contentCidLabel.Size = new global::System.Drawing.Size(23, 15);
+            this.contentCidLabel.TabIndex = 241;
+            this.contentCidLabel.Text = global::Localization.NativeLoader.DecryptString(28508);
             // 
-            // abortDialogButton
+            // backButton
             // 
-            this.abortDialogButton.DialogResult = global::System.Windows.Forms.DialogResult.Abort;
-            this.abortDialogButton.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(28518), 9.75F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.abortDialogButton.ForeColor = global::System.Drawing.Color.Black;
-            this.abortDialogButton.Location = new global::System.Drawing.Point(612, 487);
-            this.abortDialogButton.Name = global::Localization.NativeLoader.DecryptString(28562);
-            this.abortDialogButton.Size = new global::System.Drawing.Size(75, 23);
-            this.abortDialogButton.TabIndex = 243;
-            this.abortDialogButton.Tag = global::Localization.NativeLoader.DecryptString(28582);
-            this.abortDialogButton.Text = global::Localization.NativeLoader.DecryptString(28594);
-            this.abortDialogButton.UseVisualStyleBackColor = true;
-            this.abortDialogButton.Click += OnFooterClick;
+            this.backButton.DialogResult = global::System.Windows.Forms.DialogResult.Abort;
+            this.backButton.Font = new global::System.Drawing.Font(global::Localization.NativeLoader.DecryptString(28518), 9.75F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.backButton.ForeColor = global::System.Drawing.Color.Black;
+            this.backButton.Location = new global::System.Drawing.Point(612, 487);
+            this.backButton.Name = global::Localization.NativeLoader.DecryptString(28562);
+            this.backButton.Size = new global::System.Drawing.Size(75, 23);
+            this.backButton.TabIndex = 243;
+            this.backButton.Tag = global::Localization.NativeLoader.DecryptString(28582);
+            this.backButton.Text = global::Localization.NativeLoader.DecryptString(28594);
+            this.backButton.UseVisualStyleBackColor = true;
+            this.backButton.Click += OnFooterClick;
             // 
             // headerPanel
             // 
@@ -1028,19 +1028,19 @@ namespace evlaTra {
             this.mainTabControl.ResumeLayout(false);
             this.optionsPage.ResumeLayout(false);
             this.optionsPage.PerformLayout();
-            this.tabControl.ResumeLayout(false);
-            this.summaryPage.ResumeLayout(false);
-            this.summaryPage.PerformLayout();
-            this.connectionPage.ResumeLayout(false);
-            this.connectionPage.PerformLayout();
-            this.listsPage.ResumeLayout(false);
-            this.listsPage.PerformLayout();
-            this.syncPage.ResumeLayout(false);
-            this.syncPage.PerformLayout();
-            this.mappingPage.ResumeLayout(false);
-            this.mappingPage.PerformLayout();
-            this.textBoxGroupBox.ResumeLayout(false);
-            this.textBoxGroupBox.PerformLayout();
+            this.parametersTabControl.ResumeLayout(false);
+            this.cidPage.ResumeLayout(false);
+            this.cidPage.PerformLayout();
+            this.schedulePage.ResumeLayout(false);
+            this.schedulePage.PerformLayout();
+            this.scheduleBatchPage.ResumeLayout(false);
+            this.scheduleBatchPage.PerformLayout();
+            this.sendTestPage.ResumeLayout(false);
+            this.sendTestPage.PerformLayout();
+            this.contentPage.ResumeLayout(false);
+            this.contentPage.PerformLayout();
+            this.emailGroupBox.ResumeLayout(false);
+            this.emailGroupBox.PerformLayout();
             this.headerPanel.ResumeLayout(false);
             this.ResumeLayout(false);
         }

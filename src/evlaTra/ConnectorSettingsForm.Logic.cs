@@ -9,64 +9,64 @@ namespace evlaTra
     {
         private void ShowFunction(string name, TabPage page, Label description, string text)
         {
-            statusText = name;
-            SelectTab(tabControl, page);
+            selectedMethod = name;
+            SelectTab(parametersTabControl, page);
             description.Text = text;
         }
 
         private void ShowContentTab(object sender, EventArgs e)
         {
-            ShowFunction("content", mappingPage, contentDescriptionLabel, "Returns the content of the campaign (html, text). view: archive, preview or raw; email, euid or leid shows it as that member gets it.");
+            ShowFunction("content", contentPage, contentDescriptionLabel, "Returns the content of the campaign (html, text). view: archive, preview or raw; email, euid or leid shows it as that member gets it.");
         }
 
         private void ShowTemplateContentTab(object sender, EventArgs e)
         {
-            ShowFunction("template-content", summaryPage, summaryDescriptionLabel, "Returns the content of the template sections of the campaign.");
+            ShowFunction("template-content", cidPage, cidDescriptionLabel, "Returns the content of the template sections of the campaign.");
         }
 
         private void ShowDeleteTab(object sender, EventArgs e)
         {
-            ShowFunction("delete", summaryPage, summaryDescriptionLabel, "Deletes the campaign. This cannot be undone.");
+            ShowFunction("delete", cidPage, cidDescriptionLabel, "Deletes the campaign. This cannot be undone.");
         }
 
         private void ShowPauseTab(object sender, EventArgs e)
         {
-            ShowFunction("pause", summaryPage, summaryDescriptionLabel, "Pauses an RSS campaign that is sending.");
+            ShowFunction("pause", cidPage, cidDescriptionLabel, "Pauses an RSS campaign that is sending.");
         }
 
         private void ShowReplicateTab(object sender, EventArgs e)
         {
-            ShowFunction("replicate", summaryPage, summaryDescriptionLabel, "Makes a copy of the campaign and returns the new campaign.");
+            ShowFunction("replicate", cidPage, cidDescriptionLabel, "Makes a copy of the campaign and returns the new campaign.");
         }
 
         private void ShowResumeTab(object sender, EventArgs e)
         {
-            ShowFunction("resume", summaryPage, summaryDescriptionLabel, "Resumes a paused RSS campaign.");
+            ShowFunction("resume", cidPage, cidDescriptionLabel, "Resumes a paused RSS campaign.");
         }
 
         private void ShowScheduleTab(object sender, EventArgs e)
         {
-            ShowFunction("schedule", connectionPage, scheduleDescriptionLabel, "Schedules the campaign for schedule_time (GMT). schedule_time_b is the time of the B group of an A/B split campaign.");
+            ShowFunction("schedule", schedulePage, scheduleDescriptionLabel, "Schedules the campaign for schedule_time (GMT). schedule_time_b is the time of the B group of an A/B split campaign.");
         }
 
         private void ShowScheduleBatchTab(object sender, EventArgs e)
         {
-            ShowFunction("schedule-batch", listsPage, scheduleBatchDescriptionLabel, "Schedules the campaign to be sent in num_batches batches, stagger_mins minutes apart, starting at schedule_time (GMT).");
+            ShowFunction("schedule-batch", scheduleBatchPage, scheduleBatchDescriptionLabel, "Schedules the campaign to be sent in num_batches batches, stagger_mins minutes apart, starting at schedule_time (GMT).");
         }
 
         private void ShowSendTab(object sender, EventArgs e)
         {
-            ShowFunction("send", summaryPage, summaryDescriptionLabel, "Sends the campaign now.");
+            ShowFunction("send", cidPage, cidDescriptionLabel, "Sends the campaign now.");
         }
 
         private void ShowSendTestTab(object sender, EventArgs e)
         {
-            ShowFunction("send-test", syncPage, sendTestDescriptionLabel, "Sends a test of the campaign to the addresses in test_emails (comma separated); send_type html or text.");
+            ShowFunction("send-test", sendTestPage, sendTestDescriptionLabel, "Sends a test of the campaign to the addresses in test_emails (comma separated); send_type html or text.");
         }
 
         private void ShowUnscheduleTab(object sender, EventArgs e)
         {
-            ShowFunction("unschedule", summaryPage, summaryDescriptionLabel, "Unschedules a scheduled campaign that has not started sending.");
+            ShowFunction("unschedule", cidPage, cidDescriptionLabel, "Unschedules a scheduled campaign that has not started sending.");
         }
 
         // the picker button's Tag names the cid box it fills
@@ -82,45 +82,45 @@ namespace evlaTra
         private void BuildFunction(string tag)
         {
             function = new List<string>();
-            function.Add("' MailChimp: campaigns/" + statusText);
-            function.Add("set method=campaigns/" + statusText);
-            if (defaultRadioButton.Checked)
+            function.Add("' MailChimp: campaigns/" + selectedMethod);
+            function.Add("set method=campaigns/" + selectedMethod);
+            if (contentRadio.Checked)
             {
-                AddTextValue("cid", octonaryTextBox);
-                AddCheckedComboValue("view", octonaryCheckBox, octonaryComboBox);
-                AddCheckedRadioTextValue("email", mainOptionCheckBox, operatorRadioButtonOne, primaryOptionTextBox);
-                AddCheckedRadioTextValue("euid", mainOptionCheckBox, operatorRadioButtonTwo, secondaryOptionTextBox);
-                AddCheckedRadioTextValue("leid", mainOptionCheckBox, operatorRadioButtonThree, tertiaryOptionTextBox);
+                AddTextValue("cid", contentCidTextBox);
+                AddCheckedComboValue("view", viewCheckBox, viewComboBox);
+                AddCheckedRadioTextValue("email", emailCheckBox, emailRadio, emailTextBox);
+                AddCheckedRadioTextValue("euid", emailCheckBox, euidRadio, euidTextBox);
+                AddCheckedRadioTextValue("leid", emailCheckBox, leidRadio, leidTextBox);
             }
-            else if (optionRadioButton237.Checked)
+            else if (scheduleRadio.Checked)
             {
-                AddTextValue("cid", secondaryTextBox);
-                AddDateValue("schedule_time", reminderDatePicker);
-                AddCheckedDateValue("schedule_time_b", startDateCheckBox, startDatePicker);
+                AddTextValue("cid", scheduleCidTextBox);
+                AddDateValue("schedule_time", scheduleTimeDatePicker);
+                AddCheckedDateValue("schedule_time_b", scheduleTimeBCheckBox, scheduleTimeBDatePicker);
             }
-            else if (optionRadioButton236.Checked)
+            else if (scheduleBatchRadio.Checked)
             {
-                AddTextValue("cid", quinaryTextBox);
-                AddDateValue("schedule_time", listsDatePicker);
-                AddCheckedTextValue("num_batches", quaternaryCheckBox, quaternaryTextBox);
-                AddCheckedTextValue("stagger_mins", tertiaryCheckBox, tertiaryTextBox);
+                AddTextValue("cid", scheduleBatchCidTextBox);
+                AddDateValue("schedule_time", scheduleBatchTimeDatePicker);
+                AddCheckedTextValue("num_batches", numBatchesCheckBox, numBatchesTextBox);
+                AddCheckedTextValue("stagger_mins", staggerMinsCheckBox, staggerMinsTextBox);
             }
-            else if (optionRadioButton242.Checked)
+            else if (sendTestRadio.Checked)
             {
-                AddTextValue("cid", septenaryTextBox);
-                if (senaryCheckBox.Checked)
+                AddTextValue("cid", sendTestCidTextBox);
+                if (testEmailsCheckBox.Checked)
                 {
                     // one line per address: the runner sends the repeated key as a list
-                    foreach (string email in senaryTextBox.Text.Split(','))
+                    foreach (string email in testEmailsTextBox.Text.Split(','))
                     {
                         function.Add("set test_emails=" + email.Trim());
                     }
                 }
-                AddCheckedComboValue("send_type", septenaryCheckBox, septenaryComboBox);
+                AddCheckedComboValue("send_type", sendTypeCheckBox, sendTypeComboBox);
             }
             else
             {
-                AddTextValue("cid", primaryTextBox);
+                AddTextValue("cid", cidTextBox);
             }
             function.Add("run RunFunctionCampaigns");
             DialogResult = DialogResult.OK;
@@ -129,7 +129,7 @@ namespace evlaTra
         // re-edit: check the radio of the stored method, then refill the fields from _variables
         private void LoadFunction(List<string> function)
         {
-            RadioButton[] radios = { defaultRadioButton, optionRadioButton241, optionRadioButton232, optionRadioButton233, optionRadioButton234, optionRadioButton238, optionRadioButton237, optionRadioButton236, optionRadioButton235, optionRadioButton242, optionRadioButton240 };
+            RadioButton[] radios = { contentRadio, templateContentRadio, deleteRadio, pauseRadio, replicateRadio, resumeRadio, scheduleRadio, scheduleBatchRadio, sendRadio, sendTestRadio, unscheduleRadio };
             foreach (RadioButton radio in radios)
             {
                 if ("campaigns/" + radio.Text == ReadVariable("method"))
@@ -137,25 +137,25 @@ namespace evlaTra
                     radio.Checked = true;
                 }
             }
-            foreach (TextBox box in new TextBox[] { primaryTextBox, secondaryTextBox, quinaryTextBox, septenaryTextBox, octonaryTextBox })
+            foreach (TextBox box in new TextBox[] { cidTextBox, scheduleCidTextBox, scheduleBatchCidTextBox, sendTestCidTextBox, contentCidTextBox })
             {
                 LoadTextValue("cid", box);
             }
-            LoadDateValue("schedule_time", reminderDatePicker);
-            LoadDateValue("schedule_time", listsDatePicker);
-            LoadCheckedDateValue("schedule_time_b", startDateCheckBox, startDatePicker);
-            LoadCheckedTextValue("num_batches", quaternaryCheckBox, quaternaryTextBox);
-            LoadCheckedTextValue("stagger_mins", tertiaryCheckBox, tertiaryTextBox);
-            LoadCheckedComboValue("send_type", septenaryCheckBox, septenaryComboBox);
-            LoadCheckedComboValue("view", octonaryCheckBox, octonaryComboBox);
-            LoadCheckedRadioTextValue("email", mainOptionCheckBox, operatorRadioButtonOne, primaryOptionTextBox);
-            LoadCheckedRadioTextValue("euid", mainOptionCheckBox, operatorRadioButtonTwo, secondaryOptionTextBox);
-            LoadCheckedRadioTextValue("leid", mainOptionCheckBox, operatorRadioButtonThree, tertiaryOptionTextBox);
+            LoadDateValue("schedule_time", scheduleTimeDatePicker);
+            LoadDateValue("schedule_time", scheduleBatchTimeDatePicker);
+            LoadCheckedDateValue("schedule_time_b", scheduleTimeBCheckBox, scheduleTimeBDatePicker);
+            LoadCheckedTextValue("num_batches", numBatchesCheckBox, numBatchesTextBox);
+            LoadCheckedTextValue("stagger_mins", staggerMinsCheckBox, staggerMinsTextBox);
+            LoadCheckedComboValue("send_type", sendTypeCheckBox, sendTypeComboBox);
+            LoadCheckedComboValue("view", viewCheckBox, viewComboBox);
+            LoadCheckedRadioTextValue("email", emailCheckBox, emailRadio, emailTextBox);
+            LoadCheckedRadioTextValue("euid", emailCheckBox, euidRadio, euidTextBox);
+            LoadCheckedRadioTextValue("leid", emailCheckBox, leidRadio, leidTextBox);
             if (connector._variables.ContainsKey("test_emails"))
             {
                 object emails = connector._variables["test_emails"];
-                senaryCheckBox.Checked = true;
-                senaryTextBox.Text = emails is List<string> ? string.Join(",", (List<string>)emails) : (string)emails;
+                testEmailsCheckBox.Checked = true;
+                testEmailsTextBox.Text = emails is List<string> ? string.Join(",", (List<string>)emails) : (string)emails;
             }
         }
 

@@ -9,7 +9,7 @@ namespace evlaTra
     {
         private evlaTra connector;
         private List<string> function;
-        private string statusText;
+        private string selectedMethod;
 
         private bool isProMode;
         private TabControl mainTabControl;
@@ -20,71 +20,71 @@ namespace evlaTra
         private Button cancelDialogButton;
         private Button helpButton;
         private Label hintLabel;
-        private Button abortDialogButton;
-        private TabControl tabControl;
-        private TabPage summaryPage;
-        private TextBox primaryTextBox;
-        private Label summaryMarkerLabel;
-        private TabPage connectionPage;
-        private DateTimePicker startDatePicker;
-        private Label connectionHintLabelTwo;
-        private DateTimePicker reminderDatePicker;
-        private Label connectionHintLabelOne;
-        private TextBox secondaryTextBox;
-        private Label connectionMarkerLabel;
-        private TabPage listsPage;
-        private Label listsCaptionLabel;
-        private Label listsHintLabelThree;
-        private Label listsHintLabelTwo;
-        private DateTimePicker listsDatePicker;
-        private TextBox tertiaryTextBox;
-        private TextBox quaternaryTextBox;
-        private TextBox quinaryTextBox;
-        private Label listsMarkerLabel;
-        private TabPage syncPage;
-        private TextBox senaryTextBox;
-        private TextBox septenaryTextBox;
-        private Label syncMarkerLabel;
-        private TabPage mappingPage;
-        private CheckBox octonaryCheckBox;
-        private ComboBox octonaryComboBox;
-        private TextBox octonaryTextBox;
-        private Label mappingMarkerLabel;
-        private GroupBox textBoxGroupBox;
-        private Label syncHintLabel;
-        private CheckBox septenaryCheckBox;
-        private CheckBox senaryCheckBox;
-        private ComboBox septenaryComboBox;
-        private Label listsHintLabelOne;
-        private CheckBox tertiaryCheckBox;
-        private CheckBox quaternaryCheckBox;
-        private CheckBox startDateCheckBox;
-        private TextBox tertiaryOptionTextBox;
-        private TextBox secondaryOptionTextBox;
-        private TextBox primaryOptionTextBox;
-        private RadioButton operatorRadioButtonThree;
-        private RadioButton operatorRadioButtonTwo;
-        private RadioButton operatorRadioButtonOne;
-        private CheckBox mainOptionCheckBox;
-        private RadioButton optionRadioButton240;
-        private RadioButton optionRadioButton241;
-        private RadioButton optionRadioButton242;
-        private RadioButton optionRadioButton235;
-        private RadioButton optionRadioButton236;
-        private RadioButton optionRadioButton237;
-        private RadioButton optionRadioButton238;
-        private RadioButton optionRadioButton234;
-        private RadioButton optionRadioButton233;
-        private RadioButton optionRadioButton232;
-        private RadioButton defaultRadioButton;
-        private Label summaryDescriptionLabel;
+        private Button backButton;
+        private TabControl parametersTabControl;
+        private TabPage cidPage;
+        private TextBox cidTextBox;
+        private Label cidLabel;
+        private TabPage schedulePage;
+        private DateTimePicker scheduleTimeBDatePicker;
+        private Label scheduleTimeBGmtLabel;
+        private DateTimePicker scheduleTimeDatePicker;
+        private Label scheduleTimeGmtLabel;
+        private TextBox scheduleCidTextBox;
+        private Label scheduleCidLabel;
+        private TabPage scheduleBatchPage;
+        private Label scheduleBatchTimeLabel;
+        private Label staggerMinsUnitLabel;
+        private Label numBatchesUnitLabel;
+        private DateTimePicker scheduleBatchTimeDatePicker;
+        private TextBox staggerMinsTextBox;
+        private TextBox numBatchesTextBox;
+        private TextBox scheduleBatchCidTextBox;
+        private Label scheduleBatchCidLabel;
+        private TabPage sendTestPage;
+        private TextBox testEmailsTextBox;
+        private TextBox sendTestCidTextBox;
+        private Label sendTestCidLabel;
+        private TabPage contentPage;
+        private CheckBox viewCheckBox;
+        private ComboBox viewComboBox;
+        private TextBox contentCidTextBox;
+        private Label contentCidLabel;
+        private GroupBox emailGroupBox;
+        private Label testEmailsHintLabel;
+        private CheckBox sendTypeCheckBox;
+        private CheckBox testEmailsCheckBox;
+        private ComboBox sendTypeComboBox;
+        private Label scheduleBatchTimeGmtLabel;
+        private CheckBox staggerMinsCheckBox;
+        private CheckBox numBatchesCheckBox;
+        private CheckBox scheduleTimeBCheckBox;
+        private TextBox leidTextBox;
+        private TextBox euidTextBox;
+        private TextBox emailTextBox;
+        private RadioButton leidRadio;
+        private RadioButton euidRadio;
+        private RadioButton emailRadio;
+        private CheckBox emailCheckBox;
+        private RadioButton unscheduleRadio;
+        private RadioButton templateContentRadio;
+        private RadioButton sendTestRadio;
+        private RadioButton sendRadio;
+        private RadioButton scheduleBatchRadio;
+        private RadioButton scheduleRadio;
+        private RadioButton resumeRadio;
+        private RadioButton replicateRadio;
+        private RadioButton pauseRadio;
+        private RadioButton deleteRadio;
+        private RadioButton contentRadio;
+        private Label cidDescriptionLabel;
         private Label scheduleDescriptionLabel;
         private Label scheduleBatchDescriptionLabel;
         private Label sendTestDescriptionLabel;
         private Label contentDescriptionLabel;
-        private Label connectionCaptionLabel;
+        private Label scheduleTimeLabel;
         private Label headerDescriptionLabel;
-        private Button summaryPickerButton;
+        private Button cidPickerButton;
         private Button schedulePickerButton;
         private Button scheduleBatchPickerButton;
         private Button sendTestPickerButton;
@@ -92,14 +92,14 @@ namespace evlaTra
 
         internal ConnectorSettingsForm(evlaTra connector, List<string> function)
         {
-            statusText = "";
+            selectedMethod = "";
 
             this.connector = connector;
 
             InitializeComponent();
             Height = 549;
 
-            defaultRadioButton.Checked = true;
+            contentRadio.Checked = true;
 
             // Function
             if (function != null)
@@ -119,15 +119,15 @@ namespace evlaTra
         {
             isProMode = proMode;
 
-            ((RadioButton)optionRadioButton237).Enabled = proMode;
-            ((RadioButton)optionRadioButton238).Enabled = proMode;
-            ((RadioButton)optionRadioButton236).Enabled = proMode;
-            ((RadioButton)optionRadioButton234).Enabled = proMode;
-            ((RadioButton)optionRadioButton242).Enabled = proMode;
-            ((RadioButton)optionRadioButton240).Enabled = proMode;
-            ((RadioButton)optionRadioButton235).Enabled = proMode;
-            ((RadioButton)optionRadioButton232).Enabled = proMode;
-            ((RadioButton)optionRadioButton233).Enabled = proMode;
+            ((RadioButton)scheduleRadio).Enabled = proMode;
+            ((RadioButton)resumeRadio).Enabled = proMode;
+            ((RadioButton)scheduleBatchRadio).Enabled = proMode;
+            ((RadioButton)replicateRadio).Enabled = proMode;
+            ((RadioButton)sendTestRadio).Enabled = proMode;
+            ((RadioButton)unscheduleRadio).Enabled = proMode;
+            ((RadioButton)sendRadio).Enabled = proMode;
+            ((RadioButton)deleteRadio).Enabled = proMode;
+            ((RadioButton)pauseRadio).Enabled = proMode;
         }
 
         private string ReadVariable(string name)
@@ -192,7 +192,7 @@ namespace evlaTra
             else if (tag == NativeLoader.DecryptString(21108))
             {
                 url = NativeLoader.DecryptString(21122);
-                if (!string.IsNullOrEmpty(statusText)) url = url + NativeLoader.DecryptString(21140) + statusText;
+                if (!string.IsNullOrEmpty(selectedMethod)) url = url + NativeLoader.DecryptString(21140) + selectedMethod;
 
                 browser = new BrowserForm(url, connector.ListId);
                 browser.Show();
@@ -200,14 +200,14 @@ namespace evlaTra
             else if (tag == NativeLoader.DecryptString(21146))
             {
                 url = NativeLoader.DecryptString(21160);
-                if (!string.IsNullOrEmpty(statusText)) url = url + NativeLoader.DecryptString(21182) + statusText;
+                if (!string.IsNullOrEmpty(selectedMethod)) url = url + NativeLoader.DecryptString(21182) + selectedMethod;
 
                 browser = new BrowserForm(url, connector.ListId);
                 browser.Show();
             }
             else if (tag == NativeLoader.DecryptString(21188))
             {
-                statusText = "";
+                selectedMethod = "";
             }
             else if (tag.StartsWith(NativeLoader.DecryptString(21200)))
             {
