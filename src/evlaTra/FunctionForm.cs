@@ -346,14 +346,14 @@ namespace evlaTra
 
         private void OpenCampaignListForm()
         {
-            MailChimpSettingsForm _conf_un_act_2;
+            MailChimpSettingsForm form;
             this.Visible = false;
-            _conf_un_act_2 = new MailChimpSettingsForm(connector, function);
-            _conf_un_act_2.SetProMode(_proMode);
-            _conf_un_act_2.ShowDialog();
-            if ((_conf_un_act_2.DialogResult == DialogResult.OK))
+            form = new MailChimpSettingsForm(connector, function);
+            form.SetProMode(_proMode);
+            form.ShowDialog();
+            if ((form.DialogResult == DialogResult.OK))
             {
-                function = _conf_un_act_2.GetFunction();
+                function = form.GetFunction();
                 if (cbAccount.Text.StartsWith(@"Do Nothing"))
                 {
                     function.Insert(1, @"set account=#");
@@ -365,7 +365,7 @@ namespace evlaTra
                 this.Close();
                 this.DialogResult = DialogResult.OK;
             }
-            else if ((_conf_un_act_2.DialogResult == System.Windows.Forms.DialogResult.Cancel))
+            else if ((form.DialogResult == System.Windows.Forms.DialogResult.Cancel))
             {
                 this.Close();
                 this.DialogResult = DialogResult.Cancel;
@@ -374,18 +374,18 @@ namespace evlaTra
             {
                 this.Visible = true;
             }
-            _conf_un_act_2.Dispose();
+            form.Dispose();
         }
 
         private void OpenReportsForm()
         {
             this.Visible = false;
-            using MailChimpConfigForm _conf_subscriber = new MailChimpConfigForm(connector, function);
-            _conf_subscriber.SetProMode(_proMode);
-            _conf_subscriber.ShowDialog();
-            if ((_conf_subscriber.DialogResult == DialogResult.OK))
+            using MailChimpConfigForm form = new MailChimpConfigForm(connector, function);
+            form.SetProMode(_proMode);
+            form.ShowDialog();
+            if ((form.DialogResult == DialogResult.OK))
             {
-                function = _conf_subscriber.GetFunction();
+                function = form.GetFunction();
                 if (cbAccount.Text.StartsWith(@"Do Nothing"))
                 {
                     function.Insert(1, @"set account=#");
@@ -397,7 +397,7 @@ namespace evlaTra
                 this.Close();
                 this.DialogResult = DialogResult.OK;
             }
-            else if ((_conf_subscriber.DialogResult == System.Windows.Forms.DialogResult.Cancel))
+            else if ((form.DialogResult == System.Windows.Forms.DialogResult.Cancel))
             {
                 this.Close();
                 this.DialogResult = DialogResult.Cancel;
@@ -411,12 +411,12 @@ namespace evlaTra
         private void OpenCampaignActionsForm()
         {
             this.Visible = false;
-            using ConnectorSettingsForm _conf_campaign = new ConnectorSettingsForm(connector, function);
-            _conf_campaign.SetProMode(_proMode);
-            _conf_campaign.ShowDialog();
-            if ((_conf_campaign.DialogResult == DialogResult.OK))
+            using ConnectorSettingsForm form = new ConnectorSettingsForm(connector, function);
+            form.SetProMode(_proMode);
+            form.ShowDialog();
+            if ((form.DialogResult == DialogResult.OK))
             {
-                function = _conf_campaign.GetFunction();
+                function = form.GetFunction();
                 if (cbAccount.Text.StartsWith(@"Do Nothing"))
                 {
                     function.Insert(1, @"set account=#");
@@ -428,7 +428,7 @@ namespace evlaTra
                 this.Close();
                 this.DialogResult = DialogResult.OK;
             }
-            else if ((_conf_campaign.DialogResult == System.Windows.Forms.DialogResult.Cancel))
+            else if ((form.DialogResult == System.Windows.Forms.DialogResult.Cancel))
             {
                 this.Close();
                 this.DialogResult = DialogResult.Cancel;
