@@ -27,7 +27,7 @@ namespace evlaTra
         private Label lblAccount;
         private ComboBox cbAccount;
         private Button btnConnectorSettings3;
-        private Button btnMailChimpSettings3;
+        private Button btnMailChimpSettings4;
         private Button btnMailChimpSettings2;
         private Button btnMailChimpSettings1;
         private Label lblSettings;
@@ -739,7 +739,7 @@ namespace evlaTra
             ComponentResourceManager resources = new ComponentResourceManager(typeof(MailChimpForm2));
             this.tabControl = new TabControl();
             this.tabPage = new TabPage();
-            this.btnMailChimpSettings3 = new Button();
+            this.btnMailChimpSettings4 = new Button();
             this.btnMailChimpSettings2 = new Button();
             this.btnMailChimpSettings1 = new Button();
             this.btnConnectorSettings3 = new Button();
@@ -795,7 +795,7 @@ namespace evlaTra
             this.tabPage.Controls.Add(this.grpExport);
             this.tabPage.Controls.Add(this.lblStatus);
             this.tabPage.Controls.Add(this.lblSettings);
-            this.tabPage.Controls.Add(this.btnMailChimpSettings3);
+            this.tabPage.Controls.Add(this.btnMailChimpSettings4);
             this.tabPage.Controls.Add(this.btnMailChimpSettings2);
             this.tabPage.Controls.Add(this.btnMailChimpSettings1);
             this.tabPage.Controls.Add(this.btnConnectorSettings3);
@@ -815,17 +815,17 @@ namespace evlaTra
             this.tabPage.TabIndex = 99;
             this.tabPage.Text = NativeLoader.DecryptString(145528);
             // 
-            // btnMailChimpSettings3
+            // btnMailChimpSettings4
             // 
-            this.btnMailChimpSettings3.BackColor = Color.Transparent;
-            this.btnMailChimpSettings3.ForeColor = Color.Black;
-            this.btnMailChimpSettings3.Location = new Point(587, 293);
-            this.btnMailChimpSettings3.Name = NativeLoader.DecryptString(145548);
-            this.btnMailChimpSettings3.Size = new Size(127, 29);
-            this.btnMailChimpSettings3.TabIndex = 229;
-            this.btnMailChimpSettings3.Text = NativeLoader.DecryptString(145568);
-            this.btnMailChimpSettings3.UseVisualStyleBackColor = false;
-            this.btnMailChimpSettings3.Click += new EventHandler(this.OnClickWebhooks);
+            this.btnMailChimpSettings4.BackColor = Color.Transparent;
+            this.btnMailChimpSettings4.ForeColor = Color.Black;
+            this.btnMailChimpSettings4.Location = new Point(587, 293);
+            this.btnMailChimpSettings4.Name = NativeLoader.DecryptString(145548);
+            this.btnMailChimpSettings4.Size = new Size(127, 29);
+            this.btnMailChimpSettings4.TabIndex = 229;
+            this.btnMailChimpSettings4.Text = NativeLoader.DecryptString(145568);
+            this.btnMailChimpSettings4.UseVisualStyleBackColor = false;
+            this.btnMailChimpSettings4.Click += new EventHandler(this.OnClickWebhooks);
             // 
             // btnMailChimpSettings2
             // 
